@@ -1,0 +1,16 @@
+using System.Data.Sql;
+using System.Data.SqlClient;
+using Sysaza.Client.WinApp.Class;
+using System.Windows.Forms;
+
+namespace Sysaza.Client.WinApp.AfterSelection
+{
+    public partial class FrmMenuCheckResult : Telerik.WinControls.UI.RadForm
+    {
+        public FrmMenuCheckResult()
+        {
+            // Builds the two designer buttons only; neither has a click handler.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using CrystalDecisions.CrystalReports.Engine;
+namespace Sysaza.Client.WinApp.Registration.Report
+{
+    /// <summary>
+    /// Empty internal placeholder with only a default constructor.
+    /// </summary>
+    class rptSD4Class
+    {
+        public rptSD4Class()
+        {
+        }
+    }
+}

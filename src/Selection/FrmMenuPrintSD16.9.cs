@@ -1,0 +1,512 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Sysaza.Client.WinApp.General;
+using Sysaza.Client.WinApp.Registration.ReportEntity;
+
+namespace Sysaza.Client.WinApp.Selection
+{
+    public partial class FrmMenuPrintSD16 : Telerik.WinControls.UI.RadForm
+    {
+        /// <summary>
+        /// Builds one rptSD16Entity per selection row of the census district in this.Amphor, the
+        /// person type picked in cboAcc and the date in datee, then hands the list to the rptSD16
+        /// Crystal report. Rows come from an inner join of REGISTRATIONs and SELECTIONs on
+        /// identification number, so a selection with no registration row is left out.
+        /// </summary>
+        private void testPrintMark()
+        {
+            string typeACC = cboAcc.SelectedValue.ToString();
+            var aa = (from   rg in connection.REGISTRATIONs
+                      join   ss in connection.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
+                      where  rg.CENSUSDISTRICT == this.Amphor
+                      && ss.PERSONTYPE == typeACC
+                      && ss.SELECTIONDATE.Value == DateTime.Parse(datee)
+                      orderby ss.SD16NO
+                      select new {
+                          ss = ss,
+                          rg = rg
+                      }).ToList();
+
+            // With no matching rows the method returns before a viewer is created, so nothing
+            // opens on screen.
+            if (aa.Count() == 0)
+            {
+                return;
+            }
+            List<rptSD16Entity> bs = new List<rptSD16Entity>();
+            foreach (var a2 in aa)
+            {
+                rptSD16Entity aa2 = new rptSD16Entity();
+
+                // Types 1, 2 and 5 put the type name in TypeName125, and all other types put it in
+                // TypeName34, so the report shows it in one of two places.
+                if (typeACC == "1" || typeACC == "2" || typeACC == "5")
+                {
+                    aa2.TypeName125 = cboAcc.Text;
+                    aa2.TypeName34 = "";
+                }
+                else
+                {
+                    aa2.TypeName125 = "";
+                    aa2.TypeName34 = cboAcc.Text;
+                }
+                aa2.IDENTIFICATIONNUMBER = Common.ArabicToThai(Common.format_id(a2.rg.IDENTIFICATIONNUMBER));
+                aa2.SelectYear = a2.ss.SELECTIONDATE.Value.ToString("yyyy");
+                aa2.SelectAmphor = Common.GetDistrict(Common.Profiles.DistrictId.ToString());
+                aa2.SelectProvince = Common.GetProvince(Common.Profiles.ProvinceId.ToString());
+                aa2.Firstname = a2.rg.FIRSTNAME;
+                aa2.Lastname = a2.rg.LASTNAME;
+                aa2.MotherName = a2.rg.MOTHERFIRSTNAME+"\n" +a2.rg.MOTHERLASTNAME;
+                aa2.FatherName = a2.rg.FATHERFIRSTNAME +" \n"+ a2.rg.FATHERLASTNAME;
+                // Age is the difference in calendar years only, so someone born late in the year
+                // counts a year older. For example, a 2025 selection with a 2004 birth gives 21.
+                aa2.Age = (a2.ss.SELECTIONDATE.Value.Year - a2.rg.BIRTHDATE.Value.Year).ToString();
+                aa2.BirthYear = a2.rg.BIRTHDATE.Value.ToString("yyyy");
+
+                if (a2.ss.SD43NO == null)
+                {
+                    aa2.SD43NO = "";
+                }
+                else
+                {
+                   aa2.SD43NO = a2.ss.SD43NO.ToString();
+                }
+                if (a2.ss.REPFIRSTNAME == null)
+                {
+                    aa2.Noted = "";
+                }
+                else
+                {
+                    aa2.Noted = "แจ้งแทน\n" + a2.ss.REPFIRSTNAME + "  " + a2.ss.REPLASTNAME;
+                }
+             
+                aa2.CENSUSSUBDISTRICT = Common.GetSubDistrict(a2.rg.CENSUSSUBDISTRICT);
+                aa2.CENSUSHOMENO = Common.ArabicToThai(a2.rg.CENSUSHOMENO);
+                aa2.CENSUSCITY = Common.GetProvince(a2.rg.CENSUSCITY);
+                aa2.CENSUSDISTRICT = Common.f_noKat(Common.GetDistrict(a2.rg.CENSUSDISTRICT));
+                aa2.CENSUSPOSTALCODE = Common.ArabicToThai(a2.rg.CENSUSPOSTALCODE);
+                // Address starts out null, so it collects only the road, lane and soi parts, each
+                // with a leading space.
+                if (!string.IsNullOrEmpty(a2.rg.CENSUSROAD))
+                {
+                    aa2.Address = aa2.Address + " ถนน" + Common.ArabicToThai(Common.GetRoad(a2.rg.CENSUSROAD));
+                }
+                if (!string.IsNullOrEmpty(a2.rg.CENSUSTROK))
+                {
+                    aa2.Address = aa2.Address + " ตรอก" + Common.ArabicToThai(a2.rg.CENSUSTROK);
+                }
+                if (!string.IsNullOrEmpty(a2.rg.CENSUSSOI))
+                {
+                    aa2.Address = aa2.Address + " ซอย" + Common.ArabicToThai(a2.rg.CENSUSSOI);
+                }
+                // This overwrites the Thai-digit house number set above with the raw value, and
+                // appends the village number on a new line when present.
+                if (a2.rg.CENSUSMOO == null)
+                {
+                    aa2.CENSUSHOMENO = a2.rg.CENSUSHOMENO;
+                }
+                else if (a2.rg.CENSUSMOO != null)
+                {
+                    aa2.CENSUSHOMENO = a2.rg.CENSUSHOMENO + "\n ม." + a2.rg.CENSUSMOO;
+                    
+                }
+
+                aa2.No = a2.ss.SD16NO.ToString();
+               
+                // With no SD1 row, FirstOrDefault returns the default RUNNINGNO, and how that
+                // renders depends on its type.
+                aa2.NoSD1 = connection.SD1.Where(sd1 => sd1.REGISTRATIONID == a2.ss.IDENTIFICATIONNUMBER).Select(sd1 => sd1.RUNNINGNO).FirstOrDefault().ToString();
+
+                // yYear is the birth year plus 18. For example, a 2004 birth gives 2022.
+                aa2.yYear =(int.Parse(a2.rg.BIRTHDATE.Value.ToString("yyyy"))+18).ToString();
+              
+                // A person with this remark, meaning they did not come to collect the summons,
+                // gets "-" in every result column. The mark, measurement, placement and exception
+                // lookups in the else branch are then skipped entirely.
+                if (a2.ss.SELECTIONREMARK == "ไม่มารับหมายตามม.25")
+                {
+                    aa2.Mark = "ไม่มารับหมายตามม.25";
+                    aa2.ResultCome = "-";
+                    aa2.ResultSick = "-";
+                    aa2.Type = "-";
+                    aa2.Height = "-";
+                    aa2.Weight = "-";
+                    aa2.Rebel = "-";
+                    aa2.ResultLast = "-";
+                    
+                }
+              else
+                {
+                    // Only the first MARK row for the person is used, and that row is not tied to
+                    // this selection date. The value is read back with DateTime.Parse, so its text
+                    // must parse in the current culture.
+                    string dateTimeMark = connection.MARKs.Where(m => m.IDENTIFICATION == a2.ss.IDENTIFICATIONNUMBER).Select(m => m.DATEMARK).FirstOrDefault().ToString();
+                    if (dateTimeMark == null || dateTimeMark == "")
+                    {
+                        aa2.Mark = "";
+                    }
+                    else
+                    {
+                        DateTime dateTimeMark2 = DateTime.Parse(dateTimeMark);
+                        aa2.Mark = "รับหมาย\n" + dateTimeMark2.ToString("d MMMyy");
+                    }
+                    if (a2.ss.CLASSIFY == null)
+                    {
+                        aa2.Type = "";
+                    }else{
+                    aa2.Type = a2.ss.CLASSIFY.ToString();
+                   }
+
+                    // Free-text ORTHER_SICK wins over the coded result. Classification "1" prints
+                    // as "ดี"; otherwise the disease name is looked up by CLASSIFYOPINION.
+                    if (a2.ss.ORTHER_SICK == null || a2.ss.ORTHER_SICK == "")
+                    {
+                        
+                        if (a2.ss.CLASSIFY == "1")
+                        {
+                            aa2.ResultSick = "ดี";
+                        }
+                        else if (a2.ss.CLASSIFYOPINION == null)
+                        {
+                            aa2.ResultSick = "";
+                        }
+
+                        else
+                        {
+                            // The disease name must be found, because IndexOf is called on it.
+                            // Text after the first "-" is kept, so "A-B" shows "B".
+                            string sick = connection.SELECTION_SICKs.Where(sickk => sickk.ID.ToString() == a2.ss.CLASSIFYOPINION.ToString()).Select(sickk => sickk.NAMEDISEASE).FirstOrDefault();
+
+                            if (sick.IndexOf("-") == -1)
+                            {
+                                aa2.ResultSick = sick;
+                                
+                            }
+                            else
+                            {
+
+                                string tt = sick.Substring(sick.IndexOf("-") + 1);
+                                aa2.ResultSick = tt;
+                            }
+                        }
+
+                    }
+                    else if (a2.ss.ORTHER_SICK != null || a2.ss.ORTHER_SICK != "")
+                    {
+                        aa2.ResultSick = a2.ss.ORTHER_SICK.ToString();
+                    }
+                   
+                    if (a2.ss.CHESTBREATHOUT == null)
+                    {
+                        aa2.Weight = "";
+                    }
+                    else
+                    {
+                        aa2.Weight = a2.ss.CHESTBREATHOUT.ToString()+ "/" + a2.ss.CHESTBREATHIN.ToString();
+                    }
+                    if (a2.ss.HEIGHT == null)
+                    {
+                        aa2.Height = "";
+                    }
+                    else
+                    {
+                        aa2.Height = a2.ss.HEIGHT.ToString();
+                    }
+
+                    char? aaa = a2.ss.COMEFLAG;
+
+                    // Attendance priority is: no COMEFLAG leaves the cell blank; a representative
+                    // name means illness reported through that person; otherwise 'Y' or 'N'.
+                    // Absence or a representative blanks the later columns with "-", although the
+                    // placement and exception steps below can still overwrite them.
+                    if (aaa == null)
+                    {
+                        aa2.ResultCome = "";
+                    }
+                    else if (a2.ss.REPFIRSTNAME == null)
+                    {
+                        
+                        if (aaa.ToString() == "Y")
+                        {
+                            aa2.ResultCome = "มา";
+                        }
+                        else if (aaa.ToString() == "N")
+                        {
+                            aa2.ResultCome = "ขาด";
+                            aa2.ResultSick = "-";
+                            aa2.Type = "-";
+                            aa2.Height = "-";
+                            aa2.Weight = "-";
+                            aa2.Rebel = "-";
+                            aa2.ResultLast = "-";
+                        }
+                        else
+                        {
+                            aa2.ResultCome = "";
+                        }
+                    }
+                    else
+                    {
+                        aa2.ResultCome = "ป่วย โดยให้ " + Common.GETRANK_2(a2.ss.REPSALUTE) + a2.ss.REPFIRSTNAME + "  " + a2.ss.REPLASTNAME + " มาชี้แจงแทน";
+                        aa2.ResultSick = "-";
+                        aa2.Type = "-";
+                        aa2.Weight = "-";
+                        aa2.Height = "-";
+                        aa2.Rebel = "-";
+                        aa2.ResultLast = "-";
+                    }
+
+                   
+                    // For person type "1", the placement prints whenever SECTION_ID is set, with
+                    // no check of AGREEIN.
+                    if (a2.ss.PERSONTYPE == "1")
+                    {
+                        if (a2.ss.SECTION_ID != null)
+                        {
+                            aa2.ResultLast = "ส่ง" + mCommon.GetNameSection(a2.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(a2.ss.UNIT_ID.ToString());
+
+                            SELECTION_RESULT idKn = connection.SELECTION_RESULTs.Where(rs => rs.IDENTIFICATION == a2.ss.IDENTIFICATIONNUMBER && rs.SELECTIONDATE.Value == DateTime.Parse(datee)).FirstOrDefault();
+
+                            if (idKn != null)
+                            {
+                                string reasonSearch;
+                                // The qualification remark is built only when a SELECTION_RESULT
+                                // exists for the same identification number and selection date.
+                                // MARK_LODYON of 'Y' picks the first text, and any other value,
+                                // including null, picks the second.
+                                if (idKn.MARK_LODYON == 'Y' && idKn.MARK_LODYON != null)
+                                {
+                                    reasonSearch = "ขอสิทธิลด";
+                                }
+                                else
+                                {
+                                    reasonSearch = "ไม่ขอสิทธิลด";
+                                }
+                                aa2.reMark = "วุฒิ" + (from md in connection.SELECTION_MODULATEs
+                                                     join kn in connection.SELECTION_KNOWLEDGEs on (long?)md.ID equals kn.MODULATE_ID
+                                                     where md.ID.ToString() == idKn.QUALIFICATION
+                                                     select kn.DESCRIPTION).FirstOrDefault() +"\n"+ reasonSearch;
+                            }
+                        }
+
+                    }
+                    else
+                    {
+
+                        // For person types other than "1", a placement and remark are shown only
+                        // when the person agreed (AGREEIN 'Y') and has a unit. The remark adds
+                        // "ร้องขอ" between the qualification and the rights choice.
+                        if (a2.ss.AGREEIN == 'Y' && a2.ss.AGREEIN != null && a2.ss.UNIT_ID != null)
+                        {
+
+                            if (a2.ss.SECTION_ID != null)
+                            {
+                                aa2.ResultLast = "ส่ง" + mCommon.GetNameSection(a2.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(a2.ss.UNIT_ID.ToString());
+                                SELECTION_RESULT idKn = connection.SELECTION_RESULTs.Where(rs => rs.IDENTIFICATION == a2.ss.IDENTIFICATIONNUMBER && rs.SELECTIONDATE.Value == DateTime.Parse(datee)).FirstOrDefault();
+
+                                if (idKn != null)
+                                {
+                                    string reasonSearch;
+                                    if (idKn.MARK_LODYON == 'Y' && idKn.MARK_LODYON != null)
+                                    {
+                                        reasonSearch = "ขอสิทธิลด";
+                                    }
+                                    else
+                                    {
+                                        reasonSearch = "ไม่ขอสิทธิลด";
+                                    }
+                                    aa2.reMark = "วุฒิ" + (from md in connection.SELECTION_MODULATEs
+                                                            join kn in connection.SELECTION_KNOWLEDGEs on (long?)md.ID equals kn.MODULATE_ID
+                                                            where md.ID.ToString() == idKn.QUALIFICATION
+                                                            select kn.DESCRIPTION).FirstOrDefault() + "\nร้องขอ\n" + reasonSearch;
+                                    aa2.Rebel = "";
+                                }
+                            }
+
+                        }
+                        else
+                        {
+                            // This line is reached when AGREEIN is not 'Y' or UNIT_ID is null. It
+                            // calls ToString on SECTION_ID and UNIT_ID before any null check.
+                            aa2.Rebel = mCommon.GetNameSection(a2.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(a2.ss.UNIT_ID.ToString());
+                            // A measurement flag of '3' blanks every health and placement column
+                            // with "-". ResultLast is first set to the text for that flag and then
+                            // set to "-" two lines later, so the "-" is what prints.
+                            if (a2.ss.MEASURERESULTFLAG == '3' && a2.ss.MEASURERESULTFLAG != null)
+                            {
+                                aa2.ResultLast = "คนไม่ได้ขนาด";
+                                aa2.ResultSick = "-";
+                                aa2.Type = "-";
+                                aa2.Height = "-";
+                                aa2.Rebel = "-";
+                                aa2.Weight = "-";
+                                aa2.ResultLast = "-";
+                            }
+                            else
+                            {
+                                aa2.ResultLast = "";
+                            }
+                        }
+                    }
+
+                    // Only the first two characters of the exception TYPE are read here: "DE" and
+                    // "ST" each get a fixed remark, and every other prefix falls through to the
+                    // branch that reads the full TYPE.
+                    String ex = connection.EXCEPTIONALs.Where(ee => ee.IDENTIFICATIONNUMBER == a2.ss.IDENTIFICATIONNUMBER).Select(ee => ee.TYPE.Substring(0, 2)).FirstOrDefault();
+
+                    if (ex != null)
+                    {
+                        if (ex == "DE")
+                        {
+                            aa2.reMark = "ตาย";
+                            aa2.ResultCome = "-";
+                            aa2.ResultSick = "-";
+                            aa2.Type = "-";
+                            aa2.Height = "-";
+                            aa2.Rebel = "-";
+                            aa2.Weight = "-";
+                            aa2.ResultLast = "-";
+                        }
+
+                        else if (ex == "ST")
+                        {
+                            BEFORE_REGISTGONG st = connection.BEFORE_REGISTGONGs.Where(ee => ee.IDENTIFICATIONNUMBER == a2.ss.IDENTIFICATIONNUMBER).FirstOrDefault();
+                            string STRegist;
+                            string NumberST;
+                            if (st == null)
+                            {
+                                STRegist = "";
+                                NumberST = "";
+                            }
+                            else
+                            {
+                                var aa3 = mCommon.GetNameSection(st.SECTION_ID.ToString()) + " " + st.DATETIMEREGIST.Value.ToString("yyyy");
+                                var bbb = connection.PROVINCEs.Where(pp => pp.PROVINCE_MID == st.PROVINCE_ID).Select(pp => pp.PROVINCE_SHORTNAME).FirstOrDefault();
+                                // NO_REGIST must be at least 10 characters; characters 5-9 are
+                                // parsed as an int, so leading zeros drop, as "00123" prints as
+                                // "123". A shorter or non-numeric value throws.
+                                var cccc = st.NO_REGIST.ToString().Substring(5, 5);
+                                STRegist = aa3;
+                                NumberST = bbb + " " + int.Parse(cccc).ToString();
+                            }
+
+                            aa2.reMark = "เข้ากองประจำการ " + "\n" + STRegist + "\n" + NumberST;
+                            aa2.ResultCome = "-";
+                            aa2.ResultSick = "-";
+                            aa2.Type = "-";
+                            aa2.Height = "-";
+                            aa2.Rebel = "-";
+                            aa2.Weight = "-";
+                            aa2.ResultLast = "-";
+                        }
+
+                        else
+                        {
+                            // The full TYPE must be at least 7 characters, because characters 3-4
+                            // are read as a section and character 6 as a sub-clause; a shorter
+                            // value makes Substring throw. For example, with characters 3-4 equal
+                            // to "29" and character 6 equal to "3", the person is listed as moved
+                            // to the deferment list.
+                            String ex3 = connection.EXCEPTIONALs.Where(ee => ee.IDENTIFICATIONNUMBER == a2.ss.IDENTIFICATIONNUMBER).Select(ee => ee.TYPE).FirstOrDefault().ToString();
+                            var ee3 = ex3.Substring(3, 2);
+                            var eee3 = ex3.Substring(6, 1);
+                            if (ee3 == "29" && eee3 == "3")
+                            {
+                                String ex4 = connection.EXCEPTIONALs.Where(ee => ee.IDENTIFICATIONNUMBER == a2.ss.IDENTIFICATIONNUMBER).Select(ee => ee.BOOKNUMBER).FirstOrDefault().ToString();
+
+                                // The deferment list number is the SD16NO of the same person's
+                                // selection row with person type "5" on the same date. With no
+                                // such row, FirstOrDefault gives null and ToString throws.
+                                String sd16 = connection.SELECTIONs.Where(ss => ss.SELECTIONDATE.Value == DateTime.Parse(datee)
+                                && ss.IDENTIFICATIONNUMBER == a2.rg.IDENTIFICATIONNUMBER
+                                && ss.PERSONTYPE == "5").Select(ss => ss.SD16NO).FirstOrDefault().ToString();
+
+                                aa2.reMark = "ยกรายชื่อไปเพิ่มในบัญชีคนผ่อนผัน" + "\nลำดับที่ " + sd16 + "\nตามฉบับที่ " + ex4;
+                                aa2.ResultCome = "-";
+                                aa2.ResultSick = "-";
+                                aa2.Weight = "-";
+                                aa2.Type = "-";
+                                aa2.Height = "-";
+                                aa2.Rebel = "-";
+                                aa2.ResultLast = "-";
+
+
+                            }
+                            else
+                            {
+                                aa2.reMark = connection.MS_EXCEPTIONTYPEs.Where(ee => ee.EXCEPTIONTYPEID == ex).Select(ee => ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + " ตามม. " + ee3 + "(" + eee3 + ")" + "\n";
+                            }
+
+                        }
+                    }
+
+                }
+                bs.Add(aa2);
+            }
+            // The rows are copied field by field after grouping by sub-district and then sorted
+            // again by it. Any new field added to rptSD16Entity must be copied here too, or it
+            // prints empty.
+            List<rptSD16Entity> dd = new List<rptSD16Entity>();
+            var ddd = from f in bs
+                      group f by f.CENSUSSUBDISTRICT;
+            foreach (var ff in ddd)
+            {
+                foreach (var f in ff)
+                {
+                    rptSD16Entity ss = new rptSD16Entity();
+                    ss.TypeName125 = f.TypeName125;
+                    ss.TypeName34 = f.TypeName34;
+                    ss.SD43NO = f.SD43NO;
+                    ss.No = f.No;
+                    ss.NoSD1 = f.NoSD1;
+                    ss.yYear = f.yYear;
+                    ss.Mark = f.Mark;
+                    ss.reMark = f.reMark;
+                    ss.IDENTIFICATIONNUMBER = f.IDENTIFICATIONNUMBER;
+
+                    ss.SelectAmphor = f.SelectAmphor;
+                    ss.SelectProvince = f.SelectProvince;
+                    ss.SelectYear = f.SelectYear;
+
+                    ss.Firstname = f.Firstname;
+                    ss.Lastname = f.Lastname;
+                    ss.MotherName = f.MotherName;
+                    ss.FatherName = f.FatherName;
+                    ss.Age = f.Age;
+                    ss.BirthYear = f.BirthYear;
+                    ss.ResultCome = f.ResultCome;
+                    ss.ResultSick = f.ResultSick;
+                    ss.ResultLast = f.ResultLast;
+                    ss.Weight = f.Weight;
+                    ss.Height = f.Height;
+                    ss.Rebel = f.Rebel;
+                    ss.Type = f.Type;
+                    ss.CENSUSCITY = f.CENSUSCITY;
+                    ss.CENSUSDISTRICT = f.CENSUSDISTRICT;
+                    ss.CENSUSSUBDISTRICT = f.CENSUSSUBDISTRICT;
+                    ss.CENSUSHOMENO = f.CENSUSHOMENO;
+                    ss.CENSUSMOO = f.CENSUSMOO;
+                    ss.CENSUSPOSTALCODE = f.CENSUSPOSTALCODE;
+                    ss.Address = f.Address;
+                    dd.Add(ss);
+                }
+            }
+
+            // OrderBy is stable, so within a sub-district the rows keep the SD16NO order from the
+            // query.
+            List<rptSD16Entity> aaa2 = dd.OrderBy(f => f.CENSUSSUBDISTRICT).ToList();
+
+            frmReportViewer di = new frmReportViewer();
+
+            Sysaza.Client.WinApp.Registration.Report.rptSD16 rptSD16 = new Sysaza.Client.WinApp.Registration.Report.rptSD16();
+
+            rptSD16.SetDataSource(aaa2);
+
+            di.cryReportViewer.ReportSource = rptSD16;
+
+            di.Show();
+        }
+    }
+}

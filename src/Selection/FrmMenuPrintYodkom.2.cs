@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Sysaza.Client.WinApp.Selection;
+using Telerik.WinControls.Enumerations;
+
+
+
+namespace Sysaza.Client.WinApp.Selection
+{
+    public partial class FrmMenuPrintYodkom : Form
+    {
+        private void FrmMenuPrintYodkom_Load(object sender, EventArgs e)
+        {
+            // Kept as a short-date string and parsed back later, so it must round-trip under the
+            // same culture.
+            datee = dateTimePicker6.Value.ToShortDateString();
+
+            General.mCommon.BindProvinceSearch(
+            connection, cboProvince2, datee);
+        }
+
+        private void cboProvince2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+            if (cboProvince2.SelectedText != "")
+            {
+                // Takes the PROVINCE_CID of the first selection team whose year equals the stored
+                // date, then loads districts for that value and date.
+                var ooo = connection.SELECTION_TEAMs.Where(M => M.SELECTIONYEAR.Value == DateTime.Parse(datee)).Select(M => M.PROVINCE_CID).FirstOrDefault();
+                amphor2 = ooo.ToString();
+
+                General.mCommon.BindAmphorSearch(connection, scboAmphur, amphor2, datee);
+            }
+        }
+
+        private void scboAmphur_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (scboAmphur.SelectedText != "")
+            {
+                // Looks up by name, so duplicate district names resolve to the first match.
+                var ooo = connection.AMPHURs.Where(M => M.AMPHUR_NAME == scboAmphur.SelectedText).Select(M => M.AMPHUR_ID).FirstOrDefault();
+                amphor = ooo.ToString();
+            }
+        }
+    }
+}
