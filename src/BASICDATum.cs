@@ -8,9 +8,6 @@ namespace Sysaza.Client.WinApp
     using System.Diagnostics.CodeAnalysis;
     using System.CodeDom.Compiler;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     #endregion
 
     /// <summary>

@@ -4,9 +4,6 @@ namespace Sysaza.Client.WinApp
     using System.ComponentModel;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
     
     /// <summary>

@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace Sysaza.Client.WinApp
 {
     public class EXCEPTIONAL : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable

@@ -6,9 +6,7 @@ using Telerik.OpenAccess.Metadata;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.Layouts;
 using Telerik.WinControls.Themes;
-using AmiSetting;
 namespace Sysaza.Client.WinApp
 {
 	/// <summary>

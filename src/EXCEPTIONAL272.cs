@@ -4,9 +4,7 @@ using System.Data.OleDb;
 using System.Net.Mail;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Localization;
 using Telerik.WinControls;
-using Sysaza.Client.WinApp.WCF_MessageService;
 using Telerik.OpenAccess.Metadata;
 using System.ServiceModel;
 

@@ -340,6 +340,7 @@ namespace Sysaza.Client.WinApp
 
                 }
 
+                return;
             }
             
             var setMD5 = GetMD5Hash(txtPwd.Text);
@@ -655,7 +656,7 @@ namespace Sysaza.Client.WinApp
         private void maskedTextBox1_TextChanged(object sender, EventArgs e)
         {
 
-            if (txtUser.Text.Replace("-", "").Length == 13)
+            if (txtUser.Text.Replace("-", "").Trim().Length == 13)
             {
                 idcardno = txtUser.Text.Replace("-", "");
                 if (idcardno != "1111111111111")

@@ -8,17 +8,47 @@ using System.Xml;
 using System.Xml.Linq;
 using Sysaza;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.My;
 using Sysaza.Client.WinApp.Properties;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.Layouts;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 namespace Sysaza.Client.WinApp
 {
     public partial class FrmImportSelection : Telerik.WinControls.UI.RadForm
     {
+        MyConnection connection = new MyConnection();
+
+        public FrmImportSelection()
+        {
+            InitializeComponent();
+        }
+        private string dataxml;
+        String IDENTIFICATIONNUMBER;
+        public string DateS;
+        public string DateLast;
+        public String idTeam;
+        string cvtStr;
+
+        private void radToggleButton10_ToggleStateChanged(object sender, StateChangedEventArgs args)
+        {
+            ImpData();
+        }
+
+        /// <summary>Appends one step of the import to the progress box.</summary>
+        private void ShowProgress(string text)
+        {
+            txrProgress.AppendText(text);
+            txrProgress.Refresh();
+        }
+
+        /// <summary>Shows the record being imported in the status line.</summary>
+        private void ShowSubProgress(string text)
+        {
+            label1.Text = text;
+            label1.Refresh();
+        }
+
         /// <summary>
         /// Imports one exported file into the local database. Sections are processed in a fixed
         /// order: Selection, SELECTION_AGREEIN, SELECTION_BLACKLABEL, SELECTION_NODISTRICT,

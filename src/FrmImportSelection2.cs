@@ -8,7 +8,6 @@ using System.Web;
 using System.Net.NetworkInformation;
 using System.Management;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.WinControls.UI;
 using Sysaza;
 using System.Xml.Linq;

@@ -30,7 +30,7 @@ namespace Sysaza.Client.WinApp
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmMenuDataSelection));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmMenuDataSelection2));
             this.radToggleButton10 = new Telerik.WinControls.UI.RadToggleButton();
             this.radToggleButton1 = new Telerik.WinControls.UI.RadToggleButton();
             ((System.ComponentModel.ISupportInitialize)(this.radToggleButton10)).BeginInit();

@@ -3,9 +3,6 @@ namespace Sysaza.Client.WinApp
 using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Telerik.OpenAccess.SPI.dataobjects;
     using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.RT;

@@ -1,9 +1,6 @@
 using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace Sysaza.Client.WinApp{
 /// <summary>
 /// Represents a mappable entity that abstracts data from the database.
@@ -827,14 +824,9 @@ namespace Sysaza.Client.WinApp
 	using System;
 	using System.ComponentModel;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.FetchOptimization;
-	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.SPI.dataobjects;
 	using Telerik.OpenAccess.RT.OID;
-	using Telerik.OpenAccess.RT.ModelInformation;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 	public partial class MOVEIN : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{

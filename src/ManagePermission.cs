@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using Sysaza.Client.WinApp.General;
-using TimeCheck;
 using System.Management;
 using Microsoft.Win32;
 using Telerik.WinControls;
@@ -87,6 +86,7 @@ namespace Sysaza.Client.WinApp
             this.treeView1.Name = "treeView1";
             this.treeView1.Size = new Size(400, 322);
             this.treeView1.TabIndex = 7;
+            this.treeView1.NodeMouseClick += new TreeNodeMouseClickEventHandler(this.treeView1_NodeMouseClick);
             // 
             // label2
             // 

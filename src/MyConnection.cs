@@ -3,8 +3,6 @@ namespace Sysaza.Client.WinApp
     using System.Linq;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Query;
 
 /// <summary>
 /// Each instance is one session against the database described by the shared backend configuration

@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.FetchOptimization;
 namespace Sysaza.Client.WinApp
 {
   /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls;
-using Sysaza.Client.WinApp.Test;
 
 namespace Sysaza.Client.WinApp
 {

@@ -2,13 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query.Impl;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Util;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.FetchOptimization;
 
 namespace Sysaza.Client.WinApp {
 	/// <summary>

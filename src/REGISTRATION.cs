@@ -77,13 +77,13 @@ namespace Sysaza.Client.WinApp
             {
                 // The accessor receives this as an explicit argument instead of reading the field,
                 // so the value returned may not be what the field iD holds.
-                return this.OpenAccessEnhancedGetiD(this);
+                return OpenAccessEnhancedGetiD(this);
             }
             set
             {
                 // The assignment passes through the setter method. The field iD is never written
                 // directly here.
-                this.OpenAccessEnhancedSetiD(this, value);
+                OpenAccessEnhancedSetiD(this, value);
             }
         }
         private string iDENTIFICATIONNUMBER;
@@ -93,11 +93,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetiDENTIFICATIONNUMBER(this);
+                return OpenAccessEnhancedGetiDENTIFICATIONNUMBER(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiDENTIFICATIONNUMBER(this, value);
+                OpenAccessEnhancedSetiDENTIFICATIONNUMBER(this, value);
             }
         }
         private string wRITTENLOCATION;
@@ -107,11 +107,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetwRITTENLOCATION(this);
+                return OpenAccessEnhancedGetwRITTENLOCATION(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetwRITTENLOCATION(this, value);
+                OpenAccessEnhancedSetwRITTENLOCATION(this, value);
             }
         }
         /// <summary>
@@ -124,11 +124,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetwRITTENDATE(this);
+                return OpenAccessEnhancedGetwRITTENDATE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetwRITTENDATE(this, value);
+                OpenAccessEnhancedSetwRITTENDATE(this, value);
             }
         }
         /// <summary>
@@ -142,11 +142,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetiSACTIVE(this);
+                return OpenAccessEnhancedGetiSACTIVE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiSACTIVE(this, value);
+                OpenAccessEnhancedSetiSACTIVE(this, value);
             }
         }
         /// <summary>
@@ -165,11 +165,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcREATEDATE(this);
+                return OpenAccessEnhancedGetcREATEDATE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcREATEDATE(this, value);
+                OpenAccessEnhancedSetcREATEDATE(this, value);
             }
         }
         private string sALUTATION;
@@ -179,11 +179,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetsALUTATION(this);
+                return OpenAccessEnhancedGetsALUTATION(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetsALUTATION(this, value);
+                OpenAccessEnhancedSetsALUTATION(this, value);
             }
         }
         private string fIRSTNAME;
@@ -193,11 +193,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfIRSTNAME(this);
+                return OpenAccessEnhancedGetfIRSTNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfIRSTNAME(this, value);
+                OpenAccessEnhancedSetfIRSTNAME(this, value);
             }
         }
         private string lASTNAME;
@@ -207,11 +207,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetlASTNAME(this);
+                return OpenAccessEnhancedGetlASTNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetlASTNAME(this, value);
+                OpenAccessEnhancedSetlASTNAME(this, value);
             }
         }
         /// <summary>
@@ -224,11 +224,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetbIRTHDATE(this);
+                return OpenAccessEnhancedGetbIRTHDATE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetbIRTHDATE(this, value);
+                OpenAccessEnhancedSetbIRTHDATE(this, value);
             }
         }
         private string zODIAC;
@@ -238,11 +238,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetzODIAC(this);
+                return OpenAccessEnhancedGetzODIAC(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetzODIAC(this, value);
+                OpenAccessEnhancedSetzODIAC(this, value);
             }
         }
         private string sECTION;
@@ -252,11 +252,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetsECTION(this);
+                return OpenAccessEnhancedGetsECTION(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetsECTION(this, value);
+                OpenAccessEnhancedSetsECTION(this, value);
             }
         }
         private string cASENO;
@@ -266,11 +266,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcASENO(this);
+                return OpenAccessEnhancedGetcASENO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcASENO(this, value);
+                OpenAccessEnhancedSetcASENO(this, value);
             }
         }
         private string hOMENO;
@@ -280,11 +280,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGethOMENO(this);
+                return OpenAccessEnhancedGethOMENO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSethOMENO(this, value);
+                OpenAccessEnhancedSethOMENO(this, value);
             }
         }
         private string mOO;
@@ -294,11 +294,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOO(this);
+                return OpenAccessEnhancedGetmOO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOO(this, value);
+                OpenAccessEnhancedSetmOO(this, value);
             }
         }
         private string tROK;
@@ -308,11 +308,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGettROK(this);
+                return OpenAccessEnhancedGettROK(this);
             }
             set
             {
-                this.OpenAccessEnhancedSettROK(this, value);
+                OpenAccessEnhancedSettROK(this, value);
             }
         }
         private string sOI;
@@ -322,11 +322,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetsOI(this);
+                return OpenAccessEnhancedGetsOI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetsOI(this, value);
+                OpenAccessEnhancedSetsOI(this, value);
             }
         }
         private string rOAD;
@@ -336,11 +336,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrOAD(this);
+                return OpenAccessEnhancedGetrOAD(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrOAD(this, value);
+                OpenAccessEnhancedSetrOAD(this, value);
             }
         }
         private string sUBDISTRICT;
@@ -350,11 +350,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetsUBDISTRICT(this);
+                return OpenAccessEnhancedGetsUBDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetsUBDISTRICT(this, value);
+                OpenAccessEnhancedSetsUBDISTRICT(this, value);
             }
         }
         private string dISTRICT;
@@ -364,11 +364,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetdISTRICT(this);
+                return OpenAccessEnhancedGetdISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetdISTRICT(this, value);
+                OpenAccessEnhancedSetdISTRICT(this, value);
             }
         }
         private string cITY;
@@ -378,11 +378,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcITY(this);
+                return OpenAccessEnhancedGetcITY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcITY(this, value);
+                OpenAccessEnhancedSetcITY(this, value);
             }
         }
         private string pOSTALCODE;
@@ -392,11 +392,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetpOSTALCODE(this);
+                return OpenAccessEnhancedGetpOSTALCODE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetpOSTALCODE(this, value);
+                OpenAccessEnhancedSetpOSTALCODE(this, value);
             }
         }
         /// <summary>
@@ -410,11 +410,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetpK14(this);
+                return OpenAccessEnhancedGetpK14(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetpK14(this, value);
+                OpenAccessEnhancedSetpK14(this, value);
             }
         }
         private string sHERIFFDISTRICT;
@@ -424,11 +424,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetsHERIFFDISTRICT(this);
+                return OpenAccessEnhancedGetsHERIFFDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetsHERIFFDISTRICT(this, value);
+                OpenAccessEnhancedSetsHERIFFDISTRICT(this, value);
             }
         }
         private string rELIGIOUS;
@@ -438,11 +438,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrELIGIOUS(this);
+                return OpenAccessEnhancedGetrELIGIOUS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrELIGIOUS(this, value);
+                OpenAccessEnhancedSetrELIGIOUS(this, value);
             }
         }
         /// <summary>
@@ -456,11 +456,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERNAME(this);
+                return OpenAccessEnhancedGetfATHERNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERNAME(this, value);
+                OpenAccessEnhancedSetfATHERNAME(this, value);
             }
         }
         /// <summary>
@@ -474,11 +474,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERNAME(this);
+                return OpenAccessEnhancedGetmOTHERNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERNAME(this, value);
+                OpenAccessEnhancedSetmOTHERNAME(this, value);
             }
         }
         private string iDCARDNO;
@@ -488,11 +488,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetiDCARDNO(this);
+                return OpenAccessEnhancedGetiDCARDNO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiDCARDNO(this, value);
+                OpenAccessEnhancedSetiDCARDNO(this, value);
             }
         }
         private Nullable<System.DateTime> iDCARDISSUEDATE;
@@ -502,11 +502,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetiDCARDISSUEDATE(this);
+                return OpenAccessEnhancedGetiDCARDISSUEDATE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiDCARDISSUEDATE(this, value);
+                OpenAccessEnhancedSetiDCARDISSUEDATE(this, value);
             }
         }
         private string iDCARDISSUEBY;
@@ -516,11 +516,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetiDCARDISSUEBY(this);
+                return OpenAccessEnhancedGetiDCARDISSUEBY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiDCARDISSUEBY(this, value);
+                OpenAccessEnhancedSetiDCARDISSUEBY(this, value);
             }
         }
         /// <summary>
@@ -534,11 +534,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcENSUSHOMENO(this);
+                return OpenAccessEnhancedGetcENSUSHOMENO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcENSUSHOMENO(this, value);
+                OpenAccessEnhancedSetcENSUSHOMENO(this, value);
             }
         }
         private string cENSUSMOO;
@@ -548,11 +548,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcENSUSMOO(this);
+                return OpenAccessEnhancedGetcENSUSMOO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcENSUSMOO(this, value);
+                OpenAccessEnhancedSetcENSUSMOO(this, value);
             }
         }
         private string cENSUSTROK;
@@ -562,11 +562,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcENSUSTROK(this);
+                return OpenAccessEnhancedGetcENSUSTROK(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcENSUSTROK(this, value);
+                OpenAccessEnhancedSetcENSUSTROK(this, value);
             }
         }
         private string cENSUSSOI;
@@ -576,11 +576,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcENSUSSOI(this);
+                return OpenAccessEnhancedGetcENSUSSOI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcENSUSSOI(this, value);
+                OpenAccessEnhancedSetcENSUSSOI(this, value);
             }
         }
         private string cENSUSROAD;
@@ -590,11 +590,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcENSUSROAD(this);
+                return OpenAccessEnhancedGetcENSUSROAD(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcENSUSROAD(this, value);
+                OpenAccessEnhancedSetcENSUSROAD(this, value);
             }
         }
         private string cENSUSSUBDISTRICT;
@@ -604,11 +604,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcENSUSSUBDISTRICT(this);
+                return OpenAccessEnhancedGetcENSUSSUBDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcENSUSSUBDISTRICT(this, value);
+                OpenAccessEnhancedSetcENSUSSUBDISTRICT(this, value);
             }
         }
         private string cENSUSDISTRICT;
@@ -618,11 +618,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcENSUSDISTRICT(this);
+                return OpenAccessEnhancedGetcENSUSDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcENSUSDISTRICT(this, value);
+                OpenAccessEnhancedSetcENSUSDISTRICT(this, value);
             }
         }
         private string cENSUSCITY;
@@ -632,11 +632,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcENSUSCITY(this);
+                return OpenAccessEnhancedGetcENSUSCITY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcENSUSCITY(this, value);
+                OpenAccessEnhancedSetcENSUSCITY(this, value);
             }
         }
         private string cENSUSPOSTALCODE;
@@ -646,11 +646,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetcENSUSPOSTALCODE(this);
+                return OpenAccessEnhancedGetcENSUSPOSTALCODE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcENSUSPOSTALCODE(this, value);
+                OpenAccessEnhancedSetcENSUSPOSTALCODE(this, value);
             }
         }
         private string bIRTHCERTNO;
@@ -660,11 +660,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetbIRTHCERTNO(this);
+                return OpenAccessEnhancedGetbIRTHCERTNO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetbIRTHCERTNO(this, value);
+                OpenAccessEnhancedSetbIRTHCERTNO(this, value);
             }
         }
         private string bIRTHCERTLOCATION;
@@ -674,11 +674,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetbIRTHCERTLOCATION(this);
+                return OpenAccessEnhancedGetbIRTHCERTLOCATION(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetbIRTHCERTLOCATION(this, value);
+                OpenAccessEnhancedSetbIRTHCERTLOCATION(this, value);
             }
         }
         private Nullable<System.DateTime> bIRTHCERTDATETIME;
@@ -688,11 +688,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetbIRTHCERTDATETIME(this);
+                return OpenAccessEnhancedGetbIRTHCERTDATETIME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetbIRTHCERTDATETIME(this, value);
+                OpenAccessEnhancedSetbIRTHCERTDATETIME(this, value);
             }
         }
         /// <summary>
@@ -711,11 +711,11 @@ namespace Sysaza.Client.WinApp
             get
             {
                 // The accessor is named after the field iSSECTION133, not after the property.
-                return this.OpenAccessEnhancedGetiSSECTION133(this);
+                return OpenAccessEnhancedGetiSSECTION133(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiSSECTION133(this, value);
+                OpenAccessEnhancedSetiSSECTION133(this, value);
             }
         }
         private string rEPFIRSTNAME;
@@ -725,11 +725,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPFIRSTNAME(this);
+                return OpenAccessEnhancedGetrEPFIRSTNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPFIRSTNAME(this, value);
+                OpenAccessEnhancedSetrEPFIRSTNAME(this, value);
             }
         }
         private string rEPLASTNAME;
@@ -739,11 +739,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPLASTNAME(this);
+                return OpenAccessEnhancedGetrEPLASTNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPLASTNAME(this, value);
+                OpenAccessEnhancedSetrEPLASTNAME(this, value);
             }
         }
         private string rEPHOMENO;
@@ -753,11 +753,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPHOMENO(this);
+                return OpenAccessEnhancedGetrEPHOMENO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPHOMENO(this, value);
+                OpenAccessEnhancedSetrEPHOMENO(this, value);
             }
         }
         private string rEPMOO;
@@ -767,11 +767,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPMOO(this);
+                return OpenAccessEnhancedGetrEPMOO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPMOO(this, value);
+                OpenAccessEnhancedSetrEPMOO(this, value);
             }
         }
         private string rEPTROK;
@@ -781,11 +781,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPTROK(this);
+                return OpenAccessEnhancedGetrEPTROK(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPTROK(this, value);
+                OpenAccessEnhancedSetrEPTROK(this, value);
             }
         }
         private string rEPSOI;
@@ -795,11 +795,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPSOI(this);
+                return OpenAccessEnhancedGetrEPSOI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPSOI(this, value);
+                OpenAccessEnhancedSetrEPSOI(this, value);
             }
         }
         private string rEPROAD;
@@ -809,11 +809,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPROAD(this);
+                return OpenAccessEnhancedGetrEPROAD(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPROAD(this, value);
+                OpenAccessEnhancedSetrEPROAD(this, value);
             }
         }
         private string rEPSUBDISTRICT;
@@ -823,11 +823,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPSUBDISTRICT(this);
+                return OpenAccessEnhancedGetrEPSUBDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPSUBDISTRICT(this, value);
+                OpenAccessEnhancedSetrEPSUBDISTRICT(this, value);
             }
         }
         private string rEPDISTRICT;
@@ -837,11 +837,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPDISTRICT(this);
+                return OpenAccessEnhancedGetrEPDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPDISTRICT(this, value);
+                OpenAccessEnhancedSetrEPDISTRICT(this, value);
             }
         }
         private string rEPCITY;
@@ -851,11 +851,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCITY(this);
+                return OpenAccessEnhancedGetrEPCITY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCITY(this, value);
+                OpenAccessEnhancedSetrEPCITY(this, value);
             }
         }
         private string rEPPOSTALCODE;
@@ -865,11 +865,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPPOSTALCODE(this);
+                return OpenAccessEnhancedGetrEPPOSTALCODE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPPOSTALCODE(this, value);
+                OpenAccessEnhancedSetrEPPOSTALCODE(this, value);
             }
         }
         private string rEPIDCARDNO;
@@ -879,11 +879,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPIDCARDNO(this);
+                return OpenAccessEnhancedGetrEPIDCARDNO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPIDCARDNO(this, value);
+                OpenAccessEnhancedSetrEPIDCARDNO(this, value);
             }
         }
         private Nullable<System.DateTime> rEPIDCARDISSUEDATE;
@@ -893,11 +893,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPIDCARDISSUEDATE(this);
+                return OpenAccessEnhancedGetrEPIDCARDISSUEDATE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPIDCARDISSUEDATE(this, value);
+                OpenAccessEnhancedSetrEPIDCARDISSUEDATE(this, value);
             }
         }
         private string rEPIDCARDISSUEBY;
@@ -907,11 +907,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPIDCARDISSUEBY(this);
+                return OpenAccessEnhancedGetrEPIDCARDISSUEBY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPIDCARDISSUEBY(this, value);
+                OpenAccessEnhancedSetrEPIDCARDISSUEBY(this, value);
             }
         }
         /// <summary>
@@ -925,11 +925,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSHOMENO(this);
+                return OpenAccessEnhancedGetrEPCENSUSHOMENO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSHOMENO(this, value);
+                OpenAccessEnhancedSetrEPCENSUSHOMENO(this, value);
             }
         }
         private string rEPCENSUSMOO;
@@ -939,11 +939,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSMOO(this);
+                return OpenAccessEnhancedGetrEPCENSUSMOO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSMOO(this, value);
+                OpenAccessEnhancedSetrEPCENSUSMOO(this, value);
             }
         }
         private string rEPCENSUSTROK;
@@ -953,11 +953,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSTROK(this);
+                return OpenAccessEnhancedGetrEPCENSUSTROK(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSTROK(this, value);
+                OpenAccessEnhancedSetrEPCENSUSTROK(this, value);
             }
         }
         private string rEPCENSUSSOI;
@@ -967,11 +967,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSSOI(this);
+                return OpenAccessEnhancedGetrEPCENSUSSOI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSSOI(this, value);
+                OpenAccessEnhancedSetrEPCENSUSSOI(this, value);
             }
         }
         private string rEPCENSUSROAD;
@@ -981,11 +981,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSROAD(this);
+                return OpenAccessEnhancedGetrEPCENSUSROAD(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSROAD(this, value);
+                OpenAccessEnhancedSetrEPCENSUSROAD(this, value);
             }
         }
         private string rEPCENSUSSUBDISTRICT;
@@ -995,11 +995,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSSUBDISTRICT(this);
+                return OpenAccessEnhancedGetrEPCENSUSSUBDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSSUBDISTRICT(this, value);
+                OpenAccessEnhancedSetrEPCENSUSSUBDISTRICT(this, value);
             }
         }
         private string rEPCENSUSDISTRICT;
@@ -1009,11 +1009,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSDISTRICT(this);
+                return OpenAccessEnhancedGetrEPCENSUSDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSDISTRICT(this, value);
+                OpenAccessEnhancedSetrEPCENSUSDISTRICT(this, value);
             }
         }
         private string rEPCENSUSCITY;
@@ -1023,11 +1023,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSCITY(this);
+                return OpenAccessEnhancedGetrEPCENSUSCITY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSCITY(this, value);
+                OpenAccessEnhancedSetrEPCENSUSCITY(this, value);
             }
         }
         private string rEPCENSUSPOSTALCODE;
@@ -1037,11 +1037,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSPOSTALCODE(this);
+                return OpenAccessEnhancedGetrEPCENSUSPOSTALCODE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSPOSTALCODE(this, value);
+                OpenAccessEnhancedSetrEPCENSUSPOSTALCODE(this, value);
             }
         }
         /// <summary>
@@ -1054,11 +1054,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetsTATUS(this);
+                return OpenAccessEnhancedGetsTATUS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetsTATUS(this, value);
+                OpenAccessEnhancedSetsTATUS(this, value);
             }
         }
         private string iNPUTBY;
@@ -1068,11 +1068,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetiNPUTBY(this);
+                return OpenAccessEnhancedGetiNPUTBY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiNPUTBY(this, value);
+                OpenAccessEnhancedSetiNPUTBY(this, value);
             }
         }
         /// <summary>
@@ -1086,11 +1086,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetiNPUTSTART(this);
+                return OpenAccessEnhancedGetiNPUTSTART(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiNPUTSTART(this, value);
+                OpenAccessEnhancedSetiNPUTSTART(this, value);
             }
         }
         /// <summary>
@@ -1104,11 +1104,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetiNPUTEND(this);
+                return OpenAccessEnhancedGetiNPUTEND(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiNPUTEND(this, value);
+                OpenAccessEnhancedSetiNPUTEND(this, value);
             }
         }
         private string rEPRELATION;
@@ -1118,11 +1118,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPRELATION(this);
+                return OpenAccessEnhancedGetrEPRELATION(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPRELATION(this, value);
+                OpenAccessEnhancedSetrEPRELATION(this, value);
             }
         }
         private Nullable<System.DateTime> rEPBIRTHDATE;
@@ -1132,11 +1132,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPBIRTHDATE(this);
+                return OpenAccessEnhancedGetrEPBIRTHDATE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPBIRTHDATE(this, value);
+                OpenAccessEnhancedSetrEPBIRTHDATE(this, value);
             }
         }
         private string rEPPRENAME;
@@ -1146,11 +1146,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPPRENAME(this);
+                return OpenAccessEnhancedGetrEPPRENAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPPRENAME(this, value);
+                OpenAccessEnhancedSetrEPPRENAME(this, value);
             }
         }
         private string rEPPAKKHAM;
@@ -1160,11 +1160,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPPAKKHAM(this);
+                return OpenAccessEnhancedGetrEPPAKKHAM(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPPAKKHAM(this, value);
+                OpenAccessEnhancedSetrEPPAKKHAM(this, value);
             }
         }
         /// <summary>
@@ -1178,11 +1178,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPORTTODATETIME(this);
+                return OpenAccessEnhancedGetrEPORTTODATETIME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPORTTODATETIME(this, value);
+                OpenAccessEnhancedSetrEPORTTODATETIME(this, value);
             }
         }
         /// <summary>
@@ -1196,11 +1196,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENCUSIDCARDNO(this);
+                return OpenAccessEnhancedGetrEPCENCUSIDCARDNO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENCUSIDCARDNO(this, value);
+                OpenAccessEnhancedSetrEPCENCUSIDCARDNO(this, value);
             }
         }
         private Nullable<System.DateTime> rEPCENSUSIDCARDISSUEDATE;
@@ -1210,11 +1210,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSIDCARDISSUEDATE(this);
+                return OpenAccessEnhancedGetrEPCENSUSIDCARDISSUEDATE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSIDCARDISSUEDATE(this, value);
+                OpenAccessEnhancedSetrEPCENSUSIDCARDISSUEDATE(this, value);
             }
         }
         private string rEPCENSUSIDCARDISSUEBY;
@@ -1224,11 +1224,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSIDCARDISSUEBY(this);
+                return OpenAccessEnhancedGetrEPCENSUSIDCARDISSUEBY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSIDCARDISSUEBY(this, value);
+                OpenAccessEnhancedSetrEPCENSUSIDCARDISSUEBY(this, value);
             }
         }
         /// <summary>
@@ -1242,11 +1242,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENCUSBIRTHCERTNO(this);
+                return OpenAccessEnhancedGetrEPCENCUSBIRTHCERTNO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENCUSBIRTHCERTNO(this, value);
+                OpenAccessEnhancedSetrEPCENCUSBIRTHCERTNO(this, value);
             }
         }
         /// <summary>
@@ -1260,11 +1260,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSBIRTHCERTDATETIME(this);
+                return OpenAccessEnhancedGetrEPCENSUSBIRTHCERTDATETIME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSBIRTHCERTDATETIME(this, value);
+                OpenAccessEnhancedSetrEPCENSUSBIRTHCERTDATETIME(this, value);
             }
         }
         private string rEPCENSUSBIRTHCERTLOCATION;
@@ -1274,11 +1274,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPCENSUSBIRTHCERTLOCATION(this);
+                return OpenAccessEnhancedGetrEPCENSUSBIRTHCERTLOCATION(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPCENSUSBIRTHCERTLOCATION(this, value);
+                OpenAccessEnhancedSetrEPCENSUSBIRTHCERTLOCATION(this, value);
             }
         }
         /// <summary>
@@ -1292,11 +1292,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERHOMENO(this);
+                return OpenAccessEnhancedGetfATHERHOMENO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERHOMENO(this, value);
+                OpenAccessEnhancedSetfATHERHOMENO(this, value);
             }
         }
         private string fATHERMOO;
@@ -1306,11 +1306,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERMOO(this);
+                return OpenAccessEnhancedGetfATHERMOO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERMOO(this, value);
+                OpenAccessEnhancedSetfATHERMOO(this, value);
             }
         }
         private string fATHERSOI;
@@ -1320,11 +1320,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERSOI(this);
+                return OpenAccessEnhancedGetfATHERSOI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERSOI(this, value);
+                OpenAccessEnhancedSetfATHERSOI(this, value);
             }
         }
         private string fATHERTROK;
@@ -1334,11 +1334,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERTROK(this);
+                return OpenAccessEnhancedGetfATHERTROK(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERTROK(this, value);
+                OpenAccessEnhancedSetfATHERTROK(this, value);
             }
         }
         private string fATHERROAD;
@@ -1348,11 +1348,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERROAD(this);
+                return OpenAccessEnhancedGetfATHERROAD(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERROAD(this, value);
+                OpenAccessEnhancedSetfATHERROAD(this, value);
             }
         }
         private string fATHERSUBDISTRICT;
@@ -1362,11 +1362,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERSUBDISTRICT(this);
+                return OpenAccessEnhancedGetfATHERSUBDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERSUBDISTRICT(this, value);
+                OpenAccessEnhancedSetfATHERSUBDISTRICT(this, value);
             }
         }
         private string fATHERDISTRICT;
@@ -1376,11 +1376,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERDISTRICT(this);
+                return OpenAccessEnhancedGetfATHERDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERDISTRICT(this, value);
+                OpenAccessEnhancedSetfATHERDISTRICT(this, value);
             }
         }
         private string fATHERCITY;
@@ -1390,11 +1390,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERCITY(this);
+                return OpenAccessEnhancedGetfATHERCITY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERCITY(this, value);
+                OpenAccessEnhancedSetfATHERCITY(this, value);
             }
         }
         private string fATHERPOSTALCODE;
@@ -1404,11 +1404,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERPOSTALCODE(this);
+                return OpenAccessEnhancedGetfATHERPOSTALCODE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERPOSTALCODE(this, value);
+                OpenAccessEnhancedSetfATHERPOSTALCODE(this, value);
             }
         }
         /// <summary>
@@ -1422,11 +1422,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERHOMENO(this);
+                return OpenAccessEnhancedGetmOTHERHOMENO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERHOMENO(this, value);
+                OpenAccessEnhancedSetmOTHERHOMENO(this, value);
             }
         }
         private string mOTHERMOO;
@@ -1436,11 +1436,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERMOO(this);
+                return OpenAccessEnhancedGetmOTHERMOO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERMOO(this, value);
+                OpenAccessEnhancedSetmOTHERMOO(this, value);
             }
         }
         private string mOTHERSOI;
@@ -1450,11 +1450,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERSOI(this);
+                return OpenAccessEnhancedGetmOTHERSOI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERSOI(this, value);
+                OpenAccessEnhancedSetmOTHERSOI(this, value);
             }
         }
         private string mOTHERTROK;
@@ -1464,11 +1464,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERTROK(this);
+                return OpenAccessEnhancedGetmOTHERTROK(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERTROK(this, value);
+                OpenAccessEnhancedSetmOTHERTROK(this, value);
             }
         }
         private string mOTHERROAD;
@@ -1478,11 +1478,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERROAD(this);
+                return OpenAccessEnhancedGetmOTHERROAD(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERROAD(this, value);
+                OpenAccessEnhancedSetmOTHERROAD(this, value);
             }
         }
         private string mOTHERSUBDISTRICT;
@@ -1492,11 +1492,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERSUBDISTRICT(this);
+                return OpenAccessEnhancedGetmOTHERSUBDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERSUBDISTRICT(this, value);
+                OpenAccessEnhancedSetmOTHERSUBDISTRICT(this, value);
             }
         }
         private string mOTHERDISTRICT;
@@ -1506,11 +1506,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERDISTRICT(this);
+                return OpenAccessEnhancedGetmOTHERDISTRICT(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERDISTRICT(this, value);
+                OpenAccessEnhancedSetmOTHERDISTRICT(this, value);
             }
         }
         private string mOTHERCITY;
@@ -1520,11 +1520,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERCITY(this);
+                return OpenAccessEnhancedGetmOTHERCITY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERCITY(this, value);
+                OpenAccessEnhancedSetmOTHERCITY(this, value);
             }
         }
         private string mOTHERPOSTALCODE;
@@ -1534,11 +1534,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERPOSTALCODE(this);
+                return OpenAccessEnhancedGetmOTHERPOSTALCODE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERPOSTALCODE(this, value);
+                OpenAccessEnhancedSetmOTHERPOSTALCODE(this, value);
             }
         }
         /// <summary>
@@ -1552,11 +1552,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetuSEDCENSUS(this);
+                return OpenAccessEnhancedGetuSEDCENSUS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetuSEDCENSUS(this, value);
+                OpenAccessEnhancedSetuSEDCENSUS(this, value);
             }
         }
         private string fATHERSALUTE;
@@ -1566,11 +1566,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERSALUTE(this);
+                return OpenAccessEnhancedGetfATHERSALUTE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERSALUTE(this, value);
+                OpenAccessEnhancedSetfATHERSALUTE(this, value);
             }
         }
         private string fATHERFIRSTNAME;
@@ -1580,11 +1580,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERFIRSTNAME(this);
+                return OpenAccessEnhancedGetfATHERFIRSTNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERFIRSTNAME(this, value);
+                OpenAccessEnhancedSetfATHERFIRSTNAME(this, value);
             }
         }
         private string fATHERLASTNAME;
@@ -1594,11 +1594,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERLASTNAME(this);
+                return OpenAccessEnhancedGetfATHERLASTNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERLASTNAME(this, value);
+                OpenAccessEnhancedSetfATHERLASTNAME(this, value);
             }
         }
         private string mOTHERSALUTE;
@@ -1608,11 +1608,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERSALUTE(this);
+                return OpenAccessEnhancedGetmOTHERSALUTE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERSALUTE(this, value);
+                OpenAccessEnhancedSetmOTHERSALUTE(this, value);
             }
         }
         private string mOTHERFIRSTNAME;
@@ -1622,11 +1622,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERFIRSTNAME(this);
+                return OpenAccessEnhancedGetmOTHERFIRSTNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERFIRSTNAME(this, value);
+                OpenAccessEnhancedSetmOTHERFIRSTNAME(this, value);
             }
         }
         private string mOTHERLASTNAME;
@@ -1636,11 +1636,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERLASTNAME(this);
+                return OpenAccessEnhancedGetmOTHERLASTNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERLASTNAME(this, value);
+                OpenAccessEnhancedSetmOTHERLASTNAME(this, value);
             }
         }
         private string fATHERNATIONALITY;
@@ -1650,11 +1650,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetfATHERNATIONALITY(this);
+                return OpenAccessEnhancedGetfATHERNATIONALITY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfATHERNATIONALITY(this, value);
+                OpenAccessEnhancedSetfATHERNATIONALITY(this, value);
             }
         }
         private string mOTHERNATIONALITY;
@@ -1664,11 +1664,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetmOTHERNATIONALITY(this);
+                return OpenAccessEnhancedGetmOTHERNATIONALITY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmOTHERNATIONALITY(this, value);
+                OpenAccessEnhancedSetmOTHERNATIONALITY(this, value);
             }
         }
         /// <summary>
@@ -1682,11 +1682,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetsELFNATIONALITY(this);
+                return OpenAccessEnhancedGetsELFNATIONALITY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetsELFNATIONALITY(this, value);
+                OpenAccessEnhancedSetsELFNATIONALITY(this, value);
             }
         }
         private string rEPFATHERNAME;
@@ -1696,11 +1696,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPFATHERNAME(this);
+                return OpenAccessEnhancedGetrEPFATHERNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPFATHERNAME(this, value);
+                OpenAccessEnhancedSetrEPFATHERNAME(this, value);
             }
         }
         private string rEPFATHERLASTNAME;
@@ -1710,11 +1710,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPFATHERLASTNAME(this);
+                return OpenAccessEnhancedGetrEPFATHERLASTNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPFATHERLASTNAME(this, value);
+                OpenAccessEnhancedSetrEPFATHERLASTNAME(this, value);
             }
         }
         private string rEPMOTHERNAME;
@@ -1724,11 +1724,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPMOTHERNAME(this);
+                return OpenAccessEnhancedGetrEPMOTHERNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPMOTHERNAME(this, value);
+                OpenAccessEnhancedSetrEPMOTHERNAME(this, value);
             }
         }
         private string rEPMOTHERLASTNAME;
@@ -1738,11 +1738,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPMOTHERLASTNAME(this);
+                return OpenAccessEnhancedGetrEPMOTHERLASTNAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPMOTHERLASTNAME(this, value);
+                OpenAccessEnhancedSetrEPMOTHERLASTNAME(this, value);
             }
         }
         private string rEPFATHERSALUTE;
@@ -1752,11 +1752,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPFATHERSALUTE(this);
+                return OpenAccessEnhancedGetrEPFATHERSALUTE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPFATHERSALUTE(this, value);
+                OpenAccessEnhancedSetrEPFATHERSALUTE(this, value);
             }
         }
         private string rEPMOTHERSALUTE;
@@ -1766,11 +1766,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPMOTHERSALUTE(this);
+                return OpenAccessEnhancedGetrEPMOTHERSALUTE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPMOTHERSALUTE(this, value);
+                OpenAccessEnhancedSetrEPMOTHERSALUTE(this, value);
             }
         }
         private string rEPNATIONALITY;
@@ -1780,11 +1780,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPNATIONALITY(this);
+                return OpenAccessEnhancedGetrEPNATIONALITY(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPNATIONALITY(this, value);
+                OpenAccessEnhancedSetrEPNATIONALITY(this, value);
             }
         }
         private string rEPSALUTE;
@@ -1794,11 +1794,11 @@ namespace Sysaza.Client.WinApp
         {
             get
             {
-                return this.OpenAccessEnhancedGetrEPSALUTE(this);
+                return OpenAccessEnhancedGetrEPSALUTE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrEPSALUTE(this, value);
+                OpenAccessEnhancedSetrEPSALUTE(this, value);
             }
         }
     }

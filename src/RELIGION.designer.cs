@@ -7,9 +7,6 @@ namespace Sysaza.Client.WinApp
     using System.Reflection;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 public class RELIGION : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {

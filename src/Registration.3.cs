@@ -1,7 +1,6 @@
 using System;
 using Telerik.OpenAccess;
 using Sysaza;
-using Sysaza.Common;
 
 
 

@@ -1,13 +1,7 @@
 using System;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Atlas;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.ComponentModel;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.FetchOptimization;
 
 namespace Sysaza.Client.WinApp
 {

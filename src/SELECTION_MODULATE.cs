@@ -3,15 +3,8 @@ using System.ComponentModel;
 using System.Reflection;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.RuntimeTypeModel;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.FetchOptimization;
 using A = Telerik.OpenAccess;
 using OA = Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Exceptions;
 
 namespace Sysaza.Client.WinApp
 {

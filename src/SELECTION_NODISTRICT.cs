@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Reflection;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess.RT.OID;
 

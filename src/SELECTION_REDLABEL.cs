@@ -1,16 +1,9 @@
 using System;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.FetchOptimization;
 using Telerik.OpenAccess.RT;
-using Telerik.OpenAccess.Exceptions;
-using Telerik.OpenAccess.Query;
-using Telerik.OpenAccess.Data.Common;
 using System.Reflection;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.ComponentModel;
-using Telerik.OpenAccess.Modelization.Verifying;
 
 using Telerik.OpenAccess.SPI.dataobjects;
 

@@ -4,11 +4,7 @@ namespace Sysaza.Client.WinApp
    
    using System;
    using Telerik.OpenAccess;
-   using Telerik.OpenAccess.Exceptions;
-   using Telerik.OpenAccess.Data.Common;
    using Telerik.OpenAccess.Metadata;
-   using Telerik.OpenAccess.Query;
-   using Telerik.OpenAccess.FieldValueAccessors;
    
    
    /// <summary>

@@ -4,8 +4,6 @@ namespace Sysaza.Client.WinApp
     using System.ComponentModel;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Metadata.Fluent;
     
     /// <summary>
     /// This is a persistent row holding a date, three start/end time slots, working hours, and

@@ -1,17 +1,7 @@
 using System;
 using System.ComponentModel;
 using Telerik.OpenAccess.SPI;
-using Telerik.OpenAccess.RT.Extent;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Data.SqlClient;
-using Telerik.OpenAccess.Data.Converters;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.RT.Query;
-using Telerik.OpenAccess.RT.Query.Expressions;
-using Telerik.OpenAccess.RT.Query.Linq;
-using Telerik.OpenAccess.RT.SPIObjectProvider;
 using Telerik.OpenAccess.RT.OID;
-using Telerik.OpenAccess.RT.Utility;
 namespace Sysaza.Client.WinApp{
     public partial class H_PERSONAL: Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {

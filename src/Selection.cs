@@ -2,9 +2,7 @@ namespace Sysaza.Client.WinApp
 {
     using System;
     using Telerik.OpenAccess;
-    using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Query;
 
 
     /// <summary>

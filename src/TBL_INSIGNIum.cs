@@ -1,8 +1,5 @@
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Exceptions;
 
 namespace Sysaza.Client.WinApp
 {

@@ -1,5 +1,4 @@
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.FetchOptimization;
 
 namespace Sysaza.Client.WinApp
 {

@@ -318,6 +318,7 @@ namespace Sysaza.Client.WinApp
         {
             frmUnit frmUnit = new frmUnit();
             frmUnit.ShowDialog();
+            Common.GetUnit(connection, cboUnit);
             this.cboUnit.SelectedIndex = 0;
         }
 

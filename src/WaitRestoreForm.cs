@@ -186,7 +186,7 @@ namespace Sysaza.Client.WinApp
             }
             connection.SaveChanges();
 
-            foreach (EXCEPTIONAL142 t in dataBase.exceptional142s)
+            foreach (MIA_DATA0 t in dataBase.miaData0s)
             {
                 connection.Add(t);
             }
@@ -307,6 +307,18 @@ namespace Sysaza.Client.WinApp
             connection.SaveChanges();
 
             foreach (TBL_SALARY t in dataBase.tblSalarys)
+            {
+                connection.Add(t);
+            }
+            connection.SaveChanges();
+
+            foreach (SELECTION_USER t in dataBase.selectionUsers)
+            {
+                connection.Add(t);
+            }
+            connection.SaveChanges();
+
+            foreach (SUB_USERPERMISSION t in dataBase.subUserPermission)
             {
                 connection.Add(t);
             }

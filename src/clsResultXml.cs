@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 
 namespace Sysaza.Client.WinApp
 {
+    using Sysaza = Sysaza.Client.WinApp;
     /// <summary>
     /// Serialized as the document root element named Data. XmlSerializer needs a public
     /// parameterless constructor, which only the implicit one supplies here, so adding a

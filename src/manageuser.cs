@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using System.Security.Cryptography;
-using Telerik.OpenAccess.Exceptions;
 
 namespace Sysaza.Client.WinApp
 {

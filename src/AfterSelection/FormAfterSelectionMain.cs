@@ -345,7 +345,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
         /// </summary>
         private void radButton1_Click_1(object sender, EventArgs e)
         {
-            FrmCheckResult Frm = new FrmCheckResult();
+            FrmMenuCheckResult Frm = new FrmMenuCheckResult();
             Frm.ShowDialog();
         }
 

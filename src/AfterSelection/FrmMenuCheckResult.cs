@@ -1,6 +1,5 @@
 using System.Data.Sql;
 using System.Data.SqlClient;
-using Sysaza.Client.WinApp.Class;
 using System.Windows.Forms;
 
 namespace Sysaza.Client.WinApp.AfterSelection

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
-using Sysaza.Client.WinApp.Registration.StoreProceduresEntity;
-using Sysaza.Client.WinApp.Registration.WebReferences;
 
 namespace Sysaza.Client.WinApp.AfterSelection
 {

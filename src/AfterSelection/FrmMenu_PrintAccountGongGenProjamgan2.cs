@@ -8,7 +8,6 @@ using Sysaza;
 using Sysaza.Client.WinApp.General;
 using Sysaza.Client.WinApp.Registration.Report;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
-using Sysaza.Client.WinApp.ReportEntity.RegistrationReport;
 using Telerik.WinControls.UI;
 
 namespace Sysaza.Client.WinApp.AfterSelection

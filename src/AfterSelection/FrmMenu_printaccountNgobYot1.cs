@@ -8,7 +8,6 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using CrystalDecisions.Shared;
 using Sysaza;
-using Sysaza.Client.WinApp.MasterData;
 using Sysaza.Client.WinApp.Registration;
 
 

@@ -8,7 +8,6 @@ using Telerik.OpenAccess;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.Registration.Report;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.General.ClasswApp;
 
 namespace Sysaza.Client.WinApp.AfterSelection
 {

@@ -4,14 +4,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
-using Sysaza.Client.WinApp.Registration.Entity;
 using Sysaza.Client.WinApp.General;
 
-using AmiAgent.Utility;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.AmiAgent;
-using Sysaza.Client.WinApp.Exam.Entity;
-using Sysaza.Client.WinApp.Article25.BeforeSelection;
 using CrystalDecisions.CrystalReports.Engine;
 namespace Sysaza.Client.WinApp.BeforeSelection
 {
@@ -23,7 +18,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
         /// "previous year" filters are read from DateTime.Now, so the output depends on the day it
         /// is run.
         /// </summary>
-        private void DataSD15()
+        internal static void DataSD15(MyConnection clientApp)
         {
             List<rptSD15Entity> lsrptSD15Entity = new List<rptSD15Entity>();
 

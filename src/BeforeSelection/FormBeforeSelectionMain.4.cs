@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using AmiAgent;
 using Telerik.OpenAccess;
-using Sysaza.Utility;
 using Sysaza.Client.WinApp;
-using Sysaza.Client.WinApp.Stuff;
 using Sysaza.Client.WinApp.Registration;
-using Sysaza.Client.WinApp.Connection;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.Selection;
 using Telerik.WinControls.UI;
@@ -71,7 +68,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
          private void radButton8_Click(object sender, EventArgs e)
          {
-            FrmManageUser frmManageUser = new FrmManageUser();
+            manageuser frmManageUser = new manageuser();
             frmManageUser.ShowDialog();
          }
 

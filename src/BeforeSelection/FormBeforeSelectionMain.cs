@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.BeforeSelection.NewFolder1;
-using Sysaza.Client.WinApp.BeforeSelection.ReportClass;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;

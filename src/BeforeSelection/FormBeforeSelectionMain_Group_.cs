@@ -3,18 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using RDLCWinform;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.Registration;
 
 using Telerik.WinControls;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Query;
 using System.Transactions;
 using Sysaza.Client.WinApp.Registration.Report;
-using Sysaza.Client.WinApp.Registration.Helper;
-using Sysaza.Client.WinApp.WebServiceIntegration;
 using Sysaza.Client.WinApp.General;
 
 

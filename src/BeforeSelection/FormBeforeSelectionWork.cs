@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Registration;
 using Sysaza.Client.WinApp.BeforeSelection;
-using Sysaza.Lookup;
 
 namespace Sysaza.Client.WinApp.BeforeSelection
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Exception.WorkingForms;
 using Sysaza.Client.WinApp.General;
+using Sysaza.Client.WinApp.Exceptional.WorkingForms;
 using Telerik.WinControls;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 

@@ -3,21 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Registration.Reports;
 using Telerik.WinControls.UI;
 
 using Telerik.WinControls;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
-using Sysaza.Client.WinApp.Design;
-using Sysaza.Client.WinApp.Design.SettingDesign;
-using Sysaza.Client.WinApp.Registration.Business;
-using Sysaza.Client.WinApp.Registration.Entity;
-using Sysaza.Client.WinApp.Report;
-using Sysaza.Client.WinApp.Report.LicenseReports;
-using Sysaza.Client.WinApp.Report.LicenseReportsEntity;
 using Sysaza.Client.WinApp.Selection;
 
-using Sysaza.Client.WinApp.Registration.Business.NewPerson;
 using System.Web;
 
 namespace Sysaza.Client.WinApp.BeforeSelection

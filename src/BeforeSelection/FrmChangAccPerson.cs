@@ -20,6 +20,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
         public FrmChangAccPerson()
         {
             InitializeComponent();
+            InitializeComponent2();
         }
 
         private void FrmChangAccPerson_Load(object sender, EventArgs e)

@@ -34,5 +34,11 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
             mCommon.BindYear(clientApp, cboMILITARY);
         }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            // The SD15 builder reads the signed-in office's province and the current year.
+            FormBeforeSelectionMain.DataSD15(clientApp);
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Controller;
 using Sysaza.Client.WinApp.General;
 using System.Linq;
 
@@ -158,7 +157,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
         private void ButtonPrint_Click(object sender, EventArgs e)
         {
-            FrmMenuSd16 f = new FrmMenuSd16();
+            FormSD16Print f = new FormSD16Print();
             // Opened modally, so this menu waits until the working window closes.
             f.ShowDialog();
         }
@@ -183,7 +182,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
         private void radButton2_Click(object sender, EventArgs e)
         {
-            Selection.Selection1.FrmSelection16Data f = new Selection.Selection1.FrmSelection16Data();
+            Selection.FrmSD16 f = new Selection.FrmSD16();
             f.ShowDialog();
         }
 

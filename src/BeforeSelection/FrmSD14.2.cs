@@ -13,11 +13,11 @@ namespace Sysaza.Client.WinApp.BeforeSelection
             // first.
             if(radioButton1.Checked)
             {
-                groupSD14();
+                printSD14();
             }
             else if (radioButton2.Checked)
             {
-                groupSD14_2();
+                groupSD14_sProvince();
             }
         }
     }

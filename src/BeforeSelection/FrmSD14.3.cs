@@ -14,10 +14,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.Enumerations;
-using Telerik.WinControls.Layouts;
 using Telerik.WinControls.Primitives;
-using Telerik.WinControls.RenderComponents;
 using Telerik.WinControls.Themes;
 using System.ServiceModel;
 namespace Sysaza.Client.WinApp.BeforeSelection

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using System.Resources;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Services.DataService;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 
 namespace Sysaza.Client.WinApp.BeforeSelection
@@ -57,6 +56,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
         {
             // Fills the picker through mCommon, not the local BindYear.
             mCommon.BindYear(clientApp, cboYear);
+            Common.GetChangwat(clientApp, cboProvince);
+            Common.GetChangwat(clientApp, cboJTB);
             panel1.Hide();
         }
 

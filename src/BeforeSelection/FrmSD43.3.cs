@@ -8,7 +8,6 @@ namespace Sysaza.Client.WinApp.BeforeSelection
     using System.Linq;
     using Sysaza.Client.WinApp.General;
 
-    using Sysaza.Client.WinApp.MainBoard;
     using Telerik.WinControls.UI;
     using Sysaza.Client.WinApp.Registration;
 

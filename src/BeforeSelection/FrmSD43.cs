@@ -2,16 +2,10 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Helpers;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
-using Sysaza.Client.WinApp.Registration.Reports;
 using Telerik.WinControls.Data;
-using Sysaza.Client.WinApp.Registration.Cancel;
-using Sysaza.Client.WinApp.AddNewpopulation;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess;
-using Telerik.WinControls.Layouts;
 using System.Transactions;
 
 
@@ -242,8 +236,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
         }
         private void chckLem()
         {
-            // sd43No is taken from no43 here, replacing the value newID computed.
-            sd43No = no43 + "";
+            // no43 keeps the number newID computed.
+            no43 = int.Parse(sd43No);
             // Numbers 101, 201 and so on up to 901 each start a new book of one hundred. The modal
             // dialog's FormClosed handler sets lem before ShowDialog returns, so bookNo takes the
             // book number that was just stored.

@@ -1,4 +1,4 @@
-namespace Sysaza.Client.WinApp.Common
+namespace Sysaza.Client.WinApp.CommonForms
 {
     partial class FormPrintPreview
     {

@@ -4,7 +4,7 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 
 
-namespace Sysaza.Client.WinApp.Common
+namespace Sysaza.Client.WinApp.CommonForms
 {
     public partial class FormPrintPreview : RadForm
     {

@@ -8,7 +8,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Data;
 using System.Data.SqlClient;
-using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls;
 using System.Linq;
 using System.Drawing;

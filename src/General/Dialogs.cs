@@ -31,6 +31,19 @@ namespace Sysaza.Client.WinApp.General
                                       RadMessageIcon.Error);
         }
 
+        public static DialogResult Error(string dialogText)
+        {
+            return Error(dialogText, "ผิดพลาด");
+        }
+
+        public static DialogResult InputPlease(string dialogText)
+        {
+            return RadMessageBox.Show(string.Format("<html><size=15>{0}\n", dialogText),
+                                      "แจ้งเตือน",
+                                      MessageBoxButtons.OK,
+                                      RadMessageIcon.Info);
+        }
+
         public static DialogResult SaveComplete(string dialogText)
         {
             return RadMessageBox.Show(string.Format("<html><size=15>บันทึกข้อมูล{0}เสร็จเรียบร้อย\n", dialogText),

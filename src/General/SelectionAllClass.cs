@@ -35,5 +35,7 @@ namespace Sysaza.Client.WinApp.General
         public string FirstName { get; set; }
         public string LastName { get; set; }
         public int? Age { get; set; }
+        public string id1 { get; set; }
+        public string Bom { get; set; }
     }
 }

@@ -24,14 +24,14 @@ namespace Sysaza.Client.WinApp.General
     /// Builds the transfer letters for a person moving out (BookHukOan1_Out) and moving in
     /// (BookHukOan2). Each matching move record becomes one row of the report's data source.
     /// </summary>
-    public class rptSD
+    public partial class rptSD
     {
 
         /// <summary>
         /// These static fields are shared by every call and are overwritten on each loop pass, so
         /// the letter text always uses the values set for the current record.
         /// </summary>
-        public static string g_dis, pp_people, user, ng_dis, nUser;
+        public static string nUser;
         public static void BookHukOan1_Out(string idCardno, string ex)
         {
 

@@ -14,6 +14,7 @@ namespace Sysaza.Client.WinApp.General
 {
     public partial class rptSD
     {
+        public static string g_dis2, user2, ng_dis2;
         /// <summary>
         /// Prints the letter confirming that a conscript moved military domicile out of this
         /// district. It reads every MOVEOUT record for the ID card number, and each record becomes
@@ -203,10 +204,10 @@ namespace Sysaza.Client.WinApp.General
             MyConnection dc = new MyConnection();
             string exs = null;
             exs = ex;
-            var Move = (from Move in dc.EXCEPTIONALs
-                       join rgt in dc.REGISTRATIONs on Move.IDENTIFICATIONNUMBER equals rgt.IDENTIFICATIONNUMBER
-                       where Move.IDENTIFICATIONNUMBER == idCardno
-                       select new { rgt, Move }).ToList();
+            var Move = (from m in dc.EXCEPTIONALs
+                       join rgt in dc.REGISTRATIONs on m.IDENTIFICATIONNUMBER equals rgt.IDENTIFICATIONNUMBER
+                       where m.IDENTIFICATIONNUMBER == idCardno
+                       select new { rgt, Move = m }).ToList();
             // Records without a matching registration are dropped by the join, so the check for
             // nothing to print comes after the join.
             if (Move.Count == 0) return; //ถ้าค่าเท่ากับ 0 ให้ออก

@@ -4,12 +4,11 @@ using System.Linq;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.Registration.Report;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Registration.ListEntity;
 using Sysaza.Client.WinApp.Registration;
 
 namespace Sysaza.Client.WinApp.General
 {
-    public class rptSD
+    public partial class rptSD
     {
         public static void SD36(String idCardno)
         {

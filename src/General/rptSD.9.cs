@@ -15,11 +15,8 @@ using Sysaza.Client.WinApp.Registration;
 using Telerik.WinControls.UI;
 
 using Sysaza.Client.WinApp.Registration.Report;
-using Sysaza.Client.WinApp.Registration.UserControl;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.UI.Commands;
-using Telerik.WinControls.UI.Localization;
 #endregion
 
 namespace Sysaza.Client.WinApp.General
@@ -28,7 +25,7 @@ namespace Sysaza.Client.WinApp.General
     /// Holds the two print routines. All working values live in static fields, so concurrent or
     /// overlapping calls share and overwrite each other's phone parts and district text.
     /// </summary>
-    public class rptSD
+    public partial class rptSD
     {
         public static string getPhone;
         public static string getN1;

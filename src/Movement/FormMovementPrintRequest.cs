@@ -6,9 +6,37 @@ namespace Sysaza.Client.WinApp.Movement
 {
     public class FormMovementPrintRequest : RadForm
     {
+        private string idCardNo;
+        private string txtpk14;
+
         public FormMovementPrintRequest()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The print menu of one saved move request; each button prints the document of the same
+        /// name that FormMovementPrint prints.
+        /// </summary>
+        public FormMovementPrintRequest(string idNo, string txtPk14) : this()
+        {
+            this.idCardNo = idNo;
+            this.txtpk14 = txtPk14;
+        }
+
+        private void btnHukoan_Click(object sender, System.EventArgs e)
+        {
+            General.rptSD.BookHukOan1(this.idCardNo, "ทหารกองเกินขอย้ายเข้าภูมิลำเนาทหาร");
+        }
+
+        private void btnPK14_Click(object sender, System.EventArgs e)
+        {
+            General.rptSD.pk14MoveIn(this.idCardNo, "ทหารกองเกินขอย้ายเข้าภูมิลำเนาทหาร", txtpk14);
+        }
+
+        private void btnReportProvince_Click(object sender, System.EventArgs e)
+        {
+            General.rptSD.BookHukOan2(this.idCardNo, "ทหารกองเกินขอย้ายภูมิลำเนาทหาร");
         }
 
         protected override void Dispose(bool disposing)
@@ -52,6 +80,7 @@ namespace Sysaza.Client.WinApp.Movement
             this.btnReportProvince.Text = "หนังสือรายงานจังหวัด";
             this.btnReportProvince.TextAlignment = System.Drawing.ContentAlignment.BottomCenter;
             this.btnReportProvince.ThemeName = "Windows7";
+            this.btnReportProvince.Click += new System.EventHandler(this.btnReportProvince_Click);
             // 
             // btnPK14
             // 
@@ -67,6 +96,7 @@ namespace Sysaza.Client.WinApp.Movement
             this.btnPK14.Text = "ปค.14";
             this.btnPK14.TextAlignment = System.Drawing.ContentAlignment.BottomCenter;
             this.btnPK14.ThemeName = "Windows7";
+            this.btnPK14.Click += new System.EventHandler(this.btnPK14_Click);
             // 
             // btnHukoan
             // 
@@ -82,6 +112,7 @@ namespace Sysaza.Client.WinApp.Movement
             this.btnHukoan.Text = "หนังสือขอหักโอน";
             this.btnHukoan.TextAlignment = System.Drawing.ContentAlignment.BottomCenter;
             this.btnHukoan.ThemeName = "Windows7";
+            this.btnHukoan.Click += new System.EventHandler(this.btnHukoan_Click);
             // 
             // FormMovementPrintRequest
             // 

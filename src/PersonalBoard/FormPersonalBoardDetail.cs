@@ -10,6 +10,30 @@ namespace Sysaza.Client.WinApp.PersonalBoard
     public partial class FormPersonalBoardDetail : RadForm
     {
         /// <summary>
+        /// Fills the pick lists of every page; the lower address, salary-step and insignia-level
+        /// lists fill when the one above is picked.
+        /// </summary>
+        public FormPersonalBoardDetail()
+        {
+            InitializeComponent();
+            General.Common.getRank2(connection, cboRank);
+            General.Common.getRank2(connection, p4Rank);
+            General.Common.GetReligion(connection, religion);
+            General.Common.GetNationality(connection, race);
+            General.Common.GetNationality(connection, nationality);
+            General.Common.BindCboRoad_(cboThanon);
+            General.Common.BindCboRoad_(nRoad);
+            General.Common.GetChangwat(connection, cboChangwat);
+            General.Common.GetChangwat(connection, nProvince);
+            General.Common.GetChangwat(connection, radComboBox2);
+            General.Common.bindSex(p2ChildSex);
+            General.Common.bindSex(p2SiblingSex);
+            General.Common.GetPosition_main(connection, radComboBox1);
+            General.Common.GetSalaryLevel(connection, p7Level);
+            General.Common.GetInsignia(connection, p9Type);
+        }
+
+        /// <summary>
         /// Checks required fields in screen order and stops at the first missing one, then updates
         /// the H_PERSONAL row for idcard or inserts a new one.
         /// </summary>

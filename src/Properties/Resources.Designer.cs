@@ -643,6 +643,16 @@ namespace Sysaza.Client.WinApp.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap file_edit_icon {
+            get {
+                object obj = ResourceManager.GetObject("file_edit_icon", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap Find_48 {
             get {
                 object obj = ResourceManager.GetObject("Find_48", resourceCulture);
@@ -716,6 +726,16 @@ namespace Sysaza.Client.WinApp.Properties {
         internal static System.Drawing.Bitmap hospital {
             get {
                 object obj = ResourceManager.GetObject("hospital", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap iGear {
+            get {
+                object obj = ResourceManager.GetObject("iGear", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -923,6 +943,16 @@ namespace Sysaza.Client.WinApp.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap print_Icon {
+            get {
+                object obj = ResourceManager.GetObject("print_Icon", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap print_icon {
             get {
                 object obj = ResourceManager.GetObject("print-icon", resourceCulture);
@@ -956,6 +986,16 @@ namespace Sysaza.Client.WinApp.Properties {
         internal static System.Drawing.Bitmap Printer_48 {
             get {
                 object obj = ResourceManager.GetObject("Printer_48", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap ProfileRegistrar {
+            get {
+                object obj = ResourceManager.GetObject("ProfileRegistrar", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1006,6 +1046,16 @@ namespace Sysaza.Client.WinApp.Properties {
         internal static System.Drawing.Bitmap Refresh {
             get {
                 object obj = ResourceManager.GetObject("Refresh", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap refresh_48px {
+            get {
+                object obj = ResourceManager.GetObject("refresh_48px", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1174,6 +1224,16 @@ namespace Sysaza.Client.WinApp.Properties {
         internal static string SD12 {
             get {
                 return ResourceManager.GetString("SD12", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap SD12_1 {
+            get {
+                object obj = ResourceManager.GetObject("SD12_1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         

@@ -48,7 +48,7 @@ namespace Sysaza.Client.WinApp.Registration {
             // ButtonSD12
             // 
             this.ButtonSD12.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ButtonSD12.Image = global::Sysaza.Client.WinApp.Properties.Resources.SD12;
+            this.ButtonSD12.Image = global::Sysaza.Client.WinApp.Properties.Resources.SD12_1;
             this.ButtonSD12.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.ButtonSD12.Location = new System.Drawing.Point(187, 170);
             this.ButtonSD12.Name = "ButtonSD12";

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Common;
+using Sysaza.Client.WinApp.CommonForms;
 using Sysaza.Client.WinApp.Properties;
 
 namespace Sysaza.Client.WinApp.Registration

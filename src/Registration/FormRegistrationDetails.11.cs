@@ -340,12 +340,12 @@ namespace Sysaza.Client.WinApp.Registration
             var grp = from ss in connection.SD1
                       join rg in connection.REGISTRATIONs on ss.REGISTRATIONID equals rg.IDENTIFICATIONNUMBER 
                       select new { ss, rg };
-            // A duplicate needs the same running number, the same birth year and CENSUSDISTRICT
+            // A duplicate needs the same running number, the same birth year and CENSUSSUBDISTRICT
             // equal to this.subdistrict. Only the first match is reported.
             var grp2 = from ss in grp
                      where ss.ss.RUNNINGNO.ToString() == this.SD1txtNO.Text
                      && (ss.rg.BIRTHDATE.Value.Year==this.dtBirthSD1.Value.Year)
-                     && (ss.rg.CENSUSDISTRICT == this.subdistrict) 
+                     && (ss.rg.CENSUSSUBDISTRICT == this.subdistrict) 
                        select new { ss.ss, ss.rg };
 
             var  grp1 = grp2.FirstOrDefault();

@@ -10,9 +10,7 @@ using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Logins;
 using CrystalDecisions.CrystalReports.Engine;
-using Sysaza.Client.WinApp.Tool;
 
 namespace Sysaza.Client.WinApp.Registration
 {
@@ -40,6 +38,7 @@ namespace Sysaza.Client.WinApp.Registration
             {
                 lblPidSd44Status.Text = "ชายไทยแสดงตนแล้ว";
                 strLoad = "searchsd44";
+                idforsearch = idno;
                 notshow = "notshow";
                 txtPidSd44.Text = reg.IDENTIFICATIONNUMBER;
                 txtFNameSd44.Text = reg.FIRSTNAME;

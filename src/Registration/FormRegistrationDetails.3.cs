@@ -5,7 +5,6 @@ using System.Linq;
 using System.Data;
 using Sysaza.Client.WinApp.General;
 using System.ServiceModel;
-using SAP_INTERFACE;
 
 namespace Sysaza.Client.WinApp.Registration
 {

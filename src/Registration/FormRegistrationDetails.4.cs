@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.services_api;
 
 using Telerik.WinControls.Primitives;
 

@@ -1,17 +1,6 @@
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Helpers;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.EntityClasses;
-using Sysaza.Client.WinApp.Concurent;
-using Sysaza.Client.WinApp.Query;
-using Sysaza.Client.WinApp.Helpers.Age;
-using Sysaza.Client.WinApp.Report;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Model.Logic;
-using Sysaza.Client.WinApp.Main;
-using Sysaza.Client.EntitySerializer;
-using Sysaza.Client.WinApp.Model;
-using Sysaza.Client.WinApp.Model.Query;
 using Sysaza.Client.WinApp.Registration;
 
 namespace Sysaza.Client.WinApp.Registration

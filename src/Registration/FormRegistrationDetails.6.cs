@@ -1,10 +1,9 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Telerik.WinControls.Keyboard;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.General;
-using Profiles = Sysaza.Client.WinApp.General.Common.Profiles;
+using static Sysaza.Client.WinApp.General.Common;
 
 namespace Sysaza.Client.WinApp.Registration
 {
@@ -22,7 +21,7 @@ namespace Sysaza.Client.WinApp.Registration
                 return;
 
 
-            var model = new Database.REGISTRATION();
+            var model = new REGISTRATION();
             // The lookup by ID card number decides the path. An existing registration is updated
             // in place, and otherwise a new row is inserted, so one registration per ID card
             // number is kept only as long as this check runs before every insert.

@@ -5,8 +5,6 @@ using Telerik.WinControls.UI;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Report;
-using ThaiNationalIDCard;
 using AmiAgent;
 using System.Management;
 using CrystalDecisions.Shared;

@@ -2,18 +2,13 @@
 
 using System;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Registration.BLL;
-using Sysaza.Client.DataAccess;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 
-using WordLibrary;
-using Sysaza.Client.DataAccess.Models;
 using Sysaza.Client.WinApp.Registration;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
-using Sysaza.Client.WinApp.RegistrationForeigner.BLL;
 using Telerik.WinControls.UI;
 
 

@@ -3,18 +3,13 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Reports;
 using Telerik.OpenAccess;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Localization;
-using AmiAgent.Extensions;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Data.SqlClient;
-using Telerik.WinControls.UI.Docking;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using System.ComponentModel;
-using Sysaza.Client.WinApp.Con;
 
 
 namespace Sysaza.Client.WinApp.Registration

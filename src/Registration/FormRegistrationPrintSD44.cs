@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Common;
 using Telerik.OpenAccess;
-using Sysaza.Client.WinApp.Valid;
 using AmiAgent;
-using MaxForm;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Registration;
 using Sysaza.Client.WinApp.Properties;

@@ -648,7 +648,7 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void MenuPrintSD2_Click(object sender, EventArgs e)
         {
-            var frm = new Common.FormPrintPreview();
+            var frm = new CommonForms.FormPrintPreview();
             frm.MdiParent = this;
             frm.Text = Properties.Resources.ValidatePrintPreview + Properties.Resources.SD2;
             frm.Show();
@@ -656,7 +656,7 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void MenuPrintSD27_Click(object sender, EventArgs e)
         {
-            var frm = new Common.FormPrintPreview();
+            var frm = new CommonForms.FormPrintPreview();
             frm.MdiParent = this;
             frm.Text = Properties.Resources.ValidatePrintPreview + Properties.Resources.SD27;
             frm.Show();

@@ -53,11 +53,11 @@ namespace Sysaza.Client.WinApp.Registration
             if (e.SummaryItem.Name.ToLower() == "censuscity")
             {
                 int count = e.Group.Count();
-                // Code-based groups keep the default header text when the key is null, since the
-                // lookup needs a string.
+                // Groups keep the default header text when the key is null. The key is already
+                // the name: FormSearchByDate put names in place of the codes.
                 if (e.Value != null)
                 {
-                    e.FormatString = string.Format("จังหวัด " + Common.GetProvince(e.Value.ToString()) + " จำนวน: {0} คน", count);
+                    e.FormatString = string.Format("จังหวัด " + e.Value + " จำนวน: {0} คน", count);
                 }
             }
             if (e.SummaryItem.Name.ToLower() == "censusdistrict")
@@ -65,7 +65,7 @@ namespace Sysaza.Client.WinApp.Registration
                 int count = e.Group.Count();
                 if (e.Value != null)
                 {
-                    e.FormatString = string.Format("อำเภอ " + Common.GetDistrict(e.Value.ToString()) + " จำนวน: {0} คน", count);
+                    e.FormatString = string.Format("อำเภอ " + e.Value + " จำนวน: {0} คน", count);
                 }
             }
             if (e.SummaryItem.Name.ToLower() == "censussubdistrict")
@@ -73,7 +73,7 @@ namespace Sysaza.Client.WinApp.Registration
                 int count = e.Group.ItemCount;
                 if (e.Value != null)
                 {
-                    e.FormatString = string.Format("ตำบล " + Common.GetSubDistrict(e.Value.ToString()) + " จำนวน: {0} คน", count);
+                    e.FormatString = string.Format("ตำบล " + e.Value + " จำนวน: {0} คน", count);
                 }
             }
             if (e.SummaryItem.Name.ToLower() == "moo")
@@ -101,25 +101,11 @@ namespace Sysaza.Client.WinApp.Registration
         }
 
         /// <summary>
-        /// Paint-time lookup replaces each census code with its readable name on the displayed
-        /// cell.
+        /// The census cells already hold names (FormSearchByDate put them in place of the codes),
+        /// so nothing is replaced at paint time.
         /// </summary>
         private void GridMain_CellPaint(object sender, GridViewCellPaintEventArgs e)
         {
-            GridDataCellElement cell = e.Cell as GridDataCellElement;
-
-            if (cell != null && cell.ColumnInfo.Name.ToLower() == "censuscity")
-            {
-                cell.Value = Common.GetProvince(cell.Value.ToString());
-            }
-            if (cell != null && cell.ColumnInfo.Name.ToLower() == "censusdistrict")
-            {
-                cell.Value = Common.GetDistrict(cell.Value.ToString());
-            }
-            if (cell != null && cell.ColumnInfo.Name.ToLower() == "censussubdistrict")
-            {
-                cell.Value = Common.GetSubDistrict(cell.Value.ToString());
-            }
         }
 
         private void GridMain_Click_1(object sender, EventArgs e)

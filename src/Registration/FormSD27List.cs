@@ -37,7 +37,7 @@ namespace Sysaza.Client.WinApp.Registration
             clientApp = connection;
             // InitializeComponent must run first so that GridMain exists when it is handed to the
             // date filter dialog.
-            Filter.FormSearchByDate dialog = new Filter.FormSearchByDate(this.GridMain, "sd27");
+            FormSearchByDate dialog = new FormSearchByDate(this.GridMain, "sd27");
 
 
             // ShowDialog blocks until the dialog closes, so the filter step finishes before this
@@ -79,14 +79,14 @@ namespace Sysaza.Client.WinApp.Registration
             if (e.SummaryItem.Name.ToLower() == "censuscity")
             {
                 int count = e.Group.Count<Telerik.WinControls.UI.GridViewRowInfo>();
-                // When the group value is null, the lookup is skipped and FormatString keeps its
-                // default.
+                // When the group value is null, FormatString keeps its default. The value is
+                // already the name: FormSearchByDate put names in place of the codes.
                 if (e.Value != null)
                 {
                     // The province name is joined into the format string before string.Format
                     // runs, so a name containing braces would be read as a format item. With 12
                     // rows, the header ends "จำนวน: 12 คน".
-                    e.FormatString = string.Format("จังหวัด " + General.Common.GetProvince(e.Value.ToString()) + " จำนวน: {0} คน", count);
+                    e.FormatString = string.Format("จังหวัด " + e.Value + " จำนวน: {0} คน", count);
                 }
             }
             if (e.SummaryItem.Name.ToLower() == "censusdistrict")
@@ -94,7 +94,7 @@ namespace Sysaza.Client.WinApp.Registration
                 int count = e.Group.Count<Telerik.WinControls.UI.GridViewRowInfo>();
                 if (e.Value != null)
                 {
-                    e.FormatString = string.Format("อำเภอ " + General.Common.GetDistrict(e.Value.ToString()) + " จำนวน: {0} คน", count);
+                    e.FormatString = string.Format("อำเภอ " + e.Value + " จำนวน: {0} คน", count);
                 }
             }
             if (e.SummaryItem.Name.ToLower() == "censussubdistrict")
@@ -102,7 +102,7 @@ namespace Sysaza.Client.WinApp.Registration
                 int count = e.Group.ItemCount;
                 if (e.Value != null)
                 {
-                    e.FormatString = string.Format("ตำบล " + General.Common.GetSubDistrict(e.Value.ToString()) + " จำนวน: {0} คน", count);
+                    e.FormatString = string.Format("ตำบล " + e.Value + " จำนวน: {0} คน", count);
                 }
             }
             if (e.SummaryItem.Name.ToLower() == "moo")

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;
 using Telerik.OpenAccess;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Service;
 
 namespace Sysaza.Client.WinApp.Registration
 {

@@ -8,8 +8,6 @@ using Telerik.WinControls.UI;
 
 using Sysaza.Client.WinApp.General;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
-using Sysaza.Client.WinApp.WebReference;
-using Sysaza.Client.WinApp.WebReferenceRegistration;
 using System.Data.OleDb;
 
 namespace Sysaza.Client.WinApp.Registration

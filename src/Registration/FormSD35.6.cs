@@ -4,12 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Controls;
 using Sysaza.Client.WinApp.General;
-using Telerik.WinControls.UI.Export;
 using Microsoft.Win32;
-using Sysaza.Client.WinApp.helper;
-using Sysaza.Client.WinApp.General.OpenAccess;
 
 using System.Data;
 using System.Linq.Expressions;

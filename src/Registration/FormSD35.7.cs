@@ -4,10 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Sysaza.CommonEntity;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls.Data;
-using Sysaza.WsProxy.Draft;
 using Sysaza.Client.WinApp.Registration.Report;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 

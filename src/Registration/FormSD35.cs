@@ -9,7 +9,6 @@ using Telerik.WinControls.UI;
 
 using System.Data.SqlClient;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query;
 
 using Sysaza.Client.WinApp.General;
 namespace Sysaza.Client.WinApp.Registration

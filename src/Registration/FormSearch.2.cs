@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Registration.SysazaWebService;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -11,7 +10,6 @@ using Telerik.WinControls.UI;
 
 using Telerik.OpenAccess.Metadata;
 using CrystalDecisions.Shared;
-using Sysaza.Client.WinApp.Registration.ReportForm;
 using Sysaza.Client.WinApp.General;
 
 

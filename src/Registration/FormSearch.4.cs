@@ -5,15 +5,11 @@ using System.Linq;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using System.Windows.Forms;
-using Telerik.WinControls.Localization;
 using Sysaza.Client.WinApp.General;
 namespace Sysaza.Client.WinApp.Registration
 {
     public partial class FormSearch : RadForm
     {
-        private Sysaza.Client.WinApp.General.MyConnection clientApp;
-        private List<RegisListClass> userList;
-        public string selectedIdCardNo;
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
             base.OnClosing(e);

@@ -16,8 +16,6 @@ using Crystal = CrystalDecisions.Windows.Forms;
 using System.ServiceModel;
 using System.Xml.XPath;
 using CrystalDecisions.CrystalReports.Engine;
-using Sysaza.Client.WinApp.Widgets;
-using Sysaza.Client.WinApp.UI.Report;
 
 #endregion
 

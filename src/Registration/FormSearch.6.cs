@@ -5,7 +5,6 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Sysaza;
 using Sysaza.Client.WinApp;
-using Sysaza.Client.WinApp.DataMgt;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;

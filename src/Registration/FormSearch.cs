@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Localization;
 using Sysaza.Client.WinApp.General;
 
 namespace Sysaza.Client.WinApp.Registration

@@ -35,9 +35,9 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            if (loginType == "sd2")
+            if (loginType == "sd2" || loginType == "sd1")
             {
-                // District logins see only rows whose CENSUSDISTRICT equals the profile's
+                // The SD1 and SD2 lists see only rows whose CENSUSDISTRICT equals the profile's
                 // DistrictId rendered as text, so the comparison is string to string and must
                 // match the stored format exactly. Rows marked ISSECTION13_3 = '1' are excluded in
                 // every branch.

@@ -394,7 +394,7 @@ namespace Sysaza.Client.WinApp.Selection
                 {
                     sectionID = int.Parse(value.Substring(0, 1));
                     valueBt = int.Parse(value.Substring(1, 1));
-                    sendId = int.Parse(value.Substring(2, 5));
+                    sendId = int.Parse(value.Substring(2));
                     countChk();
                 }
             }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Registration.Pool;
 using AmiAgent;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.Registration.Report;

@@ -1,5 +1,4 @@
 using System;
-using TMS_CYROFEN.Forms.Selection;
 using Telerik.WinControls.UI;
 
 namespace Sysaza.Client.WinApp.Selection

@@ -7,16 +7,8 @@ using System.Windows.Forms;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 
-using Sysaza.CrudEngine.Interfaces;
-using Sysaza.Presentation;
-using Sysaza.CrudEngine;
-using Sysaza.CrudEngine.EntitiesQuery;
-using Sysaza.CrudEngine.Container;
-using Sysaza.EntityObjects;
-using Sysaza.CrudEngine.EntitiesQuery.Operators;
 using Sysaza.Client.WinApp.General;
 using System.Data.SqlTypes;
-using Customer;
 using Sysaza.Client.WinApp.Registration;
 using Sysaza.Client.WinApp.Registration.Report;
 using Sysaza.Client.WinApp.Registration.ReportEntity;

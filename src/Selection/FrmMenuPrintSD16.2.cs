@@ -3,9 +3,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.App_Code;
-using Sysaza.Client.WinApp.Code.Common.Entities;
-using Sysaza.Client.WinApp.Services.Documents.Entity;
 using Telerik.WinControls.UI;
 
 #endregion

@@ -6,7 +6,6 @@ using Telerik.WinControls.UI;
 
 using System.Data.SqlClient;
 using CrystalDecisions.CrystalReports.Engine;
-using Sysaza.Client.WinApp.selec;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.Registration.Report;
 using Sysaza.Client.WinApp.Properties;

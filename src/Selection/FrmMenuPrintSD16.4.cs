@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.App_status;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.Registration.Report;
 using Telerik.WinControls.Data;

@@ -5,15 +5,10 @@ using System.Windows.Forms;
 using Telerik.WinControls.Themes;
 using Sysaza;
 using Telerik.WinControls;
-using Sysaza.Client.WinApp.Enums;
-using Sysaza.Client.WinApp.Selection.ModelEntity;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.Registration.Report;
-using Sysaza.Client.WinApp.Service.Selection;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Service.Report_Registration;
-using Sysaza.Client.WinApp.Service.Common;
 
 namespace Sysaza.Client.WinApp.Selection
 {

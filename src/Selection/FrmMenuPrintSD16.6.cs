@@ -9,17 +9,8 @@ using System.Linq.Expressions;
 using Telerik.WinControls.UI;
 
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Registration.DTO;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
-using Sysaza.Client.WinApp.Registration.ReportEntity.Conscript;
-using Sysaza.Client.WinApp.Registration.ReportEntity.Doc;
 
-using Sysaza.Client.WinApp.Registration.Service;
-using Sysaza.Client.WinApp.Registration.ReportEntity.report;
-using Sysaza.Client.WinApp.Registration.ReportEntity.Report;
-using Sysaza.Client.WinApp.Registration.ReportEntity.Report.Conscript;
-using Sysaza.Client.WinApp.ReportEntity.Report.Conscript;
-using Sysaza.Client.WinApp.Registration.ReportEntity.Report.Doc;
 using Sysaza.Client.WinApp.Selection;
 
 using System;
@@ -27,15 +18,9 @@ using System.Drawing.Imaging;
 using System.Collections.Generic;
 using System.Linq;
 using Sysaza.Client.WinApp.Registration.Report;
-using Sysaza.Client.WinApp.Selection.ReportEntity;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Docking;
-using Sysaza.Client.WinApp.Selection.ReportEntity.test;
-using Sysaza.Client.WinApp.Selection.DTO;
-using Sysaza.Client.WinApp.Registration.Service.DIS;
-using Sysaza.Client.Registration.Model;
 
  namespace Sysaza.Client.WinApp.Selection
  {

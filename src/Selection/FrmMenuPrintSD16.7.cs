@@ -5,14 +5,10 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.ReportForms;
 using CrystalDecisions.CrystalReports.Engine;
-using Sysaza.Client.WinApp.Registration.DataEntity;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.Registration.Report;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.QA;
-using Sysaza.Client.WinApp.Registration.ReportProviderService;
 using Sysaza.Client.WinApp.General;
 
 namespace Sysaza.Client.WinApp.Selection

@@ -5,14 +5,10 @@ using System.ServiceModel;
 
 using Telerik.WinControls.UI;
 
-using AmiEnumApp;
 
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 
-using Sysaza.Client.Control.Reports;
-using Sysaza.ClientHelper;
-using Sysaza.Enumurator;
 
 namespace Sysaza.Client.WinApp.Selection
 {

@@ -11,8 +11,6 @@ using Sysaza;
 using Sysaza.Client.WinApp.General;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Telerik.OpenAccess;
-using Sysaza.Client.WinApp.MessageAndLoading;
-using Telerik.WinControls.UI.Localization;
 
 namespace Sysaza.Client.WinApp.Selection
 {

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Query;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.AddressInfoService;
 using Sysaza.Client.WinApp.Registration.Report;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 

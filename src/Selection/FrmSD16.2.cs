@@ -5,8 +5,6 @@ using System.Linq;
 using System.Management;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls.UI;
-using Sysaza.Client.Service;
-using Sysaza.Client.WinApp.Utility;
 
 namespace Sysaza.Client.WinApp.Selection
 {

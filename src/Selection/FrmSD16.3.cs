@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
-using Sysaza.Implementations;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Main;
 using System.Management;
 
 using Sysaza.Client.WinApp;

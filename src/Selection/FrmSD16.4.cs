@@ -5,7 +5,6 @@ using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.General;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using CrystalDecisions.Shared;
-using Sysaza.Client.WinApp.Report;
 
 
 namespace Sysaza.Client.WinApp.Selection

@@ -4,13 +4,9 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using System.Data;
 using System.Collections.Generic;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Data.Common;
 using System.Security;
 using Telerik.WinControls.Data;
-using Sysaza.Client.WinApp.View.Report;
-using Sysaza.Client.WinApp.Utils;
 using Sysaza.Client.WinApp.Registration;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 namespace Sysaza.Client.WinApp.Selection {

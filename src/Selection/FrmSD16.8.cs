@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Registration.ReportForm;
 using System.Data.SqlClient;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Registration.ReportEntity;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls.UI;
 using System.Linq;
-using Microsoft.Office.Interop.Excel;
 
 namespace Sysaza.Client.WinApp.Selection
 {

@@ -1,19 +1,8 @@
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
-using Sysaza.Client.WinApp.Selection.QueryClass;
-using Sysaza.Client.WinApp.Utilities.Controls;
-using Sysaza.Client.WinApp.Utilities.Utilities;
-using Sysaza.Client.WinApp.Utilities.VOs;
-using Sysaza.Client.WinApp.Selection.P008.Controler;
 using System.Data.SqlClient;
-using Sysaza.Client.WinApp.Selection.Class;
-using Sysaza.Client.WinApp.Registration.P042.Controler;
-using Sysaza.Client.WinApp.Utilities.QueryClass;
-using Sysaza.Client.WinApp.Utilities.DbConnection;
 using Sysaza.Client.WinApp.Selection;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Selection.P005.Data;
-using Sysaza.Client.WinApp.General.Extension.TransForm;
 
 namespace Sysaza.Client.WinApp.Selection
 {

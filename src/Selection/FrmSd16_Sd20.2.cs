@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Sysaza.Client.WinApp.DB;
 using Telerik.WinControls.UI;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;

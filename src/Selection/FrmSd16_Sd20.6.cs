@@ -4,20 +4,12 @@ using System.Windows.Forms;
 using Sysaza;
 using System.Linq;
 using System.Linq.Expressions;
-using Sysaza.Entities;
-using Sysaza.WcfService;
 using Telerik.OpenAccess;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.SqlClient;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
-using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.Themes;
 using Sysaza.Client.WinApp.Selection;
-using Sysaza.Client.WinApp.Report;
-using Sysaza.Client.WinApp.Report.Selection;
-using Sysaza.Entities.SelectionSql;
-using Sysaza.Entities.Serverq04;
 
 namespace Sysaza.Client.WinApp.Selection
 {

@@ -3,11 +3,9 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Web;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.ServiceClient;
 using Telerik.WinControls.UI;
 using Telerik.OpenAccess;
 using System.Linq.Expressions;
-using Sysaza.Client.WinApp.ReceiptService;
 
 namespace Sysaza.Client.WinApp.Selection
 {

@@ -7,8 +7,6 @@ using Telerik.WinControls.Data;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Registration;
-using Sysaza.Client.WinApp.Selection._FromPallet;
-using Sysaza.Client.WinApp.MasterData.License;
 
 namespace Sysaza.Client.WinApp.Selection
 {

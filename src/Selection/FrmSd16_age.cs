@@ -1,4 +1,3 @@
-using Sysaza.Client.WinApp.Selection.ReportEntity;
 
 namespace Sysaza.Client.WinApp.Selection
 {

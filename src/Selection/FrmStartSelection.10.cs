@@ -5,11 +5,7 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.Class;
-using Sysaza.Client.Managers;
 using System.Data.Odbc;
-using Sysaza.Client.WinApp.personnel;
-using Sysaza.Client.WinApp.admin;
 
 
 namespace Sysaza.Client.WinApp.Selection

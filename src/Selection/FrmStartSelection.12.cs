@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls.UI;
-using Sysaza.Client.Entities;
 using System.Xml.Linq;
 using System.Linq;
 using Telerik.OpenAccess;  

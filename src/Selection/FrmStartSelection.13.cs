@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 using System.IO;
 using System.Xml.Linq;
@@ -13,7 +12,6 @@ using System.Xml.Serialization;
 using Telerik.OpenAccess;
 
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Forms;
 
 namespace Sysaza.Client.WinApp.Selection
 {

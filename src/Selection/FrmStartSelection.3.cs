@@ -13,6 +13,7 @@ namespace Sysaza.Client.WinApp.Selection
     public partial class FrmStartSelection : Telerik.WinControls.UI.RadForm
     {
        
+#if DUPLICATE_FIELDS // repeats fields that FrmStartSelection.cs declares; one copy is built
         string year9;
         string provinces;
         public string IDcardNo;
@@ -39,6 +40,7 @@ namespace Sysaza.Client.WinApp.Selection
         private Telerik.WinControls.UI.RadComboBox radComboBox10;
         
         private MyConnection connection;
+#endif
 
         private void personalTeam()
         {

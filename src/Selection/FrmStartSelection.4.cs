@@ -9,20 +9,14 @@ using System.Drawing.Drawing2D;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.Charting;
-using Telerik.WinControls.UI.Docking;
-using Telerik.WinControls.RichTextEditor.UI;
 
-using Sysaza.Client.WinApp.Controls;
 
 using Telerik.OpenAccess;
-using Sysaza.Client.WinApp.SdDataDSTableAdapters;
 using System.Runtime.Serialization.Json;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 using Sysaza.Client.WinApp.General;
-using MaritimeServicesCenter.Controls;
 
 namespace Sysaza.Client.WinApp.Selection
 {

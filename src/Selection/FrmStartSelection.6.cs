@@ -3,18 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls;
-using Telerik.WinControls.Enumerations;
-using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.Layouts;
 using Telerik.WinControls.UI.Data;
 using Telerik.WinControls.Primitives;
-using Telerik.WinControls.Interfaces;
-using Telerik.WinControls.UI.Localization;
 using Telerik.WinControls.Themes;
-using Telerik.WinControls.Themes.Design;
-using Telerik.WinControls.RenderComponents;
 using Sysaza.Client.WinApp.General;
 
 namespace Sysaza.Client.WinApp.Selection

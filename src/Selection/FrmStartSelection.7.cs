@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using AmiAgent.WCF;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Registration.Report;
 using Sysaza.Client.WinApp.General;

@@ -5,13 +5,10 @@ using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;
 using System.Data.Linq;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
-using Sysaza.Client.WinApp.Selection.ReportEntity;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.GridView;
 using System.Data;
-using Sysaza.Client.WinApp.Selection.Report;
 using System.Net.NetworkInformation;
 using Sysaza.Client.WinApp.Selection;
 namespace Sysaza.Client.WinApp.Selection

@@ -3,19 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using Telerik.WinControls;
 using Sysaza.Client.WinApp.General;
-using Telerik.WinControls.UI.Localization;
-using Sysaza.Client.WinApp.Selection.ReportSD_Zone;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 
 namespace Sysaza.Client.WinApp.Selection
 {
-    using Sysaza.Client.WinApp.AfterRegistation;
     using Sysaza.Client.WinApp.BeforeSelection;
-    using Sysaza.Client.WinApp.Check;
-    using Sysaza.Client.WinApp.Payment;
     using Sysaza.Client.WinApp.Registration;
-    using Sysaza.Client.WinApp.Selection.ReportSD10;
-    using Sysaza.Client.WinApp.TroubleTicket;
 
     using Telerik.WinControls.UI;
 

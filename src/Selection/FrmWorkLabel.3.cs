@@ -1,14 +1,11 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Workflow;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using Sysaza.Client.WinApp.General;
 using CrystalDecisions.CrystalReports;
 using CrystalDecisions.Shared;
-using ExportXLS;
-using Telerik.WinControls.UI.GridView;
 using Telerik.WinControls.Data;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

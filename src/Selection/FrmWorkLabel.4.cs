@@ -4,22 +4,11 @@ using System.Windows.Forms;
 using System.Data;
 using Telerik.WinControls.UI;
 using Telerik.OpenAccess;
-using Sysaza.DataAccess.OpenAccess;
-using Sysaza.DataAccess.ModelCustom;
-using Sysaza.DataAccess.ModelCustom.Administrator;
 using System.Web;
 using Telerik.WinControls;
 using System.Data.Common;
-using Sysaza.DataAccess.ModelCustom.Personal;
-using Sysaza.DataAccess.ModelCustom.Administrator.CustomReport;
 using System.Drawing.Printing;
-using Sysaza.Client.WinApp.Selection.ReportDialog;
 using System.Data.SqlClient;
-using Sysaza.Client.WinApp.ReportDialog;
-using Sysaza.Client.WinApp.Administrator.ReportDialog;
-using Sysaza.Client.WinApp.Administrator.ReportDialog.AmilotList;
-using Sysaza.DataAccess.ModelCustom.Weapon;
-using Sysaza.Client.WinApp.Administrator.ReportDialog.Weapon;
 
 namespace Sysaza.Client.WinApp.Selection
 {

@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Report.SelectionReport;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 

@@ -13,7 +13,7 @@ namespace Sysaza.Client.WinApp.Selection
         /// remaining value is the red labels issued for that section and duty minus the selected
         /// people counted for it.
         /// </summary>
-        private void countSection2()
+        private void countSection()
         {
             
             MyConnection CContext = new MyConnection();

@@ -5,14 +5,12 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using System.Data;
 using Telerik.WinControls.UI.Data;
-using Telerik.WinControls.UI.Export;
 using VB = Microsoft.VisualBasic;
 using Sysaza;
 using Sysaza.Client.WinApp.General;
 using Sysaza.Client.WinApp.Registration;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using Telerik.WinControls.Layouts;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 
 namespace Sysaza.Client.WinApp.Selection

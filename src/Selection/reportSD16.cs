@@ -4,7 +4,6 @@ using System.Linq;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.Registration.Report;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Registration.PersonManage;
 
 namespace Sysaza.Client.WinApp.Selection
 {

@@ -5,6 +5,142 @@ namespace Sysaza.Client.WinApp.ServiceJLandavelLocal {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getDataRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getData", Namespace="http://ws.recruit.landavel/", Order=0)]
+        public Sysaza.Client.WinApp.ServiceJLandavelLocal.getDataRequestBody Body;
+        
+        public getDataRequest() {
+        }
+        
+        public getDataRequest(Sysaza.Client.WinApp.ServiceJLandavelLocal.getDataRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public class getDataRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string req;
+        
+        public getDataRequestBody() {
+        }
+        
+        public getDataRequestBody(string req) {
+            this.req = req;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getDataResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getDataResponse", Namespace="http://ws.recruit.landavel/", Order=0)]
+        public Sysaza.Client.WinApp.ServiceJLandavelLocal.getDataResponseBody Body;
+        
+        public getDataResponse() {
+        }
+        
+        public getDataResponse(Sysaza.Client.WinApp.ServiceJLandavelLocal.getDataResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public class getDataResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="return", EmitDefaultValue=false, Order=0)]
+        public string @return;
+        
+        public getDataResponseBody() {
+        }
+        
+        public getDataResponseBody(string @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class helloRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="hello", Namespace="http://ws.recruit.landavel/", Order=0)]
+        public Sysaza.Client.WinApp.ServiceJLandavelLocal.helloRequestBody Body;
+        
+        public helloRequest() {
+        }
+        
+        public helloRequest(Sysaza.Client.WinApp.ServiceJLandavelLocal.helloRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public class helloRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string name;
+        
+        public helloRequestBody() {
+        }
+        
+        public helloRequestBody(string name) {
+            this.name = name;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class helloResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="helloResponse", Namespace="http://ws.recruit.landavel/", Order=0)]
+        public Sysaza.Client.WinApp.ServiceJLandavelLocal.helloResponseBody Body;
+        
+        public helloResponse() {
+        }
+        
+        public helloResponse(Sysaza.Client.WinApp.ServiceJLandavelLocal.helloResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public class helloResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="return", EmitDefaultValue=false, Order=0)]
+        public string @return;
+        
+        public helloResponseBody() {
+        }
+        
+        public helloResponseBody(string @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class updateDataRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="updateData", Namespace="http://ws.recruit.landavel/", Order=0)]
@@ -67,6 +203,57 @@ namespace Sysaza.Client.WinApp.ServiceJLandavelLocal {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public class updateDataResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="return", EmitDefaultValue=false, Order=0)]
+        public string @return;
+        
+        public updateDataResponseBody() {
+        }
+        
+        public updateDataResponseBody(string @return) {
+            this.@return = @return;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class testWsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="testWs", Namespace="http://ws.recruit.landavel/", Order=0)]
+        public Sysaza.Client.WinApp.ServiceJLandavelLocal.testWsRequestBody Body;
+        
+        public testWsRequest() {
+        }
+        
+        public testWsRequest(Sysaza.Client.WinApp.ServiceJLandavelLocal.testWsRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public class testWsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string data;
+        
+        public testWsRequestBody() {
+        }
+        
+        public testWsRequestBody(string data) {
+            this.data = data;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class testWsResponse {
         
@@ -78,6 +265,23 @@ namespace Sysaza.Client.WinApp.ServiceJLandavelLocal {
         
         public testWsResponse(Sysaza.Client.WinApp.ServiceJLandavelLocal.testWsResponseBody Body) {
             this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public class testWsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="return", EmitDefaultValue=false, Order=0)]
+        public string @return;
+        
+        public testWsResponseBody() {
+        }
+        
+        public testWsResponseBody(string @return) {
+            this.@return = @return;
         }
     }
     

@@ -8,7 +8,7 @@ using Telerik.WinControls;
 using Microsoft.VisualBasic;
 using System.Management;
 
-namespace Sysaza.Client.WinApp.UnsafeNative
+namespace Sysaza.Client.WinApp.SafeMethods
 {
     [SuppressUnmanagedCodeSecurity()]
     public static class scapi_ope

@@ -1,4 +1,4 @@
-namespace Sysaza.Client.WinApp.Exception.WorkingForms
+namespace Sysaza.Client.WinApp.Exceptional.WorkingForms
 {
     partial class FormException27_4
     {

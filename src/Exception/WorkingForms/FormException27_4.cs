@@ -7,7 +7,7 @@ using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Constant;
 using Sysaza.Client.WinApp.General;
 
-namespace Sysaza.Client.WinApp.Exception.WorkingForms
+namespace Sysaza.Client.WinApp.Exceptional.WorkingForms
 {
     public partial class FormException27_4 : RadForm
     {

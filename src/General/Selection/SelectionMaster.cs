@@ -1,4 +1,3 @@
-using Sysaza.Client.WinApp.DALs;
 using System;
 using System.Linq;
 

@@ -3,14 +3,10 @@ using System.Windows.Forms;
 using Telerik.OpenAccess;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.Layouts;
 using Telerik.WinControls;
 
-using Sysaza.DbManager;
-using Sysaza.DbManager.Classes;
 
 
-using Sysaza.Client.WinApp.Query;
 using Sysaza.Client.WinApp.Movement.ReportEntity;
 
 

@@ -4,7 +4,6 @@ namespace Sysaza.Client.WinApp.Registration.Report
     using CrystalDecisions.Shared;
     using CrystalDecisions.CrystalReports.Engine;
     using CrystalDecisions.ReportSource;
-    using Sysaza.ConfigConstant;
 
 
    /// <summary>

@@ -1,12 +1,7 @@
 namespace Sysaza.Client.WinApp.Registration.ReportEntity {
     using System.Windows.Forms;
-    using Sysaza.Client.WinApp.Registration.UI;
-    using Sysaza.Calendar;
-    using Sysaza.ConfigConstant;
-    using Sysaza.Web.Services.ReferenceService;
     using Telerik.WinControls.UI;
     using Sysaza;
-    using Telerik.WinControls.UI.Export;
     using Telerik.WinControls;
 
     /// <summary>

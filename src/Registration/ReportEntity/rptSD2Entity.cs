@@ -1,3 +1,7 @@
+// One build copy of this row class serves callers that import both the General and the
+// ReportEntity namespaces (General/rptSD2Entity.cs is a second copy and stays out of the build).
+global using rptSD2Entity = Sysaza.Client.WinApp.Registration.ReportEntity.rptSD2Entity;
+
 namespace Sysaza.Client.WinApp.Registration.ReportEntity {
     using System;
     

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Selection.Selection11;
-using Sysaza.Client.WinApp.Setting.StoreOfficial;
 using System.Linq;
 using Telerik.WinControls.Data;
 using Telerik.OpenAccess;
-using Sysaza.Client.WinApp.Reporting.Sessions;
-using Sysaza.Client.WinApp.Administrator;
 
 namespace Sysaza.Client.WinApp.Selection.Selection1
 {

@@ -6,10 +6,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
     using System.Data.Linq;
 
     using Telerik.WinControls.UI;
-    using ExceptionHandling;
 
-    using Sysaza.Client.SilverlightServices;
-    using Sysaza.Client.SilverlightServices.Selection;
 
     public partial class FormSelection1Details : RadForm
     {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.General.mDialog;
 using Telerik.WinControls;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls.UI;

@@ -5,11 +5,8 @@ using System.Web.Security;
 
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Selection._PictureFileManager;
 using Sysaza;
-using Sysaza.Client.WinApp.ObjModel;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.ClassCalculations;
 
 namespace Sysaza.Client.WinApp.Selection.Selection1
 {

@@ -2,15 +2,12 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Selection.Selection1.Classes;
 using Telerik.WinControls;
-using Sysaza.Client.WinApp.Report.Classes;
 using CrystalDecisions.Shared;
 using Crystal = CrystalDecisions.Shared;
 using System.Net.Mail;
 using Microsoft.VisualBasic.Devices;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Classes;
 using Sysaza.Client.WinApp.General;
 namespace Sysaza.Client.WinApp.Selection.Selection1
 {

@@ -5,7 +5,6 @@ using Sysaza.Client.WinApp.Properties;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.UI.Localization;
 using Telerik.WinControls.Themes;
 using System.Linq;
 using Telerik.OpenAccess;

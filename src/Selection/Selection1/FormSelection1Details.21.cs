@@ -4,20 +4,14 @@ using System.Windows.Forms;
 using System.Linq;
 using AmiAgent;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Docking;
-using Telerik.WinControls.UI.Localization;
 using Telerik.WinControls;
 
 using Telerik.WinControls.Data;
 
 using Microsoft.VisualBasic;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Check;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Query.Configuration;
 using Telerik.WinControls.Themes;
-using Telerik.OpenAccess.FetchOptimization;
 
 namespace Sysaza.Client.WinApp.Selection.Selection1
 {

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.General;
 using Crystal = CrystalDecisions.CrystalReports.Engine;
-using Sysaza.Client.WinApp.DataSet;
-using Sysaza.Client.WinApp.Monitor;
 using System.Security.AccessControl;
 namespace Sysaza.Client.WinApp.Selection.Selection1
 {

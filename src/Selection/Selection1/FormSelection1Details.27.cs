@@ -4,17 +4,12 @@ using Telerik.WinControls.UI;
 using System.Data;
 using Sysaza.Client.WinApp.General;
 
-using Sysaza.Common.Business.Logic;
-using Sysaza.Common.Control.Service.RegistrationOnline;
 using System.Drawing;
-using Sysaza.Client.WinApp.Regist.FormOnline;
-using Sysaza.Client.WinApp.Client.Helper;
 
 using System.ComponentModel.Design;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Xml.Serialization;
-using Telerik.WinControls.UI.Export;
 using System.Diagnostics;
 using System.Windows.Forms;
 

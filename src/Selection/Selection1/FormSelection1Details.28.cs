@@ -3,15 +3,12 @@ using System.Linq;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls.UI;
-using IdcardMyServiceWF;
 using System.Text.RegularExpressions;
 using Telerik.WinControls;
 using System.Security.Principal;
-using Sysaza.DataService;
 using System.ServiceModel;
 using System.Management;
 using AmiAgent;
-using acpt_selection;
 
 namespace Sysaza.Client.WinApp.Selection.Selection1
 {

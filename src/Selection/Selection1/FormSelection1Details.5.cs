@@ -8,7 +8,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.IO;
 using Telerik.WinControls.UI;
-using Smartcard;
 using AmiAgent;
 using Telerik.WinControls.Data;
 

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Tools;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Query2;
 
 namespace Sysaza.Client.WinApp.Selection.Selection1
 {

@@ -4,11 +4,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.MetaData;
-using Sysaza.Client.WinApp.Law.Report;
 using CrystalDecisions.Shared;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
-using Sysaza.Client.WinApp.Report.ReportEntity;
 using System.ServiceModel;
 
 

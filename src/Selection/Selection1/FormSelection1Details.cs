@@ -7,16 +7,10 @@ using Sysaza.Client.WinApp.General;
 using Telerik.OpenAccess;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Selection;
-using Sysaza.WinApp;
 using Sysaza.Client.WinApp.Registration;
-using Sysaza.Client.WinApp.Selection.Selection16;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
-using Sysaza.BusinessLogic;
-using Sysaza.Client.WinApp.persons;
 using AmiAgent;
 using Sysaza.Client.WinApp.Selection.Selection1;
-using Sysaza.Client.WinApp.Selection.Selection44;
-using rptSD2Entity = Sysaza.Client.WinApp.General.rptSD2Entity;
 
 
 namespace Sysaza.Client.WinApp.Selection.Selection1

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Exception.WorkingForms;
 
 namespace Sysaza.Client.WinApp.Selection.Selection1
 {

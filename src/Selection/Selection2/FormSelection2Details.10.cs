@@ -4,11 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Localization;
-using Sysaza.Client.WinApp.General.ReportUint;
 
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.REGIS_Entity;
 
 namespace Sysaza.Client.WinApp.Selection.Selection2
 {

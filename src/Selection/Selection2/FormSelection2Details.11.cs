@@ -6,10 +6,8 @@ using AmiAgent;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.General;
 using Sysaza.Client.WinApp.Registration;
-using SYSAZA_Client.WinApp.Selection;
 using Telerik.OpenAccess;
 using Microsoft.Win32;
-using Sysaza.Client.Services;
 
 namespace Sysaza.Client.WinApp.Selection.Selection2
 {

@@ -4,13 +4,9 @@ using System.Windows.Forms;
 
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Object;
 using Telerik.OpenAccess;
 using AmiAgent;
-using Sysaza.Client.WebService.PositionService;
 using Sysaza.Client.WinApp.Selection;
-using Sysaza.Client.WinApp.Report.Selection;
-using Sysaza.Client.WinApp.Object.Service;
 
 namespace Sysaza.Client.WinApp.Selection.Selection2
 {
@@ -20,6 +16,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
     public partial class FormSelection2Details : Telerik.WinControls.UI.RadForm
     {
 
+#if DUPLICATE_FIELDS // repeats fields that FormSelection2Details.cs and .Designer.cs declare; one copy is built
         private System.Windows.Forms.DateTimePicker dateTimePicker1;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Button btnType4;
@@ -43,6 +40,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
         private MyConnection clientApp;
 
         public string selectedIdCardNo;
+#endif
 
         /// <summary>
         /// Records classification "1" for the selected person through FrmConfirmType1, then counts,

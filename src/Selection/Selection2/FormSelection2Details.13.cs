@@ -4,9 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.OpenAccess;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Selection.Selection2TOR;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Reports.rpLicense;
 
 namespace Sysaza.Client.WinApp.Selection.Selection2
 {

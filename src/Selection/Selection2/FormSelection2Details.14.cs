@@ -7,10 +7,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
 {
     public partial class FormSelection2Details : RadForm
     {
+#if DUPLICATE_FIELDS // repeats fields that FormSelection2Details.cs and .Designer.cs declare; one copy is built
         int runno1 = 0;
         int numberSD43 = 0;
         bool search43 = false;
         int runno = 0;
+#endif
 
         private void button6_Click(object sender, EventArgs e)
         {

@@ -3,20 +3,10 @@ using System.Linq;
 using System.Drawing;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.Repository.Data.Exception;
 using Sysaza.Client.WinApp.Selection.Selection2;
-using SysazaAnalytics.Entity;
-using Sysaza.Client.WinApp.Surveyors;
 using Telerik.WinControls.Primitives;
-using Sysaza.Analytics.BusinessLogic;
-using Sysaza.Common.Loggers;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Provider;
-using Sysaza.BindingObjects.IndividualInformationClasses;
-using Sysaza.Client.WinApp.Helper;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Import_data;
-using Sysaza.Client.WinApp.LogUtil;
 
 namespace Sysaza.Client.WinApp.Selection.Selection2
 {

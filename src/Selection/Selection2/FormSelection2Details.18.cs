@@ -1,16 +1,10 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Autofac;
-using Sysaza.Client.WinApp.ClientApp;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Selection.Selection2;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.MarkPrint;
-using Sysaza.Client.WinApp.MarkUp;
-using Sysaza.Client.WinApp.SurveyChange.Rpt;
-using Telerik.WinControls.UI.Export;
 using Telerik.WinControls;
 
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Interface;
 using System.Data.Linq;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Sysaza.Client.WinApp.General;

@@ -13,6 +13,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
 {
     public partial class FormSelection2Details : Telerik.WinControls.UI.RadForm
     {
+#if DUPLICATE_FIELDS // repeats fields that FormSelection2Details.cs and .Designer.cs declare; one copy is built
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Button btnType4;
         private System.Windows.Forms.Button btnType2;
@@ -37,6 +38,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
         string sLastname;
         MyConnection clientApp = new MyConnection();
         public string selectedIdCardNo;
+#endif
 
         //ค้นหาชื่อ
         void searchName()

@@ -5,13 +5,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
-using Sysaza.Client.WinApp.Frame;
-using Telerik.WinControls.UI.Localization;
 using Telerik.WinControls;
 using Telerik.WinControls.Primitives;
 using System.Windows;
-using Telerik.WinControls.UI.Commands;
-using Sysaza.Client.WinApp.Report;
 using Sysaza.Client.WinApp.General;
 
 namespace Sysaza.Client.WinApp.Selection.Selection2

@@ -8,11 +8,8 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Data.Linq;
-using Telerik.WinControls.UI.Docking;
 using System.Data.SqlClient;
 using System.ServiceModel;
-using Sysaza.Client.WinApp.Selection.AmiAgent;
-using Telerik.WinControls.UI.Export;
 using System.Linq.Expressions;
 using Sysaza.Client.WinApp.General;
 

@@ -8,15 +8,10 @@ using Sysaza.Client.WinApp.General;
 using System.Data.SqlTypes;
 using AmiAgent;
 using System.Data.SqlClient;
-using Telerik.WinControls.Layouts;
 using Telerik.WinControls.UI.Data;
-using Telerik.WinControls.UI.Localization;
 using System.Data.OleDb;
-using Telerik.Data.Expressions;
 using System.ServiceModel;
-using Sysaza.Client.WinApp.DAO;
 using System.Linq;
-using Sysaza.Client.WinApp.Report.Selection;
 namespace Sysaza.Client.WinApp.Selection.Selection2
 {
     public partial class FormSelection2Details : Telerik.WinControls.UI.RadForm

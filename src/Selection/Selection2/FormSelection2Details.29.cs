@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Utils;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.General;
 using System.Drawing;

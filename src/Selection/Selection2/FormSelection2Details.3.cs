@@ -7,7 +7,6 @@ using Telerik.WinControls.Data;
 using Sysaza.Client.WinApp.General;
 using System.Management;
 using Sysaza.Client.WinApp.Selection;
-using Sysaza.Client.WinApp.Report;
 
 namespace Sysaza.Client.WinApp.Selection.Selection2
 {

@@ -6,7 +6,6 @@ using Sysaza;
 using System.Drawing;
 using Telerik.WinControls;
 using System.Linq;
-using Telerik.WinControls.Enumerations;
 using Sysaza.Client.WinApp.General;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 

@@ -142,7 +142,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                         chk.Classify = "";
                         chk.Orthersick = "";
                     }
-                    int? height = item.ss.HEIGHT;
+                    decimal? height = item.ss.HEIGHT;
                     if (height == null)
                     {
                         chk.Height = "";

@@ -8,9 +8,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.DataClass;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.SelectionServiceRef;
 
 #endregion
 

@@ -9,7 +9,6 @@ using System.Management;
 using System.Net.NetworkInformation;
 
 using Telerik.WinControls;
-using Telerik.WinControls.Styles;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 

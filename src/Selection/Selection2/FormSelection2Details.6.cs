@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Selection.Selection2_2;
 using Telerik.WinControls.Data;
 using Sysaza.Client.WinApp;
 using Sysaza.Client.WinApp.General;

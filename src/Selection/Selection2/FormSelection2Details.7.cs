@@ -10,7 +10,6 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.UI.Data;
 using Sysaza.Client.WinApp.Selection.Selection2;
 using Sysaza.Client.WinApp.General;
-using Telerik.OpenAccess.Linq;
 using Telerik.WinControls;
 
 

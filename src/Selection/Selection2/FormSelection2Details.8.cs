@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
-using Telerik.WinControls.Elements;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Design;

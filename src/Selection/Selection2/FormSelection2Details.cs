@@ -8,7 +8,6 @@ using Telerik.WinControls;
 using Telerik.OpenAccess;
 
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Report;
 using Sysaza.Client.WinApp.Registration;
 using Sysaza.Client.WinApp.Selection;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Sysaza;
-using Telerik.WinControls.Enumerations;
 using Sysaza.Client.WinApp.General;
 using Telerik.WinControls.UI;
 

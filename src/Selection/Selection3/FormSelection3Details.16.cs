@@ -10,7 +10,6 @@ using Sysaza.Client.WinApp.General;
 using CrystalDecisions.Shared;
 
 using System.Data.SqlClient;
-using Sysaza.Client.WinApp.Selection.Selection3.Data;
 
 namespace Sysaza.Client.WinApp.Selection.Selection3
 {

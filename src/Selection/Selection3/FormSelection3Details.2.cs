@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
-using Sysaza.Client.WinApp.Exam.Exam8;
-using AmiBarcodeApp;
 
 namespace Sysaza.Client.WinApp.Selection.Selection3
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.Enumerations;
 
 namespace Sysaza.Client.WinApp.Selection.Selection3
 {

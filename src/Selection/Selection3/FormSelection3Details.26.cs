@@ -2,11 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Sysaza.Client.WinApp.Model;
 using System.Management;
-using Telerik.WinControls.UI.Localization;
 using System.ServiceModel;
-using Sysaza.Client.WinApp.SelectionService;
 namespace Sysaza.Client.WinApp.Selection.Selection3
 {
     public partial class FormSelection3Details : Telerik.WinControls.UI.RadForm

@@ -6,11 +6,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using Sysaza.Client.WinApp;
-using Telerik.WinControls.UI.Docking;
-using Telerik.WinControls.UI.Localization;
-using Telerik.WinControls.Layouts;
-using Telerik.WinControls.Docking;
-using Sysaza.Session;
 using Sysaza.Client.WinApp.General;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 
@@ -29,12 +24,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     select new { ss };
 
             var list1 = query.ToList();
-            List<Sysaza.Client.WinApp.General.rptSD2Entity> entities = new List<Sysaza.Client.WinApp.General.rptSD2Entity>();
+            List<rptSD2Entity> entities = new List<rptSD2Entity>();
 
 
             foreach (var item in list1)
             {
-                Sysaza.Client.WinApp.General.rptSD2Entity SD2 = new Sysaza.Client.WinApp.General.rptSD2Entity();
+                rptSD2Entity SD2 = new rptSD2Entity();
                 SD2.No = item.ss.PERSONTYPE;
                 var FirstNamep =
 
@@ -48,10 +43,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
             var group = entities.GroupBy(f => new { f.No, f.LastName })
               .ToList();
 
-            List<Sysaza.Client.WinApp.General.rptSD2Entity> accountTypes = new List<Sysaza.Client.WinApp.General.rptSD2Entity>();
+            List<rptSD2Entity> accountTypes = new List<rptSD2Entity>();
             foreach (var item in group)
             {
-                Sysaza.Client.WinApp.General.rptSD2Entity SD2 = new Sysaza.Client.WinApp.General.rptSD2Entity();
+                rptSD2Entity SD2 = new rptSD2Entity();
                 SD2.No = item.Key.No.ToString();
                 SD2.WrittenDate = item.Key.LastName.ToString();
                 accountTypes.Add(SD2);

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using System.Linq;
-using Sysaza.Client.WinApp.Utils;
 using Sysaza.Client.WinApp.General;
 namespace Sysaza.Client.WinApp.Selection.Selection3
 {

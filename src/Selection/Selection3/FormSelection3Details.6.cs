@@ -5,8 +5,6 @@ using Telerik.WinControls.UI;
 using System.ServiceModel;
 using Sysaza.Client.WinApp;
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.MA;
-using ORG.Financial.Controls;
 using System.Transactions;
 using System.Management;
 using Sysaza.Client.WinApp.Selection;

@@ -3,7 +3,6 @@ using System.Linq;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using System.Data;
-using Sysaza.Client.WinApp.Class;
 using Sysaza.Client.WinApp.General;
 
 namespace Sysaza.Client.WinApp.Selection.Selection3

@@ -5,19 +5,10 @@ using Telerik.WinControls.UI;
 using System.Drawing.Printing;
 using System.Data.OleDb;
 using System.ServiceModel;
-using Sysaza.Client.WinApp.Common.FormSD2Service;
-using Sysaza.Client.WinApp.Common.FormDataSD2Service;
-using Sysaza.Client.WinApp.Common.FormDataService;
-using Sysaza.Client.WinApp.Common.FormImageService;
 
 using Sysaza.Client.WinApp.General;
-using Sysaza.Client.WinApp.Common.LogService;
-using Sysaza.Client.WinApp.Common.FormService;
 
-using Sysaza.Client.WinApp.Selection.SelectionForm2.PrintUtilities;
 using Telerik.OpenAccess;
-using Sysaza.Client.WinApp.Main.CProgressDialog;
-using Telerik.OpenAccess.Data.Common;
 
 using System.Data.SqlClient;
 namespace Sysaza.Client.WinApp.Selection.Selection3

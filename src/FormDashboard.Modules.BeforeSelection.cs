@@ -1,0 +1,13 @@
+namespace Sysaza.Client.WinApp
+{
+    /// <summary>Pre-selection module (folder BeforeSelection): menu id 05.</summary>
+    public partial class FormDashboard
+    {
+        partial void AddBeforeSelection()
+        {
+            AddModule("05", "ระบบงานก่อนการตรวจเลือก", Properties.Resources.BeforeSelection, () => new BeforeSelection.FormBeforeSelectionMain());
+            AddScreen("05", "ระบบก่อนการตรวจเลือก", () => new BeforeSelection.FormBeforeSelectionWork());
+            AddScreen("05", "จัดเตรียมแบบพิมพ์ สด. 16", () => new BeforeSelection.FormSD16Print());
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace Sysaza.Client.WinApp.Registration
+{
+    partial class FormRegistrationResultSD44
+    {
+        private Telerik.WinControls.UI.RadLabel lblTitle;
+        private Telerik.WinControls.UI.RadButton btnClose;
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.lblTitle = new Telerik.WinControls.UI.RadLabel();
+            this.btnClose = new Telerik.WinControls.UI.RadButton();
+            this.SuspendLayout();
+            // 
+            // lblTitle
+            // 
+            this.Controls.Add(this.lblTitle);
+            this.lblTitle.Name = "lblTitle";
+            this.lblTitle.Location = new System.Drawing.Point(10, 15);
+            this.lblTitle.Size = new System.Drawing.Size(330, 24);
+            this.lblTitle.Text = "ผลการแสดงตน (สด.44)";
+            // 
+            // btnClose
+            // 
+            this.Controls.Add(this.btnClose);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Location = new System.Drawing.Point(240, 45);
+            this.btnClose.Size = new System.Drawing.Size(100, 24);
+            this.btnClose.Text = "ปิด";
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // FormRegistrationResultSD44
+            // 
+            this.ClientSize = new System.Drawing.Size(360, 110);
+            this.Name = "FormRegistrationResultSD44";
+            this.Text = "ผลการแสดงตน (สด.44)";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

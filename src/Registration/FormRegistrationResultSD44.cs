@@ -1,0 +1,22 @@
+using System;
+using Telerik.WinControls.UI;
+
+namespace Sysaza.Client.WinApp.Registration
+{
+    /// <summary>
+    /// Screen of the results of self-reporting (SD44). The code shows no more of it than
+    /// its name and the button that opens it, so it holds only its title and a close button.
+    /// </summary>
+    public partial class FormRegistrationResultSD44 : RadForm
+    {
+        public FormRegistrationResultSD44()
+        {
+            InitializeComponent();
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

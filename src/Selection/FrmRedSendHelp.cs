@@ -1,0 +1,64 @@
+using System;
+using System.Linq;
+using Sysaza.Client.WinApp.General;
+
+namespace Sysaza.Client.WinApp.Selection
+{
+    /// <summary>
+    /// Red card given as send-help (ส่งช่วย): lists the day's red-card quotas of the section and duty
+    /// that carry a send-help unit, and writes the chosen one onto the person's SELECTION row as
+    /// FrmWorkLabel.saveSelectRabel does (RABEL "RED", next LABELNO of the day, SECTION_ID, UNIT_ID)
+    /// plus SEND_ID. Opened by FrmWorkLabel.chkSendHelp.
+    /// </summary>
+    public partial class FrmRedSendHelp : Telerik.WinControls.UI.RadForm
+    {
+        private MyConnection clientApp = new MyConnection();
+        private string Identification;
+        private int valueBt;
+        private string typeAcc;
+        private DateTime datee;
+        private int sectionID;
+
+        public FrmRedSendHelp(string identification, int valueBt, string typeAcc, DateTime date, int sectionID)
+        {
+            InitializeComponent();
+            this.Identification = identification;
+            this.valueBt = valueBt;
+            this.typeAcc = typeAcc;
+            this.datee = date;
+            this.sectionID = sectionID;
+        }
+
+        private void FrmRedSendHelp_Load(object sender, EventArgs e)
+        {
+            lblSection.Text = mCommon.GetNameSection(sectionID.ToString()) + " " + mCommon.GetNameDuty(valueBt.ToString());
+            var sends = clientApp.SELECTION_REDLABELs.Where(r => r.DATETIME.Value == datee && r.SECTION_ID == sectionID && r.DUTY_ID == valueBt && r.SEND_ID != 0).ToList()
+                .Select(r => new { ID = r.SEND_ID, Name = mCommon.GetNameSendHelp(r.SEND_ID.ToString()) }).ToList();
+            cboSendHelp.DataSource = sends;
+            cboSendHelp.DisplayMember = "Name";
+            cboSendHelp.ValueMember = "ID";
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            SELECTION U = clientApp.SELECTIONs.Where(ss => ss.IDENTIFICATIONNUMBER == Identification && ss.SELECTIONDATE.Value == datee && ss.PERSONTYPE == typeAcc).FirstOrDefault();
+            if (U == null)
+            {
+                return;
+            }
+            if (U.LABELNO == null)
+            {
+                long? maxNo = clientApp.SELECTIONs.Where(ss => ss.SELECTIONDATE.Value == datee).Select(ss => ss.LABELNO).Max();
+                U.LABELNO = maxNo == null ? 1 : maxNo + 1;
+            }
+            U.RABEL = "RED";
+            U.SECTION_ID = sectionID;
+            U.UNIT_ID = valueBt;
+            U.SEND_ID = cboSendHelp.SelectedValue == null ? 0 : Convert.ToInt64(cboSendHelp.SelectedValue);
+            clientApp.Add(U);
+            clientApp.SaveChanges();
+            Dialogs.SaveComplete("บันทึกใบแดง");
+            Close();
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Sysaza.Client.WinApp.Tests
+{
+    /// <summary>Drives the program's forms as a user would (under Xvfb): private controls, clicks, modal windows.</summary>
+    public static class Ui
+    {
+        public static T Get<T>(object o, string name)
+        {
+            return (T)Field(o.GetType(), name).GetValue(o);
+        }
+
+        public static void Set(object o, string name, object value)
+        {
+            Field(o.GetType(), name).SetValue(o, value);
+        }
+
+        static FieldInfo Field(Type t, string name)
+        {
+            for (; t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return f;
+            }
+            throw new MissingFieldException(name);
+        }
+
+        public static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+
+        /// <summary>
+        /// Runs the action while watching the modal windows it opens: a message box is recorded (caption and
+        /// text) and answered with <paramref name="answer"/>; any other modal form is handed to onModal, which
+        /// must close it. Returns the messages in the order they came.
+        /// </summary>
+        public static List<string> Run(Action action, Action<Form> onModal = null, DialogResult answer = DialogResult.OK)
+        {
+            var seen = new List<string>();
+            var handled = new HashSet<Form>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || !f.Modal || handled.Contains(f)) continue;
+                    handled.Add(f);
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        seen.Add(f.Text + ": " + MessageText(f));
+                        f.DialogResult = answer;
+                        f.Close();
+                    }
+                    else if (onModal != null)
+                    {
+                        onModal(f);
+                    }
+                    else
+                    {
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+                Application.DoEvents();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return seen;
+        }
+
+        static string MessageText(Form box)
+        {
+            foreach (FieldInfo f in box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+            {
+                if (f.FieldType == typeof(string) && f.Name.Contains("text")) return (string)f.GetValue(box);
+            }
+            return "";
+        }
+    }
+}

@@ -1,0 +1,27 @@
+-- Domicile movement (issue 9). MS_MOVEIN: the status names the move lists show (codes of Constants:
+-- 0 processing, 1 approve, 2 deny, 3 log; the move-in list tests for the text 'ปฎิเสธ').
+INSERT INTO "MS_MOVEIN" ("ID", "DESCRIPTION") VALUES
+  ('0', 'รอดำเนินการ'), ('1', 'อนุมัติ'), ('2', 'ปฎิเสธ'), ('3', 'ประวัติ');
+-- Two registered men whose move-in requests wait: 1100100000901 to approve, 1100100000902 to deny.
+-- They move from Khon Kaen (old census address) to Phra Nakhon, Bangkok.
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
+  "HOMENO", "SUBDISTRICT", "DISTRICT", "CITY", "CENSUSHOMENO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY",
+  "FATHERSALUTE", "FATHERFIRSTNAME", "FATHERLASTNAME", "MOTHERSALUTE", "MOTHERFIRSTNAME", "MOTHERLASTNAME", "MOTHERNAME") VALUES
+  ('M901', '1100100000901', '2009-01-15', '1', 'มานะ', 'ย้ายดี', '1991-03-02', '12', '400101', '4001', '40', '12', '400101', '4001', '40',
+   '1', 'มา', 'ย้ายดี', '2', 'มาลี', 'ย้ายดี', 'มาลี'),
+  ('M902', '1100100000902', '2009-01-15', '1', 'ปิติ', 'ย้ายไกล', '1991-05-06', '7', '400101', '4001', '40', '7', '400101', '4001', '40',
+   '1', 'ปรีชา', 'ย้ายไกล', '2', 'ปราณี', 'ย้ายไกล', 'ปราณี');
+INSERT INTO "MOVEIN" ("IDX", "INDENTIFICATIONNUMBER", "NAME", "LASTNAME", "BIRTHDATE", "HOMENO", "MOO", "TROK", "SOI", "SUBDISTRICT",
+  "DISTRICT", "CITY", "POSTALCODE", "NEWHOMENO", "NEWMOO", "NEWTROK", "NEWSOI", "NEWROAD", "NEWSUBDISTRICT", "NEWDISTRICT", "NEWCITY",
+  "NEWPOSTALCODE", "STATUS", "REQUESTDATE", "PK14_IN") VALUES
+  (901, '1100100000901', 'มานะ', 'ย้ายดี', '1991-03-02', '12', '', '', '', '400101', '4001', '40', '40000', '99', '1', '', '', '1',
+   '100101', '1001', '10', '10200', '0', '2024-05-01', '123/2567'),
+  (902, '1100100000902', 'ปิติ', 'ย้ายไกล', '1991-05-06', '7', '', '', '', '400101', '4001', '40', '40000', '5', '2', '', '', '',
+   '100102', '1001', '10', '10200', '0', '2024-05-02', '124/2567');
+-- One approved move-out request (from Khon Kaen to Dusit, Bangkok).
+INSERT INTO "MOVEOUT" ("ID", "IDX", "INDENTIFICATIONNUMBER", "NAME", "LASTNAME", "HOMENO", "SUBDISTRICT", "DISTRICT", "CITY",
+  "NEWHOMENO", "NEWMOO", "NEWSUBDISTRICT", "NEWDISTRICT", "NEWCITY", "NEWPOSTALCODE", "STATUS", "REQUESTDATE") VALUES
+  ('1', 903, '1100100000903', 'ชูใจ', 'ออกไป', '3', '400101', '4001', '40', '44', '3', '100201', '1002', '10', '10300', '1', '2024-05-03');
+-- The transfer letters name the sending office from BASICDATum (login.sql's row): its road, sub-district,
+-- book number and office name.
+UPDATE "BASICDATum" SET "ROAD" = '3', "DISTRICT" = '400101', "GOVNUMBER_MOI" = 'ขก 0818', "NAME_GOV_MOI" = 'ที่ว่าการอำเภอเมืองขอนแก่น' WHERE "IDX" = 1;
