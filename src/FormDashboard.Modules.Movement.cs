@@ -5,7 +5,7 @@ namespace Sysaza.Client.WinApp
     {
         partial void AddMovement()
         {
-            AddScreen("02", "จัดพิมพ์ (ย้ายภูมิลำเนาทหาร)", () => new Movement.FormMovementPrintRequest());
+            AddModule("02", "ระบบงานการย้ายภูมิลำเนาทหาร", Properties.Resources.Movement, () => new Registration.FormMovementMain());
         }
     }
 }

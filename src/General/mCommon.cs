@@ -16,11 +16,11 @@ namespace Sysaza.Client.WinApp.General
     {
         private static void BindNo(RadComboBox comboBox, IEnumerable<SD2> rows)
         {
+            comboBox.DisplayMember = "WrittenDate";
+            comboBox.ValueMember = "No";
             comboBox.DataSource = rows.GroupBy(f => new { f.WrittenDate, f.NoInt })
                 .Select(g => new SD2 { No = g.Key.NoInt.ToString(), WrittenDate = g.Key.WrittenDate }).ToList();
             comboBox.Text = "";
-            comboBox.DisplayMember = "WrittenDate";
-            comboBox.ValueMember = "No";
         }
         #region year
         public static void BindYear(MyConnection connection, RadComboBox comboBox)

@@ -1,7 +1,3 @@
--- Domicile movement (issue 9). MS_MOVEIN: the status names the move lists show (codes of Constants:
--- 0 processing, 1 approve, 2 deny, 3 log; the move-in list tests for the text 'ปฎิเสธ').
-INSERT INTO "MS_MOVEIN" ("ID", "DESCRIPTION") VALUES
-  ('0', 'รอดำเนินการ'), ('1', 'อนุมัติ'), ('2', 'ปฎิเสธ'), ('3', 'ประวัติ');
 -- Two registered men whose move-in requests wait: 1100100000901 to approve, 1100100000902 to deny.
 -- They move from Khon Kaen (old census address) to Phra Nakhon, Bangkok.
 INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
