@@ -49,6 +49,7 @@ namespace Sysaza.Client.WinApp.General
 
             // The published dictionary is the same instance just built, not a copy.
             receiveData2 = receiveData;
+            dtRoad = dt_;
         }
 
 
