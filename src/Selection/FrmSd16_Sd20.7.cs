@@ -5,6 +5,7 @@ using Telerik.WinControls.UI;
 using System.Linq;
 using Sysaza.Client.WinApp.Registration;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
+using Sysaza.Client.WinApp.BeforeSelection;
 
 namespace Sysaza.Client.WinApp.Selection
 {

@@ -7,6 +7,7 @@ using Telerik.WinControls.Data;
 using Sysaza.Client.WinApp.Registration.ReportEntity;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.Registration;
+using Sysaza.Client.WinApp.BeforeSelection;
 
 namespace Sysaza.Client.WinApp.Selection
 {
