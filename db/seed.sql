@@ -171,3 +171,7 @@ INSERT INTO "LIG_POSITION" ("POSITION_ID", "POSITION_DESC") VALUES (1, 'ผู�
 INSERT INTO "DB_SALARY" ("ID", "SALARYLEVEL", "SALARYCLASS", "SALARY") VALUES
   (1, '1', '1', '15000'), (2, '1', '2', '16000'), (3, '2', '1', '20000'), (4, '2', '2', '21500');
 INSERT INTO "TBL_INSIGNIum" ("ID", "INSIGNIA_NAME", "INSIGNIA_LEVEL") VALUES (1, 'ช้างเผือก', '3'), (2, 'มงกุฎไทย', '3');
+
+-- Account types of the SD16 lists (SELECTION.PERSONTYPE 1 to 5); the names are placeholders.
+INSERT INTO "SELECTION_ACCTYPE" ("ACCTYPE_ID", "ACCTYPE_NAME") VALUES
+  (1, 'บัญชีประเภท 1'), (2, 'บัญชีประเภท 2'), (3, 'บัญชีประเภท 3'), (4, 'บัญชีประเภท 4'), (5, 'บัญชีประเภท 5');

@@ -7,7 +7,7 @@ namespace Sysaza.Client.WinApp
         {
             AddModule("05", "ระบบงานก่อนการตรวจเลือก", Properties.Resources.BeforeSelection, () => new BeforeSelection.FormBeforeSelectionMain());
             AddScreen("05", "ระบบก่อนการตรวจเลือก", () => new BeforeSelection.FormBeforeSelectionWork());
-            AddScreen("05", "จัดเตรียมแบบพิมพ์ สด. 16", () => new BeforeSelection.FormSD16Print());
+            AddScreen("05", "การจัดทำบัญชี", () => new BeforeSelection.FormBeforeSelectionPrintMain());
         }
     }
 }

@@ -5,7 +5,8 @@ namespace Sysaza.Client.WinApp
     {
         partial void AddException()
         {
-            AddModule(null, "ผ่อนผันตามมาตรา 27(4)", Properties.Resources.Exception, () => new Exceptional.WorkingForms.FormException27_4());
+            // No button: FormException27_4 opens from FormExceptionMain (the pre-selection menu's
+            // งานจำหน่าย), FormException29_3 from BeforeSelection.FrmChangAccPerson.
         }
     }
 }

@@ -51,7 +51,7 @@ namespace Sysaza.Client.WinApp
                             return;
                         }
 
-                        if(radComboBox1.Text == "")
+                        if(radComboBox3.Text == "")
                         {
                             Dialogs.Error("กรุณาเลือกกลุ่มผู้ใช้งาน", "แจ้งเตือน");
                             return;

@@ -9,7 +9,7 @@ NUGET=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 RUNNER=$NUGET/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 export MONO_IOMAP=all
 OUT=$(mktemp)
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$RUNNER" \
+timeout -k 10 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$RUNNER" \
   tests/Sysaza.Client.WinApp.Tests/bin/Debug/net48/Sysaza.Client.WinApp.Tests.dll -noshadow -parallel none "$@" 2>&1 | tee "$OUT"
 LINE=$(grep -E "Total: [0-9]+" "$OUT" | tail -1)
 TOTAL=$(echo "$LINE" | sed -E 's/.*Total: ([0-9]+).*/\1/')

@@ -34,7 +34,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
             // the ten-year window is built from the incremented value.
             rptaccount.headYear = yYear;
             // The field yYear is overwritten here, not copied, so every later use in this method
-            // sees the selected year plus one. Each call to this method advances it by one more.
+            // sees the selected year plus one, until it is set back after the queries below.
             // If yYear is not a plain integer string, int.Parse throws a FormatException before
             // any query runs.
             yYear = (int.Parse(yYear) + 1).ToString();
@@ -167,6 +167,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
             rptaccount.AmountNoonClass3Year6 = connection.REGISTRATIONs.Join(connection.BEFORE_REGISTGONGs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss }).Where(x => x.rg.CENSUSDISTRICT == district && x.ss.DATEPOD.Value.Year == AmountNoonClass3Year6).Select(x => x.rg).Count().ToString();
             // All six class 3 year counts go into this total.
             rptaccount.TotalClass3 = (int.Parse(rptaccount.AmountNoonClass3Year1) + int.Parse(rptaccount.AmountNoonClass3Year2) + int.Parse(rptaccount.AmountNoonClass3Year3) + int.Parse(rptaccount.AmountNoonClass3Year4) + int.Parse(rptaccount.AmountNoonClass3Year5) + int.Parse(rptaccount.AmountNoonClass3Year6)).ToString();
+            yYear = rptaccount.headYear;
             entity.Add(rptaccount);
 
             Sysaza.Client.WinApp.Registration.Report.accountNgobYot11 cryReportAccount = new Sysaza.Client.WinApp.Registration.Report.accountNgobYot11();

@@ -27,8 +27,8 @@ namespace Sysaza.Client.WinApp.AfterSelection
             prindD.headYear = yYear;
             // From here on yYear holds the chosen year plus one, and every call-up filter below
             // compares against this new value. headYear keeps the year as entered. The field
-            // itself is overwritten, so calling this method again without resetting yYear shifts
-            // every year in the report by one more. A non-numeric yYear makes int.Parse throw a
+            // itself is overwritten, and set back to the year as entered after the queries. A
+            // non-numeric yYear makes int.Parse throw a
             // FormatException here, before any query runs.
             yYear = (int.Parse(yYear) + 1).ToString();
             // The twelve cohort years run from yYear minus 12 up to yYear minus 1, oldest first.
@@ -278,6 +278,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
             prindD.TotalClass3 = (int.Parse(prindD.AmountNoonClass3Year1) + int.Parse(prindD.AmountNoonClass3Year2) + int.Parse(prindD.AmountNoonClass3Year3) + int.Parse(prindD.AmountNoonClass3Year4) + int.Parse(prindD.AmountNoonClass3Year5) + int.Parse(prindD.AmountNoonClass3Year6)).ToString();
 
             // The report binds to a list, so the single row is wrapped in one.
+            yYear = prindD.headYear;
             printList.Add(prindD);
             accountNgobYot2 report = new accountNgobYot2();
             report.SetDataSource(printList);

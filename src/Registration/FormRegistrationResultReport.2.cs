@@ -36,9 +36,9 @@ namespace Sysaza.Client.WinApp.Registration
                 // year; for example, 2560 becomes 2017.
                 int selectyear = int.Parse(cboYear.Text) - 543;
 
-                var yearcheck = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == selectyear).ToList();
-                // If no registration has a birth date in that year, the method returns without a
-                // message and no report opens.
+                var yearcheck = connection.REGISTRATIONs.Where(regis => regis.REPORTTODATETIME.Value.Year == selectyear).ToList();
+                // If no one registered in that year, the method returns without a message and no
+                // report opens.
                 if (yearcheck.Count == 0)
                 {
                     return;

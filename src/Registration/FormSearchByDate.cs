@@ -85,16 +85,15 @@ namespace Sysaza.Client.WinApp.Registration
                     sd27.CENSUSDISTRICT = Sysaza.Client.WinApp.General.Common.GetDistrict(obj27.CENSUSDISTRICT);
                     sd27.CENSUSSUBDISTRICT = Sysaza.Client.WinApp.General.Common.GetSubDistrict(obj27.CENSUSSUBDISTRICT);
 
-                    // Convert.ToInt64 turns a null code into 0 and throws on non-numeric text,
-                    // which aborts the whole search. An unmatched code yields a null name through
-                    // FirstOrDefault.
-                    long flaw = Convert.ToInt64(obj27.FLAW);
+                    // SD1 keeps the scar and schooling as their names; an unmatched name yields
+                    // null through FirstOrDefault.
+                    string flaw = obj27.FLAW;
                     // Each lookup is a separate database query per row, so a result of n rows
                     // issues 3n extra round trips for scar, graduate and religion names.
-                    sd27.FLAW = clientApp.SCARs.Where(scar => scar.SCARCD == flaw).Select(scar => scar.SCARNAME).FirstOrDefault();
+                    sd27.FLAW = clientApp.SCARs.Where(scar => scar.SCARNAME == flaw).Select(scar => scar.SCARNAME).FirstOrDefault();
 
-                    long graduate = Convert.ToInt64(obj27.EDUCATION);
-                    sd27.EDUCATION = clientApp.GRADUATEs.Where(grade => grade.GRADUATECD == graduate).Select(grade => grade.GRADUATENAME).FirstOrDefault();
+                    string graduate = obj27.EDUCATION;
+                    sd27.EDUCATION = clientApp.GRADUATEs.Where(grade => grade.GRADUATENAME == graduate).Select(grade => grade.GRADUATENAME).FirstOrDefault();
 
                     sd27.FATHERNATIONALITY = obj27.FATHERNATIONALITY;
                     sd27.fullname = obj27.fullname;
@@ -179,11 +178,11 @@ namespace Sysaza.Client.WinApp.Registration
                     sd27.CENSUSDISTRICT = Sysaza.Client.WinApp.General.Common.GetDistrict(obj27.CENSUSDISTRICT);
                     sd27.CENSUSSUBDISTRICT = Sysaza.Client.WinApp.General.Common.GetSubDistrict(obj27.CENSUSSUBDISTRICT);
 
-                    long flaw = Convert.ToInt64(obj27.FLAW);
-                    sd27.FLAW = clientApp.SCARs.Where(scar => scar.SCARCD == flaw).Select(scar => scar.SCARNAME).FirstOrDefault();
+                    string flaw = obj27.FLAW;
+                    sd27.FLAW = clientApp.SCARs.Where(scar => scar.SCARNAME == flaw).Select(scar => scar.SCARNAME).FirstOrDefault();
 
-                    long graduate = Convert.ToInt64(obj27.EDUCATION);
-                    sd27.EDUCATION = clientApp.GRADUATEs.Where(grade => grade.GRADUATECD == graduate).Select(grade => grade.GRADUATENAME).FirstOrDefault();
+                    string graduate = obj27.EDUCATION;
+                    sd27.EDUCATION = clientApp.GRADUATEs.Where(grade => grade.GRADUATENAME == graduate).Select(grade => grade.GRADUATENAME).FirstOrDefault();
 
                     sd27.FATHERNATIONALITY = obj27.FATHERNATIONALITY;
                     sd27.fullname = obj27.fullname;
@@ -260,11 +259,11 @@ namespace Sysaza.Client.WinApp.Registration
                     sd27.CENSUSDISTRICT = Sysaza.Client.WinApp.General.Common.GetDistrict(obj27.CENSUSDISTRICT);
                     sd27.CENSUSSUBDISTRICT = Sysaza.Client.WinApp.General.Common.GetSubDistrict(obj27.CENSUSSUBDISTRICT);
 
-                    long flaw = Convert.ToInt64(obj27.FLAW);
-                    sd27.FLAW = clientApp.SCARs.Where(scar => scar.SCARCD == flaw).Select(scar => scar.SCARNAME).FirstOrDefault();
+                    string flaw = obj27.FLAW;
+                    sd27.FLAW = clientApp.SCARs.Where(scar => scar.SCARNAME == flaw).Select(scar => scar.SCARNAME).FirstOrDefault();
 
-                    long graduate = Convert.ToInt64(obj27.EDUCATION);
-                    sd27.EDUCATION = clientApp.GRADUATEs.Where(grade => grade.GRADUATECD == graduate).Select(grade => grade.GRADUATENAME).FirstOrDefault();
+                    string graduate = obj27.EDUCATION;
+                    sd27.EDUCATION = clientApp.GRADUATEs.Where(grade => grade.GRADUATENAME == graduate).Select(grade => grade.GRADUATENAME).FirstOrDefault();
 
                     sd27.FATHERNATIONALITY = obj27.FATHERNATIONALITY;
                     sd27.fullname = obj27.fullname;

@@ -53,10 +53,12 @@ namespace Telerik.WinControls.UI
 
     public abstract class GridViewDataColumn : GridViewColumn
     {
-        string fieldName;
+        string fieldName, fieldAlias;
         internal PropertyDescriptor Property;
         public string FieldName { get { return fieldName; } set { fieldName = value; if (Owner != null) Owner.ColumnsChanged(); } }
-        public string FieldAlias { get; set; }
+        public string FieldAlias { get { return fieldAlias; } set { fieldAlias = value; if (Owner != null) Owner.ColumnsChanged(); } }
+        /// <summary>The field the column shows: FieldName, else FieldAlias, else Name.</summary>
+        internal string BoundField { get { return !string.IsNullOrEmpty(fieldName) ? fieldName : !string.IsNullOrEmpty(fieldAlias) ? fieldAlias : Name; } }
         public string FormatString { get; set; }
     }
 

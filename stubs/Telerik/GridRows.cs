@@ -1,5 +1,6 @@
 // Stand-in for Telerik UI for WinForms: grid rows and cells. A row bound to a data item reads and
-// writes the item's properties through its column's FieldName; other cells keep their own value.
+// writes the item's properties through its column's field (FieldName, else FieldAlias, else Name);
+// other cells keep their own value.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -62,6 +63,8 @@ namespace Telerik.WinControls.UI
         public string AutoCompleteValueMember { get; set; }
         public bool AutoSizeDropDownToBestFit { get; set; }
         public bool DropDownAnimationEnabled { get; set; }
+        /// <summary>The box cannot show through to its parent: a see-through colour is ignored.</summary>
+        public override Color BackColor { get { return base.BackColor; } set { if (value.IsEmpty || value.A == 255) base.BackColor = value; } }
         public new RadComboBoxItemCollection Items { get { return items; } }
 
         public new object DataSource

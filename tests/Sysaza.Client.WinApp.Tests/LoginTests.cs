@@ -8,7 +8,7 @@ namespace Sysaza.Client.WinApp.Tests
     /// Program.Main's first window: FormLogin, and the main window it opens. A login form is only hidden at
     /// the end: closing it ends the application (OnClosed), and with it every later modal window.
     /// </summary>
-    [Collection("ui")]
+    [Collection("ui"), CloseForms]
     public class LoginTests
     {
         static FormLogin Login(string id, string password)
@@ -49,9 +49,10 @@ namespace Sysaza.Client.WinApp.Tests
         public void StaffMemberSignsInAndSeesTheModulesTheirRightsAllow()
         {
             var login = Login("1101700123456", "secret");
+            var before = Application.OpenForms.OfType<FormDashboard>().ToList();
             var messages = Ui.Run(() => Ui.Call(login, "ButtonLogin_Click", null, null));
             Assert.Empty(messages);
-            var dash = Application.OpenForms.OfType<FormDashboard>().Single();
+            var dash = Application.OpenForms.OfType<FormDashboard>().Except(before).Single();
             Assert.Contains("สมชาย ใจดี", Ui.Get<Control>(dash, "lblUser").Text);
             Assert.False(login.Visible);
             Assert.Equal("2", General.Common.Profiles.Unit);
@@ -64,10 +65,11 @@ namespace Sysaza.Client.WinApp.Tests
         public void WrongPasswordOrMissingInputIsRefused()
         {
             var login = Login("1101700123456", "wrong");
+            var before = Application.OpenForms.OfType<FormDashboard>().ToList();
             var messages = Ui.Run(() => Ui.Call(login, "ButtonLogin_Click", null, null));
             Assert.Contains(messages, m => m.Contains("ชื่อผู้ใช้งานหรือรหัสผ่านไม่ถูกต้อง"));
             Assert.Equal(1, LogRows("1101700123456", "ชื่อผู้ใช้งานหรือรหัสผ่านไม่ถูกต้อง"));
-            Assert.Empty(Application.OpenForms.OfType<FormDashboard>());
+            Assert.Empty(Application.OpenForms.OfType<FormDashboard>().Except(before));
 
             Ui.Get<TextBox>(login, "txtPwd").Text = "";
             messages = Ui.Run(() => Ui.Call(login, "ButtonLogin_Click", null, null));

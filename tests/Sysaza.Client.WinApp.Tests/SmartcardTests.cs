@@ -7,7 +7,7 @@ using Xunit;
 namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>FormLogin's smart-card sign-in, through the reader library's stand-in and a card file.</summary>
-    [Collection("ui")]
+    [Collection("ui"), CloseForms]
     public class SmartcardTests
     {
         static System.Collections.Generic.List<string> ReadCard(string id, string pin, string keypad, Action<Form> onModal = null)

@@ -90,3 +90,23 @@ namespace Sysaza.Client.WinApp.Tests
         }
     }
 }
+
+namespace Sysaza.Client.WinApp.Tests
+{
+    /// <summary>
+    /// After each test, closes the windows it left open (login forms are only hidden: closing one ends the
+    /// application), so that the next test starts from a clean screen.
+    /// </summary>
+    public class CloseFormsAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+    {
+        public override void After(MethodInfo methodUnderTest)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f is FormLogin) f.Hide();
+                else if (f.Owner == null) f.Close();
+            }
+            Application.DoEvents();
+        }
+    }
+}

@@ -3,3 +3,21 @@
 INSERT INTO "PERSONAL" ("IDX", "RANK_ID", "NAME", "LASTNAME", "IDNUMBER", "CARDNO", "POSITION_ID", "CREATEUSER", "USERPERMISSION_ID") VALUES
   (701, 4, 'สมชาย', 'ใจดี', '3100100000011', '0701', 1, 'f', '1'),
   (702, 5, 'สมศักดิ์', 'รักงาน', '3100100000022', '0702', 1, 'f', '1');
+-- A staff member who holds an account, for per-user rights (ManagePermission).
+INSERT INTO "PERSONAL" ("IDX", "RANK_ID", "NAME", "LASTNAME", "IDNUMBER", "CARDNO", "POSITION_ID", "CREATEUSER", "USERPERMISSION_ID") VALUES
+  (703, 4, 'สมหมาย', 'ตั้งใจ', '3100100000033', '0703', 1, 't', '2');
+INSERT INTO "MS_USER" ("IDX", "USERNAME", "USERPASSWORD") VALUES (703, '3100100000033', '5ebe2294ecd0e0f08eab7690d2a6ee69');
+-- Two registrations of Mueang Khon Kaen reported in 2001 for the exchange file; the SD1 of the first has
+-- no running number yet (the export is refused until SD1 numbers are sorted).
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE", "CENSUSDISTRICT", "CENSUSCITY", "REPORTTODATETIME", "ISACTIVE") VALUES
+  ('G751', '3400100007511', '1', 'แลก', 'เปลี่ยน', '1983-01-01', '4001', '40', '2001-06-01', '1'),
+  ('G752', '3400100007522', '1', 'ส่ง', 'ออก', '1983-02-02', '4001', '40', '2001-06-02', '1');
+INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "RUNNINGNO", "CREATEDATE") VALUES
+  ('G751', 'G751', '3400100007511', NULL, '2001-06-01'), ('G752', 'G752', '3400100007522', 2, '2001-06-02');
+-- A selection committee (team 751) that sat on 2003-04-01, with its place and one officer.
+INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "PROVINCE_CID", "SELECTIONYEAR") VALUES
+  (751, 751, 'คณะ751', 40, '2003-04-01');
+INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID") VALUES
+  (751, '2003-04-01', 'หอประชุมอำเภอ', '400101', '4001', '40', 751);
+INSERT INTO "PERSONALSELECTION" ("ID", "IDNO", "RANK_ID", "PERSONALS_NAME", "PERSONALS_LASTNAME", "SELECTIONYEAR", "TEAM_ID") VALUES
+  (751, '3100100000044', 1, 'กรรม', 'การ', '2003', 751);

@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Sysaza.Client.WinApp.Movement;
+using Sysaza.Client.WinApp.Registration;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Sysaza.Client.WinApp.Tests
+{
+    /// <summary>
+    /// Domicile movement (menu 02, FormMovementMain) on tests/data/movement.sql: move-in requests 901 (to
+    /// approve), 902 (to deny), 904 (to print); move-out 903. Prints end in report viewers, read and closed here.
+    /// </summary>
+    [Collection("ui"), CloseForms]
+    public class MovementTests
+    {
+        static FormMovementMain OpenMain()
+        {
+            var p = General.Common.Profiles;
+            p.UserName = "1100100000999"; p.Unit = "2"; p.Name = "สมปอง รับย้าย";
+            p.ProvinceId = 40; p.DistrictId = 4001; p.DistrictName = "เมืองขอนแก่น";
+            var main = new FormMovementMain();
+            main.Show();
+            return main;
+        }
+
+        /// <summary>
+        /// Calls a handler of an open window while watching what it opens (messages into seen, other
+        /// windows to onModal). A window opened from inside onModal needs such a watch of its own: the
+        /// outer watch does not tick again until its handler returns.
+        /// </summary>
+        static void Click(List<string> seen, Form form, string handler, Action<Form> onModal = null, params object[] args)
+        {
+            seen.AddRange(Ui.Run(() => Ui.Call(form, handler, args.Length == 0 ? new object[] { null, null } : args), onModal));
+        }
+
+        static List<string> Column(RadGridView grid, int cell)
+        {
+            return grid.Rows.Select(r => Convert.ToString(r.Cells[cell].Value)).ToList();
+        }
+
+        static void DoubleClick(List<string> seen, Form list, string idFormatted, Action<Form> onModal)
+        {
+            var grid = Ui.Get<RadGridView>(list, "grdListMoveIn");
+            var row = grid.Rows.First(r => Convert.ToString(r.Cells[0].Value) == idFormatted);
+            Click(seen, list, "grdListMoveIn_CellDoubleClick", onModal, grid, new GridViewCellEventArgs(row, null));
+        }
+
+        /// <summary>The report viewers the prints left open (report name and row count), closed.</summary>
+        static List<string> Reports()
+        {
+            var viewers = Application.OpenForms.OfType<frmReportViewer>().ToList();
+            var names = viewers.Select(v => v.cryReportViewer.ReportName).ToList();
+            viewers.ForEach(v => v.Close());
+            return names;
+        }
+
+        [Fact]
+        public void MoveInRequestsAreListedMadeApprovedWithLettersAndDenied()
+        {
+            Reports();
+            var main = OpenMain();
+            Assert.True(Ui.Get<RadButton>(main, "ButtonMoveInApprove").Enabled);
+            List<string> listed = null, statuses = null, seen = new List<string>();
+            Action<Form> handle = null;
+            handle = f =>
+            {
+                if (f is FormMovementListMoveIn)
+                {
+                    var grid = Ui.Get<RadGridView>(f, "grdListMoveIn");
+                    listed = Column(grid, 0);
+                    statuses = Column(grid, 3);
+                    Click(seen, f, "radButton1_Click", handle);
+                    DoubleClick(seen, f, "1-1001-00000-90-1", handle);
+                    DoubleClick(seen, f, "1-1001-00000-90-2", handle);
+                    f.Close();
+                }
+                else if (f is FormMovementDetail)
+                {
+                    Ui.Get<MaskedTextBox>(f, "txtIDNO").Text = "1100100000905";
+                    Ui.Get<RadTextBox>(f, "txtName").Text = "ใหม่";
+                    Ui.Get<RadTextBox>(f, "txtLastname").Text = "ย้ายมา";
+                    Ui.Get<RadTextBox>(f, "txtHomeNo").Text = "4";
+                    Ui.Get<RadComboBox>(f, "cboProvince").SelectedValue = 40L;
+                    Ui.Get<RadComboBox>(f, "cboAmphur").SelectedValue = 4001L;
+                    Ui.Get<RadComboBox>(f, "cboTambon").SelectedValue = 400101L;
+                    Ui.Get<RadTextBox>(f, "txtNewHomeNo").Text = "8";
+                    Ui.Get<RadComboBox>(f, "cboNewProvince").SelectedValue = 10L;
+                    Ui.Get<RadComboBox>(f, "cboNewAmphur").SelectedValue = 1001L;
+                    Ui.Get<RadComboBox>(f, "cboNewTambon").SelectedValue = 100101L;
+                    Click(seen, f, "btnPaper_Click", handle);
+                    Click(seen, f, "btnSave_Click", handle);
+                }
+                else if (f is FormMovementPaper)
+                {
+                    Ui.Get<RadTextBox>(f, "sd9no").Text = "77";
+                    Ui.Get<RadComboBox>(f, "sd9scar").SelectedValue = 901L;
+                    Ui.Get<RadComboBox>(f, "sd9province").SelectedValue = 40L;
+                    Ui.Get<RadComboBox>(f, "sd9amphur").SelectedValue = 4001L;
+                    Ui.Get<RadComboBox>(f, "sd9district").SelectedValue = 400101L;
+                    Ui.Get<TextBox>(f, "txtPK14").Text = "126/2567";
+                    Ui.Call(f, "ButtonConfirm_ToggleStateChanged", null, null);
+                }
+                else if (f is FormMovementApprove2)
+                {
+                    bool approve = Ui.Get<string>(f, "idCardNo") == "1100100000901";
+                    Click(seen, f, approve ? "btnApprove_Click" : "btnDeny_Click", handle);
+                }
+                else if (f is FormMovementApprovePrint)
+                {
+                    foreach (string b in new[] { "ButtonSD12_Click", "radButton1_Click", "radButton3_Click", "radButton4_Click" })
+                        Click(seen, f, b);
+                    f.Close();
+                }
+                else f.Close();
+            };
+            Click(seen, main, "ButtonMoveInApprove_Click", handle);
+            main.Close();
+            var reports = Reports();
+
+            Assert.Contains("1-1001-00000-90-1", listed);
+            Assert.Contains("รอดำเนินการ", statuses);
+            var db = new MyConnection();
+            var made = db.MOVEINs.Single(m => m.INDENTIFICATIONNUMBER == "1100100000905");
+            Assert.Equal("0", made.STATUS);
+            Assert.Equal("126/2567", made.PK14_IN);
+            Assert.Equal("77", made.SD9NO);
+            Assert.Equal("100101", made.NEWSUBDISTRICT);
+            Assert.Equal("1", db.MOVEINs.Single(m => m.IDX == 901).STATUS);
+            Assert.Equal("2", db.MOVEINs.Single(m => m.IDX == 902).STATUS);
+            Assert.Equal("1001", db.REGISTRATIONs.Single(r => r.ID == "M901").CENSUSDISTRICT);
+            Assert.DoesNotContain(seen, m => m.Contains("ไม่สามารถ"));
+            foreach (string r in new[] { "MoprovOut", "rptpk14_2", "rptSD1", "tellMoveOut2" })
+                Assert.Contains(reports, n => n.StartsWith(r + "  (") && !n.EndsWith("(0)"));
+        }
+
+        [Fact]
+        public void MoveOutRequestsAreListed()
+        {
+            var main = OpenMain();
+            Assert.True(Ui.Get<RadButton>(main, "ButtonRegistration").Enabled);
+            List<string> names = null, moveTo = null, statuses = null, seen = new List<string>();
+            Click(seen, main, "ButtonRegistration_Click", f =>
+            {
+                var grid = Ui.Get<RadGridView>(f, "grdListMoveOut");
+                names = Column(grid, 1); moveTo = Column(grid, 2); statuses = Column(grid, 3);
+                f.Close();
+            });
+            main.Close();
+            int i = names.IndexOf("ชูใจ ออกไป");
+            Assert.True(i >= 0);
+            Assert.Contains("ดุสิต", moveTo[i]);
+            Assert.Equal("อนุมัติ", statuses[i]);
+        }
+
+        [Fact]
+        public void SavedMovePrintsRequestLetterPk14AndReportToProvince()
+        {
+            Reports();
+            var main = OpenMain();
+            var seen = new List<string>();
+            Action<Form> handle = null;
+            handle = f =>
+            {
+                if (f is FormMovementListMoveIn) DoubleClick(seen, f, "1-1001-00000-90-4", handle);
+                else if (f is FormMovementApprove2) Click(seen, f, "btnPrint_Click", handle);
+                else
+                    foreach (string b in new[] { "btnHukoan_Click", "btnPK14_Click", "btnReportProvince_Click" })
+                        Click(seen, f, b);
+                f.Close();
+            };
+            Click(seen, main, "ButtonMoveInApprove_Click", handle);
+            main.Close();
+            var reports = Reports();
+            Assert.Empty(seen);
+            Assert.Equal(3, reports.Count);
+            Assert.All(reports, n => Assert.EndsWith("(1)", n));
+            Assert.Equal("0", new MyConnection().MOVEINs.Single(m => m.IDX == 904).STATUS);
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
+        [Fact]
+        public void PersonnelHistoryIsKeptPageByPageWithPhoto()
+        {
+            var p = General.Common.Profiles;
+            p.UserName = "1100100000999"; p.Unit = "2"; p.DistrictId = 4001; p.ProvinceId = 40;
+            const string id = "1100100000913";
+            var f = new PersonalBoard.FormPersonalBoardDetail();
+            f.Show();
+            var seen = new List<string>();
+            Action<string, object> set = (name, value) =>
+            {
+                var c = Ui.Get<Control>(f, name);
+                if (value is int) ((ComboBox)c).SelectedIndex = (int)value;
+                else if (value is long) ((ComboBox)c).SelectedValue = value;
+                else c.Text = (string)value;
+            };
+            object[] fill = { "idcardno", id, "cboRank", 1, "firstname", "กล้า", "lastname", "หาญ", "soldiernumber", "123",
+                "teamgroup", "มทบ.23", "birthplace", "ขอนแก่น", "religion", 1, "race", 1, "nationality", 1, "txtHomeNo", "1",
+                "cboChangwat", 40L, "cboAmpho", 4001L, "cboKhawang", 400101L, "nHomeno", "2", "nProvince", 10L, "nAmphur", 1001L,
+                "nSubDistrict", 100101L, "p2FatherName", "กล้าแกร่ง", "p2ChildSex", 1, "p2SiblingSex", 1, "p4Rank", 1, "radComboBox1", 1,
+                "p5Unit", "สัสดีจังหวัด", "p7Level", 1, "p7Step", 1, "p9Type", 1, "p9Level", 1 };
+            for (int i = 0; i < fill.Length; i += 2) set((string)fill[i], fill[i + 1]);
+            Click(seen, f, "btnSavePage1_Click");
+            set("firstname", "กล้าหาญ");
+            Click(seen, f, "btnSavePage1_Click");
+            Click(seen, f, "p2Save_Click");
+            var db = new MyConnection();
+            Assert.Equal("กล้าหาญ", db.H_PERSONALs.Single(h => h.IDENTIFICATION == id).FIRSTNAME);
+            Assert.Equal("กล้าแกร่ง", db.H_FAMILies.Single(h => h.IDENTIFICATION == id).FATHERFIRSTNAME);
+
+            // Each list: add a row, edit it (double-click, change, save), tick and delete it.
+            var lists = new (string add, string grid, string save, string del, string text, Func<MyConnection, IEnumerable<string>> read)[]
+            {
+                ("p2ChildAdd", "radGridView1", "p2ChildSave", "p2ChildDel", "p2ChidName", c => c.H_Children.Where(h => h.IDENTIFICATION == id).Select(h => h.NAME)),
+                ("p2SiblingAdd", "radGridView2", "p2SiblingSave", "p2SiblingDel", "p2SiblingName", c => c.H_SIBLINGs.Where(h => h.IDENTIFICATION == id).Select(h => h.NAME)),
+                ("p3OrdAdd", "radGridView3", "p3OrdSave", "p3OrdDel", "p3Course", c => c.H_EDUCATIONs.Where(h => h.IDENTIFICATION == id && h.SECTION == 49).Select(h => h.COURSE)),
+                ("p3SolAdd", "radGridView4", "p3SolSave", "p3SolDel", "textBox26", c => c.H_EDUCATIONs.Where(h => h.IDENTIFICATION == id && h.SECTION == 50).Select(h => h.COURSE)),
+                ("p4Add", "radGridView5", "p4Save", "p4Del", "p4CMD", c => c.H_RANKs.Where(h => h.IDENTIFICATION == id).Select(h => h.RANKCMD)),
+                ("p5Add", "radGridView6", "p5Save", "p5Del", "p5Cmd", c => c.H_WORKs.Where(h => h.IDENTIFICATION == id).Select(h => h.WORKCMD)),
+                ("p6Add", "radGridView7", "p6Save", "p6Del", "p6CMD", c => c.H_GOVFIELDs.Where(h => h.IDENTIFICATION == id).Select(h => h.CMD)),
+                ("p7Add", "radGridView8", "p8Save", "p8Del", "p7", c => c.H_SALARies.Where(h => h.IDENTIFICATION == id).Select(h => h.SALARYCMD)),
+                ("p9Add", "radGridView9", "p9Save", "p9Del", "p9CMD", c => c.H_INSIGNIa.Where(h => h.IDENTIFICATION == id).Select(h => h.INSIGNIACMD)),
+            };
+            foreach (var l in lists)
+            {
+                set(l.text, "เพิ่ม");
+                Click(seen, f, l.add + "_Click");
+                Assert.Equal(new[] { "เพิ่ม" }, l.read(new MyConnection()));
+                var grid = Ui.Get<RadGridView>(f, l.grid);
+                Click(seen, f, l.grid + "_CellDoubleClick", null, grid, new GridViewCellEventArgs(grid.Rows[0], null));
+                set(l.text, "แก้ไข");
+                Click(seen, f, l.save + "_Click");
+                Assert.Equal(new[] { "แก้ไข" }, l.read(new MyConnection()));
+                grid.Rows[0].Cells[0].Value = true;
+                Click(seen, f, l.del + "_Click");
+                Assert.Empty(l.read(new MyConnection()));
+            }
+
+            string photo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tmove-photo.bmp");
+            using (var bmp = new System.Drawing.Bitmap(30, 40)) bmp.Save(photo, System.Drawing.Imaging.ImageFormat.Bmp);
+            Click(seen, f, "btnBrowse_Click", d =>
+            {
+                All(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = photo;
+                All(d).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+            });
+            f.Close();
+            Assert.Equal(new System.IO.FileInfo(photo).Length, new MyConnection().H_PICTUREs.Single(h => h.IDENTIFICATION == id).PICTURE.Length);
+            Assert.DoesNotContain(seen, m => m.Contains("ไม่สามารถ") || m.Contains("ไม่มีข้อมูล") || m.Contains("กรุณา"));
+        }
+    }
+}

@@ -1,0 +1,464 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Sysaza.Client.WinApp.Registration;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Sysaza.Client.WinApp.Tests
+{
+    /// <summary>
+    /// Registration module (issue 8): the registration menu (01) and SD35 (03) of the main window, signed in as the
+    /// registrar of Mueang Khon Kaen (tests/data/registration.sql). The screens read and write dates as a Thai
+    /// system does (Buddhist-era years, day/month/year), so each test runs in the th-TH culture.
+    /// </summary>
+    [Collection("ui"), CloseForms]
+    public class RegistrationTests : IDisposable
+    {
+        static readonly int Y = DateTime.Today.Year;
+        readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+
+        public RegistrationTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH");
+            var p = General.Common.Profiles;
+            p.UserName = "3100000000012"; p.Unit = "2"; p.ProvinceId = 40; p.DistrictId = 4001;
+            p.DistrictName = "เมืองขอนแก่น"; p.ProvinceName = "ขอนแก่น"; p.TypeUnit = "68";
+            Ui.Call(new FormLogin(), "FormLogin_Load", null, null); // the road list the login window loads
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = culture;
+        }
+
+        static T C<T>(object o, string name) where T : class { return Ui.Get<T>(o, name); }
+
+        /// <summary>The registration menu's button opens the workspace, which starts with a blank details form.</summary>
+        static FormRegistrationDetails OpenDetails(out FormRegistrationWork work)
+        {
+            var main = new FormRegistrationMain();
+            Assert.True(C<Control>(main, "ButtonRegistration").Enabled);
+            main.Dispose();
+            work = new FormRegistrationWork { AutorunModule = "Registration" };
+            work.Show();
+            Application.DoEvents();
+            return work.m_ActiveRegistration;
+        }
+
+        static void TypeId(FormRegistrationDetails d, string id)
+        {
+            C<Control>(d, "txtPidSd44").Text = id;
+            Ui.Call(d, "txtPidSd44_KeyUp", null, new KeyEventArgs(Keys.D0));
+        }
+
+        /// <summary>Runs a modal window's handler and closes it; an exception is kept to be thrown afterwards.</summary>
+        static Action<Form> Modal(Action<Form> body, List<Exception> errors)
+        {
+            return f =>
+            {
+                try { body(f); } catch (Exception e) { errors.Add(e); }
+                if (f.Visible) f.Close();
+            };
+        }
+
+        static List<string> Run(Action action, Action<Form> body = null, DialogResult answer = DialogResult.OK)
+        {
+            var errors = new List<Exception>();
+            var msgs = Ui.Run(action, body == null ? null : Modal(body, errors), answer);
+            if (errors.Count > 0) throw errors[0];
+            return msgs;
+        }
+
+        /// <summary>The reports a click shows (the viewer's title: report class and row count), modal or not.</summary>
+        static List<string> Reports(Action click, Action<Form> other = null)
+        {
+            var names = new List<string>();
+            var before = Application.OpenForms.OfType<frmReportViewer>().ToList();
+            var msgs = Run(click, f =>
+            {
+                if (f is frmReportViewer v) names.Add(v.cryReportViewer.ReportName);
+                else other?.Invoke(f);
+            });
+            Assert.Empty(msgs);
+            foreach (var v in Application.OpenForms.OfType<frmReportViewer>().Except(before).ToList())
+            {
+                names.Add(v.cryReportViewer.ReportName);
+                v.Close();
+            }
+            return names;
+        }
+
+        static void Printed(List<string> names, string report)
+        {
+            Assert.Contains(names, n => n.StartsWith(report + " ") && !n.Contains("(0)"));
+        }
+
+        /// <summary>Types a new ID, fills the SD44 and its evidence documents (FormPapers), as a registrar would.</summary>
+        static void FillSd44(FormRegistrationDetails d, string id, string name, int age)
+        {
+            Assert.Empty(Run(() => TypeId(d, id)));
+            Assert.Equal("ชายไทยยังไม่ได้แสดงตน", C<Control>(d, "lblPidSd44Status").Text);
+            C<Control>(d, "txtFNameSd44").Text = name;
+            C<Control>(d, "txtLNameSd44").Text = "ทดสอบ";
+            C<DateTimePicker>(d, "dtBirthSd44").Value = new DateTime(Y - age, 1, 20);
+            Assert.Equal(age.ToString(), C<Control>(d, "txtAge").Text);
+            C<Control>(d, "txtFatherFNameSd44").Text = "บุญมี";
+            C<Control>(d, "txtFatherLNameSd44").Text = "ทดสอบ";
+            C<ComboBox>(d, "cboFatherNationSd44").SelectedValue = 1L;
+            C<Control>(d, "txtMotherFNameSd44").Text = "บุญมา";
+            C<Control>(d, "txtMotherLNameSd44").Text = "ทดสอบ";
+            C<ComboBox>(d, "cboMotherNationSd44").SelectedValue = 1L;
+            C<Control>(d, "txtHomeNo").Text = "5";
+            C<Control>(d, "txtMoo").Text = "2";
+            C<ComboBox>(d, "cboTambol").SelectedValue = 400101L;
+            Assert.Empty(Run(() => Ui.Call(d, "btnEvidence_Click", null, null), f =>
+            {
+                Assert.IsType<FormPapers>(f);
+                C<Control>(f, "txtPaperIDNO").Text = "1234567890";
+                C<Control>(f, "txtPaperIssuedPlace").Text = "อ.เมืองขอนแก่น";
+                Ui.Call(f, "btnSave_Click", null, null);
+            }));
+        }
+
+        static List<string> SaveSd44(FormRegistrationDetails d)
+        {
+            return Run(() => Ui.Call(d, "btnSaveSD44_Click", null, null), null, DialogResult.Yes);
+        }
+
+        static REGISTRATION Person(string id)
+        {
+            return new MyConnection().REGISTRATIONs.SingleOrDefault(r => r.IDENTIFICATIONNUMBER == id);
+        }
+
+        [Fact]
+        public void RegisterSd44InsertsThenUpdatesAndRefusesABadId()
+        {
+            var d = OpenDetails(out var work);
+            Assert.Contains(Run(() => TypeId(d, "3100000000011")), m => m.Contains("กรุณากรอกรหัสประชาชนให้ถูกต้อง"));
+
+            FillSd44(d, "3100000000021", "สมปอง", 18);
+            Assert.Contains(SaveSd44(d), m => m.Contains("บันทึกข้อมูลแบบ สด.44"));
+            var p = Person("3100000000021");
+            Assert.Equal("สมปอง", p.FIRSTNAME);
+            Assert.Equal("400101", p.SUBDISTRICT);
+            Assert.Equal("400101", p.CENSUSSUBDISTRICT);
+            Assert.Equal("1234567890", p.IDCARDNO);
+
+            Assert.Empty(Run(() => TypeId(d, "3100000000021")));
+            Assert.Equal("ชายไทยแสดงตนแล้ว", C<Control>(d, "lblPidSd44Status").Text);
+            C<Control>(d, "txtFNameSd44").Text = "สมปองใหม่";
+            Assert.Contains(SaveSd44(d), m => m.Contains("บันทึกข้อมูลแบบ สด.44"));
+            Assert.Equal("สมปองใหม่", Person("3100000000021").FIRSTNAME);
+            Assert.Single(new MyConnection().REGISTRATIONs.Where(r => r.IDENTIFICATIONNUMBER == "3100000000021").ToList());
+            work.Close();
+        }
+
+        [Fact]
+        public void PersonComesFromTheIdTheCardTheOnlineRegistryOrData0()
+        {
+            var d = OpenDetails(out var work);
+            Assert.Empty(Run(() => TypeId(d, "3100000000039")));
+            Assert.Equal("สมชาย", C<Control>(d, "txtFNameSd44").Text);
+            Assert.Equal("1", C<Control>(d, "SD1txtNO").Text);
+
+            var card = Path.Combine(Path.GetTempPath(), "registration-card.txt");
+            File.WriteAllText(card, "ID=3100000000071\nNAME_TH=นาย#บัตร##ประชาชน\nBIRTH=" + (Y - 17 + 543) + "0105\n" +
+                "ISSUER=อ.เมืองขอนแก่น\nISSUE=25650101\nCARD_NO=1234567890123\n" +
+                "ADDRESS=7#หมู่ที่ 4####ตำบลในเมือง#อำเภอเมืองขอนแก่น#จังหวัดขอนแก่น\n");
+            Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", card);
+            try { Assert.Empty(Run(() => Ui.Call(d, "btnSmartcard_Click", null, null))); }
+            finally { Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", null); }
+            Assert.Equal("3100000000071", C<Control>(d, "txtPidSd44").Text.Replace("-", ""));
+            Assert.Equal("บัตร", C<Control>(d, "txtFNameSd44").Text);
+            Assert.Equal("ประชาชน", C<Control>(d, "txtLNameSd44").Text);
+            Assert.Equal("17", C<Control>(d, "txtAge").Text);
+            Assert.Equal(400101L, C<ComboBox>(d, "cboTambol").SelectedValue);
+
+            // The registry stand-in knows no one: the lookup window says so.
+            string dir = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            List<string> msgs;
+            try
+            {
+                msgs = Run(() => Ui.Call(d, "btnOnline_Click", null, null), f =>
+                {
+                    Assert.IsType<FormRegistrationOnline>(f);
+                    C<Control>(f, "txtIdCardNo").Text = "3100000000071";
+                    Ui.Call(f, "btnSearch_Click", null, null);
+                });
+            }
+            finally { Directory.SetCurrentDirectory(dir); }
+            Assert.Contains(msgs, m => m.Contains("ไม่พบข้อมูล"));
+
+            msgs = Run(() => Ui.Call(d, "btnData0_Click", null, null), f =>
+            {
+                C<Control>(f, "txtName").Text = "ประชา";
+                Ui.Call(f, "btnSearch_Click", null, null);
+                var grid = C<RadGridView>(f, "dtgData0");
+                Assert.Equal(1, grid.Rows.Count);
+                Ui.Call(f, "dtgData0_CellDoubleClick", grid, new GridViewCellEventArgs(grid.Rows[0], null));
+            });
+            Assert.Empty(msgs);
+            Assert.Equal("ประชา", C<Control>(d, "txtFNameSd44").Text);
+            Assert.Equal("3100000000063", C<Control>(d, "txtPidSd44").Text.Replace("-", ""));
+            Assert.Equal(400101L, C<ComboBox>(d, "cboTambol").SelectedValue);
+            Assert.Equal("ประสิทธิ์", C<Control>(d, "txtFatherFNameSd44").Text);
+            work.Close();
+        }
+
+        [Fact]
+        public void EvidenceAndRepresentativeAreSavedWithThePerson()
+        {
+            var d = OpenDetails(out var work);
+            FillSd44(d, "3100000000080", "สมหวัง", 17);
+            Assert.True(C<Control>(d, "btnRep").Enabled);
+            Assert.Empty(Run(() => Ui.Call(d, "btnRep_Click", null, null), f =>
+            {
+                Assert.IsType<FormOtherCome>(f);
+                C<Control>(f, "txtIdCardNo").Text = "3100000000098";
+                C<Control>(f, "txtFirstName").Text = "ผู้แทน";
+                C<Control>(f, "txtLastName").Text = "ใจดี";
+                C<ComboBox>(f, "radComboBox1").SelectedValue = 1L;
+                C<ComboBox>(f, "cboNationality").SelectedValue = 1L;
+                C<ComboBox>(f, "cboFatherSalute").SelectedValue = 1L;
+                C<Control>(f, "txtFatherFirstName").Text = "บิดา";
+                C<Control>(f, "txtFatherLastName").Text = "ใจดี";
+                C<ComboBox>(f, "cboMotherSalute").SelectedValue = 2L;
+                C<Control>(f, "txtMotherFirstName").Text = "มารดา";
+                C<Control>(f, "txtMotherLastName").Text = "ใจดี";
+                C<Control>(f, "txtHomeNo").Text = "9";
+                C<ComboBox>(f, "cboChangwat").SelectedValue = 40L;
+                C<ComboBox>(f, "cboAmpho").SelectedValue = 4001L;
+                C<ComboBox>(f, "cboKhawang").SelectedValue = 400101L;
+                C<Control>(f, "txtPostCode").Text = "40000";
+                C<Control>(f, "txtRalation").Text = "ลุง";
+                C<Control>(f, "txtPakkham").Text = "แจ้งแทนหลาน";
+                Ui.Call(f, "btnSave_Click", null, null);
+            }));
+            Assert.Contains(SaveSd44(d), m => m.Contains("บันทึกข้อมูลแบบ สด.44"));
+            var p = Person("3100000000080");
+            Assert.Equal("1234567890", p.IDCARDNO);
+            Assert.Equal("อ.เมืองขอนแก่น", p.IDCARDISSUEBY);
+            Assert.Equal("3100000000098", p.REPIDCARDNO);
+            Assert.Equal("ผู้แทน", p.REPFIRSTNAME);
+            Assert.Equal("400101", p.REPSUBDISTRICT);
+            Assert.Equal("ลุง", p.REPRELATION);
+
+            // Loaded again, the person shows the stored representative.
+            Assert.Empty(Run(() => TypeId(d, "3100000000080")));
+            string shown = null;
+            Assert.Empty(Run(() => Ui.Call(d, "btnRep_Click", null, null), f => shown = C<Control>(f, "txtFirstName").Text));
+            Assert.Equal("ผู้แทน", shown);
+            work.Close();
+        }
+
+        [Fact]
+        public void Sd1EntryAddsNewLookupTextsNumbersAndASummons()
+        {
+            var d = OpenDetails(out var work);
+            FillSd44(d, "3100000000101", "สมบูรณ์", 18);
+            Assert.Contains(SaveSd44(d), m => m.Contains("บันทึกข้อมูลแบบ สด.44"));
+            var pages = C<TabControl>(d, "pgViewMain");
+            Assert.Empty(Run(() => pages.SelectedTab = C<TabPage>(d, "PageSD1")));
+            Assert.Equal("3", C<Control>(d, "SD1txtNO").Text);
+            Assert.Equal("3", C<Control>(d, "SD1txtNumber").Text);
+            Assert.Equal("1", C<Control>(d, "SD1txtBookNo").Text);
+
+            C<ComboBox>(d, "SD1cboScar").Text = "ไฝที่แก้มซ้าย";
+            C<ComboBox>(d, "SD1cboGraduation").Text = "ป.6";
+            C<ComboBox>(d, "SD1cboSkill").Text = "ช่างไม้";
+            C<ComboBox>(d, "SD1cboOccupation").Text = "ทำนา";
+            C<Control>(d, "SD1txtIDM18").Text = "15/" + (Y + 543);
+            Assert.Contains(Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes), m => m.Contains("บันทึกข้อมูลแบบ สด.1"));
+            var db = new MyConnection();
+            Assert.NotNull(db.SCARs.SingleOrDefault(s => s.SCARNAME == "ไฝที่แก้มซ้าย"));
+            Assert.NotNull(db.GRADUATEs.SingleOrDefault(s => s.GRADUATENAME == "ป.6"));
+            Assert.NotNull(db.SKILLs.SingleOrDefault(s => s.SKILL_NAME == "ช่างไม้"));
+            Assert.NotNull(db.OCCUPATIONs.SingleOrDefault(s => s.OCCUPATION_NAME == "ทำนา"));
+            var sd1 = db.SD1.Single(s => s.REGISTRATIONID == "3100000000101");
+            Assert.Equal(3L, sd1.RUNNINGNO);
+            Assert.Equal(3L, sd1.NOSD9);
+            Assert.Equal("ไฝที่แก้มซ้าย", sd1.FLAW);
+            Assert.Equal("18", Person("3100000000101").SECTION);
+
+            // Saved again (loaded by ID), the entry of a man of 18 issues his SD35 summons for the selection at 21.
+            Assert.Empty(Run(() => TypeId(d, "3100000000101")));
+            Assert.Empty(Run(() => pages.SelectedTab = C<TabPage>(d, "PageSD1")));
+            var msgs = Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes);
+            Assert.Contains(msgs, m => m.Contains("ออกหมายเรียก สด.35"));
+            var mark = new MyConnection().MARKs.Single(m => m.IDENTIFICATION == "3100000000101");
+            Assert.Equal((Y + 3).ToString(), mark.SELECTIONYEAR);
+            Assert.Equal("400101", mark.DISTRICT);
+            work.Close();
+        }
+
+        [Fact]
+        public void DocumentsOfAPersonArePrinted()
+        {
+            var d = OpenDetails(out var work);
+            Assert.Empty(Run(() => TypeId(d, "3100000000039")));
+            Printed(Reports(() => Ui.Call(d, "btnPrintSD44_Click", null, null)), "rptSD44");
+            Printed(Reports(() => Ui.Call(d, "btnPrintSD1_Click", null, null), f => Ui.Call(f, "btnPrint_Click", null, null)), "rptSD1");
+            var sd9 = Reports(() => Ui.Call(d, "radButton14_Click_1", null, null), f =>
+            {
+                Ui.Call(f, "ButtonSD9_Click", null, null);
+                Ui.Call(f, "btnPrintSD10_Click", null, null);
+            });
+            Assert.Equal(2, sd9.Count);
+            Printed(sd9, "rptSD9");
+            Printed(Reports(() => Ui.Call(d, "radButton1_Click_2", null, null)), "rptSD10");
+            Printed(Reports(() => Ui.Call(d, "radButton2_Click", null, null)), "rptpk14_2");
+            Assert.Single(Reports(() => Ui.Call(d, "ButtonPrintFineDoc_Click", null, null)));
+            work.Close();
+        }
+
+        [Fact]
+        public void SearchInThreeModesPagesOpensAndDeletes()
+        {
+            OpenDetails(out var work);
+            Assert.Empty(Run(() => Ui.Call(work, "btnFormSearch_Click", null, null)));
+            var s = Application.OpenForms.OfType<FormSearch>().Single();
+            var grid = C<RadGridView>(s, "dtgSearchResult");
+            var modes = new[] { C<RadioButton>(s, "radioButton1"), C<RadioButton>(s, "radioButton2"), C<RadioButton>(s, "radioButton3") };
+            Func<RadioButton, int> search = mode =>
+            {
+                mode.Checked = true;
+                Assert.Empty(Run(() => Ui.Call(s, "btnSearch_Click", null, null)));
+                return grid.Rows.Count;
+            };
+
+            C<Control>(s, "txtName").Text = "ลบทิ้ง";
+            Assert.Equal(1, search(modes[0]));
+            Assert.Equal(0, search(modes[1]));
+            Assert.Equal(1, search(modes[2]));
+
+            // Area (district Ban Fang) and name: 105 men, 100 a page.
+            C<Control>(s, "txtName").Text = "เพจ";
+            C<ComboBox>(s, "radComboBox1").SelectedValue = 4002L;
+            Assert.Equal(100, search(modes[0]));
+            Assert.Equal("จำนวน 105 คน", C<Control>(s, "grpResult").Text);
+            Ui.Call(s, "radButton2_Click", null, null);
+            Assert.Equal(5, grid.Rows.Count);
+            Ui.Call(s, "radButton1_Click", null, null);
+            Assert.Equal(100, grid.Rows.Count);
+
+            C<ComboBox>(s, "radComboBox1").SelectedValue = 4001L;
+            C<Control>(s, "txtName").Text = "";
+            C<Control>(s, "txtIdCardNo").Text = "3100000000039";
+            Assert.Equal(1, search(modes[1]));
+            Assert.Empty(Run(() => Ui.Call(s, "dtgSearchResult_CellDoubleClick", grid, new GridViewCellEventArgs(grid.Rows[0], null))));
+            Assert.Equal("สมชาย", C<Control>(work.m_ActiveRegistration, "txtFNameSd44").Text);
+
+            C<Control>(s, "txtIdCardNo").Text = "3100000000055";
+            Assert.Equal(1, search(modes[0]));
+            Ui.Call(s, "dtgSearchResult_CellClick", grid, new GridViewCellEventArgs(grid.Rows[0], null));
+            Run(() => Ui.Call(s, "radButton3_Click", null, null), null, DialogResult.Yes);
+            Assert.Null(Person("3100000000055"));
+            s.Close();
+            work.Close();
+        }
+
+        [Fact]
+        public void ListsSortingPreviewBookListYearReportAndSd27()
+        {
+            OpenDetails(out var work);
+            Func<string, Form> list = button =>
+            {
+                Assert.Empty(Run(() => Ui.Call(work, button, null, null), f => Ui.Call(f, "btnSearch_Click", null, null)));
+                return work.MdiChildren.Last();
+            };
+            foreach (var button in new[] { "ButtonListSD1_Click", "btnSD2List_Click", "btnSD27List_Click" })
+            {
+                var ids = C<RadGridView>(list(button), "GridMain").Rows.Select(r => r.Cells["REGISTRATIONID"].Value as string).ToList();
+                Assert.Contains("3100000000039", ids);
+                Assert.Contains("3100000000047", ids);
+            }
+
+            // SD1 numbers to sort: men of 17 registered this year, by sub-district, moo and house.
+            var sort = new FormRegistrationSortNoSD1(Y.ToString());
+            sort.Show();
+            var sorted = C<RadGridView>(sort, "radGridView1").Rows.Select(r => r.Cells["FirstName"].Value).ToList();
+            Assert.Contains("สมศักดิ์", sorted);
+            sort.Close();
+
+            // The SD9 book list of men born Y-18.
+            Assert.Empty(Run(() => Ui.Call(work, "radButtonElement4_Click", null, null)));
+            var menu = work.MdiChildren.OfType<FrmMenuPreviewSD1>().Single();
+            Assert.Empty(Run(() => Ui.Call(menu, "btnShow_Click", null, null)));
+            var book = C<RadGridView>(work.MdiChildren.OfType<FormDataSD9>().Single(), "radGridView1");
+            Assert.Contains(book.Rows, r => (string)r.Cells["FirstName"].Value == "สมปอง");
+
+            // Registrations by year of registration.
+            var byYear = Reports(() => Ui.Call(work, "radButtonElement5_Click", null, null), f =>
+            {
+                var years = C<ComboBox>(f, "cboYear");
+                years.SelectedIndex = years.FindStringExact((Y + 543).ToString());
+                Ui.Call(f, "button1_Click", null, null);
+            });
+            Printed(byYear, "ResultRegistration");
+            work.Close();
+
+            // SD27 of the men born Y-18 in Nai Mueang.
+            var sd27 = new FrmMenuPrintSD27();
+            sd27.Show();
+            var birth = C<ComboBox>(sd27, "comboBox3");
+            birth.SelectedIndex = birth.FindStringExact((Y - 18 + 543).ToString());
+            C<ComboBox>(sd27, "cboTambon").SelectedValue = 400101L;
+            Printed(Reports(() => Ui.Call(sd27, "button2_Click", null, null)), "rptSD27");
+            sd27.Close();
+        }
+
+        [Fact]
+        public void Sd35SummonsAreIssuedPrintedReceivedAndDeleted()
+        {
+            var f = new FormSD35();
+            f.Show();
+            Application.DoEvents();
+            var selection = C<ComboBox>(f, "cboYearSelection1");
+            selection.SelectedIndex = selection.FindStringExact((Y + 3 + 543).ToString());
+            C<ComboBox>(f, "cboTambon").SelectedValue = 400101L;
+            var birth = C<ComboBox>(f, "cboYear");
+            Assert.Empty(Run(() => birth.SelectedIndex = birth.FindStringExact((Y - 18 + 543).ToString())));
+            var grid = C<RadGridView>(f, "radGridView1");
+            Func<string, GridViewRowInfo> row = id => grid.Rows.Single(r => (string)r.Cells[2].Value == id);
+            Assert.Equal("1", row("3100000000039").Cells[7].Value);
+            Assert.Equal("0", row("3100000000110").Cells[7].Value);
+
+            // Tick the man without a summons and issue it: the next number of the sub-district and year.
+            row("3100000000110").Cells[0].Value = true;
+            Assert.Empty(Run(() => Ui.Call(f, "button11_Click", null, null)));
+            Assert.Equal("2", row("3100000000110").Cells[7].Value);
+            row("3100000000110").Cells[0].Value = true;
+            Printed(Reports(() => Ui.Call(f, "button3_Click", null, null)), "rptSD35");
+
+            // Reprint one from the list of issued summons.
+            var years2 = C<ComboBox>(f, "radComboBox2");
+            years2.SelectedIndex = years2.FindStringExact((Y - 18 + 543).ToString());
+            C<ComboBox>(f, "radComboBox1").SelectedValue = 400101L;
+            var selection2 = C<ComboBox>(f, "radComboBox5");
+            selection2.SelectedIndex = selection2.FindStringExact((Y + 3 + 543).ToString());
+            Assert.Empty(Run(() => Ui.Call(f, "button7_Click", null, null)));
+            var issued = C<RadGridView>(f, "radGridView2");
+            var one = issued.Rows.Single(r => (string)r.Cells[1].Value == "3100000000110");
+            Printed(Reports(() => Ui.Call(f, "radGridView2_CellDoubleClick", issued, new GridViewCellEventArgs(one, null))), "rptSD35");
+
+            // Received: typed ID.
+            C<Control>(f, "maskedTextBox1").Text = "3100000000110";
+            Assert.Equal("2", C<Control>(f, "lblSD35").Text);
+            Assert.Contains(Run(() => Ui.Call(f, "button5_Click", null, null)), m => m.Contains("รับหมายเรียก"));
+            Assert.NotNull(new MyConnection().MARKs.Single(m => m.IDENTIFICATION == "3100000000110").DATEMARK);
+
+            // Delete the ticked summons.
+            row("3100000000110").Cells[0].Value = true;
+            Assert.Empty(Run(() => Ui.Call(f, "button12_Click", null, null)));
+            Assert.Empty(new MyConnection().MARKs.Where(m => m.IDENTIFICATION == "3100000000110").ToList());
+            Assert.NotEmpty(new MyConnection().MARKs.Where(m => m.IDENTIFICATION == "3100000000039").ToList());
+            f.Close();
+        }
+    }
+}

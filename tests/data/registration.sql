@@ -1,0 +1,61 @@
+-- Registration module (issue 8): ids 3000-3999, identification numbers 31000000000xx (valid check digits).
+-- Dates follow the current year Y: the screens count ages and list this year's entries.
+-- A district registrar of Mueang Khon Kaen (group 2, rights per user) with the registration (01xx) and SD35 (03xx) rights.
+INSERT INTO "PERSONAL" ("IDX", "RANK_ID", "NAME", "LASTNAME", "IDNUMBER", "POSITION_ID", "POSITION_AT", "POSITION_AT2", "USERPERMISSION_ID")
+  VALUES (3001, 4, 'สมหมาย', 'ลงบัญชี', '3100000000012', 1, 4001, 40, '2');
+INSERT INTO "SUB_USERPERMISSION" ("ID", "IDENTIFICATION", "MENUID") VALUES
+  (3001, '3100000000012', '01'), (3002, '3100000000012', '0101'), (3003, '3100000000012', '0102'),
+  (3004, '3100000000012', '0103'), (3005, '3100000000012', '0104'), (3006, '3100000000012', '03'),
+  (3007, '3100000000012', '0301'), (3008, '3100000000012', '0302'), (3009, '3100000000012', '0303'), (3010, '3100000000012', '0304');
+-- Pick lists of the SD1 page (scar, schooling, skill, occupation).
+INSERT INTO "SCAR" ("SCARCD", "SCARNAME") VALUES (3001, 'ไม่มี');
+INSERT INTO "GRADUATE" ("GRADUATECD", "GRADUATENAME") VALUES (3001, 'ม.3');
+INSERT INTO "SKILL" ("ID", "SKILL_NAME") VALUES (3001, 'ขับรถ');
+INSERT INTO "OCCUPATION" ("ID", "OCCUPATION_NAME") VALUES (3001, 'รับจ้าง');
+-- Registered men of sub-district Nai Mueang (400101) with their SD1 entries made this year:
+-- 3100000000039 born Y-18 (section 16, registered last year, SD1 no. 1, SD9 no. 1, summons no. 1 for the selection of Y+3),
+-- 3100000000047 born Y-17 (section 16, registered this year), 3100000000110 born Y-18 (no summons yet).
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENLOCATION", "WRITTENDATE", "CREATEDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
+  "HOMENO", "MOO", "SUBDISTRICT", "DISTRICT", "CITY", "CENSUSHOMENO", "CENSUSMOO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY",
+  "FATHERSALUTE", "FATHERFIRSTNAME", "FATHERLASTNAME", "FATHERNAME", "FATHERNATIONALITY", "MOTHERSALUTE", "MOTHERFIRSTNAME", "MOTHERLASTNAME",
+  "MOTHERNAME", "MOTHERNATIONALITY", "IDCARDNO", "IDCARDISSUEBY", "IDCARDISSUEDATE", "SECTION", "ISSECTION13_3", "REPORTTODATETIME", "RELIGIOUS") VALUES
+  ('R3001', '3100000000039', '4001', make_date(extract(year from now())::int - 1, 3, 1), make_date(extract(year from now())::int - 1, 3, 1), '96',
+   'สมชาย', 'กองเกิน', make_date(extract(year from now())::int - 18, 1, 10), '21', '3', '400101', '4001', '40', '21', '3', '400101', '4001', '40',
+   '1', 'สมบัติ', 'กองเกิน', 'สมบัติ', '1', '2', 'สมใจ', 'กองเกิน', 'สมใจ', '1', '1234500001', 'อ.เมืองขอนแก่น',
+   make_date(extract(year from now())::int - 3, 5, 1), '16', '0', make_date(extract(year from now())::int - 1, 3, 1), '1'),
+  ('R3002', '3100000000047', '4001', make_date(extract(year from now())::int, 1, 2), make_date(extract(year from now())::int, 1, 2), '96',
+   'สมศักดิ์', 'เรียงเลข', make_date(extract(year from now())::int - 17, 2, 1), '12', '3', '400101', '4001', '40', '12', '3', '400101', '4001', '40',
+   '1', 'สมพร', 'เรียงเลข', 'สมพร', '1', '2', 'สมศรี', 'เรียงเลข', 'สมศรี', '1', '1234500002', 'อ.เมืองขอนแก่น',
+   make_date(extract(year from now())::int - 2, 5, 1), '16', '0', make_date(extract(year from now())::int, 1, 2), '1'),
+  ('R3003', '3100000000110', '4001', make_date(extract(year from now())::int, 1, 3), make_date(extract(year from now())::int, 1, 3), '96',
+   'สมปอง', 'รอหมาย', make_date(extract(year from now())::int - 18, 6, 1), '30', '4', '400101', '4001', '40', '30', '4', '400101', '4001', '40',
+   '1', 'สมคิด', 'รอหมาย', 'สมคิด', '1', '2', 'สมพิศ', 'รอหมาย', 'สมพิศ', '1', '1234500003', 'อ.เมืองขอนแก่น',
+   make_date(extract(year from now())::int - 2, 5, 1), '18', '0', make_date(extract(year from now())::int, 1, 3), '1');
+INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "EDUCATION", "SKILL", "OCCUPATION", "FLAW", "FATHERNATIONALITY", "MATHERNATIONALTITY",
+  "RUNNINGNO", "RELIGIOUS", "CREATEDATE", "NOSD9", "BOOKSD9") VALUES
+  ('S3001', 'R3001', '3100000000039', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 1, '1', make_date(extract(year from now())::int, 1, 3), 1, 1),
+  ('S3002', 'R3002', '3100000000047', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 1, '1', make_date(extract(year from now())::int, 1, 2), 1, 1),
+  ('S3003', 'R3003', '3100000000110', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 2, '1', make_date(extract(year from now())::int, 1, 3), 2, 1);
+INSERT INTO "MARK" ("ID", "IDENTIFICATION", "NOSD35", "TIMESTART", "TIMEEND", "STATUSPRINT", "CREATEDATE", "BIRTHYEAR", "DISTRICT", "SELECTIONYEAR") VALUES
+  (3001, '3100000000039', 1, '', '', 'print', make_date(extract(year from now())::int, 1, 3), (extract(year from now())::int - 18 + 543)::text,
+   '400101', (extract(year from now())::int + 3)::text);
+-- The selection of Y+3 for Nai Mueang and its place.
+INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR", "NOTEAM")
+  VALUES (3001, 3001, 'ชุดตรวจเลือกในเมือง', 40, 4001, 400101, make_timestamp(extract(year from now())::int + 3, 4, 2, 8, 0, 0), 1);
+INSERT INTO "SELECTIONDATum" ("IDX", "TEAM_ID", "PLACE", "DATETIME", "DISTRICT", "AMPHUR", "PROVINCE")
+  VALUES (3001, 3001, 'หอประชุมอำเภอเมืองขอนแก่น', make_timestamp(extract(year from now())::int + 3, 4, 2, 8, 0, 0), '400101', '4001', '40');
+-- A man who reported himself (SD44) but was never entered in SD1: searched for and deleted.
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE", "CENSUSHOMENO",
+  "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY", "ISSECTION13_3") VALUES
+  ('R3004', '3100000000055', make_date(extract(year from now())::int, 1, 5), '96', 'ลบทิ้ง', 'ค้นหา', make_date(extract(year from now())::int - 17, 3, 1),
+   '8', '400101', '4001', '40', '0');
+-- 105 men of Ban Fang (400201) named เพจ, for paging the search result (100 a page).
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE", "CENSUSHOMENO",
+  "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY", "ISSECTION13_3")
+  SELECT 'R3' || lpad(n::text, 3, '0') || 'P', '3100002' || lpad(n::text, 6, '0'), DATE '2020-01-06', '96', 'เพจ', 'หน้า' || n, DATE '1990-01-01',
+         n::text, '400201', '4002', '40', '0' FROM generate_series(1, 105) AS n;
+-- A man in the population file (MIA_DATA0, Buddhist-era birth year) who has not reported himself.
+INSERT INTO "MIA_DATA0" ("PID", "TITLE", "FNAME", "LNAME", "SEX", "DOB_D", "DOB_M", "DOB_Y", "FANAME", "MANAME", "FNAT", "MNAT",
+  "CC", "AA", "TT", "MM", "THANON", "SOI", "TROK", "ADDR") VALUES
+  ('3100000000063', 'นาย', 'ประชา', 'ทะเบียน', '1', '05', '01', (extract(year from now())::int - 17 + 543)::text, 'ประสิทธิ์', 'ประไพ', '000', '000',
+   '40', '01', '01', '05', '0000', '0000', '0000', '9');

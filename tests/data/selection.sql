@@ -1,0 +1,50 @@
+-- Selection day (issues 12 and 13): team 'ชุด 51' of Chiang Mai (province 50, district 5001) selects on
+-- 2019-03-02 at the district office. Ids 5000-5999, identification numbers 15000000000xx.
+-- Lookups the selection screens list (account types, sections, duties, army regions): they belong in the seed.
+INSERT INTO "SELECTION_ACCTYPE" ("ACCTYPE_ID", "ACCTYPE_NAME") VALUES
+  (1, 'บัญชี 1'), (2, 'บัญชี 2'), (3, 'บัญชี 3'), (4, 'บัญชี 4'), (5, 'บัญชี 5') ON CONFLICT DO NOTHING;
+INSERT INTO "SELECTION_SECTION" ("SECTION_ID", "SECTION_NAME", "SECTION_LONGNAME") VALUES
+  (1, 'ทบ.', 'กองทัพบก'), (2, 'ทร.', 'กองทัพเรือ'), (3, 'ทอ.', 'กองทัพอากาศ') ON CONFLICT DO NOTHING;
+INSERT INTO "SELECTION_DUTY" ("DUTY_ID", "DUTY_NAME", "SECTION_ID") VALUES
+  (1, 'ทหารราบ', 1), (3, 'ทหารเรือ', 2) ON CONFLICT DO NOTHING;
+INSERT INTO "MILITARY" ("MILITARY_ID", "MILITARY_NAME", "MILITARY_SHORTNAME") VALUES (3, 'กองทัพภาคที่ 3', 'ทภ.3') ON CONFLICT DO NOTHING;
+UPDATE "PROVINCE" SET "MILITARY_ID" = 3 WHERE "PROVINCE_CID" = 50 AND "MILITARY_ID" IS NULL;
+INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
+  (5001, 5001, 'ชุด 51', 50, 5001, 500101, '2019-03-02');
+INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID") VALUES
+  (5001, '2019-03-02', 'ที่ว่าการอำเภอเมืองเชียงใหม่', '500101', '5001', '50', 5001),
+  (5002, '2019-03-02', 'ที่ว่าการอำเภอเมืองเชียงใหม่', '500102', '5001', '50', 5001);
+-- Quotas of the day: red cards section 1 duty 1 (3 places), section 2 duty 3 (1 place); 3 black cards.
+INSERT INTO "SELECTION_REDLABEL" ("ID", "DATETIME", "SECTION_ID", "DUTY_ID", "SEND_ID", "AMOUNT", "PROVINCE_ID", "DISTRICT_ID", "TEAM_ID") VALUES
+  (5001, '2019-03-02', 1, 1, 0, 3, 50, 5001, 5001), (5002, '2019-03-02', 2, 3, 0, 1, 50, 5001, 5001);
+INSERT INTO "SELECTION_BLACKLABEL" ("ID", "DATETIME", "AMOUNT", "DISTRICT", "PROVINCE", "TEAM_ID") VALUES (5001, '2019-03-02', 3, 5001, 50, 5001);
+INSERT INTO "SELECTION_MODULATE" ("ID", "DESCRIPTION", "TIME_AGREEIN", "TIME_NOAGREEIN") VALUES (5001, 'ปริญญาตรี', '6 เดือน', '1 ปี');
+INSERT INTO "SELECTION_KNOWLEDGE" ("ID", "DESCRIPTION", "MODULATE_ID") VALUES (5001, 'ปริญญาตรี', 5001), (5002, 'อนุปริญญา', 5001);
+-- Men of sub-district 500101 on the day's SD16 list (account type 1) and two men of 500102 born 1998 (the
+-- 2019 cohort, SD27) who are not on any list yet.
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
+  "CENSUSHOMENO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY", "REPORTTODATETIME") VALUES
+  ('S5001', '1500000000001', '2016-01-10', '1', 'หนึ่ง', 'โต๊ะสอง', '1998-01-05', '1', '500101', '5001', '50', '2016-01-10'),
+  ('S5002', '1500000000002', '2016-01-10', '1', 'สอง', 'โต๊ะสาม', '1998-02-05', '2', '500101', '5001', '50', '2016-01-10'),
+  ('S5003', '1500000000003', '2016-01-10', '1', 'สาม', 'ใบแดง', '1998-03-05', '3', '500101', '5001', '50', '2016-01-10'),
+  ('S5004', '1500000000004', '2016-01-10', '1', 'สี่', 'ใบดำ', '1998-04-05', '4', '500101', '5001', '50', '2016-01-10'),
+  ('S5005', '1500000000005', '2016-01-10', '1', 'ห้า', 'ร้องขอ', '1998-05-05', '5', '500101', '5001', '50', '2016-01-10'),
+  ('S5006', '1500000000006', '2016-01-10', '1', 'หก', 'รบสาม', '1998-06-05', '6', '500101', '5001', '50', '2016-01-10'),
+  ('S5007', '1500000000007', '2016-01-10', '1', 'เจ็ด', 'รบสาม', '1998-07-05', '7', '500101', '5001', '50', '2016-01-10'),
+  ('S5008', '1500000000008', '2016-01-10', '1', 'แปด', 'สดยี่สิบเจ็ด', '1998-08-05', '8', '500102', '5001', '50', '2016-01-10'),
+  ('S5009', '1500000000009', '2016-01-10', '1', 'เก้า', 'สดยี่สิบเจ็ด', '1998-09-05', '9', '500102', '5001', '50', '2016-01-10');
+INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "RUNNINGNO") VALUES
+  ('S5008', 'S5008', '1500000000008', 5008), ('S5009', 'S5009', '1500000000009', 5009);
+-- 5001-5004 came; 5003 is category 1 and 170 cm; 5005 asked to volunteer (WORKLABEL 'Y'); 5006 drew a red
+-- card (section 1 duty 1); 5007 has an assignment slip (SELECTION_RESULT 5001).
+INSERT INTO "SELECTION" ("ID", "IDENTIFICATIONNUMBER", "SELECTIONDATE", "SD16NO", "SD43NO", "COMEFLAG", "PERSONTYPE", "AGREEIN",
+  "CLASSIFY", "HEIGHT", "WORKLABEL", "RABEL", "SECTION_ID", "UNIT_ID", "LABELNO", "TEAM_ID") VALUES
+  ('S5001', '1500000000001', '2019-03-02', 1, 5001, 'Y', '1', 'N', NULL, NULL, NULL, NULL, NULL, NULL, NULL, 5001),
+  ('S5002', '1500000000002', '2019-03-02', 2, 5002, 'Y', '1', 'N', '1', NULL, NULL, NULL, NULL, NULL, NULL, 5001),
+  ('S5003', '1500000000003', '2019-03-02', 3, 5003, 'Y', '1', 'N', '1', 170, NULL, NULL, NULL, NULL, NULL, 5001),
+  ('S5004', '1500000000004', '2019-03-02', 4, 5004, 'Y', '1', 'N', '1', 170, NULL, NULL, NULL, NULL, NULL, 5001),
+  ('S5005', '1500000000005', '2019-03-02', 5, 5005, 'Y', '1', 'N', '1', 170, 'Y', NULL, NULL, NULL, NULL, 5001),
+  ('S5006', '1500000000006', '2019-03-02', 6, 5006, 'Y', '1', 'N', '1', 170, NULL, 'RED', 1, 1, 1, 5001),
+  ('S5007', '1500000000007', '2019-03-02', 7, 5007, 'Y', '1', 'N', '1', 170, NULL, 'RED', 1, 1, 2, 5001);
+INSERT INTO "SELECTION_RESULT" ("ID", "IDENTIFICATION", "QUALIFICATION", "LENGTHTIME", "PREMISE", "DATETIME", "SELECTIONDATE", "SD43NO", "MARK_LODYON") VALUES
+  (5001, '1500000000007', '5001', '1 ปี', 'ร.7', '2019-03-05', '2019-03-02', 5007, 'Y');
