@@ -119,16 +119,16 @@ INSERT INTO "POSITION" ("POSITION_ID", "POSITION_NAME", "POSITON_NAME2", "POSITI
   (1, 'สัสดีอำเภอ', 'สด.อ.', '1'),
   (2, 'สัสดีจังหวัด', 'สด.จว.', '1');
 
--- Ranks (96 to 98 are the civilian titles the forms offer).
+-- Ranks (96 to 98 are the civilian titles the forms offer: 96 for men, 98 for women).
 INSERT INTO "RANK" ("RANK_ID", "RANK_NAME", "RANK_SHORTNAME") VALUES
   (1, 'พันเอก', 'พ.อ.'),
   (2, 'พันโท', 'พ.ท.'),
   (3, 'พันตรี', 'พ.ต.'),
   (4, 'ร้อยเอก', 'ร.อ.'),
   (5, 'จ่าสิบเอก', 'จ.ส.อ.'),
-  (96, 'นาง', 'นาง'),
+  (96, 'นาย', 'นาย'),
   (97, 'นางสาว', 'น.ส.'),
-  (98, 'นาย', 'นาย');
+  (98, 'นาง', 'นาง');
 INSERT INTO "SALUTATION" ("SALUTATION_ID", "SALUTATION_NAME") VALUES (1, 'นาย'), (2, 'นาง'), (3, 'นางสาว');
 
 -- Provinces (PROVINCE_CID is the code the forms use), districts (AMPHUR), sub-districts (DISTRICT), roads.

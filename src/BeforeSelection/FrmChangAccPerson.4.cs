@@ -100,15 +100,15 @@ namespace Sysaza.Client.WinApp.BeforeSelection
         private void btnNext_Click(object sender, EventArgs e)
         {
 
-            // Column 5 holds the row's 1-based running number, so skipping the last shown number
+            // Column 4 holds the row's 1-based running number, so skipping the last shown number
             // gives the next page. For example, a last row of 14 loads rows 15 to 21.
             this.radGridView1.DataSource = userListSe
-                                                .Skip(Convert.ToInt32((radGridView1.Rows[radGridView1.Rows.Count - 1].Cells[5].Value)))
+                                                .Skip(Convert.ToInt32((radGridView1.Rows[radGridView1.Rows.Count - 1].Cells[4].Value)))
                                                 .Take(7).ToList();
 
             // This reads the newly bound page; a last number equal to the list size means the end
             // is reached.
-            if (Convert.ToInt32((radGridView1.Rows[radGridView1.Rows.Count - 1].Cells[5].Value)) == userListSe.Count)
+            if (Convert.ToInt32((radGridView1.Rows[radGridView1.Rows.Count - 1].Cells[4].Value)) == userListSe.Count)
             {
                 this.btnNext.Enabled = false;
                 this.btnPrev.Enabled = true;
@@ -128,11 +128,11 @@ namespace Sysaza.Client.WinApp.BeforeSelection
             // Subtracting 8 (page size 7 plus 1) steps back one page. For example, a first row of
             // 15 skips 7 and shows rows 8 to 14. Keep 7 and 8 in step with Take.
             this.radGridView1.DataSource = userListSe
-                                               .Skip(Convert.ToInt32((radGridView1.Rows[0].Cells[5].Value).ToString()) - 8)
+                                               .Skip(Convert.ToInt32((radGridView1.Rows[0].Cells[4].Value).ToString()) - 8)
                                                .Take(7).ToList();
 
             // A first row numbered 1 means this is the first page.
-            if (Convert.ToInt32((radGridView1.Rows[0].Cells[5].Value)) == 1)
+            if (Convert.ToInt32((radGridView1.Rows[0].Cells[4].Value)) == 1)
             {
                 this.btnPrev.Enabled = false;
                 this.btnNext.Enabled = true;

@@ -351,6 +351,9 @@ namespace Sysaza.Client.WinApp.Selection
             this.radGridView1.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
             this.radGridView1.MasterTemplate.EnableFiltering = true;
             this.radGridView1.MasterTemplate.ShowFilteringRow = false;
+            this.radGridView1.MasterTemplate.AutoGenerateColumns = false;
+            foreach (string[] column in new[] { new[] { "No", "ลำดับ" }, new[] { "IDENTIFICATIONNUMBER", "เลขประจำตัวประชาชน" }, new[] { "Firstname", "ชื่อ - สกุล" }, new[] { "BirthYear", "เลขที่ สด.43" }, new[] { "FatherName", "วุฒิ" }, new[] { "MotherName", "ระยะเวลา" }, new[] { "Address", "หน่วย" }, new[] { "BirthDate", "วันที่" }, new[] { "CENSUSCITY", "เหล่า" }, new[] { "Amphor", "รหัส" } })
+                this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = column[0], HeaderText = column[1] });
             this.radGridView1.Name = "radGridView1";
             this.radGridView1.ReadOnly = true;
             this.radGridView1.ShowRowHeaderColumn = false;

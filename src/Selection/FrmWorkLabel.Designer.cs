@@ -557,6 +557,15 @@ namespace Sysaza.Client.WinApp.Selection
             this.radGridView1.Location = new System.Drawing.Point(10, 330);
             this.radGridView1.Size = new System.Drawing.Size(1070, 160);
             this.radGridView1.Name = "radGridView1";
+            this.radGridView1.MasterTemplate.AutoGenerateColumns = false;
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "No", HeaderText = "ลำดับ สด.16" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "BirthYear", HeaderText = "เลขที่ สด.43" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "IDENTIFICATIONNUMBER", HeaderText = "เลขประจำตัวประชาชน" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Firstname", HeaderText = "ชื่อ - สกุล" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "CENSUSSUBDISTRICT", HeaderText = "ตำบล" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Amphor", HeaderText = "ผลการจับสลาก" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "CENSUSCITY", HeaderText = "ประเภท" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "reMark", HeaderText = "ลำดับจับ" });
             this.radGridView1.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.radGridView1_CellClick);
             this.radGridView1.RowFormatting += new Telerik.WinControls.UI.RowFormattingEventHandler(this.radGridView1_RowFormatting);
             // 

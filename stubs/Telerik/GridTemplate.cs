@@ -1,11 +1,12 @@
 // Stand-in for Telerik UI for WinForms: the grid template (columns, rows, descriptors and settings).
+using System.ComponentModel;
 using Telerik.WinControls.Data;
 
 namespace Telerik.WinControls.UI
 {
     public enum GridViewAutoSizeColumnsMode { None, Fill }
 
-    public class GridViewTemplate
+    public class GridViewTemplate : ISupportInitialize
     {
         bool allowColumnResize = true, allowColumnReorder = true, allowRowResize = true, showRowHeaderColumn = true;
         bool enableSorting = true, enableGrouping = true;
@@ -43,6 +44,8 @@ namespace Telerik.WinControls.UI
         public bool EnableSorting { get { return enableSorting; } set { enableSorting = value; Reorder(); } }
         public bool EnableGrouping { get { return enableGrouping; } set { enableGrouping = value; Reorder(); } }
 
+        public void BeginInit() { }
+        public void EndInit() { }
         internal void ColumnsChanged() { if (Grid != null) Grid.SyncColumns(); }
         void Settings() { if (Grid != null) Grid.ApplySettings(); }
         void Reorder() { if (Grid != null) Grid.RowsReset(); }

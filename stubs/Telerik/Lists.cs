@@ -81,11 +81,21 @@ namespace Telerik.WinControls.UI
                         items.Add(new RadComboBoxItem { DataBoundItem = row });
                 ReadMembers();
                 EndUpdate();
-                if (items.Count > 0) SelectedIndex = 0;
+                // Rows that show only through DisplayMember wait for their members (set next by the
+                // callers) before the first item is chosen and its events are raised.
+                object first = items.Count > 0 ? ((RadComboBoxItem)items[0]).DataBoundItem : null;
+                pending = first != null && !(first is string || first.GetType().IsPrimitive || first is decimal || first is DateTime)
+                    && string.IsNullOrEmpty(displayMember);
+                if (items.Count > 0 && !pending) SelectedIndex = 0;
             }
         }
-        public new string DisplayMember { get { return displayMember; } set { displayMember = value; ReadMembers(); } }
-        public new string ValueMember { get { return valueMember; } set { valueMember = value; ReadMembers(); } }
+        bool pending;
+        void SelectPending() { if (pending) SelectedIndex = 0; }
+        public new string DisplayMember { get { return displayMember; } set { displayMember = value; ReadMembers(); if (!string.IsNullOrEmpty(valueMember)) SelectPending(); } }
+        public new string ValueMember { get { return valueMember; } set { valueMember = value; ReadMembers(); if (!string.IsNullOrEmpty(displayMember)) SelectPending(); } }
+        public override int SelectedIndex { get { return base.SelectedIndex; } set { pending = false; base.SelectedIndex = items.Count == 0 ? -1 : value; } }
+        public override string Text { get { return base.Text; } set { if (!string.IsNullOrEmpty(displayMember)) SelectPending(); base.Text = value; } }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); SelectPending(); }
 
         static object Field(object row, string member)
         {

@@ -53,11 +53,15 @@ namespace Sysaza.Client.WinApp.Tests
                 fb.SelectedPath = text;
                 f.DialogResult = DialogResult.OK;
                 f.Close();
-                return;
             }
-            var fd = typeof(FileDialog);
-            ((ComboBox)fd.GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = text;
-            fd.GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+            else
+            {
+                var fd = typeof(FileDialog);
+                ((ComboBox)fd.GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = text;
+                fd.GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+            }
+            // The handlers never dispose their dialogs: Mono's finalizer would then lay out the owner off the UI thread.
+            f.Owner = null;
         }
 
         // Runs the action after the modal window's handler has returned, so that the windows it opens are seen too.
@@ -141,13 +145,16 @@ namespace Sysaza.Client.WinApp.Tests
         {
             var dash = SignIn();
             var up = Open<UserPermission>(dash, "สิทธิกลุ่มผู้ใช้งาน");
+            Form unitForm = null;
             var msgs = Ui.Run(() => Ui.Call(up, "radButton2_Click", null, null), f =>
             {
+                unitForm = f;
                 Assert.IsType<frmUnit>(f);
                 C<Control>(f, "txtUnitName").Text = "กลุ่มทดสอบสิทธิ";
                 Later(f, () => Ui.Call(f, "radButton1_Click", null, null));
             });
             Assert.Contains(msgs, s => s.Contains("บันทึกกลุ่มผู้ใช้งาน"));
+            unitForm.Dispose();
             long unit = Db().UNITs.Single(u => u.UNITNAME == "กลุ่มทดสอบสิทธิ").UNIT_ID;
 
             C<RadComboBox>(up, "cboUnit").SelectedValue = unit;
@@ -359,6 +366,7 @@ namespace Sysaza.Client.WinApp.Tests
                 Later(f, () => { Ui.Call(f, "radToggleButton10_ToggleStateChanged", null, null); f.Close(); });
             });
             Assert.IsType<FrmImportSelection>(opened);
+            opened.Dispose();
             Assert.Contains(msgs, s => s.Contains("นำเข้าข้อมูลเรียบร้อย"));
             Assert.Equal(1, Db().PERSONALSELECTIONs.Count(p => p.TEAM_ID == 751 && p.SELECTIONYEAR == "2003"));
             Assert.Equal(1, Db().SELECTION_TEAMs.Count(t => t.IDTEAMSELECTION == 751));
@@ -415,6 +423,7 @@ namespace Sysaza.Client.WinApp.Tests
             Ui.Run(() => Ui.Call(list, "GridListM34_DoubleClick", null, EventArgs.Empty), f => { seen = f; f.Close(); });
             Assert.IsType<FormM34Action>(seen);
             Assert.Same(list, seen.Owner);
+            seen.Dispose();
             list.Close();
             dash.Close();
         }

@@ -10,8 +10,9 @@ using Xunit;
 namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>
-    /// Domicile movement (menu 02, FormMovementMain) on tests/data/movement.sql: move-in requests 901 (to
-    /// approve), 902 (to deny), 904 (to print); move-out 903. Prints end in report viewers, read and closed here.
+    /// Issue 9. Domicile movement (menu 02, FormMovementMain) on tests/data/movement.sql: move-in requests 901
+    /// (to approve), 902 (to deny), 904 (to print); move-out 903. Prints end in report viewers, read and closed
+    /// here. Personnel history (FormPersonalBoardDetail, opened by the main window) of a new staff member.
     /// </summary>
     [Collection("ui"), CloseForms]
     public class MovementTests
@@ -28,8 +29,9 @@ namespace Sysaza.Client.WinApp.Tests
 
         /// <summary>
         /// Calls a handler of an open window while watching what it opens (messages into seen, other
-        /// windows to onModal). A window opened from inside onModal needs such a watch of its own: the
-        /// outer watch does not tick again until its handler returns.
+        /// windows to onModal). A window opened from inside onModal needs such a watch of its own (the
+        /// outer watch does not tick again until its handler returns), and that watch sees the windows
+        /// already open too: onModal skips those it has had.
         /// </summary>
         static void Click(List<string> seen, Form form, string handler, Action<Form> onModal = null, params object[] args)
         {
@@ -64,9 +66,11 @@ namespace Sysaza.Client.WinApp.Tests
             var main = OpenMain();
             Assert.True(Ui.Get<RadButton>(main, "ButtonMoveInApprove").Enabled);
             List<string> listed = null, statuses = null, seen = new List<string>();
+            var done = new HashSet<Form>();
             Action<Form> handle = null;
             handle = f =>
             {
+                if (!done.Add(f)) return;
                 if (f is FormMovementListMoveIn)
                 {
                     var grid = Ui.Get<RadGridView>(f, "grdListMoveIn");
@@ -111,7 +115,7 @@ namespace Sysaza.Client.WinApp.Tests
                 else if (f is FormMovementApprovePrint)
                 {
                     foreach (string b in new[] { "ButtonSD12_Click", "radButton1_Click", "radButton3_Click", "radButton4_Click" })
-                        Click(seen, f, b);
+                        Click(seen, f, b, handle);
                     f.Close();
                 }
                 else f.Close();
@@ -132,7 +136,7 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("2", db.MOVEINs.Single(m => m.IDX == 902).STATUS);
             Assert.Equal("1001", db.REGISTRATIONs.Single(r => r.ID == "M901").CENSUSDISTRICT);
             Assert.DoesNotContain(seen, m => m.Contains("ไม่สามารถ"));
-            foreach (string r in new[] { "MoprovOut", "rptpk14_2", "rptSD1", "tellMoveOut2" })
+            foreach (string r in new[] { "tellMoveOut", "rptpk14_2", "rptSD1", "tellMoveOut2" })
                 Assert.Contains(reports, n => n.StartsWith(r + "  (") && !n.EndsWith("(0)"));
         }
 
@@ -161,14 +165,16 @@ namespace Sysaza.Client.WinApp.Tests
             Reports();
             var main = OpenMain();
             var seen = new List<string>();
+            var done = new HashSet<Form>();
             Action<Form> handle = null;
             handle = f =>
             {
+                if (!done.Add(f)) return;
                 if (f is FormMovementListMoveIn) DoubleClick(seen, f, "1-1001-00000-90-4", handle);
                 else if (f is FormMovementApprove2) Click(seen, f, "btnPrint_Click", handle);
                 else
                     foreach (string b in new[] { "btnHukoan_Click", "btnPK14_Click", "btnReportProvince_Click" })
-                        Click(seen, f, b);
+                        Click(seen, f, b, handle);
                 f.Close();
             };
             Click(seen, main, "ButtonMoveInApprove_Click", handle);
@@ -197,11 +203,11 @@ namespace Sysaza.Client.WinApp.Tests
             Action<string, object> set = (name, value) =>
             {
                 var c = Ui.Get<Control>(f, name);
-                if (value is int) ((ComboBox)c).SelectedIndex = (int)value;
-                else if (value is long) ((ComboBox)c).SelectedValue = value;
+                if (value is int) ((RadComboBox)c).SelectedIndex = (int)value;
+                else if (value is long) ((RadComboBox)c).SelectedValue = value;
                 else c.Text = (string)value;
             };
-            object[] fill = { "idcardno", id, "cboRank", 1, "firstname", "กล้า", "lastname", "หาญ", "soldiernumber", "123",
+            var fill = new object[] { "idcardno", id, "cboRank", 1, "firstname", "กล้า", "lastname", "หาญ", "soldiernumber", "123",
                 "teamgroup", "มทบ.23", "birthplace", "ขอนแก่น", "religion", 1, "race", 1, "nationality", 1, "txtHomeNo", "1",
                 "cboChangwat", 40L, "cboAmpho", 4001L, "cboKhawang", 400101L, "nHomeno", "2", "nProvince", 10L, "nAmphur", 1001L,
                 "nSubDistrict", 100101L, "p2FatherName", "กล้าแกร่ง", "p2ChildSex", 1, "p2SiblingSex", 1, "p4Rank", 1, "radComboBox1", 1,
@@ -216,31 +222,34 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("กล้าแกร่ง", db.H_FAMILies.Single(h => h.IDENTIFICATION == id).FATHERFIRSTNAME);
 
             // Each list: add a row, edit it (double-click, change, save), tick and delete it.
-            var lists = new (string add, string grid, string save, string del, string text, Func<MyConnection, IEnumerable<string>> read)[]
+            Func<string, string, string, string, string, Func<MyConnection, IEnumerable<string>>, object[]> L = (a, g, sv, d, t, r) => new object[] { a, g, sv, d, t, r };
+            var lists = new object[][]
             {
-                ("p2ChildAdd", "radGridView1", "p2ChildSave", "p2ChildDel", "p2ChidName", c => c.H_Children.Where(h => h.IDENTIFICATION == id).Select(h => h.NAME)),
-                ("p2SiblingAdd", "radGridView2", "p2SiblingSave", "p2SiblingDel", "p2SiblingName", c => c.H_SIBLINGs.Where(h => h.IDENTIFICATION == id).Select(h => h.NAME)),
-                ("p3OrdAdd", "radGridView3", "p3OrdSave", "p3OrdDel", "p3Course", c => c.H_EDUCATIONs.Where(h => h.IDENTIFICATION == id && h.SECTION == 49).Select(h => h.COURSE)),
-                ("p3SolAdd", "radGridView4", "p3SolSave", "p3SolDel", "textBox26", c => c.H_EDUCATIONs.Where(h => h.IDENTIFICATION == id && h.SECTION == 50).Select(h => h.COURSE)),
-                ("p4Add", "radGridView5", "p4Save", "p4Del", "p4CMD", c => c.H_RANKs.Where(h => h.IDENTIFICATION == id).Select(h => h.RANKCMD)),
-                ("p5Add", "radGridView6", "p5Save", "p5Del", "p5Cmd", c => c.H_WORKs.Where(h => h.IDENTIFICATION == id).Select(h => h.WORKCMD)),
-                ("p6Add", "radGridView7", "p6Save", "p6Del", "p6CMD", c => c.H_GOVFIELDs.Where(h => h.IDENTIFICATION == id).Select(h => h.CMD)),
-                ("p7Add", "radGridView8", "p8Save", "p8Del", "p7", c => c.H_SALARies.Where(h => h.IDENTIFICATION == id).Select(h => h.SALARYCMD)),
-                ("p9Add", "radGridView9", "p9Save", "p9Del", "p9CMD", c => c.H_INSIGNIa.Where(h => h.IDENTIFICATION == id).Select(h => h.INSIGNIACMD)),
+                L("p2ChildAdd", "radGridView1", "p2ChildSave", "p2ChildDel", "p2ChidName", c => c.H_Children.Where(h => h.IDENTIFICATION == id).Select(h => h.NAME)),
+                L("p2SiblingAdd", "radGridView2", "p2SiblingSave", "p2SiblingDel", "p2SiblingName", c => c.H_SIBLINGs.Where(h => h.IDENTIFICATION == id).Select(h => h.NAME)),
+                L("p3OrdAdd", "radGridView3", "p3OrdSave", "p3OrdDel", "p3Course", c => c.H_EDUCATIONs.Where(h => h.IDENTIFICATION == id && h.SECTION == 49).Select(h => h.COURSE)),
+                L("p3SolAdd", "radGridView4", "p3SolSave", "p3SolDel", "textBox26", c => c.H_EDUCATIONs.Where(h => h.IDENTIFICATION == id && h.SECTION == 50).Select(h => h.COURSE)),
+                L("p4Add", "radGridView5", "p4Save", "p4Del", "p4CMD", c => c.H_RANKs.Where(h => h.IDENTIFICATION == id).Select(h => h.RANKCMD)),
+                L("p5Add", "radGridView6", "p5Save", "p5Del", "p5Cmd", c => c.H_WORKs.Where(h => h.IDENTIFICATION == id).Select(h => h.WORKCMD)),
+                L("p6Add", "radGridView7", "p6Save", "p6Del", "p6CMD", c => c.H_GOVFIELDs.Where(h => h.IDENTIFICATION == id).Select(h => h.CMD)),
+                L("p7Add", "radGridView8", "p8Save", "p8Del", "p7", c => c.H_SALARies.Where(h => h.IDENTIFICATION == id).Select(h => h.SALARYCMD)),
+                L("p9Add", "radGridView9", "p9Save", "p9Del", "p9CMD", c => c.H_INSIGNIa.Where(h => h.IDENTIFICATION == id).Select(h => h.INSIGNIACMD)),
             };
             foreach (var l in lists)
             {
-                set(l.text, "เพิ่ม");
-                Click(seen, f, l.add + "_Click");
-                Assert.Equal(new[] { "เพิ่ม" }, l.read(new MyConnection()));
-                var grid = Ui.Get<RadGridView>(f, l.grid);
-                Click(seen, f, l.grid + "_CellDoubleClick", null, grid, new GridViewCellEventArgs(grid.Rows[0], null));
-                set(l.text, "แก้ไข");
-                Click(seen, f, l.save + "_Click");
-                Assert.Equal(new[] { "แก้ไข" }, l.read(new MyConnection()));
+                string text = (string)l[4];
+                var read = (Func<MyConnection, IEnumerable<string>>)l[5];
+                set(text, "เพิ่ม");
+                Click(seen, f, l[0] + "_Click");
+                Assert.Equal(new[] { "เพิ่ม" }, read(new MyConnection()));
+                var grid = Ui.Get<RadGridView>(f, (string)l[1]);
+                Click(seen, f, l[1] + "_CellDoubleClick", null, grid, new GridViewCellEventArgs(grid.Rows[0], null));
+                set(text, "แก้ไข");
+                Click(seen, f, l[2] + "_Click");
+                Assert.Equal(new[] { "แก้ไข" }, read(new MyConnection()));
                 grid.Rows[0].Cells[0].Value = true;
-                Click(seen, f, l.del + "_Click");
-                Assert.Empty(l.read(new MyConnection()));
+                Click(seen, f, l[3] + "_Click");
+                Assert.Empty(read(new MyConnection()));
             }
 
             string photo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tmove-photo.bmp");

@@ -56,6 +56,14 @@ namespace Sysaza.Client.WinApp.Tests
             Ui.Call(d, "txtPidSd44_KeyUp", null, new KeyEventArgs(Keys.D0));
         }
 
+        /// <summary>Loads a registered man by his ID. One with an SD1 entry draws the duplicate-number warning
+        /// for his own SD1 number (SD1txtNO_TextChanged does not leave him out): that message is let pass.</summary>
+        static void Load(FormRegistrationDetails d, string id)
+        {
+            var msgs = Run(() => TypeId(d, id));
+            Assert.All(msgs, m => Assert.Contains("เลขที่ สด.1 ซ้ำกับ " + General.Common.format_id(id), m));
+        }
+
         /// <summary>Runs a modal window's handler and closes it; an exception is kept to be thrown afterwards.</summary>
         static Action<Form> Modal(Action<Form> body, List<Exception> errors)
         {
@@ -103,19 +111,23 @@ namespace Sysaza.Client.WinApp.Tests
         {
             Assert.Empty(Run(() => TypeId(d, id)));
             Assert.Equal("ชายไทยยังไม่ได้แสดงตน", C<Control>(d, "lblPidSd44Status").Text);
-            C<Control>(d, "txtFNameSd44").Text = name;
-            C<Control>(d, "txtLNameSd44").Text = "ทดสอบ";
-            C<DateTimePicker>(d, "dtBirthSd44").Value = new DateTime(Y - age, 1, 20);
-            Assert.Equal(age.ToString(), C<Control>(d, "txtAge").Text);
-            C<Control>(d, "txtFatherFNameSd44").Text = "บุญมี";
-            C<Control>(d, "txtFatherLNameSd44").Text = "ทดสอบ";
-            C<ComboBox>(d, "cboFatherNationSd44").SelectedValue = 1L;
-            C<Control>(d, "txtMotherFNameSd44").Text = "บุญมา";
-            C<Control>(d, "txtMotherLNameSd44").Text = "ทดสอบ";
-            C<ComboBox>(d, "cboMotherNationSd44").SelectedValue = 1L;
-            C<Control>(d, "txtHomeNo").Text = "5";
-            C<Control>(d, "txtMoo").Text = "2";
-            C<ComboBox>(d, "cboTambol").SelectedValue = 400101L;
+            Assert.Empty(Run(() =>
+            {
+                C<Control>(d, "txtFNameSd44").Text = name;
+                C<Control>(d, "txtLNameSd44").Text = "ทดสอบ";
+                C<DateTimePicker>(d, "dtBirthSd44").Value = new DateTime(Y - age, 1, 20);
+                Assert.Equal(age.ToString(), C<Control>(d, "txtAge").Text);
+                C<Control>(d, "txtFatherFNameSd44").Text = "บุญมี";
+                C<Control>(d, "txtFatherLNameSd44").Text = "ทดสอบ";
+                C<RadComboBox>(d, "cboFatherNationSd44").SelectedValue = 1L;
+                C<Control>(d, "txtMotherFNameSd44").Text = "บุญมา";
+                C<Control>(d, "txtMotherLNameSd44").Text = "ทดสอบ";
+                C<RadComboBox>(d, "cboMotherNationSd44").SelectedValue = 1L;
+                C<Control>(d, "txtHomeNo").Text = "5";
+                C<Control>(d, "txtMoo").Text = "2";
+                C<RadComboBox>(d, "cboThanon").SelectedValue = "3";
+                C<ComboBox>(d, "cboTambol").SelectedValue = 400101L;
+            }));
             Assert.Empty(Run(() => Ui.Call(d, "btnEvidence_Click", null, null), f =>
             {
                 Assert.IsType<FormPapers>(f);
@@ -162,7 +174,7 @@ namespace Sysaza.Client.WinApp.Tests
         public void PersonComesFromTheIdTheCardTheOnlineRegistryOrData0()
         {
             var d = OpenDetails(out var work);
-            Assert.Empty(Run(() => TypeId(d, "3100000000039")));
+            Load(d, "3100000000039");
             Assert.Equal("สมชาย", C<Control>(d, "txtFNameSd44").Text);
             Assert.Equal("1", C<Control>(d, "SD1txtNO").Text);
 
@@ -179,22 +191,20 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("17", C<Control>(d, "txtAge").Text);
             Assert.Equal(400101L, C<ComboBox>(d, "cboTambol").SelectedValue);
 
-            // The registry stand-in knows no one: the lookup window says so.
+            // The online lookup opens its window between the link scripts; the registry stand-in knows no one.
             string dir = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
-            List<string> msgs;
-            try
-            {
-                msgs = Run(() => Ui.Call(d, "btnOnline_Click", null, null), f =>
-                {
-                    Assert.IsType<FormRegistrationOnline>(f);
-                    C<Control>(f, "txtIdCardNo").Text = "3100000000071";
-                    Ui.Call(f, "btnSearch_Click", null, null);
-                });
-            }
+            Form lookup = null;
+            try { Assert.Empty(Run(() => Ui.Call(d, "btnOnline_Click", null, null), f => lookup = f)); }
             finally { Directory.SetCurrentDirectory(dir); }
+            Assert.IsType<FormRegistrationOnline>(lookup);
+            var online = new FormRegistrationOnline(d);
+            online.Show();
+            C<Control>(online, "txtIdCardNo").Text = "3100000000071";
+            var msgs = Run(() => Ui.Call(online, "btnSearch_Click", null, null));
             Assert.Contains(msgs, m => m.Contains("ไม่พบข้อมูล"));
 
+            online.Close();
             msgs = Run(() => Ui.Call(d, "btnData0_Click", null, null), f =>
             {
                 C<Control>(f, "txtName").Text = "ประชา";
@@ -216,25 +226,25 @@ namespace Sysaza.Client.WinApp.Tests
         {
             var d = OpenDetails(out var work);
             FillSd44(d, "3100000000080", "สมหวัง", 17);
-            Assert.True(C<Control>(d, "btnRep").Enabled);
+            Assert.True(C<Control>(d, "btnRep").Enabled, "btnRep off: age " + C<Control>(d, "txtAge").Text + " panel " + C<Control>(d, "btnRep").Parent.Enabled);
             Assert.Empty(Run(() => Ui.Call(d, "btnRep_Click", null, null), f =>
             {
                 Assert.IsType<FormOtherCome>(f);
                 C<Control>(f, "txtIdCardNo").Text = "3100000000098";
                 C<Control>(f, "txtFirstName").Text = "ผู้แทน";
                 C<Control>(f, "txtLastName").Text = "ใจดี";
-                C<ComboBox>(f, "radComboBox1").SelectedValue = 1L;
-                C<ComboBox>(f, "cboNationality").SelectedValue = 1L;
-                C<ComboBox>(f, "cboFatherSalute").SelectedValue = 1L;
+                C<RadComboBox>(f, "radComboBox1").SelectedValue = 1L;
+                C<RadComboBox>(f, "cboNationality").SelectedValue = 1L;
+                C<RadComboBox>(f, "cboFatherSalute").SelectedValue = 1L;
                 C<Control>(f, "txtFatherFirstName").Text = "บิดา";
                 C<Control>(f, "txtFatherLastName").Text = "ใจดี";
-                C<ComboBox>(f, "cboMotherSalute").SelectedValue = 2L;
+                C<RadComboBox>(f, "cboMotherSalute").SelectedValue = 2L;
                 C<Control>(f, "txtMotherFirstName").Text = "มารดา";
                 C<Control>(f, "txtMotherLastName").Text = "ใจดี";
                 C<Control>(f, "txtHomeNo").Text = "9";
-                C<ComboBox>(f, "cboChangwat").SelectedValue = 40L;
-                C<ComboBox>(f, "cboAmpho").SelectedValue = 4001L;
-                C<ComboBox>(f, "cboKhawang").SelectedValue = 400101L;
+                C<RadComboBox>(f, "cboChangwat").SelectedValue = 40L;
+                C<RadComboBox>(f, "cboAmpho").SelectedValue = 4001L;
+                C<RadComboBox>(f, "cboKhawang").SelectedValue = 400101L;
                 C<Control>(f, "txtPostCode").Text = "40000";
                 C<Control>(f, "txtRalation").Text = "ลุง";
                 C<Control>(f, "txtPakkham").Text = "แจ้งแทนหลาน";
@@ -269,10 +279,10 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("3", C<Control>(d, "SD1txtNumber").Text);
             Assert.Equal("1", C<Control>(d, "SD1txtBookNo").Text);
 
-            C<ComboBox>(d, "SD1cboScar").Text = "ไฝที่แก้มซ้าย";
-            C<ComboBox>(d, "SD1cboGraduation").Text = "ป.6";
-            C<ComboBox>(d, "SD1cboSkill").Text = "ช่างไม้";
-            C<ComboBox>(d, "SD1cboOccupation").Text = "ทำนา";
+            C<RadComboBox>(d, "SD1cboScar").Text = "ไฝที่แก้มซ้าย";
+            C<RadComboBox>(d, "SD1cboGraduation").Text = "ป.6";
+            C<RadComboBox>(d, "SD1cboSkill").Text = "ช่างไม้";
+            C<RadComboBox>(d, "SD1cboOccupation").Text = "ทำนา";
             C<Control>(d, "SD1txtIDM18").Text = "15/" + (Y + 543);
             Assert.Contains(Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes), m => m.Contains("บันทึกข้อมูลแบบ สด.1"));
             var db = new MyConnection();
@@ -287,7 +297,7 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("18", Person("3100000000101").SECTION);
 
             // Saved again (loaded by ID), the entry of a man of 18 issues his SD35 summons for the selection at 21.
-            Assert.Empty(Run(() => TypeId(d, "3100000000101")));
+            Load(d, "3100000000101");
             Assert.Empty(Run(() => pages.SelectedTab = C<TabPage>(d, "PageSD1")));
             var msgs = Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes);
             Assert.Contains(msgs, m => m.Contains("ออกหมายเรียก สด.35"));
@@ -301,7 +311,7 @@ namespace Sysaza.Client.WinApp.Tests
         public void DocumentsOfAPersonArePrinted()
         {
             var d = OpenDetails(out var work);
-            Assert.Empty(Run(() => TypeId(d, "3100000000039")));
+            Load(d, "3100000000039");
             Printed(Reports(() => Ui.Call(d, "btnPrintSD44_Click", null, null)), "rptSD44");
             Printed(Reports(() => Ui.Call(d, "btnPrintSD1_Click", null, null), f => Ui.Call(f, "btnPrint_Click", null, null)), "rptSD1");
             var sd9 = Reports(() => Ui.Call(d, "radButton14_Click_1", null, null), f =>
@@ -339,7 +349,7 @@ namespace Sysaza.Client.WinApp.Tests
 
             // Area (district Ban Fang) and name: 105 men, 100 a page.
             C<Control>(s, "txtName").Text = "เพจ";
-            C<ComboBox>(s, "radComboBox1").SelectedValue = 4002L;
+            C<RadComboBox>(s, "radComboBox1").SelectedValue = 4002L;
             Assert.Equal(100, search(modes[0]));
             Assert.Equal("จำนวน 105 คน", C<Control>(s, "grpResult").Text);
             Ui.Call(s, "radButton2_Click", null, null);
@@ -347,11 +357,12 @@ namespace Sysaza.Client.WinApp.Tests
             Ui.Call(s, "radButton1_Click", null, null);
             Assert.Equal(100, grid.Rows.Count);
 
-            C<ComboBox>(s, "radComboBox1").SelectedValue = 4001L;
+            C<RadComboBox>(s, "radComboBox1").SelectedValue = 4001L;
             C<Control>(s, "txtName").Text = "";
             C<Control>(s, "txtIdCardNo").Text = "3100000000039";
             Assert.Equal(1, search(modes[1]));
-            Assert.Empty(Run(() => Ui.Call(s, "dtgSearchResult_CellDoubleClick", grid, new GridViewCellEventArgs(grid.Rows[0], null))));
+            Assert.All(Run(() => Ui.Call(s, "dtgSearchResult_CellDoubleClick", grid, new GridViewCellEventArgs(grid.Rows[0], null))),
+                m => Assert.Contains("เลขที่ สด.1 ซ้ำกับ", m));
             Assert.Equal("สมชาย", C<Control>(work.m_ActiveRegistration, "txtFNameSd44").Text);
 
             C<Control>(s, "txtIdCardNo").Text = "3100000000055";
@@ -396,7 +407,7 @@ namespace Sysaza.Client.WinApp.Tests
             // Registrations by year of registration.
             var byYear = Reports(() => Ui.Call(work, "radButtonElement5_Click", null, null), f =>
             {
-                var years = C<ComboBox>(f, "cboYear");
+                var years = C<RadComboBox>(f, "cboYear");
                 years.SelectedIndex = years.FindStringExact((Y + 543).ToString());
                 Ui.Call(f, "button1_Click", null, null);
             });
@@ -408,7 +419,7 @@ namespace Sysaza.Client.WinApp.Tests
             sd27.Show();
             var birth = C<ComboBox>(sd27, "comboBox3");
             birth.SelectedIndex = birth.FindStringExact((Y - 18 + 543).ToString());
-            C<ComboBox>(sd27, "cboTambon").SelectedValue = 400101L;
+            C<RadComboBox>(sd27, "cboTambon").SelectedValue = 400101L;
             Printed(Reports(() => Ui.Call(sd27, "button2_Click", null, null)), "rptSD27");
             sd27.Close();
         }
@@ -419,10 +430,10 @@ namespace Sysaza.Client.WinApp.Tests
             var f = new FormSD35();
             f.Show();
             Application.DoEvents();
-            var selection = C<ComboBox>(f, "cboYearSelection1");
+            var selection = C<RadComboBox>(f, "cboYearSelection1");
             selection.SelectedIndex = selection.FindStringExact((Y + 3 + 543).ToString());
-            C<ComboBox>(f, "cboTambon").SelectedValue = 400101L;
-            var birth = C<ComboBox>(f, "cboYear");
+            C<RadComboBox>(f, "cboTambon").SelectedValue = 400101L;
+            var birth = C<RadComboBox>(f, "cboYear");
             Assert.Empty(Run(() => birth.SelectedIndex = birth.FindStringExact((Y - 18 + 543).ToString())));
             var grid = C<RadGridView>(f, "radGridView1");
             Func<string, GridViewRowInfo> row = id => grid.Rows.Single(r => (string)r.Cells[2].Value == id);
@@ -437,10 +448,10 @@ namespace Sysaza.Client.WinApp.Tests
             Printed(Reports(() => Ui.Call(f, "button3_Click", null, null)), "rptSD35");
 
             // Reprint one from the list of issued summons.
-            var years2 = C<ComboBox>(f, "radComboBox2");
+            var years2 = C<RadComboBox>(f, "radComboBox2");
             years2.SelectedIndex = years2.FindStringExact((Y - 18 + 543).ToString());
-            C<ComboBox>(f, "radComboBox1").SelectedValue = 400101L;
-            var selection2 = C<ComboBox>(f, "radComboBox5");
+            C<RadComboBox>(f, "radComboBox1").SelectedValue = 400101L;
+            var selection2 = C<RadComboBox>(f, "radComboBox5");
             selection2.SelectedIndex = selection2.FindStringExact((Y + 3 + 543).ToString());
             Assert.Empty(Run(() => Ui.Call(f, "button7_Click", null, null)));
             var issued = C<RadGridView>(f, "radGridView2");

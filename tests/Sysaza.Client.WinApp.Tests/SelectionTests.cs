@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.Selection;
+using Sysaza.Client.WinApp.Selection.Selection1;
 using Sysaza.Client.WinApp.Selection.Selection2;
 using Sysaza.Client.WinApp.Selection.Selection3;
 using Telerik.WinControls.UI;
@@ -45,6 +46,20 @@ namespace Sysaza.Client.WinApp.Tests
             if (seen != null) seen.AddRange(m);
         }
 
+        /// <summary>Saves a desk's dialog with its own button; it is closed whatever the save does.</summary>
+        static void Save(Form dialog)
+        {
+            try { if (dialog.GetType().GetMethod("btnSave_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null) Ui.Call(dialog, "btnSave_Click", null, EventArgs.Empty); }
+            finally { if (!dialog.IsDisposed) dialog.Close(); }
+        }
+
+        /// <summary>Chooses the last item of a list as a user does, also when the list's binding already chose it.</summary>
+        static void PickLast(RadComboBox combo)
+        {
+            combo.SelectedIndex = -1;
+            combo.SelectedIndex = combo.Items.Count - 1;
+        }
+
         /// <summary>Runs a print and returns the report classes shown in the report viewer (which it closes).</summary>
         static List<string> Printed(Action print)
         {
@@ -60,6 +75,26 @@ namespace Sysaza.Client.WinApp.Tests
             Ui.Run(print, read);
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.GetType().Name == "frmReportViewer").ToList()) read(f);
             return names;
+        }
+
+        [Fact]
+        public void Desk1RecordsPresentAndAbsent()
+        {
+            var desk = Show(new FormSelection1Details());
+            Ui.Run(() => Ui.Get<DateTimePicker>(desk, "dateTimePicker1").Value = Day);
+            Ui.Get<RadComboBox>(desk, "cboAccountType").SelectedValue = 1L;
+            var seen = new List<string>();
+            Ui.Get<RadTextBox>(desk, "radTextBox3").Text = "1500000000011";
+            Click(desk, "btnSearchPID_Click", seen: seen);
+            Assert.Contains("สิบเอ็ด", Ui.Get<Control>(desk, "txtFirstName").Text);
+            Click(desk, "btnPresent_Click", Save, seen: seen);
+            Ui.Get<RadTextBox>(desk, "radTextBox3").Text = "1500000000012";
+            Click(desk, "btnSearchPID_Click", seen: seen);
+            Click(desk, "btnAbsent_Click", Save, seen: seen);
+            desk.Close();
+            Assert.Equal('Y', Row("1500000000011").COMEFLAG);
+            Assert.Equal('N', Row("1500000000011").AGREEIN);
+            Assert.Equal('N', Row("1500000000012").COMEFLAG);
         }
 
         [Fact]
@@ -109,7 +144,7 @@ namespace Sysaza.Client.WinApp.Tests
             // the load day, and on a day without teams the empty list fails (reported)
             try { Ui.Get<DateTimePicker>(desk, "dateTimePicker6").Value = Day; } catch (ArgumentOutOfRangeException) { }
             Show(desk);
-            string redBefore = Ui.Get<Control>(desk, "Total_Red").Text;
+            int drawn = int.Parse(Ui.Get<Control>(desk, "label19").Text);
             Ui.Get<Control>(desk, "txtSD43").Text = "5003";
             var seen = new List<string>();
             Click(desk, "searchBt_Click", seen: seen);
@@ -118,7 +153,7 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("RED", red.RABEL);
             Assert.Equal(1L, red.SECTION_ID);
             Assert.Equal(3L, red.LABELNO);
-            Assert.NotEqual(redBefore, Ui.Get<Control>(desk, "Total_Red").Text);
+            Assert.Equal(drawn + 1, int.Parse(Ui.Get<Control>(desk, "label19").Text));
 
             Ui.Get<Control>(desk, "txtSD43").Text = "5004";
             Click(desk, "searchBt_Click", seen: seen);
@@ -133,7 +168,10 @@ namespace Sysaza.Client.WinApp.Tests
         [Fact]
         public void VolunteerIsPlacedWithinTheQuota()
         {
-            var form = Show(new FrmAgreeIn(Day.ToShortDateString()));
+            // a save question the list binding may raise before anyone is chosen is declined
+            FrmAgreeIn form = null;
+            Profile();
+            Ui.Run(() => { form = new FrmAgreeIn(Day.ToShortDateString()); form.Show(); }, null, DialogResult.No);
             Ui.Get<Control>(form, "radTextBox3").Text = "1500000000005";
             Click(form, "button17_Click");
             Assert.Contains("ห้า", Ui.Get<Control>(form, "txtFirstName").Text);
@@ -176,18 +214,20 @@ namespace Sysaza.Client.WinApp.Tests
             var menu = new FrmMenuPrintSD16();
             Ui.Get<DateTimePicker>(menu, "dateTimePicker6").Value = Day;
             Show(menu);
-            Ui.Get<RadComboBox>(menu, "cboProvince2").SelectedIndex = Ui.Get<RadComboBox>(menu, "cboProvince2").Items.Count - 1;
-            Ui.Get<RadComboBox>(menu, "cboAmphur2").SelectedIndex = Ui.Get<RadComboBox>(menu, "cboAmphur2").Items.Count - 1;
+            PickLast(Ui.Get<RadComboBox>(menu, "cboProvince2"));
+            PickLast(Ui.Get<RadComboBox>(menu, "cboAmphur2"));
             Ui.Get<RadComboBox>(menu, "cboAcc").SelectedValue = 1L;
             Assert.NotEmpty(Printed(() => Ui.Call(menu, "radButton4_Click", null, EventArgs.Empty)));
+            // without summons: the account type 2 list (a type 1 man sent on without his slip stops this print)
+            Ui.Get<RadComboBox>(menu, "cboAcc").SelectedValue = 2L;
             Assert.NotEmpty(Printed(() => Ui.Call(menu, "radButton3_Click", null, EventArgs.Empty)));
             menu.Close();
 
             var yodkom = new FrmMenuPrintYodkom();
             Ui.Get<DateTimePicker>(yodkom, "dateTimePicker6").Value = Day;
             Show(yodkom);
-            Ui.Get<RadComboBox>(yodkom, "cboProvince2").SelectedIndex = Ui.Get<RadComboBox>(yodkom, "cboProvince2").Items.Count - 1;
-            Ui.Get<RadComboBox>(yodkom, "scboAmphur").SelectedIndex = Ui.Get<RadComboBox>(yodkom, "scboAmphur").Items.Count - 1;
+            PickLast(Ui.Get<RadComboBox>(yodkom, "cboProvince2"));
+            PickLast(Ui.Get<RadComboBox>(yodkom, "scboAmphur"));
             Assert.NotEmpty(Printed(() => Ui.Call(yodkom, "button1_Click", null, EventArgs.Empty)));
             yodkom.Close();
         }

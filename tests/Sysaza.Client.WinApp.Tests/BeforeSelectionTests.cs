@@ -1,0 +1,257 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using Sysaza.Client.WinApp.BeforeSelection;
+using Sysaza.Client.WinApp.Exceptional.WorkingForms;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Sysaza.Client.WinApp.Tests
+{
+    /// <summary>
+    /// Pre-selection (menu 05) and its exceptions, opened from the main window as the program does, on the
+    /// rows of tests/data/beforeselection.sql (user 1600000000900, Dusit district 1002 of Bangkok, province 10).
+    /// </summary>
+    [Collection("ui"), CloseForms]
+    public class BeforeSelectionTests
+    {
+        static readonly DateTime ListDay = new DateTime(2021, 4, 1), NumberDay = new DateTime(2021, 6, 1);
+
+        static FormBeforeSelectionMain Menu(string user = "1600000000900")
+        {
+            General.Common.Profiles = new General.UserProfiles { UserName = user, Unit = "2", ProvinceId = 10, DistrictId = 1002 };
+            var dash = new FormDashboard("user");
+            dash.Show();
+            var button = Ui.Get<Control>(dash, "flowMenu").Controls.OfType<Button>().Single(b => b.Text == "ระบบงานก่อนการตรวจเลือก");
+            Assert.True(button.Enabled);
+            button.PerformClick();
+            Application.DoEvents();
+            return Application.OpenForms.OfType<FormBeforeSelectionMain>().Last();
+        }
+
+        // Runs the menu's handler; each modal form it opens gets the step given for its type, or fill when it
+        // is a T (run once the form is up, then the form is closed); any other is closed.
+        static List<string> Through<T>(Form menu, string handler, Dictionary<Type, Action<Form>> steps, Action<T> fill) where T : Form
+        {
+            Exception failure = null;
+            var seen = Ui.Run(() => Ui.Call(menu, handler, null, EventArgs.Empty), f =>
+            {
+                Action<Form> step;
+                if (!steps.TryGetValue(f.GetType(), out step)) step = f is T ? (Action<Form>)(g => fill((T)g)) : null;
+                if (step == null) { f.Close(); return; }
+                f.BeginInvoke((Action)(() =>
+                {
+                    try { step(f); }
+                    catch (Exception e) { failure = failure ?? e; }
+                    finally { if (!f.IsDisposed) f.Close(); }
+                }));
+            }, DialogResult.Yes);
+            if (failure != null) throw new Exception("in " + typeof(T).Name + " after " + string.Join(" | ", seen), failure);
+            return seen;
+        }
+
+        static Action<Form> Click(string handler)
+        {
+            return f => Ui.Call(f, handler, null, EventArgs.Empty);
+        }
+
+        static Dictionary<Type, Action<Form>> Steps(Type type = null, Action<Form> step = null)
+        {
+            var steps = new Dictionary<Type, Action<Form>>();
+            if (type != null) steps[type] = step;
+            return steps;
+        }
+
+        // The rows of the report in the last viewer opened; closes the viewers.
+        static List<object> Printed()
+        {
+            var viewers = Application.OpenForms.OfType<Registration.frmReportViewer>().ToList();
+            Assert.NotEmpty(viewers);
+            var rows = ((IEnumerable)((ReportDocument)viewers.Last().cryReportViewer.ReportSource).DataSource).Cast<object>().ToList();
+            viewers.ForEach(v => v.Close());
+            return rows;
+        }
+
+        static string V(object row, string name)
+        {
+            return Convert.ToString(row.GetType().GetProperty(name).GetValue(row));
+        }
+
+        static List<string> Column(RadGridView grid, int cell)
+        {
+            return grid.Rows.Select(r => Convert.ToString(r.Cells[cell].Value)).ToList();
+        }
+
+        static SELECTION Selection(string id, string type, DateTime day)
+        {
+            return new MyConnection().SELECTIONs.SingleOrDefault(s => s.IDENTIFICATIONNUMBER == id && s.PERSONTYPE == type && s.SELECTIONDATE == day);
+        }
+
+        [Fact]
+        public void MenuEnablesOnlyTheGrantedButtons()
+        {
+            var menu = Menu("1600000000901");
+            var enabled = new[] { "ButtonSetTarget", "ButtonException", "ButtonPrint", "radButton10" }.Select(b => Ui.Get<Control>(menu, b).Enabled);
+            Assert.Equal(new[] { false, true, false, false }, enabled);
+        }
+
+        [Fact]
+        public void SD14CountsTheMenReaching21AndTheirExceptions()
+        {
+            var seen = Through<FrmSD14>(Menu(), "ButtonSetTarget_Click", Steps(typeof(FrmMenu_wanted), Click("radButton1_Click")), f =>
+            {
+                Ui.Get<RadComboBox>(f, "cboYear").SelectedValue = "2021";
+                Ui.Get<RadComboBox>(f, "cboProvince").SelectedValue = 10L;
+                Ui.Get<RadioButton>(f, "radioButton1").Checked = true;
+                Ui.Call(f, "button1_Click", null, EventArgs.Empty);
+            });
+            Assert.Empty(seen);
+            var row = Printed().First();
+            Assert.Equal(new[] { "10", "3", "1", "1", "1", "2", "2", "1" },
+                new[] { "CENSUSCITY", "aAmountAcc", "aAmountEx", "aEx14_1", "aEx27_2", "aExTotal", "TolAmountAcc", "eAmountAcc" }.Select(n => V(row, n)));
+        }
+
+        [Fact]
+        public void SD15CountsTheMenOfTwentyByDistrict()
+        {
+            var seen = Through<FrmMenu_wanted>(Menu(), "ButtonSetTarget_Click", Steps(), f => Ui.Call(f, "radButton3_Click", null, EventArgs.Empty));
+            var sd15 = Application.OpenForms.OfType<FrmMenu_SD15>().Last();
+            seen.AddRange(Ui.Run(() => Ui.Call(sd15, "button1_Click", null, EventArgs.Empty)));
+            sd15.Close();
+            Assert.Empty(seen);
+            var row = Printed().Single(r => V(r, "CENSUSDISTRICT") == "ดุสิต");
+            Assert.Equal("1", V(row, "NormalPeople"));
+        }
+
+        // FrmChangAccPerson (the pre-selection menu's radButton6_Click; no button raises it) for type 1 of
+        // the list day on the left and type 2 of the same day and team on the right.
+        static void SD16Lists(FrmChangAccPerson f)
+        {
+            Ui.Get<DateTimePicker>(f, "dateTimePicker1").Value = ListDay;
+            Ui.Get<DateTimePicker>(f, "dateTimePicker2").Value = ListDay;
+            var team = Ui.Get<RadComboBox>(f, "radComboBox5");
+            team.SelectedIndex = -1;
+            team.SelectedIndex = 0;
+            Ui.Get<RadComboBox>(f, "radComboBox1").SelectedValue = 1L;
+            Ui.Get<RadComboBox>(f, "radComboBox2").SelectedValue = 2L;
+        }
+
+        [Fact]
+        public void SD16ListPagesBySeven()
+        {
+            List<string> first = null, next = null;
+            var seen = Through<FrmChangAccPerson>(Menu(), "radButton6_Click", Steps(), f =>
+            {
+                SD16Lists(f);
+                var left = Ui.Get<RadGridView>(f, "radGridView1");
+                first = Column(left, 1);
+                Ui.Call(f, "btnNext_Click", null, EventArgs.Empty);
+                next = Column(left, 1);
+            });
+            Assert.Empty(seen);
+            Assert.Equal(7, first.Count);
+            Assert.Equal(new[] { "1600000000018" }, next);
+        }
+
+        [Fact]
+        public void SD16MovesPeopleToAnotherAccountAndBack()
+        {
+            List<string> moved = null, back = null;
+            var seen = Through<FrmChangAccPerson>(Menu(), "radButton6_Click", Steps(), f =>
+            {
+                SD16Lists(f);
+                var left = Ui.Get<RadGridView>(f, "radGridView1");
+                var right = Ui.Get<RadGridView>(f, "radGridView2");
+                foreach (int i in new[] { 1, 2 })
+                {
+                    Ui.Call(f, "radGridView1_CellClick", left, new GridViewCellEventArgs(left.Rows[i], null));
+                    Ui.Call(f, "button1_Click", null, EventArgs.Empty);
+                }
+                moved = Column(right, 1);
+                Ui.Call(f, "radGridView2_CellClick", right, new GridViewCellEventArgs(right.Rows[1], null));
+                Ui.Call(f, "button2_Click", null, EventArgs.Empty);
+                back = Column(right, 1);
+            });
+            Assert.Equal(3, seen.Count(m => m.Contains("ต้องการย้ายบุคคลนี้")));
+            Assert.Equal(new[] { "1600000000019", "1600000000012", "1600000000013" }, moved);
+            Assert.Equal(new[] { "1600000000019", "1600000000013" }, back);
+            Assert.Null(Selection("1600000000012", "2", ListDay));
+            Assert.Equal(2L, Selection("1600000000013", "2", ListDay).SD16NO);
+            Assert.Equal("ย้ายไป บัญชีคนขาด", Selection("1600000000013", "1", ListDay).NOTED);
+        }
+
+        [Fact]
+        public void SD43NumbersTheDayInBookAndPrintsAnnexN()
+        {
+            List<string> numbers = null;
+            var steps = Steps(typeof(FrmMenu_SD43), Click("radButton9_Click"));
+            steps[typeof(FrmBookNoSD43)] = book =>
+            {
+                Ui.Get<RadTextBox>(book, "txtBookNo").Text = "7";
+                Ui.Call(book, "btnSave_Click", null, EventArgs.Empty);
+            };
+            var seen = Through<FrmSD43>(Menu(), "radButton10_Click", steps, f =>
+            {
+                Ui.Get<DateTimePicker>(f, "dateTimePicker1").Value = NumberDay;
+                Ui.Get<RadComboBox>(f, "radComboBox2").SelectedValue = 1L;
+                Ui.Call(f, "button1_Click", null, EventArgs.Empty);
+                numbers = Column(Ui.Get<RadGridView>(f, "radGridView2"), 5);
+                Ui.Call(f, "button13_Click", null, EventArgs.Empty);
+            });
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "1", "2", "3" }, numbers);
+            Assert.Equal(7L, Selection("1600000000023", "1", NumberDay).SD43BOOKNO);
+            var row = Printed().Single();
+            Assert.Equal(new[] { "7", "1", "3", "บัญชีประเภท 1", "กรุงเทพมหานคร" },
+                new[] { "TangPenlemtee", "TangPenChabubTee", "ToChabubTee", "TypeAcc", "Province" }.Select(n => V(row, n)));
+        }
+
+        [Fact]
+        public void Section27_4IsAddedListedFoundAndDeleted()
+        {
+            const string id = "1600000000031";
+            List<string> added = null, area = null, found = null;
+            var seen = Through<FormException27_4>(Menu(), "ButtonException_Click", Steps(typeof(FormExceptionMain), Click("btn27_4_Click")), f =>
+            {
+                Ui.Get<RadTextBox>(f, "txtIDCardNo").Text = id;
+                Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Equal("สามสิบเอ็ด", Ui.Get<RadTextBox>(f, "txtName").Text);
+                Ui.Get<RadTextBox>(f, "txtBookNumber").Text = "กห 0461/1";
+                Ui.Get<RadTextBox>(f, "txtTitle").Text = "ลาบวช";
+                Ui.Call(f, "btnAdd_Click", null, EventArgs.Empty);
+                added = Column(Ui.Get<RadGridView>(f, "radGridView1"), 4);
+                Ui.Get<RadComboBox>(f, "searchProvince").SelectedValue = 10L;
+                Ui.Get<DateTimePicker>(f, "searchDtp1").Value = DateTime.Today;
+                Ui.Get<DateTimePicker>(f, "searchDtp2").Value = DateTime.Today;
+                Ui.Call(f, "btnSearchData_Click", null, EventArgs.Empty);
+                area = Column(Ui.Get<RadGridView>(f, "radGridView3"), 4);
+                Ui.Get<RadTextBox>(f, "stxtIDCardNo").Text = id;
+                Ui.Call(f, "sbtnSearch_Click", null, EventArgs.Empty);
+                var grid = Ui.Get<RadGridView>(f, "radGridView2");
+                found = Column(grid, 5);
+                grid.Rows[0].Cells[0].Value = true;
+                Ui.Call(f, "sbtnDelete_Click", null, EventArgs.Empty);
+            });
+            Assert.Contains(id, added);
+            Assert.Equal(new[] { id }, area);
+            Assert.Equal(new[] { id }, found);
+            Assert.Empty(seen.Where(m => m.Contains("ผิดพลาด") || m.Contains("ไม่สามารถ")));
+            Assert.Empty(new MyConnection().EXCEPTIONALs.Where(e => e.IDENTIFICATIONNUMBER == id).ToList());
+        }
+
+        [Fact]
+        public void SD16MenuReachesThePrintAndTheHeadcount()
+        {
+            var menu = Menu();
+            var opened = new List<string>();
+            foreach (var button in new[] { "radButton1_Click", "radButton6_Click" })
+            {
+                Assert.Empty(Through<Form>(menu, "ButtonPrint_Click", Steps(typeof(FrmMenu_SD16), Click(button)), f => opened.Add(f.GetType().Name)));
+            }
+            Assert.Equal(new[] { "FrmMenuPrintSD16", "FrmMenuPrintYodkom" }, opened);
+        }
+    }
+}
