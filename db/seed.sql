@@ -175,3 +175,10 @@ INSERT INTO "TBL_INSIGNIum" ("ID", "INSIGNIA_NAME", "INSIGNIA_LEVEL") VALUES (1,
 -- Account types of the SD16 lists (SELECTION.PERSONTYPE 1 to 5); the names are placeholders.
 INSERT INTO "SELECTION_ACCTYPE" ("ACCTYPE_ID", "ACCTYPE_NAME") VALUES
   (1, 'บัญชีประเภท 1'), (2, 'บัญชีประเภท 2'), (3, 'บัญชีประเภท 3'), (4, 'บัญชีประเภท 4'), (5, 'บัญชีประเภท 5');
+
+-- Armed-force sections, duties and army regions that the selection screens list.
+INSERT INTO "SELECTION_SECTION" ("SECTION_ID", "SECTION_NAME", "SECTION_LONGNAME") VALUES
+  (1, 'ทบ.', 'กองทัพบก'), (2, 'ทร.', 'กองทัพเรือ'), (3, 'ทอ.', 'กองทัพอากาศ');
+INSERT INTO "SELECTION_DUTY" ("DUTY_ID", "DUTY_NAME", "SECTION_ID") VALUES (1, 'ทหารราบ', 1), (3, 'ทหารเรือ', 2);
+INSERT INTO "MILITARY" ("MILITARY_ID", "MILITARY_NAME", "MILITARY_SHORTNAME") VALUES (3, 'กองทัพภาคที่ 3', 'ทภ.3');
+UPDATE "PROVINCE" SET "MILITARY_ID" = 3 WHERE "PROVINCE_CID" = 50;

@@ -16,7 +16,7 @@ fi
 PSQL="psql -h 127.0.0.1 -U postgres -q -v ON_ERROR_STOP=1"
 $PSQL -tc "SELECT 1 FROM pg_roles WHERE rolname='sysaza'" postgres | grep -q 1 || \
   $PSQL -c "CREATE ROLE sysaza LOGIN PASSWORD 'sysaza'" postgres
-$PSQL -c "DROP DATABASE IF EXISTS $DB" postgres
+$PSQL -c "DROP DATABASE IF EXISTS $DB WITH (FORCE)" postgres
 $PSQL -c "CREATE DATABASE $DB OWNER sysaza ENCODING 'UTF8' TEMPLATE template0" postgres
 for f in db/schema.sql db/seed.sql "$@"; do $PSQL -U sysaza -f "$f" "$DB"; done
 echo "database $DB ready on 127.0.0.1:5432"

@@ -164,6 +164,7 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Empty(Run(() => TypeId(d, "3100000000021")));
             Assert.Equal("ชายไทยแสดงตนแล้ว", C<Control>(d, "lblPidSd44Status").Text);
             C<Control>(d, "txtFNameSd44").Text = "สมปองใหม่";
+            Assert.Empty(Run(() => Ui.Call(d, "btnEvidence_Click", null, null), f => Ui.Call(f, "btnSave_Click", null, null)));
             Assert.Contains(SaveSd44(d), m => m.Contains("บันทึกข้อมูลแบบ สด.44"));
             Assert.Equal("สมปองใหม่", Person("3100000000021").FIRSTNAME);
             Assert.Single(new MyConnection().REGISTRATIONs.Where(r => r.IDENTIFICATIONNUMBER == "3100000000021").ToList());
@@ -226,7 +227,7 @@ namespace Sysaza.Client.WinApp.Tests
         {
             var d = OpenDetails(out var work);
             FillSd44(d, "3100000000080", "สมหวัง", 17);
-            Assert.True(C<Control>(d, "btnRep").Enabled, "btnRep off: age " + C<Control>(d, "txtAge").Text + " panel " + C<Control>(d, "btnRep").Parent.Enabled);
+            Assert.True(C<Control>(d, "btnRep").Enabled, "btnRep off: work " + work.Enabled + " form " + d.Enabled + " pages " + C<Control>(d, "pgViewMain").Enabled + " page " + C<Control>(d, "pgViewMain").Controls[0].Enabled + " panel " + C<Control>(d, "btnRep").Parent.Enabled);
             Assert.Empty(Run(() => Ui.Call(d, "btnRep_Click", null, null), f =>
             {
                 Assert.IsType<FormOtherCome>(f);

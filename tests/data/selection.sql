@@ -1,14 +1,5 @@
 -- Selection day (issues 12 and 13): team 'ชุด 51' of Chiang Mai (province 50, district 5001) selects on
 -- 2019-03-02 at the district office. Ids 5000-5999, identification numbers 15000000000xx.
--- Lookups the selection screens list (account types, sections, duties, army regions): they belong in the seed.
-INSERT INTO "SELECTION_ACCTYPE" ("ACCTYPE_ID", "ACCTYPE_NAME") VALUES
-  (1, 'บัญชี 1'), (2, 'บัญชี 2'), (3, 'บัญชี 3'), (4, 'บัญชี 4'), (5, 'บัญชี 5') ON CONFLICT DO NOTHING;
-INSERT INTO "SELECTION_SECTION" ("SECTION_ID", "SECTION_NAME", "SECTION_LONGNAME") VALUES
-  (1, 'ทบ.', 'กองทัพบก'), (2, 'ทร.', 'กองทัพเรือ'), (3, 'ทอ.', 'กองทัพอากาศ') ON CONFLICT DO NOTHING;
-INSERT INTO "SELECTION_DUTY" ("DUTY_ID", "DUTY_NAME", "SECTION_ID") VALUES
-  (1, 'ทหารราบ', 1), (3, 'ทหารเรือ', 2) ON CONFLICT DO NOTHING;
-INSERT INTO "MILITARY" ("MILITARY_ID", "MILITARY_NAME", "MILITARY_SHORTNAME") VALUES (3, 'กองทัพภาคที่ 3', 'ทภ.3') ON CONFLICT DO NOTHING;
-UPDATE "PROVINCE" SET "MILITARY_ID" = 3 WHERE "PROVINCE_CID" = 50 AND "MILITARY_ID" IS NULL;
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
   (5001, 5001, 'ชุด 51', 50, 5001, 500101, '2019-03-02');
 INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID") VALUES
