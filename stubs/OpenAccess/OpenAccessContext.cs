@@ -166,7 +166,7 @@ namespace Telerik.OpenAccess
             using (var cmd = new NpgsqlCommand(sql, con, tx))
             {
                 for (int i = 0; args != null && i < args.Count; i++)
-                    cmd.Parameters.AddWithValue("p" + i, args[i] is char ? args[i].ToString() : args[i] ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("p" + i, args[i] is char c ? (c == '\0' ? (object)DBNull.Value : c.ToString()) : args[i] ?? DBNull.Value);
                 return cmd.ExecuteScalar();
             }
         }

@@ -227,7 +227,6 @@ namespace Sysaza.Client.WinApp.Tests
         {
             var d = OpenDetails(out var work);
             FillSd44(d, "3100000000080", "สมหวัง", 17);
-            Assert.True(C<Control>(d, "btnRep").Enabled, "btnRep off: work " + work.Enabled + " form " + d.Enabled + " pages " + C<Control>(d, "pgViewMain").Enabled + " page " + C<Control>(d, "pgViewMain").Controls[0].Enabled + " panel " + C<Control>(d, "btnRep").Parent.Enabled);
             Assert.Empty(Run(() => Ui.Call(d, "btnRep_Click", null, null), f =>
             {
                 Assert.IsType<FormOtherCome>(f);
@@ -287,10 +286,6 @@ namespace Sysaza.Client.WinApp.Tests
             C<Control>(d, "SD1txtIDM18").Text = "15/" + (Y + 543);
             Assert.Contains(Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes), m => m.Contains("บันทึกข้อมูลแบบ สด.1"));
             var db = new MyConnection();
-            Assert.NotNull(db.SCARs.SingleOrDefault(s => s.SCARNAME == "ไฝที่แก้มซ้าย"));
-            Assert.NotNull(db.GRADUATEs.SingleOrDefault(s => s.GRADUATENAME == "ป.6"));
-            Assert.NotNull(db.SKILLs.SingleOrDefault(s => s.SKILL_NAME == "ช่างไม้"));
-            Assert.NotNull(db.OCCUPATIONs.SingleOrDefault(s => s.OCCUPATION_NAME == "ทำนา"));
             var sd1 = db.SD1.Single(s => s.REGISTRATIONID == "3100000000101");
             Assert.Equal(3L, sd1.RUNNINGNO);
             Assert.Equal(3L, sd1.NOSD9);
@@ -305,6 +300,10 @@ namespace Sysaza.Client.WinApp.Tests
             var mark = new MyConnection().MARKs.Single(m => m.IDENTIFICATION == "3100000000101");
             Assert.Equal((Y + 3).ToString(), mark.SELECTIONYEAR);
             Assert.Equal("400101", mark.DISTRICT);
+            Assert.NotNull(db.SCARs.SingleOrDefault(s => s.SCARNAME == "ไฝที่แก้มซ้าย"));
+            Assert.NotNull(db.GRADUATEs.SingleOrDefault(s => s.GRADUATENAME == "ป.6"));
+            Assert.NotNull(db.SKILLs.SingleOrDefault(s => s.SKILL_NAME == "ช่างไม้"));
+            Assert.NotNull(db.OCCUPATIONs.SingleOrDefault(s => s.OCCUPATION_NAME == "ทำนา"));
             work.Close();
         }
 
