@@ -178,22 +178,22 @@ namespace Sysaza.Client.WinApp.General
                 // Age counts only the calendar years, with no birthday adjustment. For example,
                 // born Dec 2005 and reporting Jan 2024 gives 19.
                 context_ex.Age = Common.ArabicToThai((item.sd44.REPORTTODATETIME.Value.Year - item.sd44.BIRTHDATE.Value.Year).ToString());
-                // The code columns are converted with Convert.ToInt64 before lookup. A null gives
-                // 0, and non-numeric text throws FormatException. When no row matches,
+                // SD1 keeps the names of the education and the flaw (the registration screen saves
+                // the combo text), so they are looked up by name. When no row matches,
                 // FirstOrDefault yields null.
-                long graduate = Convert.ToInt64(item.sd1.EDUCATION);
+                string graduate = item.sd1.EDUCATION;
                 var EDUCATION_Table = from edu in new MyConnection().GRADUATEs
-                                      where edu.GRADUATECD == graduate
+                                      where edu.GRADUATENAME == graduate
                                       select edu.GRADUATENAME;
 
                 context_ex.EDUCATION = Common.ArabicToThai(EDUCATION_Table.FirstOrDefault());
                         
                 context_ex.SKILL =Common.GETSKILL( item.sd1.SKILL);
                 context_ex.FATHERNATIONALITY = item.sd1.FATHERNATIONALITY;
-                long flaw = Convert.ToInt64(item.sd1.FLAW);
+                string flaw = item.sd1.FLAW;
 
                 var flaw_Table = from f1 in new MyConnection().SCARs
-                                 where f1.SCARCD == flaw
+                                 where f1.SCARNAME == flaw
                                  select f1.SCARNAME;
                 context_ex.FLAW = flaw_Table.FirstOrDefault();
 
