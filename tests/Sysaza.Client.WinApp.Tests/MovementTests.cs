@@ -38,6 +38,12 @@ namespace Sysaza.Client.WinApp.Tests
             seen.AddRange(Ui.Run(() => Ui.Call(form, handler, args.Length == 0 ? new object[] { null, null } : args), onModal));
         }
 
+        /// <summary>Windows shown modally stay undisposed after closing; under Mono their finalizers fail at exit.</summary>
+        static void Dispose(IEnumerable<Form> forms)
+        {
+            foreach (Form f in forms) f.Dispose();
+        }
+
         static List<string> Column(RadGridView grid, int cell)
         {
             return grid.Rows.Select(r => Convert.ToString(r.Cells[cell].Value)).ToList();
@@ -122,6 +128,7 @@ namespace Sysaza.Client.WinApp.Tests
             };
             Click(seen, main, "ButtonMoveInApprove_Click", handle);
             main.Close();
+            Dispose(done);
             var reports = Reports();
 
             Assert.Contains("1-1001-00000-90-1", listed);
@@ -146,13 +153,16 @@ namespace Sysaza.Client.WinApp.Tests
             var main = OpenMain();
             Assert.True(Ui.Get<RadButton>(main, "ButtonRegistration").Enabled);
             List<string> names = null, moveTo = null, statuses = null, seen = new List<string>();
+            var done = new List<Form>();
             Click(seen, main, "ButtonRegistration_Click", f =>
             {
+                done.Add(f);
                 var grid = Ui.Get<RadGridView>(f, "grdListMoveOut");
                 names = Column(grid, 1); moveTo = Column(grid, 2); statuses = Column(grid, 3);
                 f.Close();
             });
             main.Close();
+            Dispose(done);
             int i = names.IndexOf("ชูใจ ออกไป");
             Assert.True(i >= 0);
             Assert.Contains("ดุสิต", moveTo[i]);
@@ -179,6 +189,7 @@ namespace Sysaza.Client.WinApp.Tests
             };
             Click(seen, main, "ButtonMoveInApprove_Click", handle);
             main.Close();
+            Dispose(done);
             var reports = Reports();
             Assert.Empty(seen);
             Assert.Equal(3, reports.Count);
@@ -254,12 +265,15 @@ namespace Sysaza.Client.WinApp.Tests
 
             string photo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tmove-photo.bmp");
             using (var bmp = new System.Drawing.Bitmap(30, 40)) bmp.Save(photo, System.Drawing.Imaging.ImageFormat.Bmp);
+            var done = new List<Form> { f };
             Click(seen, f, "btnBrowse_Click", d =>
             {
+                done.Add(d);
                 All(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = photo;
                 All(d).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
             });
             f.Close();
+            Dispose(done);
             Assert.Equal(new System.IO.FileInfo(photo).Length, new MyConnection().H_PICTUREs.Single(h => h.IDENTIFICATION == id).PICTURE.Length);
             Assert.DoesNotContain(seen, m => m.Contains("ไม่สามารถ") || m.Contains("ไม่มีข้อมูล") || m.Contains("กรุณา"));
         }
