@@ -14,6 +14,20 @@ namespace Sysaza.Client.WinApp.General
     /// </summary>
     public static class mCommon
     {
+        /// <summary>
+        /// The table binders' shape: a list with rows gets a blank entry first (id 0) and is bound with its
+        /// display and value members; an empty list leaves the combo as it is.
+        /// </summary>
+        private static void BindWithBlank<T>(RadComboBox comboBox, List<T> rows, T blank, string display, string value)
+        {
+            if (rows.Count > 0)
+            {
+                rows.Insert(0, blank);
+                comboBox.DataSource = rows;
+                comboBox.DisplayMember = display;
+                comboBox.ValueMember = value;
+            }
+        }
         private static void BindNo(RadComboBox comboBox, IEnumerable<SD2> rows)
         {
             comboBox.DisplayMember = "WrittenDate";
@@ -81,14 +95,7 @@ namespace Sysaza.Client.WinApp.General
         }
         public static void GetPositionLongName_Team(MyConnection connection, RadComboBox comboBox)
         {
-            List<POSITIONTEAMSELECTION> grades = connection.POSITIONTEAMSELECTIONs.ToList();
-            if (grades.Count > 0)
-            {
-                grades.Insert(0, new POSITIONTEAMSELECTION { POSITIONTEAM_ID = 0, POSITIONTEAM_NAME = "" });
-                comboBox.DataSource = grades;
-                comboBox.DisplayMember = "POSITIONTEAM_NAME";
-                comboBox.ValueMember = "POSITIONTEAM_ID";
-            }
+            BindWithBlank(comboBox, connection.POSITIONTEAMSELECTIONs.ToList(), new POSITIONTEAMSELECTION { POSITIONTEAM_ID = 0, POSITIONTEAM_NAME = "" }, "POSITIONTEAM_NAME", "POSITIONTEAM_ID");
         }
         /// <summary>
         /// Sets army, MTB and JTB of the province and writes the start of its team id (army,
@@ -107,36 +114,15 @@ namespace Sysaza.Client.WinApp.General
         #region section, duty, send-help, knowledge
         public static void GetSection(MyConnection connection, RadComboBox comboBox)
         {
-            List<SELECTION_SECTION> sections = connection.SELECTION_SECTIONs.ToList();
-            if (sections.Count > 0)
-            {
-                sections.Insert(0, new SELECTION_SECTION { SECTION_ID = 0, SECTION_NAME = "" });
-                comboBox.DataSource = sections;
-                comboBox.DisplayMember = "SECTION_NAME";
-                comboBox.ValueMember = "SECTION_ID";
-            }
+            BindWithBlank(comboBox, connection.SELECTION_SECTIONs.ToList(), new SELECTION_SECTION { SECTION_ID = 0, SECTION_NAME = "" }, "SECTION_NAME", "SECTION_ID");
         }
         public static void GetSendHelp(MyConnection connection, RadComboBox comboBox)
         {
-            List<SELECTION_SENDHELP> sends = connection.SELECTION_SENDHELPs.ToList();
-            if (sends.Count > 0)
-            {
-                sends.Insert(0, new SELECTION_SENDHELP { JTB_ID = 0, JTB_NAME = "" });
-                comboBox.DataSource = sends;
-                comboBox.DisplayMember = "JTB_NAME";
-                comboBox.ValueMember = "JTB_ID";
-            }
+            BindWithBlank(comboBox, connection.SELECTION_SENDHELPs.ToList(), new SELECTION_SENDHELP { JTB_ID = 0, JTB_NAME = "" }, "JTB_NAME", "JTB_ID");
         }
         public static void GetKnowLedge(MyConnection connection, RadComboBox comboBox)
         {
-            List<SELECTION_KNOWLEDGE> knowledge = connection.SELECTION_KNOWLEDGEs.ToList();
-            if (knowledge.Count > 0)
-            {
-                knowledge.Insert(0, new SELECTION_KNOWLEDGE { ID = 0, DESCRIPTION = "" });
-                comboBox.DataSource = knowledge;
-                comboBox.DisplayMember = "DESCRIPTION";
-                comboBox.ValueMember = "ID";
-            }
+            BindWithBlank(comboBox, connection.SELECTION_KNOWLEDGEs.ToList(), new SELECTION_KNOWLEDGE { ID = 0, DESCRIPTION = "" }, "DESCRIPTION", "ID");
         }
         /// <summary>
         /// One entry per red-label quota of the day, as FrmApprove.BindcboAgreeiN: value is
@@ -169,14 +155,7 @@ namespace Sysaza.Client.WinApp.General
         #region account type
         public static void BindACCSelect(MyConnection connection, RadComboBox comboBox)
         {
-            List<SELECTION_ACCTYPE> res = connection.SELECTION_ACCTYPEs.ToList();
-            if (res.Count > 0)
-            {
-                res.Insert(0, new SELECTION_ACCTYPE { ACCTYPE_ID = 0, ACCTYPE_NAME = "" });
-                comboBox.DataSource = res;
-                comboBox.DisplayMember = "ACCTYPE_NAME";
-                comboBox.ValueMember = "ACCTYPE_ID";
-            }
+            BindWithBlank(comboBox, connection.SELECTION_ACCTYPEs.ToList(), new SELECTION_ACCTYPE { ACCTYPE_ID = 0, ACCTYPE_NAME = "" }, "ACCTYPE_NAME", "ACCTYPE_ID");
         }
         public static void BindCboType(RadComboBox comboBox)
         {
@@ -190,25 +169,11 @@ namespace Sysaza.Client.WinApp.General
         #region army, MTB, JTB, province
         public static void mGETMILITARYshortName(MyConnection connection, RadComboBox comboBox)
         {
-            List<MILITARY> army = connection.MILITARies.ToList();
-            if (army.Count > 0)
-            {
-                army.Insert(0, new MILITARY { MILITARY_ID = 0, MILITARY_SHORTNAME = "" });
-                comboBox.DataSource = army;
-                comboBox.DisplayMember = "MILITARY_SHORTNAME";
-                comboBox.ValueMember = "MILITARY_ID";
-            }
+            BindWithBlank(comboBox, connection.MILITARies.ToList(), new MILITARY { MILITARY_ID = 0, MILITARY_SHORTNAME = "" }, "MILITARY_SHORTNAME", "MILITARY_ID");
         }
         public static void BindMTB(MyConnection connection, RadComboBox comboBox)
         {
-            List<MTB> mtb = connection.MTBs.ToList();
-            if (mtb.Count > 0)
-            {
-                mtb.Insert(0, new MTB { MTB_ID = 0, MTB_NAME = "" });
-                comboBox.DataSource = mtb;
-                comboBox.DisplayMember = "MTB_NAME";
-                comboBox.ValueMember = "MTB_ID";
-            }
+            BindWithBlank(comboBox, connection.MTBs.ToList(), new MTB { MTB_ID = 0, MTB_NAME = "" }, "MTB_NAME", "MTB_ID");
         }
         /// <summary>Every JTB once, as FrmStartSelection.BindJTB (without its army filter).</summary>
         public static void BindJTB(MyConnection connection, RadComboBox comboBox)
