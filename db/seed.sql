@@ -172,6 +172,13 @@ INSERT INTO "DB_SALARY" ("ID", "SALARYLEVEL", "SALARYCLASS", "SALARY") VALUES
   (1, '1', '1', '15000'), (2, '1', '2', '16000'), (3, '2', '1', '20000'), (4, '2', '2', '21500');
 INSERT INTO "TBL_INSIGNIum" ("ID", "INSIGNIA_NAME", "INSIGNIA_LEVEL") VALUES (1, 'ช้างเผือก', '3'), (2, 'มงกุฎไทย', '3');
 
+-- Registration (issue 8): the pick lists of the SD1 page (scar, schooling, skill, occupation); a text typed
+-- there that is not listed is added as the next code.
+INSERT INTO "SCAR" ("SCARCD", "SCARNAME") VALUES (1, 'ไม่มี');
+INSERT INTO "GRADUATE" ("GRADUATECD", "GRADUATENAME") VALUES (1, 'ม.3');
+INSERT INTO "SKILL" ("ID", "SKILL_NAME") VALUES (1, 'ขับรถ');
+INSERT INTO "OCCUPATION" ("ID", "OCCUPATION_NAME") VALUES (1, 'รับจ้าง');
+
 -- Account types of the SD16 lists (SELECTION.PERSONTYPE 1 to 5); the names are placeholders.
 INSERT INTO "SELECTION_ACCTYPE" ("ACCTYPE_ID", "ACCTYPE_NAME") VALUES
   (1, 'บัญชีประเภท 1'), (2, 'บัญชีประเภท 2'), (3, 'บัญชีประเภท 3'), (4, 'บัญชีประเภท 4'), (5, 'บัญชีประเภท 5');

@@ -11,7 +11,7 @@ if [ ! -d "$PGDATA" ]; then
   su postgres -c "$PGBIN/initdb -D $PGDATA -U postgres -A trust" > /dev/null
 fi
 if ! su postgres -c "$PGBIN/pg_ctl -D $PGDATA status" > /dev/null 2>&1; then
-  su postgres -c "$PGBIN/pg_ctl -D $PGDATA -l $PGDATA/log -o '-h 127.0.0.1 -p 5432 -k /tmp' -w start" > /dev/null
+  su postgres -c "$PGBIN/pg_ctl -D $PGDATA -l $PGDATA/log -o '-h 127.0.0.1 -p 5432 -k /tmp' -w start" > /dev/null 3>&-
 fi
 PSQL="psql -h 127.0.0.1 -U postgres -q -v ON_ERROR_STOP=1"
 $PSQL -tc "SELECT 1 FROM pg_roles WHERE rolname='sysaza'" postgres | grep -q 1 || \

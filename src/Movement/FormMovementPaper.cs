@@ -33,7 +33,6 @@ namespace Sysaza.Client.WinApp.Movement
             // ToString().
             frmdetail.setPaper(txtPaperIDNO.Text, dtpIssuedDate.Value, txtPaperIssuedPlace.Text, sd9no.Text, sd9lem.Text, dtpsd9.Value, sd9year.Text, this.sd9scar.SelectedValue.ToString(), this.sd9province.SelectedValue.ToString(), this.sd9amphur.SelectedValue.ToString(), this.sd9district.SelectedValue.ToString(), txtPK14.Text);
             // Hidden rather than closed, so the form and its entries stay available to the caller.
-            this.DialogResult = DialogResult.OK;
             this.Hide();
         }
 

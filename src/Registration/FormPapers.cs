@@ -40,8 +40,9 @@ namespace Sysaza.Client.WinApp.Registration
 
             // The details form writes the ids of the address it shows into Common.smartcard just
             // before it opens this form; the census address starts from them.
+            // The details form hands over the road's code ("" for none).
             Common.BindCboRoad(cboRegistrationThanon);
-            cboRegistrationThanon.Text = registrationThanon;
+            cboRegistrationThanon.SelectedValue = registrationThanon;
             Common.GetChangwat(connection, cboRegistrationChangwat);
             cboRegistrationChangwat.SelectedValue = Common.smartcard.ProvinceId;
             cboRegistrationAumpho.SelectedValue = Common.smartcard.AmphurId;

@@ -71,8 +71,8 @@ namespace Sysaza.Client.WinApp.Selection {
 
 
                 // A selection date before today marks the record as a late entry with 'Y' and the
-                // time of update. A null date or today's date leaves both fields null.
-                if (chkSelectionDate == null) {
+                // time of update. A null or empty date or today's date leaves both fields null.
+                if (string.IsNullOrEmpty(chkSelectionDate)) {
                     dataSelect.MASKLASTUPDATE = null;
                     dataSelect.DATELASTUPDATE = null;
                 } else if (chkSelectionDate == DateTime.Now.ToShortDateString()) {

@@ -236,6 +236,11 @@ namespace Sysaza.Client.WinApp.Selection
             this.radGridView1.Location = new System.Drawing.Point(10, 138);
             this.radGridView1.Size = new System.Drawing.Size(1070, 160);
             this.radGridView1.Name = "radGridView1";
+            this.radGridView1.MasterTemplate.AutoGenerateColumns = false;
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { Name = "Check", HeaderText = "เลือก" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "ID", HeaderText = "ลำดับ สด.1" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "IdCardNo", HeaderText = "เลขประจำตัวประชาชน" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "FirstName", HeaderText = "ชื่อ - สกุล" });
             this.radGridView1.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.radGridView1_CellClick);
             // 
             // radGridView2
@@ -243,6 +248,13 @@ namespace Sysaza.Client.WinApp.Selection
             this.radGridView2.Location = new System.Drawing.Point(10, 298);
             this.radGridView2.Size = new System.Drawing.Size(1070, 160);
             this.radGridView2.Name = "radGridView2";
+            this.radGridView2.MasterTemplate.AutoGenerateColumns = false;
+            this.radGridView2.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { Name = "Check", HeaderText = "เลือก" });
+            this.radGridView2.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "ID", HeaderText = "ลำดับ สด.16" });
+            this.radGridView2.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "IdCardNo", HeaderText = "เลขประจำตัวประชาชน" });
+            this.radGridView2.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "FirstName", HeaderText = "ชื่อ - สกุล" });
+            this.radGridView2.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "NOsd43", HeaderText = "เลข สด.43" });
+            this.radGridView2.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "cheat", HeaderText = "ลำดับ" });
             this.radGridView2.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.radGridView2_CellClick);
             this.radGridView2.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.radGridView2_CellDoubleClick);
             // 
@@ -284,6 +296,7 @@ namespace Sysaza.Client.WinApp.Selection
             this.radioButton4.Size = new System.Drawing.Size(170, 26);
             this.radioButton4.Name = "radioButton4";
             this.radioButton4.Text = "สด.16 ทั้งหมด";
+            this.radioButton4.CheckedChanged += new System.EventHandler(this.radioButton3_CheckedChanged);
             // 
             // radioButton3
             // 

@@ -120,6 +120,7 @@ namespace Sysaza.Client.WinApp.Selection
             // The counters and the tambon list are refreshed before moving on, so they include
             // this save.
             countAllWork();
+            countWork();
             countBlack();
             countSection();
             bindTambon();

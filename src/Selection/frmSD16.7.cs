@@ -115,9 +115,9 @@ namespace Sysaza.Client.WinApp.Selection
 
         private void button2_Click(object sender, EventArgs e)
         {
-            // Starts at 1, so the first row is never checked. RemoveAt shifts the next row into
-            // slot i, and i-- makes the loop read that slot again instead of skipping it.
-            for (int i = 1; i < radGridView2.Rows.Count; i++)
+            // RemoveAt shifts the next row into slot i, and i-- makes the loop read that slot again
+            // instead of skipping it.
+            for (int i = 0; i < radGridView2.Rows.Count; i++)
             {
                 if (Convert.ToBoolean(radGridView2.Rows[i].Cells[0].Value) == true)
                 {

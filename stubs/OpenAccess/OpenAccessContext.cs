@@ -165,8 +165,9 @@ namespace Telerik.OpenAccess
         {
             using (var cmd = new NpgsqlCommand(sql, con, tx))
             {
+                // An empty string or char is written as NULL, as the original Oracle database stores it.
                 for (int i = 0; args != null && i < args.Count; i++)
-                    cmd.Parameters.AddWithValue("p" + i, args[i] is char c ? (c == '\0' ? (object)DBNull.Value : c.ToString()) : args[i] ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("p" + i, args[i] is char c ? (c == '\0' ? (object)DBNull.Value : c.ToString()) : args[i] as string == "" ? DBNull.Value : args[i] ?? DBNull.Value);
                 return cmd.ExecuteScalar();
             }
         }

@@ -63,6 +63,13 @@ namespace Telerik.WinControls.UI
         public string ThemeName { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+        // Hiding a modal form ends its ShowDialog, as on Windows; Mono re-enables the windows it
+        // disabled only when the dialog closes, so the hidden dialog closes with Cancel.
+        protected override void SetVisibleCore(bool value)
+        {
+            if (!value && Modal && DialogResult == DialogResult.None) DialogResult = DialogResult.Cancel;
+            base.SetVisibleCore(value);
+        }
     }
 
     public class RadLabel : Label, ISupportInitialize

@@ -1,6 +1,8 @@
 // Stand-in for Telerik UI for WinForms: drop-down lists on a Windows Forms ComboBox. The list keeps
 // its own items (Text, Value); DataSource (any list or enumerable) with DisplayMember/ValueMember
-// fills them, and items may still be inserted after binding.
+// fills them, and items may still be inserted after binding. SelectedText is the highlighted part of the
+// box's text: all of it once an item is picked from outside (as a user does), none while code binds the
+// list or sets its text.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -70,7 +72,7 @@ namespace Telerik.WinControls.UI
         public new object DataSource
         {
             get { return dataSource; }
-            set
+            set => Quietly(() =>
             {
                 dataSource = value;
                 BeginUpdate();
@@ -87,15 +89,33 @@ namespace Telerik.WinControls.UI
                 pending = first != null && !(first is string || first.GetType().IsPrimitive || first is decimal || first is DateTime)
                     && string.IsNullOrEmpty(displayMember);
                 if (items.Count > 0 && !pending) SelectedIndex = 0;
+            });
+        }
+        bool pending, highlighted;
+        int quiet;   // above 0 while code binds the list or sets the text: nothing is highlighted
+        void Quietly(Action a) { quiet++; try { a(); } finally { quiet--; } }
+        void SelectPending() { if (pending) SelectedIndex = 0; }
+        public new string DisplayMember { get { return displayMember; } set { displayMember = value; Quietly(() => { ReadMembers(); if (!string.IsNullOrEmpty(valueMember)) SelectPending(); }); } }
+        public new string ValueMember { get { return valueMember; } set { valueMember = value; Quietly(() => { ReadMembers(); if (!string.IsNullOrEmpty(displayMember)) SelectPending(); }); } }
+        // A pick from outside of the item that code chose (nothing highlighted) shows its text again and
+        // still raises SelectedIndexChanged.
+        public override int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set
+            {
+                pending = false;
+                bool again = quiet == 0 && value >= 0 && !highlighted && value == base.SelectedIndex;
+                highlighted = quiet == 0 && value >= 0;
+                base.SelectedIndex = items.Count == 0 ? -1 : value;
+                if (!again) return;
+                Quietly(() => base.Text = items[value].ToString());
+                highlighted = true;
+                OnSelectedIndexChanged(EventArgs.Empty);
             }
         }
-        bool pending;
-        void SelectPending() { if (pending) SelectedIndex = 0; }
-        public new string DisplayMember { get { return displayMember; } set { displayMember = value; ReadMembers(); if (!string.IsNullOrEmpty(valueMember)) SelectPending(); } }
-        public new string ValueMember { get { return valueMember; } set { valueMember = value; ReadMembers(); if (!string.IsNullOrEmpty(displayMember)) SelectPending(); } }
-        public override int SelectedIndex { get { return base.SelectedIndex; } set { pending = false; base.SelectedIndex = items.Count == 0 ? -1 : value; } }
-        public override string Text { get { return base.Text; } set { if (!string.IsNullOrEmpty(displayMember)) SelectPending(); base.Text = value; } }
-        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); SelectPending(); }
+        public override string Text { get { return base.Text; } set { highlighted = false; Quietly(() => { if (!string.IsNullOrEmpty(displayMember)) SelectPending(); base.Text = value; }); } }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Quietly(SelectPending); }
 
         static object Field(object row, string member)
         {
@@ -133,10 +153,10 @@ namespace Telerik.WinControls.UI
                 SelectedIndex = found;
             }
         }
-        /// <summary>The text of the selected item ("" when none); set replaces the box's text.</summary>
+        /// <summary>The highlighted text: the chosen item's after a pick, else ""; set replaces the box's text.</summary>
         public new string SelectedText
         {
-            get { return SelectedItem is RadComboBoxItem item ? item.ToString() : string.Empty; }
+            get { return highlighted && SelectedItem is RadComboBoxItem item ? item.ToString() : string.Empty; }
             set { Text = value; }
         }
         public void BeginInit() { }

@@ -106,7 +106,7 @@ namespace Sysaza.Client.WinApp.Tests
                 else if (f is FormMovementPaper)
                 {
                     Ui.Get<RadTextBox>(f, "sd9no").Text = "77";
-                    Ui.Get<RadComboBox>(f, "sd9scar").SelectedValue = 901L;
+                    Ui.Get<RadComboBox>(f, "sd9scar").SelectedValue = 1L;
                     Ui.Get<RadComboBox>(f, "sd9province").SelectedValue = 40L;
                     Ui.Get<RadComboBox>(f, "sd9amphur").SelectedValue = 4001L;
                     Ui.Get<RadComboBox>(f, "sd9district").SelectedValue = 400101L;

@@ -159,6 +159,7 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("สมปอง", p.FIRSTNAME);
             Assert.Equal("400101", p.SUBDISTRICT);
             Assert.Equal("400101", p.CENSUSSUBDISTRICT);
+            Assert.Equal("3", p.CENSUSROAD);
             Assert.Equal("1234567890", p.IDCARDNO);
 
             Assert.Empty(Run(() => TypeId(d, "3100000000021")));
@@ -227,6 +228,7 @@ namespace Sysaza.Client.WinApp.Tests
         {
             var d = OpenDetails(out var work);
             FillSd44(d, "3100000000080", "สมหวัง", 17);
+            C<RadComboBox>(d, "cboThanon").SelectedIndex = -1; // no road: stored empty, and he is loaded again below
             Assert.Empty(Run(() => Ui.Call(d, "btnRep_Click", null, null), f =>
             {
                 Assert.IsType<FormOtherCome>(f);
@@ -267,7 +269,7 @@ namespace Sysaza.Client.WinApp.Tests
             work.Close();
         }
 
-        [Fact(Skip = "Mono: a modal window that ends by Hide() (FormPapers) leaves the other windows disabled, so the new lookup texts are not added")]
+        [Fact]
         public void Sd1EntryAddsNewLookupTextsNumbersAndASummons()
         {
             var d = OpenDetails(out var work);

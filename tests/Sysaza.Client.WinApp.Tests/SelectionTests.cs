@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.Selection;
@@ -77,7 +78,7 @@ namespace Sysaza.Client.WinApp.Tests
             return names;
         }
 
-        [Fact(Skip = "combo stand-in: binding chooses cboDate's first day with its text selected, so desk 1's Load runs cboDate_SelectedIndexChanged before cboAccountType is bound (NullReferenceException) and the search finds nobody")]
+        [Fact]
         public void Desk1RecordsPresentAndAbsent()
         {
             var desk = Show(new FormSelection1Details());
@@ -114,7 +115,7 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.NotNull(Row("1500000000001").RESULTDATETIME_T2);
         }
 
-        [Fact(Skip = "combo stand-in: choosing a day rebinds cboTamboon, whose binding sets radComboBox2.Text and runs its handler while cboAccountType.SelectedValue is null (NullReferenceException); passed with the stand-in before 07:40")]
+        [Fact]
         public void Desk3RecordsHeightAndChestAndShowsTheGrade()
         {
             var desk = Show(new FormSelection3Details());
@@ -134,6 +135,34 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal(155m, row.HEIGHT);
             Assert.Equal(83m, row.CHESTBREATHIN);
             Assert.Equal('2', row.MEASURERESULTFLAG);
+        }
+
+        [Fact]
+        public void Desks1To3StartRecruitLiteFromTheirButton()
+        {
+            // the desks name the program from the working folder; the runtime that starts it logs which
+            // assembly it ran (the log settings are read at start: they reach the started programs only)
+            string dir = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            Environment.SetEnvironmentVariable("MONO_LOG_LEVEL", "info");
+            Environment.SetEnvironmentVariable("MONO_LOG_MASK", "asm");
+            try
+            {
+                foreach (var (desk, button) in new (Form, string)[] { (new FormSelection1Details(), "btnSMC_Click"),
+                    (new FormSelection2Details(), "button1_Click"), (new FormSelection3Details(), "button1_Click_1") })
+                {
+                    string log = Path.GetTempFileName();
+                    Environment.SetEnvironmentVariable("MONO_LOG_DEST", log);
+                    Click(Show(desk), button);
+                    for (int i = 0; i < 100 && !File.ReadAllText(log).Contains("RecruitLite.exe"); i++) System.Threading.Thread.Sleep(100);
+                    Assert.Contains("RecruitLite.exe", File.ReadAllText(log));
+                }
+            }
+            finally
+            {
+                foreach (string v in new[] { "MONO_LOG_LEVEL", "MONO_LOG_MASK", "MONO_LOG_DEST" }) Environment.SetEnvironmentVariable(v, null);
+                Environment.CurrentDirectory = dir;
+            }
         }
 
         [Fact]

@@ -31,5 +31,3 @@ UPDATE "BASICDATum" SET "ROAD" = '3', "DISTRICT" = '400101', "GOVNUMBER_MOI" = '
 -- A registrar of unit "2" (his own rights) with both movement buttons (0201 move-in, 0202 move-out).
 INSERT INTO "SUB_USERPERMISSION" ("ID", "IDENTIFICATION", "MENUID") VALUES
   (901, '1100100000999', '02'), (902, '1100100000999', '0201'), (903, '1100100000999', '0202');
--- The scar pick list of the move-in documents (FormMovementPaper needs a row to pick; the seed has none yet).
-INSERT INTO "SCAR" ("SCARCD", "SCARNAME") VALUES (901, 'ไม่มี');

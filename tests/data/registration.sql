@@ -7,11 +7,6 @@ INSERT INTO "SUB_USERPERMISSION" ("ID", "IDENTIFICATION", "MENUID") VALUES
   (3001, '3100000000012', '01'), (3002, '3100000000012', '0101'), (3003, '3100000000012', '0102'),
   (3004, '3100000000012', '0103'), (3005, '3100000000012', '0104'), (3006, '3100000000012', '03'),
   (3007, '3100000000012', '0301'), (3008, '3100000000012', '0302'), (3009, '3100000000012', '0303'), (3010, '3100000000012', '0304');
--- Pick lists of the SD1 page (scar, schooling, skill, occupation).
-INSERT INTO "SCAR" ("SCARCD", "SCARNAME") VALUES (3001, 'ไม่มี');
-INSERT INTO "GRADUATE" ("GRADUATECD", "GRADUATENAME") VALUES (3001, 'ม.3');
-INSERT INTO "SKILL" ("ID", "SKILL_NAME") VALUES (3001, 'ขับรถ');
-INSERT INTO "OCCUPATION" ("ID", "OCCUPATION_NAME") VALUES (3001, 'รับจ้าง');
 -- Registered men of sub-district Nai Mueang (400101) with their SD1 entries made this year:
 -- 3100000000039 born Y-18 (section 16, registered last year, SD1 no. 1, SD9 no. 1, summons no. 1 for the selection of Y+3),
 -- 3100000000047 born Y-17 (section 16, registered this year), 3100000000110 born Y-18 (no summons yet).

@@ -32,6 +32,10 @@ INSERT INTO "MARK" ("ID", "IDENTIFICATION", "DATEMARK", "NOSD35") VALUES
   (5011, '1500000000011', '2019-01-20', 5011), (5012, '1500000000012', '2019-01-20', 5012);
 INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "RUNNINGNO") VALUES
   ('S5008', 'S5008', '1500000000008', 5008), ('S5009', 'S5009', '1500000000009', 5009);
+-- The SD1 (registration form) of the men on the list, which the desks read as they move to the next man.
+INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "RUNNINGNO", "NOSD9", "FLAW") VALUES
+  ('S5001', 'S5001', '1500000000001', 5001, 5001, '1'), ('S5002', 'S5002', '1500000000002', 5002, 5002, '1'), ('S5003', 'S5003', '1500000000003', 5003, 5003, '1'), ('S5004', 'S5004', '1500000000004', 5004, 5004, '1'), ('S5005', 'S5005', '1500000000005', 5005, 5005, '1'),
+  ('S5006', 'S5006', '1500000000006', 5006, 5006, '1'), ('S5007', 'S5007', '1500000000007', 5007, 5007, '1'), ('S5010', 'S5010', '1500000000010', 5010, 5010, '1'), ('S5011', 'S5011', '1500000000011', 5011, 5011, '1'), ('S5012', 'S5012', '1500000000012', 5012, 5012, '1');
 -- 5001-5004 came; 5003 and 5004 (account type 3) go to the lottery; 5005 asked to volunteer (WORKLABEL 'Y');
 -- 5006 drew a red card (section 1 duty 1); 5007 has an assignment slip (SELECTION_RESULT 5001); 5010 is on
 -- the account type 2 list.

@@ -1,0 +1,23 @@
+-- SD16 lists (issue 13, job 3): teams 'ชุด 91' and 'ชุด 92' of Chom Thong (province 50, district 5002) select
+-- the men of sub-district 500201 on 2023-03-07 and 2023-03-09. Ids 9100-9999, identification numbers 19091000000xx.
+INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
+  (9101, 9101, 'ชุด 91', 50, 5002, 500201, '2023-03-07'), (9102, 9102, 'ชุด 92', 50, 5002, 500201, '2023-03-09');
+INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID") VALUES
+  (9101, '2023-03-07', 'ที่ว่าการอำเภอจอมทอง', '500201', '5002', '50', 9101),
+  (9102, '2023-03-09', 'ที่ว่าการอำเภอจอมทอง', '500201', '5002', '50', 9102);
+-- 01-02: the day's SD27 cohort (born 2002); 03-04: exempted until 2022 (the SD20 list, born 1997);
+-- 05-06: born 1999, taken by birth year. None is on a list yet.
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
+  "CENSUSHOMENO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY", "REPORTTODATETIME") VALUES
+  ('P9101', '1909100000001', '2020-01-10', '1', 'เก้าหนึ่ง', 'รุ่นสองห้า', '2002-01-05', '1', '500201', '5002', '50', '2020-01-10'),
+  ('P9102', '1909100000002', '2020-01-10', '1', 'เก้าสอง', 'รุ่นสองห้า', '2002-02-05', '2', '500201', '5002', '50', '2020-01-10'),
+  ('P9103', '1909100000003', '2015-01-10', '1', 'เก้าสาม', 'สดยี่สิบ', '1997-03-05', '3', '500201', '5002', '50', '2015-01-10'),
+  ('P9104', '1909100000004', '2015-01-10', '1', 'เก้าสี่', 'สดยี่สิบ', '1997-04-05', '4', '500201', '5002', '50', '2015-01-10'),
+  ('P9105', '1909100000005', '2017-01-10', '1', 'เก้าห้า', 'ปีเกิด', '1999-05-05', '5', '500201', '5002', '50', '2017-01-10'),
+  ('P9106', '1909100000006', '2017-01-10', '1', 'เก้าหก', 'ปีเกิด', '1999-06-05', '6', '500201', '5002', '50', '2017-01-10');
+INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "RUNNINGNO") VALUES
+  ('P9101', 'P9101', '1909100000001', 9101), ('P9102', 'P9102', '1909100000002', 9102),
+  ('P9103', 'P9103', '1909100000003', 9103), ('P9104', 'P9104', '1909100000004', 9104),
+  ('P9105', 'P9105', '1909100000005', 9105), ('P9106', 'P9106', '1909100000006', 9106);
+INSERT INTO "EXCEPTIONAL" ("IDX", "IDENTIFICATIONNUMBER", "TYPE", "CREATEDATE", "ENDDATE") VALUES
+  (9103, '1909100000003', 'EX-29-3', '2018-05-01', '2022-05-01'), (9104, '1909100000004', 'EX-29-3', '2018-05-02', '2022-05-01');
