@@ -189,3 +189,12 @@ INSERT INTO "SELECTION_SECTION" ("SECTION_ID", "SECTION_NAME", "SECTION_LONGNAME
 INSERT INTO "SELECTION_DUTY" ("DUTY_ID", "DUTY_NAME", "SECTION_ID") VALUES (1, 'ทหารราบ', 1), (3, 'ทหารเรือ', 2);
 INSERT INTO "MILITARY" ("MILITARY_ID", "MILITARY_NAME", "MILITARY_SHORTNAME") VALUES (3, 'กองทัพภาคที่ 3', 'ทภ.3');
 UPDATE "PROVINCE" SET "MILITARY_ID" = 3 WHERE "PROVINCE_CID" = 50;
+-- Selection setup (FrmStartSelection): the army circle and provincial army office of province 50, whose ids
+-- make the team number (army, two digits of the circle from the second, two of the office from the fourth,
+-- the province's running number); the units a red-card quota may send help to; positions in a team.
+INSERT INTO "MTB" ("IDX", "MTB_ID", "MTB_NAME", "MTB_SHORTNAME", "MILITARY_ID") VALUES (1, 133, 'มณฑลทหารบกที่ 33', 'มทบ.33', 3);
+INSERT INTO "JTB" ("IDX", "JTB_ID", "JTB_NAME", "JTB_SHORTNAME", "MTB_ID") VALUES (1, 13350, 'จังหวัดทหารบกเชียงใหม่', 'จทบ.ช.ม.', 133);
+UPDATE "PROVINCE" SET "MTB_ID" = 133, "JTB_ID" = 13350, "PROVINCE_MID" = 1 WHERE "PROVINCE_CID" = 50;
+INSERT INTO "SELECTION_SENDHELP" ("IDX", "JTB_ID", "JTB_NAME", "JTB_SHORTNAME", "MTB_ID") VALUES (1, 13350, 'จังหวัดทหารบกเชียงใหม่', 'จทบ.ช.ม.', 133);
+INSERT INTO "POSITIONTEAMSELECTION" ("POSITIONTEAM_ID", "POSITIONTEAM_NAME", "POSITIONTEAM_SHORT_NAME") VALUES
+  (1, 'ประธานกรรมการตรวจเลือก', 'ประธาน'), (2, 'กรรมการตรวจเลือก', 'กรรมการ');

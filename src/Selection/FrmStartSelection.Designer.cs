@@ -375,6 +375,18 @@ namespace Sysaza.Client.WinApp.Selection
             this.radGridView5.Location = new System.Drawing.Point(10, 298);
             this.radGridView5.Size = new System.Drawing.Size(710, 160);
             this.radGridView5.Name = "radGridView5";
+            this.radGridView5.MasterTemplate.AutoGenerateColumns = false;
+            this.radGridView5.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { Name = "Check", HeaderText = "เลือก" });
+            this.radGridView5.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "runningID", HeaderText = "ชื่อชุด" });
+            this.radGridView5.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "IdentificationNumber", HeaderText = "รหัสชุด" });
+            this.radGridView5.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Section", HeaderText = "กองทัพภาค" });
+            this.radGridView5.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Amount", HeaderText = "จทบ." });
+            this.radGridView5.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Date", HeaderText = "มทบ." });
+            this.radGridView5.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "IDno", HeaderText = "จังหวัด" });
+            this.radGridView5.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "ID", HeaderText = "ลำดับ" });
+            this.radGridView5.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Duty", HeaderText = "วันที่" });
+            this.radGridView5.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "SendHelp", HeaderText = "อำเภอ" });
+            this.radGridView5.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "District", HeaderText = "ตำบล" });
             this.radGridView5.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.radGridView5_CellClick);
             // 
             // label9
@@ -538,6 +550,17 @@ namespace Sysaza.Client.WinApp.Selection
             this.radGridView1.Location = new System.Drawing.Point(10, 202);
             this.radGridView1.Size = new System.Drawing.Size(710, 160);
             this.radGridView1.Name = "radGridView1";
+            this.radGridView1.MasterTemplate.AutoGenerateColumns = false;
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { Name = "Check", HeaderText = "เลือก" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "runningID", HeaderText = "ลำดับ" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "IdentificationNumber", HeaderText = "เลขประจำตัวประชาชน" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "IDno", HeaderText = "หมายเลขโทรศัพท์" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Section", HeaderText = "ยศ" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Amount", HeaderText = "ชื่อ - สกุล" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Date", HeaderText = "ตำแหน่ง" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "SendHelp", HeaderText = "ตำแหน่งในชุด" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Province", HeaderText = "ชุดตรวจเลือก" });
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "ID", HeaderText = "รหัส" });
             this.radGridView1.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.radGridView1_CellClick);
             // 
             // radLabel1
@@ -746,6 +769,17 @@ namespace Sysaza.Client.WinApp.Selection
             this.radGridView6.Location = new System.Drawing.Point(10, 266);
             this.radGridView6.Size = new System.Drawing.Size(710, 160);
             this.radGridView6.Name = "radGridView6";
+            this.radGridView6.MasterTemplate.AutoGenerateColumns = false;
+            this.radGridView6.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { Name = "Check", HeaderText = "เลือก" });
+            this.radGridView6.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "runningNO", HeaderText = "ลำดับ" });
+            this.radGridView6.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Day", HeaderText = "วันที่" });
+            this.radGridView6.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Time", HeaderText = "เวลา" });
+            this.radGridView6.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Place", HeaderText = "สถานที่" });
+            this.radGridView6.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Tambon", HeaderText = "ตำบล" });
+            this.radGridView6.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Amphor", HeaderText = "อำเภอ" });
+            this.radGridView6.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Mark", HeaderText = "จังหวัด" });
+            this.radGridView6.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "ID", HeaderText = "รหัส" });
+            this.radGridView6.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "idno", HeaderText = "ชุดตรวจเลือก" });
             this.radGridView6.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.radGridView6_CellClick);
             // 
             // label31
@@ -1058,6 +1092,17 @@ namespace Sysaza.Client.WinApp.Selection
             this.radGridView4.Location = new System.Drawing.Point(10, 362);
             this.radGridView4.Size = new System.Drawing.Size(710, 160);
             this.radGridView4.Name = "radGridView4";
+            this.radGridView4.MasterTemplate.AutoGenerateColumns = false;
+            this.radGridView4.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { Name = "Check", HeaderText = "เลือก" });
+            this.radGridView4.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "runningID", HeaderText = "ลำดับ" });
+            this.radGridView4.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Date", HeaderText = "วันที่ตรวจเลือก" });
+            this.radGridView4.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Section", HeaderText = "แผนก" });
+            this.radGridView4.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Duty", HeaderText = "ผลัด" });
+            this.radGridView4.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "SendHelp", HeaderText = "ส่งช่วย" });
+            this.radGridView4.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "IDno", HeaderText = "สถานที่รับหมาย" });
+            this.radGridView4.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Unit", HeaderText = "วันที่มารับหมาย" });
+            this.radGridView4.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Amount", HeaderText = "เวลา" });
+            this.radGridView4.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "ID", HeaderText = "รหัส" });
             this.radGridView4.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.radGridView4_CellClick);
             // 
             // radPageViewPage1

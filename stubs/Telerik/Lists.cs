@@ -150,7 +150,7 @@ namespace Telerik.WinControls.UI
                     object v = (items[i] as RadComboBoxItem)?.Value;
                     if (Equals(v, value) || (v != null && value != null && v.ToString() == value.ToString())) found = i;
                 }
-                SelectedIndex = found;
+                if (found >= 0 || value == null) SelectedIndex = found;   // a value not in the list leaves the choice as it is
             }
         }
         /// <summary>The highlighted text: the chosen item's after a pick, else ""; set replaces the box's text.</summary>

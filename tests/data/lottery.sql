@@ -1,7 +1,7 @@
 -- Lottery day (issue 13, FrmWorkLabel): team 20001 of Chiang Mai district 5001 draws on 2019-04-06 for
 -- sub-district 500101. Ids 20000-20999, identification numbers 17002000000xx.
-INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
-  (20001, 20001, 'ชุด 201', 50, 5001, 500101, '2019-04-06');
+INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
+  (20001, 20001, 'ชุด 201', '3', 50, 5001, 500101, '2019-04-06');
 INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID") VALUES
   (20001, '2019-04-06', 'ที่ว่าการอำเภอเมืองเชียงใหม่', '500101', '5001', '50', 20001);
 -- Quotas: section 1 duty 1 one place (already taken); section 2 duty 3 two places sent to help unit 20001.

@@ -35,8 +35,8 @@ INSERT INTO "MARK" ("ID", "IDENTIFICATION", "NOSD35", "TIMESTART", "TIMEEND", "S
   (3001, '3100000000039', 1, '', '', 'print', make_date(extract(year from now())::int, 1, 3), (extract(year from now())::int - 18 + 543)::text,
    '400101', (extract(year from now())::int + 3)::text);
 -- The selection of Y+3 for Nai Mueang and its place.
-INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR", "NOTEAM")
-  VALUES (3001, 3001, 'ชุดตรวจเลือกในเมือง', 40, 4001, 400101, make_timestamp(extract(year from now())::int + 3, 4, 2, 8, 0, 0), 1);
+INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR", "NOTEAM")
+  VALUES (3001, 3001, 'ชุดตรวจเลือกในเมือง', '3', 40, 4001, 400101, make_timestamp(extract(year from now())::int + 3, 4, 2, 8, 0, 0), 1);
 INSERT INTO "SELECTIONDATum" ("IDX", "TEAM_ID", "PLACE", "DATETIME", "DISTRICT", "AMPHUR", "PROVINCE")
   VALUES (3001, 3001, 'หอประชุมอำเภอเมืองขอนแก่น', make_timestamp(extract(year from now())::int + 3, 4, 2, 8, 0, 0), '400101', '4001', '40');
 -- A man who reported himself (SD44) but was never entered in SD1: searched for and deleted.

@@ -1,7 +1,7 @@
 -- Selection day (issues 12 and 13): team 'ชุด 51' of Chiang Mai (province 50, district 5001) selects on
 -- 2019-03-02 at the district office. Ids 5000-5999, identification numbers 15000000000xx.
-INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
-  (5001, 5001, 'ชุด 51', 50, 5001, 500101, '2019-03-02');
+INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
+  (5001, 5001, 'ชุด 51', '3', 50, 5001, 500101, '2019-03-02');
 INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID") VALUES
   (5001, '2019-03-02', 'ที่ว่าการอำเภอเมืองเชียงใหม่', '500101', '5001', '50', 5001),
   (5002, '2019-03-02', 'ที่ว่าการอำเภอเมืองเชียงใหม่', '500102', '5001', '50', 5001);
