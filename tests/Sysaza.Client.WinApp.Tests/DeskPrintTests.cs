@@ -32,26 +32,6 @@ namespace Sysaza.Client.WinApp.Tests
             return form;
         }
 
-        /// <summary>Runs a print; returns each report shown (its class and rows) and closes its viewer.</summary>
-        static List<(string Report, DataTable Rows)> Printed(Action print, List<string> seen)
-        {
-            var before = Application.OpenForms.Cast<Form>().ToList();
-            var shown = new List<(string, DataTable)>();
-            Action<Form> read = f =>
-            {
-                var viewer = f as frmReportViewer;
-                if (viewer != null)
-                {
-                    var source = viewer.cryReportViewer.ReportSource;
-                    shown.Add((source == null ? "(none)" : source.GetType().Name, viewer.cryReportViewer.Tables.FirstOrDefault()));
-                }
-                f.Close();
-            };
-            seen.AddRange(Ui.Run(print, read));
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f is frmReportViewer).ToList()) read(f);
-            return shown;
-        }
-
         static (string Report, DataTable Rows) One(List<(string Report, DataTable Rows)> shown, string report)
         {
             Assert.Equal(report, Assert.Single(shown).Report);
@@ -60,7 +40,7 @@ namespace Sysaza.Client.WinApp.Tests
 
         static List<(string Report, DataTable Rows)> Click(Form desk, string handler, List<string> seen)
         {
-            return Printed(() => Ui.Call(desk, handler, null, EventArgs.Empty), seen);
+            return Ui.Printed(() => Ui.Call(desk, handler, null, EventArgs.Empty), seen);
         }
 
         /// <summary>Types an ID number into the desk's search box and presses its search button.</summary>

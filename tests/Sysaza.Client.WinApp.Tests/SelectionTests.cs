@@ -61,23 +61,6 @@ namespace Sysaza.Client.WinApp.Tests
             combo.SelectedIndex = combo.Items.Count - 1;
         }
 
-        /// <summary>Runs a print and returns the report classes shown in the report viewer (which it closes).</summary>
-        static List<string> Printed(Action print)
-        {
-            var before = Application.OpenForms.Cast<Form>().ToList();
-            var names = new List<string>();
-            Action<Form> read = f =>
-            {
-                if (f.GetType().Name != "frmReportViewer") { f.Close(); return; }
-                object source = Ui.Get<object>(f, "cryReportViewer").GetType().GetProperty("ReportSource").GetValue(Ui.Get<object>(f, "cryReportViewer"));
-                names.Add(source == null ? "(none)" : source.GetType().Name);
-                f.Close();
-            };
-            Ui.Run(print, read);
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.GetType().Name == "frmReportViewer").ToList()) read(f);
-            return names;
-        }
-
         [Fact]
         public void Desk1RecordsPresentAndAbsent()
         {
@@ -246,10 +229,10 @@ namespace Sysaza.Client.WinApp.Tests
             PickLast(Ui.Get<RadComboBox>(menu, "cboProvince2"));
             PickLast(Ui.Get<RadComboBox>(menu, "cboAmphur2"));
             Ui.Get<RadComboBox>(menu, "cboAcc").SelectedValue = 1L;
-            Assert.NotEmpty(Printed(() => Ui.Call(menu, "radButton4_Click", null, EventArgs.Empty)));
+            Assert.NotEmpty(Ui.Printed(() => Ui.Call(menu, "radButton4_Click", null, EventArgs.Empty)));
             // without summons: the account type 2 list (a type 1 man sent on without his slip stops this print)
             Ui.Get<RadComboBox>(menu, "cboAcc").SelectedValue = 2L;
-            Assert.NotEmpty(Printed(() => Ui.Call(menu, "radButton3_Click", null, EventArgs.Empty)));
+            Assert.NotEmpty(Ui.Printed(() => Ui.Call(menu, "radButton3_Click", null, EventArgs.Empty)));
             menu.Close();
 
             var yodkom = new FrmMenuPrintYodkom();
@@ -257,7 +240,7 @@ namespace Sysaza.Client.WinApp.Tests
             Show(yodkom);
             PickLast(Ui.Get<RadComboBox>(yodkom, "cboProvince2"));
             PickLast(Ui.Get<RadComboBox>(yodkom, "scboAmphur"));
-            Assert.NotEmpty(Printed(() => Ui.Call(yodkom, "button1_Click", null, EventArgs.Empty)));
+            Assert.NotEmpty(Ui.Printed(() => Ui.Call(yodkom, "button1_Click", null, EventArgs.Empty)));
             yodkom.Close();
         }
 
@@ -267,7 +250,7 @@ namespace Sysaza.Client.WinApp.Tests
             var form = Show(new FrmMenu_PrintPlaceYear());
             Ui.Get<RadComboBox>(form, "cboYear").SelectedValue = "2019";
             Ui.Get<RadComboBox>(form, "cboArmy").SelectedValue = 3L;
-            var shown = Printed(() => Ui.Get<RadToggleButton>(form, "radToggleButton14").ToggleState = Telerik.WinControls.ToggleState.On);
+            var shown = Ui.Printed(() => Ui.Get<RadToggleButton>(form, "radToggleButton14").ToggleState = Telerik.WinControls.ToggleState.On);
             form.Close();
             Assert.NotEmpty(shown);
         }
@@ -295,8 +278,8 @@ namespace Sysaza.Client.WinApp.Tests
             // print RB.1 and RB.4 for him
             Ui.Get<Control>(form, "textBox1").Text = "5006";
             Ui.Get<Control>(form, "radTextBox5").Text = "ร.7 พัน.1";
-            Assert.NotEmpty(Printed(() => Ui.Call(form, "button2_Click", null, EventArgs.Empty)));
-            Assert.NotEmpty(Printed(() => Ui.Call(form, "button3_Click", null, EventArgs.Empty)));
+            Assert.NotEmpty(Ui.Printed(() => Ui.Call(form, "button2_Click", null, EventArgs.Empty)));
+            Assert.NotEmpty(Ui.Printed(() => Ui.Call(form, "button3_Click", null, EventArgs.Empty)));
             // edit the slip of SD43 5007
             var row = grid.Rows.First(r => r.Cells[9].Value.ToString() == "5001");
             Ui.Run(() => Ui.Call(form, "radGridView1_CellClick", grid, new GridViewCellEventArgs(row, null)));

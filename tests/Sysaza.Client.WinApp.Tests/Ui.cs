@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Sysaza.Client.WinApp.Registration;
 
 namespace Sysaza.Client.WinApp.Tests
 {
@@ -87,6 +89,27 @@ namespace Sysaza.Client.WinApp.Tests
                 if (f.FieldType == typeof(string) && f.Name.Contains("text")) return (string)f.GetValue(box);
             }
             return "";
+        }
+
+        /// <summary>Runs a print; returns each report shown (its class and rows) and closes its viewer.</summary>
+        public static List<(string Report, DataTable Rows)> Printed(Action print, List<string> seen = null)
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            var shown = new List<(string, DataTable)>();
+            Action<Form> read = f =>
+            {
+                var viewer = f as frmReportViewer;
+                if (viewer != null)
+                {
+                    var source = viewer.cryReportViewer.ReportSource;
+                    shown.Add((source == null ? "(none)" : source.GetType().Name, viewer.cryReportViewer.Tables.FirstOrDefault()));
+                }
+                f.Close();
+            };
+            var messages = Run(print, read);
+            seen?.AddRange(messages);
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f is frmReportViewer).ToList()) read(f);
+            return shown;
         }
     }
 }
