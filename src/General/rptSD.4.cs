@@ -125,10 +125,13 @@ namespace Sysaza.Client.WinApp.General
             var db = new MyConnection();
 
             // The column is spelled INDENTIFICATIONNUMBER on MOVEIN and must be used as it stands.
+            // Only the man's latest request that is not a log row ("3") is printed, the one
+            // FormMovementApprove2 shows.
             var movein = (from sd44 in db.MOVEINs
-                          where sd44.INDENTIFICATIONNUMBER == idCardno
+                          where sd44.INDENTIFICATIONNUMBER == idCardno && sd44.STATUS != Constant.Constants.MOVEIN_LOG
+                          orderby sd44.REQUESTDATE descending
                           select
-                             new { sd44 }).ToList();
+                             new { sd44 }).Take(1).ToList();
 
             if (movein.Count == 0)
                 return;

@@ -9,7 +9,7 @@ namespace Sysaza.Client.WinApp.Movement
     /// <summary>
     /// A new move-in request: the man, the domicile he moves from and the one he moves to, with
     /// his documents from FormMovementPaper. Saving writes one MOVEIN row in status "processing"
-    /// and opens the print screen of the saved move.
+    /// (his earlier requests become log rows) and opens the print screen of the saved move.
     /// </summary>
     public partial class FormMovementDetail : RadForm
     {
@@ -105,6 +105,9 @@ namespace Sysaza.Client.WinApp.Movement
             move.USERID = Common.Profiles.UserName;
             try
             {
+                // His earlier requests become log rows ("3"), so this one is his only live request.
+                foreach (MOVEIN earlier in connection.MOVEINs.Where(m => m.INDENTIFICATIONNUMBER == idNo && m.STATUS != Constants.MOVEIN_LOG).ToList())
+                    earlier.STATUS = Constants.MOVEIN_LOG;
                 connection.Add(move);
                 connection.SaveChanges();
             }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.General;
+using Sysaza.Client.WinApp.Constant;
 using Sysaza.Client.WinApp.Movement.ReportEntity;
 
 
@@ -32,11 +33,13 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void ButtonSD12_Click(object sender, EventArgs e)
         {
-            // Takes only the first MOVEIN row joined to its registration for this ID number. Every
-            // field below reads from that pair, so there must be a matching row in both tables.
+            // Takes the man's latest MOVEIN row that is not a log row ("3"), the one
+            // FormMovementApprove2 shows, joined to his registration. Every field below reads from
+            // that pair, so there must be a matching row in both tables.
             var rpt = (from l in clientApp.MOVEINs
                        join regist in clientApp.REGISTRATIONs on l.INDENTIFICATIONNUMBER equals regist.IDENTIFICATIONNUMBER
-                       where l.INDENTIFICATIONNUMBER == idCardNo
+                       where l.INDENTIFICATIONNUMBER == idCardNo && l.STATUS != Constants.MOVEIN_LOG
+                       orderby l.REQUESTDATE descending
                        select new { l, regist }
                         ).FirstOrDefault();
 
@@ -169,7 +172,8 @@ namespace Sysaza.Client.WinApp.Registration
 
             var rpt = (from l in clientApp.MOVEINs
                        join regist in clientApp.REGISTRATIONs on l.INDENTIFICATIONNUMBER equals regist.IDENTIFICATIONNUMBER
-                       where l.INDENTIFICATIONNUMBER == idCardNo
+                       where l.INDENTIFICATIONNUMBER == idCardNo && l.STATUS != Constants.MOVEIN_LOG
+                       orderby l.REQUESTDATE descending
                        select new { l, regist }
                        ).FirstOrDefault();
 
@@ -213,7 +217,8 @@ namespace Sysaza.Client.WinApp.Registration
         {
             var rpt = (from l in clientApp.MOVEINs
                        join regist in clientApp.REGISTRATIONs on l.INDENTIFICATIONNUMBER equals regist.IDENTIFICATIONNUMBER
-                          where l.INDENTIFICATIONNUMBER == idCardNo
+                          where l.INDENTIFICATIONNUMBER == idCardNo && l.STATUS != Constants.MOVEIN_LOG
+                       orderby l.REQUESTDATE descending
                        select new { l, regist }
                         ).FirstOrDefault();
 
@@ -343,8 +348,8 @@ namespace Sysaza.Client.WinApp.Registration
         }
 
         /// <summary>
-        /// Builds the report to the province. Unlike the other buttons, it produces one letter per
-        /// matching move-in row.
+        /// Builds the report to the province, one letter for the same move-in row the other
+        /// buttons read.
         /// </summary>
         private void radButton4_Click(object sender, EventArgs e)
         {
@@ -354,9 +359,10 @@ namespace Sysaza.Client.WinApp.Registration
 
             var rpt = (from Move in clientApp.MOVEINs
                        join regist in clientApp.REGISTRATIONs on Move.INDENTIFICATIONNUMBER equals regist.IDENTIFICATIONNUMBER
-                       where Move.INDENTIFICATIONNUMBER == idCardNo
+                       where Move.INDENTIFICATIONNUMBER == idCardNo && Move.STATUS != Constants.MOVEIN_LOG
+                       orderby Move.REQUESTDATE descending
                        select new { regist, Move }
-                      ).ToList();
+                      ).Take(1).ToList();
 
              // With no matching rows the method returns before any report is created.
              if (rpt.Count==0 )
