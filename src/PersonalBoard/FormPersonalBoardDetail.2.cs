@@ -61,9 +61,7 @@ namespace Sysaza.Client.WinApp.PersonalBoard
             // '2'.
             List<H_EDUCATION> datalist = connection.H_EDUCATIONs.Where(data => data.IDENTIFICATION == idcard && data.SECTION == 50).ToList();
 
-            // When the person has no rows, the grid's DataSource is left as it was, so rows shown
-            // earlier stay on screen.
-            if (datalist.Count > 0)
+            // An empty list is bound as well, so a person with no rows gets an empty grid.
             {
                 List<EduListClass> qtList = new List<EduListClass>();
 
@@ -123,7 +121,6 @@ namespace Sysaza.Client.WinApp.PersonalBoard
         {
             List<H_RANK> datalist = connection.H_RANKs.Where(data => data.IDENTIFICATION == idcard).ToList();
 
-            if (datalist.Count > 0)
             {
                 List<RankListClass> qtList = new List<RankListClass>();
               
@@ -214,7 +211,6 @@ namespace Sysaza.Client.WinApp.PersonalBoard
         {
             List<H_WORK> datalist = connection.H_WORKs.Where(data => data.IDENTIFICATION == idcard).ToList();
 
-            if (datalist.Count > 0)
             {
                 List<WorkListClass> qtList = new List<WorkListClass>();
 
@@ -272,7 +268,6 @@ namespace Sysaza.Client.WinApp.PersonalBoard
         {
             List<H_GOVFIELD> datalist = connection.H_GOVFIELDs.Where(data => data.IDENTIFICATION == idcard).ToList();
 
-            if (datalist.Count > 0)
             {
                 List<GovListClass> qtList = new List<GovListClass>();
 
@@ -336,7 +331,6 @@ namespace Sysaza.Client.WinApp.PersonalBoard
         {
             List<H_SALARY> datalist = connection.H_SALARies.Where(data => data.IDENTIFICATION == idcard).ToList();
 
-            if (datalist.Count > 0)
             {
                 List<SalaryListClass> qtList = new List<SalaryListClass>();
 
@@ -463,7 +457,6 @@ namespace Sysaza.Client.WinApp.PersonalBoard
         {
             List<H_INSIGNIum> datalist = connection.H_INSIGNIa.Where(data => data.IDENTIFICATION == idcard).ToList();
 
-            if (datalist.Count > 0)
             {
                 List<InsigeListClass> qtList = new List<InsigeListClass>();
 

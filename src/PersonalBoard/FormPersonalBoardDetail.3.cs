@@ -386,8 +386,8 @@ namespace Sysaza.Client.WinApp.PersonalBoard
                 {
                     run.COURSE = textBox26.Text;
                     run.SCHOOL = textBox25.Text;
-                    run.ENDCOURSE = dateTimePicker5.Value;
-                    run.STARTCOURSE = dateTimePicker6.Value;
+                    run.STARTCOURSE = dateTimePicker5.Value;
+                    run.ENDCOURSE = dateTimePicker6.Value;
 
                     this.connection.Add(run);
                     this.connection.SaveChanges();
@@ -605,7 +605,8 @@ namespace Sysaza.Client.WinApp.PersonalBoard
                 }
                 if (rank != null)
                 {
-                    p3SolSave.Enabled = true;
+                    p4Save.Enabled = true;
+                    p4Add.Enabled = false;
                     // The stored rank text is parsed to long before it becomes SelectedValue, the
                     // reverse of the ToString in p4Save_Click; a non-numeric value throws and ends
                     // in the no-data message.

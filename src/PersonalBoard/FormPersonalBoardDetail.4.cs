@@ -37,7 +37,7 @@ namespace Sysaza.Client.WinApp.PersonalBoard
                     connection.SaveChanges();
 
                     Dialogs.SaveComplete("");
-                    loadGridSalary();
+                    loadGridInsige();
                     p9CMD.Text = "";
                     p9Date.Value = DateTime.Now;
                     // Resetting to index 0 assumes each combo has at least one item.
@@ -185,7 +185,7 @@ namespace Sysaza.Client.WinApp.PersonalBoard
                     connection.SaveChanges();
 
                     Dialogs.SaveComplete("");
-                    loadGridSalary();
+                    loadGridWork();
                     p5Cmd.Text = "";
                     p5Unit.Text = "";
                     p5End.Value = DateTime.Now;
@@ -224,6 +224,7 @@ namespace Sysaza.Client.WinApp.PersonalBoard
                     Common.bindCombobox.pRank = long.Parse(user.POSITION);
                     radComboBox1.SelectedValue = Common.bindCombobox.pRank;
 
+                    p5Unit.Text = user.UNIT;
                     p5Cmd.Text = user.WORKCMD;
                     // A record with no start or end date throws on Value and is reported as no
                     // data.

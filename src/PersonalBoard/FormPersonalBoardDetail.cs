@@ -289,6 +289,19 @@ namespace Sysaza.Client.WinApp.PersonalBoard
                 {
                     Dialogs.Error("กรุณากรอกรหัสประชาชนให้ถูกต้อง", "แจ้งเตือน");
                 }
+                else
+                {
+                    // A valid ID lists the history saved for it on every page.
+                    loadGridChild();
+                    loadGridSibling();
+                    loadGridEdu();
+                    loadGridEdu2();
+                    loadGridRank();
+                    loadGridWork();
+                    loadGridGov();
+                    loadGridSalary();
+                    loadGridInsige();
+                }
             }
         }
         private void cboChangwat_SelectedIndexChanged(object sender, EventArgs e)
@@ -476,9 +489,7 @@ namespace Sysaza.Client.WinApp.PersonalBoard
         {
             List<H_CHILD> childdata = connection.H_Children.Where(child => child.IDENTIFICATION == idcard).ToList();
 
-            // With no rows the DataSource is left untouched, so the grid keeps whatever list it
-            // showed before.
-            if (childdata.Count > 0)
+            // An empty list is bound as well, so a person with no rows gets an empty grid.
             {
                 List<ChildListClass> mylist = new List<ChildListClass>();
                 int i = 1;
@@ -557,7 +568,6 @@ namespace Sysaza.Client.WinApp.PersonalBoard
         {
             List<H_SIBLING> childdata = connection.H_SIBLINGs.Where(SIBLING => SIBLING.IDENTIFICATION == idcard).ToList();
 
-            if (childdata.Count > 0)
             {
                 List<ChildListClass> mylist = new List<ChildListClass>();
                 int i = 1;
@@ -636,7 +646,6 @@ namespace Sysaza.Client.WinApp.PersonalBoard
             // through the char '1'.
             List<H_EDUCATION> childdata = connection.H_EDUCATIONs.Where(data => data.IDENTIFICATION == idcard && data.SECTION == 49).ToList();
 
-            if (childdata.Count > 0)
             {
                 List<EduListClass> mylist = new List<EduListClass>();
                 int i = 1;

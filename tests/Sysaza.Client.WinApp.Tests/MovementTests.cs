@@ -13,6 +13,7 @@ namespace Sysaza.Client.WinApp.Tests
     /// Issue 9. Domicile movement (menu 02, FormMovementMain) on tests/data/movement.sql: move-in requests 901
     /// (to approve), 902 (to deny), 904 (to print); move-out 903. Prints end in report viewers, read and closed
     /// here. Personnel history (FormPersonalBoardDetail, opened by the main window) of a new staff member.
+    /// Issue 19: 1100100000906 asks again after a refused request; staff member 1100100000921 has a saved history.
     /// </summary>
     [Collection("ui"), CloseForms]
     public class MovementTests
@@ -197,6 +198,60 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("0", new MyConnection().MOVEINs.Single(m => m.IDX == 904).STATUS);
         }
 
+        [Fact]
+        public void RefusedMansSecondRequestIsApprovedWithItsOwnLettersAndAddress()
+        {
+            Reports();
+            var main = OpenMain();
+            var seen = new List<string>();
+            var done = new HashSet<Form>();
+            Action<Form> handle = null;
+            handle = f =>
+            {
+                if (!done.Add(f)) return;
+                if (f is FormMovementListMoveIn)
+                {
+                    Click(seen, f, "radButton1_Click", handle);
+                    Assert.Single(Column(Ui.Get<RadGridView>(f, "grdListMoveIn"), 0), "1-1001-00000-90-6");
+                    DoubleClick(seen, f, "1-1001-00000-90-6", handle);
+                }
+                else if (f is FormMovementDetail)
+                {
+                    Ui.Get<MaskedTextBox>(f, "txtIDNO").Text = "1100100000906";
+                    Ui.Get<RadTextBox>(f, "txtName").Text = "สมหวัง";
+                    Ui.Get<RadTextBox>(f, "txtHomeNo").Text = "6";
+                    Ui.Get<RadComboBox>(f, "cboProvince").SelectedValue = 40L;
+                    Ui.Get<RadComboBox>(f, "cboAmphur").SelectedValue = 4001L;
+                    Ui.Get<RadComboBox>(f, "cboTambon").SelectedValue = 400101L;
+                    Ui.Get<RadTextBox>(f, "txtNewHomeNo").Text = "32";
+                    Ui.Get<RadComboBox>(f, "cboNewProvince").SelectedValue = 10L;
+                    Ui.Get<RadComboBox>(f, "cboNewAmphur").SelectedValue = 1002L;
+                    Ui.Get<RadComboBox>(f, "cboNewTambon").SelectedValue = 100201L;
+                    Click(seen, f, "btnSave_Click", handle);
+                }
+                else if (f is FormMovementApprove2) Click(seen, f, "btnApprove_Click", handle);
+                else if (f is FormMovementApprovePrint)
+                    foreach (string b in new[] { "ButtonSD12_Click", "radButton1_Click", "radButton4_Click" })
+                        Click(seen, f, b, handle);
+                f.Close();
+            };
+            Click(seen, main, "ButtonMoveInApprove_Click", handle);
+            main.Close();
+            Dispose(done);
+            var printed = Application.OpenForms.OfType<frmReportViewer>().Select(v => v.cryReportViewer).ToList();
+            Reports();
+            Func<string, System.Data.DataTable> table = n => printed.Single(v => v.ReportName.StartsWith(n + "  (")).Tables[0];
+
+            Assert.DoesNotContain(seen, m => m.Contains("ไม่สามารถ"));
+            Assert.Equal("๓๒", table("tellMoveOut").Rows[0]["moveHomeNo"]);
+            Assert.Equal(new[] { "๓๒" }, table("rptpk14_2").Rows.Cast<System.Data.DataRow>().Select(r => r["CENSUSHOMENO"]));
+            Assert.Equal(new[] { "ดุสิต" }, table("tellMoveOut2").Rows.Cast<System.Data.DataRow>().Select(r => r["DISTRICT"]));
+            var db = new MyConnection();
+            Assert.Equal(new[] { "1", "3" }, db.MOVEINs.Where(m => m.INDENTIFICATIONNUMBER == "1100100000906").OrderByDescending(m => m.IDX).Select(m => m.STATUS));
+            var reg = db.REGISTRATIONs.Single(r => r.ID == "M906");
+            Assert.Equal(new[] { "32", "100201", "1002" }, new[] { reg.CENSUSHOMENO, reg.CENSUSSUBDISTRICT, reg.CENSUSDISTRICT });
+        }
+
         static IEnumerable<Control> All(Control c)
         {
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
@@ -275,6 +330,54 @@ namespace Sysaza.Client.WinApp.Tests
             f.Close();
             Dispose(done);
             Assert.Equal(new System.IO.FileInfo(photo).Length, new MyConnection().H_PICTUREs.Single(h => h.IDENTIFICATION == id).PICTURE.Length);
+            Assert.DoesNotContain(seen, m => m.Contains("ไม่สามารถ") || m.Contains("ไม่มีข้อมูล") || m.Contains("กรุณา"));
+        }
+
+        [Fact]
+        public void SavedHistoryIsListedWhenTheIdIsTypedAndIsEditedAndDeleted()
+        {
+            General.Common.Profiles.UserName = "1100100000999";
+            const string id = "1100100000921";
+            var f = new PersonalBoard.FormPersonalBoardDetail();
+            f.Show();
+            var seen = new List<string>();
+            Ui.Get<MaskedTextBox>(f, "idcardno").Text = id;
+            var grids = Enumerable.Range(1, 9).Select(i => Ui.Get<RadGridView>(f, "radGridView" + i)).ToList();
+            Assert.All(grids, g => Assert.Single(g.Rows));
+            Func<int, GridViewRowInfo> edit = i =>
+            {
+                Click(seen, f, "radGridView" + i + "_CellDoubleClick", null, grids[i - 1], new GridViewCellEventArgs(grids[i - 1].Rows[0], null));
+                return grids[i - 1].Rows[0];
+            };
+
+            edit(5);
+            Assert.True(Ui.Get<RadButton>(f, "p4Save").Enabled && !Ui.Get<RadButton>(f, "p4Add").Enabled);
+            Ui.Get<RadTextBox>(f, "p4CMD").Text = "21/2553";
+            Click(seen, f, "p4Save_Click");
+            edit(4);
+            Ui.Get<TextBox>(f, "textBox26").Text = "นายร้อยพิเศษ";
+            Click(seen, f, "p3SolSave_Click");
+            edit(6);
+            Assert.Equal("สัสดีอำเภอบ้านฝาง", Ui.Get<RadTextBox>(f, "p5Unit").Text);
+            Ui.Get<RadTextBox>(f, "p5Unit").Text = "สัสดีอำเภอเมือง";
+            Click(seen, f, "p5Save_Click");
+            edit(9);
+            Ui.Get<RadDateTimePicker>(f, "p9Date").Value = new DateTime(2012, 12, 5);
+            Click(seen, f, "p9Save_Click");
+            Assert.Equal("21/2553", grids[4].Rows[0].Cells["CMD"].Value);
+            Assert.Equal("สัสดีอำเภอเมือง", grids[5].Rows[0].Cells["UNIT"].Value);
+            Assert.Equal(new DateTime(2012, 12, 5).ToString("dd MMMM yyyy"), grids[8].Rows[0].Cells["STARTEND"].Value);
+            var course = new MyConnection().H_EDUCATIONs.Single(h => h.ID == 922);
+            Assert.Equal(new object[] { "นายร้อยพิเศษ", new DateTime(2003, 6, 1), new DateTime(2003, 9, 30) }, new object[] { course.COURSE, course.STARTCOURSE, course.ENDCOURSE });
+
+            grids.ForEach(g => g.Rows[0].Cells[0].Value = true);
+            foreach (var del in new[] { "p2ChildDel", "p2SiblingDel", "p3OrdDel", "p3SolDel", "p4Del", "p5Del", "p6Del", "p8Del", "p9Del" })
+                Click(seen, f, del + "_Click");
+            f.Close();
+            Assert.All(grids, g => Assert.Empty(g.Rows));
+            var db = new MyConnection();
+            Assert.Empty(db.H_RANKs.Where(h => h.IDENTIFICATION == id).Select(h => h.ID).Concat(db.H_WORKs.Where(h => h.IDENTIFICATION == id).Select(h => h.ID))
+                .Concat(db.H_INSIGNIa.Where(h => h.IDENTIFICATION == id).Select(h => h.ID)).Concat(db.H_EDUCATIONs.Where(h => h.IDENTIFICATION == id).Select(h => h.ID)));
             Assert.DoesNotContain(seen, m => m.Contains("ไม่สามารถ") || m.Contains("ไม่มีข้อมูล") || m.Contains("กรุณา"));
         }
     }
