@@ -1234,11 +1234,12 @@ namespace Sysaza.Client.WinApp.General
             Dictionary<string, string> myDicUser = new Dictionary<string, string>();
 
             // Unlike the other year lists, no blank item is inserted here, so the oldest year
-            // starts selected.
+            // starts selected. With no rows the list stays unbound (an empty binding throws
+            // under Mono).
             var selection = connection.EXCEPTIONSD9.Select(sel => sel.CREATEDATE.Value.Year).ToList()
                              .OrderBy(f => f);
 
-            if (selection != null)
+            if (selection.Any())
             {
                 foreach (int i in selection.ToList())
                 {

@@ -2,37 +2,45 @@ namespace Sysaza.Client.WinApp.Registration
 {
     partial class FrmRptRegist
     {
-        private Telerik.WinControls.UI.RadLabel lblTitle;
-        private Telerik.WinControls.UI.RadButton btnClose;
+        private Telerik.WinControls.UI.RadTextBox txtYear;
+        private Telerik.WinControls.UI.RadButton btnShow;
 
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
         {
-            this.lblTitle = new Telerik.WinControls.UI.RadLabel();
-            this.btnClose = new Telerik.WinControls.UI.RadButton();
+            Telerik.WinControls.UI.RadLabel radLabel1 = new Telerik.WinControls.UI.RadLabel();
+            this.txtYear = new Telerik.WinControls.UI.RadTextBox();
+            this.btnShow = new Telerik.WinControls.UI.RadButton();
             this.SuspendLayout();
             // 
-            // lblTitle
+            // radLabel1
             // 
-            this.Controls.Add(this.lblTitle);
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Location = new System.Drawing.Point(10, 15);
-            this.lblTitle.Size = new System.Drawing.Size(330, 24);
-            this.lblTitle.Text = "รายงานข้อมูลชายไทย";
+            this.Controls.Add(radLabel1);
+            radLabel1.Name = "radLabel1";
+            radLabel1.Location = new System.Drawing.Point(10, 15);
+            radLabel1.Size = new System.Drawing.Size(100, 24);
+            radLabel1.Text = "ปีเกิด (พ.ศ.)";
             // 
-            // btnClose
+            // txtYear
             // 
-            this.Controls.Add(this.btnClose);
-            this.btnClose.Name = "btnClose";
-            this.btnClose.Location = new System.Drawing.Point(240, 45);
-            this.btnClose.Size = new System.Drawing.Size(100, 24);
-            this.btnClose.Text = "ปิด";
-            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            this.Controls.Add(this.txtYear);
+            this.txtYear.Name = "txtYear";
+            this.txtYear.Location = new System.Drawing.Point(116, 15);
+            this.txtYear.Size = new System.Drawing.Size(100, 24);
+            // 
+            // btnShow
+            // 
+            this.Controls.Add(this.btnShow);
+            this.btnShow.Name = "btnShow";
+            this.btnShow.Location = new System.Drawing.Point(222, 15);
+            this.btnShow.Size = new System.Drawing.Size(100, 24);
+            this.btnShow.Text = "แสดงรายงาน";
+            this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
             // 
             // FrmRptRegist
             // 
-            this.ClientSize = new System.Drawing.Size(360, 110);
+            this.ClientSize = new System.Drawing.Size(340, 90);
             this.Name = "FrmRptRegist";
             this.Text = "รายงานข้อมูลชายไทย";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
