@@ -473,5 +473,86 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.NotEmpty(new MyConnection().MARKs.Where(m => m.IDENTIFICATION == "3100000000039").ToList());
             f.Close();
         }
+
+        // Issue 24: the Thai-male report, the disposal of SD9 forms and the clearing of SD1 numbers.
+
+        [Fact]
+        public void ThaiMaleReportCountsEachDistrictOfTheProvince()
+        {
+            var before = Application.OpenForms.OfType<frmReportViewer>().ToList();
+            Assert.Empty(Run(() => Ui.Call(new FormRegistrationMain(), "radButton1_Click", null, null), f =>
+            {
+                C<Control>(f, "txtYear").Text = "2528";
+                Ui.Call(f, "btnShow_Click", null, null);
+            }));
+            var viewer = Application.OpenForms.OfType<frmReportViewer>().Except(before).Single();
+            Assert.StartsWith("rptAllRegist ", viewer.cryReportViewer.ReportName);
+            var rows = viewer.cryReportViewer.Tables[0].Rows.Cast<System.Data.DataRow>().ToList();
+            Assert.Equal(2, rows.Count);
+            var fields = new[] { "Province", "BirthYear", "TotalManThai", "Account44", "Account1_9", "sd44Month1", "sd44Month3", "sd44Month5",
+                "sd44All", "sd44Balance", "sd1Month3", "sd1All", "sd1Balance" };
+            Func<string, string> row = district => string.Join(" ", fields.Select(c => rows.Single(r => (string)r["District"] == district)[c]));
+            Assert.Equal("ขอนแก่น 2528 3 2 1 1 1 0 2 1 1 1 2", row("เมืองขอนแก่น"));
+            Assert.Equal("ขอนแก่น 2528 1 1 0 0 0 1 1 0 0 0 1", row("บ้านฝาง"));
+            viewer.Close();
+        }
+
+        [Fact]
+        public void DisposedSd9FormsAreRecordedAndListed()
+        {
+            OpenDetails(out var work);
+            Func<Form> open = () =>
+            {
+                Assert.Empty(Run(() => Ui.Call(work, "radToggleButtonElement2_Click", null, null)));
+                return Application.OpenForms.OfType<FormRegistrationSD9>().Single();
+            };
+            var f = open();
+            C<Control>(f, "txtBook").Text = "91";
+            Assert.Contains(Run(() => Ui.Call(f, "btnSave_Click", null, null)), m => m.Contains("กรุณากรอกเลขที่ สด.9"));
+            foreach (var no in new[] { "1", "2" })
+            {
+                C<Control>(f, "txtNo").Text = no;
+                C<Control>(f, "txtRemark").Text = "ชำรุด " + no;
+                Assert.Contains(Run(() => Ui.Call(f, "btnSave_Click", null, null)), m => m.Contains("เสร็จเรียบร้อย"));
+            }
+            f.Close();
+
+            // Opened again, the screen lists this year's disposed forms.
+            f = open();
+            Assert.Equal((Y + 543).ToString(), C<RadComboBox>(f, "cboYear").Text);
+            var listed = C<RadGridView>(f, "radGridView1").Rows.Where(r => (string)r.Cells["BOOKSD9"].Value == "91")
+                .Select(r => r.Cells["NOSD9"].Value + " " + r.Cells["MARKSD9"].Value).ToList();
+            Assert.Equal(new[] { "1 ชำรุด 1", "2 ชำรุด 2" }, listed);
+            Assert.Equal(2, new MyConnection().EXCEPTIONSD9.Count(x => x.BOOKSD9 == "91" && x.CREATEDATE.Value.Date == DateTime.Today));
+            f.Close();
+            work.Close();
+        }
+
+        [Fact]
+        public void Sd1NumbersOfAYearAreClearedAndSortedAgain()
+        {
+            General.Common.Profiles.DistrictId = 4002; // Ban Fang (tests/data/registration.sql, issue 24)
+            try
+            {
+                OpenDetails(out var work);
+                Assert.Empty(Run(() => Ui.Call(work, "radButtonElement3_Click", null, null)));
+                var del = work.MdiChildren.OfType<FrmMenuDelSD1>().Single();
+                Assert.Equal((Y + 543).ToString(), C<Control>(del, "txtYear").Text);
+                Assert.Contains(Run(() => Ui.Call(del, "btnDel_Click", null, null), null, DialogResult.Yes), m => m.Contains("เสร็จเรียบร้อย"));
+                var ids = new[] { "3100000090119", "3100000090127", "3100000090135" };
+                Func<long?[]> numbers = () => ids.Select(id => new MyConnection().SD1.Single(s => s.REGISTRATIONID == id).RUNNINGNO).ToArray();
+                Assert.Equal(new long?[] { null, null, 0 }, numbers());
+                Assert.Equal(1L, new MyConnection().SD1.Single(s => s.REGISTRATIONID == "3100000000047").RUNNINGNO);
+
+                // The sort of SD1 numbers (FormSearch's, which no button calls) numbers them again by house number.
+                Assert.Empty(Run(() => Ui.Call(work, "btnFormSearch_Click", null, null)));
+                var search = Application.OpenForms.OfType<FormSearch>().Single();
+                Assert.Contains(Run(() => Ui.Call(search, "sortSD1_2")), m => m.Contains("จัดเรียงเลขสด.1"));
+                Assert.Equal(new long?[] { 3, 1, 2 }, numbers());
+                search.Close();
+                work.Close();
+            }
+            finally { General.Common.Profiles.DistrictId = 4001; }
+        }
     }
 }

@@ -54,3 +54,42 @@ INSERT INTO "MIA_DATA0" ("PID", "TITLE", "FNAME", "LNAME", "SEX", "DOB_D", "DOB_
   "CC", "AA", "TT", "MM", "THANON", "SOI", "TROK", "ADDR") VALUES
   ('3100000000063', 'นาย', 'ประชา', 'ทะเบียน', '1', '05', '01', (extract(year from now())::int - 17 + 543)::text, 'ประสิทธิ์', 'ประไพ', '000', '000',
    '40', '01', '01', '05', '0000', '0000', '0000', '9');
+-- Issue 24 (ids R39xx/S39xx, identification numbers 31000000900xx-31000000902xx).
+-- Thai-male report for birth year 1985 (2528): Mueang Khon Kaen has three men in the population file, two registered
+-- (January and March) and one of them in SD1 (March); Ban Fang has one in the population file, registered in May.
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "CREATEDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
+  "CENSUSHOMENO", "CENSUSMOO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY", "FATHERFIRSTNAME", "FATHERLASTNAME", "MOTHERFIRSTNAME",
+  "MOTHERLASTNAME", "SECTION", "ISSECTION13_3", "REPORTTODATETIME") VALUES
+  ('R3901', '3100000090011', DATE '2003-01-15', DATE '2003-01-15', '96', 'นับหนึ่ง', 'ชายไทย', DATE '1985-02-01', '40', '1', '400101', '4001', '40',
+   'บิดา', 'ชายไทย', 'มารดา', 'ชายไทย', '16', '0', DATE '2003-01-15'),
+  ('R3902', '3100000090020', DATE '2003-03-10', DATE '2003-03-10', '96', 'นับสอง', 'ชายไทย', DATE '1985-05-01', '41', '1', '400101', '4001', '40',
+   'บิดา', 'ชายไทย', 'มารดา', 'ชายไทย', '16', '0', DATE '2003-03-10'),
+  ('R3903', '3100000090038', DATE '2003-05-05', DATE '2003-05-05', '96', 'นับสาม', 'ชายไทย', DATE '1985-07-01', '42', '1', '400201', '4002', '40',
+   'บิดา', 'ชายไทย', 'มารดา', 'ชายไทย', '18', '0', DATE '2003-05-05');
+INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "EDUCATION", "SKILL", "OCCUPATION", "FLAW", "FATHERNATIONALITY", "MATHERNATIONALTITY",
+  "RUNNINGNO", "RELIGIOUS", "CREATEDATE", "NOSD9", "BOOKSD9") VALUES
+  ('S3901', 'R3901', '3100000090011', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 1, '1', DATE '2003-03-20', 1, 1);
+INSERT INTO "MIA_DATA0" ("PID", "TITLE", "FNAME", "LNAME", "SEX", "DOB_D", "DOB_M", "DOB_Y", "CC", "AA", "TT", "MM") VALUES
+  ('3100000090216', 'นาย', 'นับหนึ่ง', 'ชายไทย', '1', '01', '02', '2528', '40', '01', '01', '01'),
+  ('3100000090224', 'นาย', 'นับสอง', 'ชายไทย', '1', '01', '05', '2528', '40', '01', '01', '01'),
+  ('3100000090232', 'นาย', 'นับสี่', 'ชายไทย', '1', '01', '09', '2528', '40', '01', '01', '01'),
+  ('3100000090241', 'นาย', 'นับสาม', 'ชายไทย', '1', '01', '07', '2528', '40', '02', '01', '01');
+-- SD1 numbers of Ban Fang to clear and sort again: two men of section 16 registered this year hold numbers 5 and 6,
+-- one registered last year holds none (0); by house number they come 3, 5, 7. All born 1986, a year no other test uses.
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "CREATEDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
+  "CENSUSHOMENO", "CENSUSMOO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY", "FATHERFIRSTNAME", "FATHERLASTNAME", "MOTHERFIRSTNAME",
+  "MOTHERLASTNAME", "SECTION", "ISSECTION13_3", "REPORTTODATETIME") VALUES
+  ('R3911', '3100000090119', make_date(extract(year from now())::int, 1, 10), make_date(extract(year from now())::int, 1, 10), '96', 'ล้างเลข',
+   'บ้านเจ็ด', DATE '1986-01-05', '7', '1', '400201', '4002', '40', 'บิดา', 'ล้างเลข', 'มารดา', 'ล้างเลข', '16', '0',
+   make_date(extract(year from now())::int, 1, 10)),
+  ('R3912', '3100000090127', make_date(extract(year from now())::int, 1, 11), make_date(extract(year from now())::int, 1, 11), '96', 'ล้างเลข',
+   'บ้านสาม', DATE '1986-01-06', '3', '1', '400201', '4002', '40', 'บิดา', 'ล้างเลข', 'มารดา', 'ล้างเลข', '16', '0',
+   make_date(extract(year from now())::int, 1, 11)),
+  ('R3913', '3100000090135', make_date(extract(year from now())::int - 1, 1, 12), make_date(extract(year from now())::int - 1, 1, 12), '96', 'ล้างเลข',
+   'บ้านห้า', DATE '1986-01-07', '5', '1', '400201', '4002', '40', 'บิดา', 'ล้างเลข', 'มารดา', 'ล้างเลข', '16', '0',
+   make_date(extract(year from now())::int - 1, 1, 12));
+INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "EDUCATION", "SKILL", "OCCUPATION", "FLAW", "FATHERNATIONALITY", "MATHERNATIONALTITY",
+  "RUNNINGNO", "RELIGIOUS", "CREATEDATE", "NOSD9", "BOOKSD9") VALUES
+  ('S3911', 'R3911', '3100000090119', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 5, '1', make_date(extract(year from now())::int, 1, 10), 1, 2),
+  ('S3912', 'R3912', '3100000090127', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 6, '1', make_date(extract(year from now())::int, 1, 11), 2, 2),
+  ('S3913', 'R3913', '3100000090135', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 0, '1', make_date(extract(year from now())::int - 1, 1, 12), 3, 2);
