@@ -827,9 +827,9 @@ namespace Sysaza.Client.WinApp
             // neither is checked, nothing is written.
             if (radioButton1.Checked == true)
             {
-                // PERSONALSELECTION keeps its year as text, so the picker year is formatted as
-                // "yyyy" to compare, for example "2019".
-                string yYear = dateTimePicker1.Value.ToString("yyyy");
+                // PERSONALSELECTION keeps its year as text, so the picker's year is written out to
+                // compare, for example "2019".
+                string yYear = dateTimePicker1.Value.Year.ToString();
                 // Registrations, SD1, exceptionals, marks, BEFORE_REGISTGONG, basic data, users,
                 // permissions and personnel are exported whole, with no team or date filter. Only
                 // the selection-related lists below are narrowed.

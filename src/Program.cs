@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls;
 
@@ -17,10 +19,25 @@ namespace Sysaza.Client.WinApp
             Telerik.WinControls.ThemeResolutionService.ApplicationThemeName = "Windows7"; 
             ThemeResolutionService.GetTheme("Windows7");
             
+            ThaiMonthNames();
             Application.EnableVisualStyles();
             // Must run before the first window is created or Windows Forms throws.
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new FormLogin());
+        }
+
+        /// <summary>
+        /// A culture with no month names (Mono's th-TH) gets the Thai ones of Constants, as Common.GetMonthName
+        /// reads them, so MMMM/MMM formats and parses work as on Thai Windows.
+        /// </summary>
+        internal static void ThaiMonthNames()
+        {
+            var culture = (CultureInfo)CultureInfo.CurrentCulture.Clone();
+            if (culture.DateTimeFormat.MonthNames[0] != "") return;
+            var names = new Constant.Constants();
+            culture.DateTimeFormat.MonthNames = culture.DateTimeFormat.MonthGenitiveNames = names.ThaiMonthName.Concat(new[] { "" }).ToArray();
+            culture.DateTimeFormat.AbbreviatedMonthNames = culture.DateTimeFormat.AbbreviatedMonthGenitiveNames = names.ShortMonthName.Concat(new[] { "" }).ToArray();
+            CultureInfo.DefaultThreadCurrentCulture = culture;
         }
     }
 }

@@ -8,6 +8,8 @@ bash db/setup.sh sysaza_test tests/data/*.sql || exit 1
 NUGET=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 RUNNER=$NUGET/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 export MONO_IOMAP=all
+# Thai regional settings, as the program's users run it (th-TH: Buddhist-era years, day/month/year).
+export LANG=th_TH.UTF-8
 OUT=$(mktemp)
 timeout -k 10 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$RUNNER" \
   tests/Sysaza.Client.WinApp.Tests/bin/Debug/net48/Sysaza.Client.WinApp.Tests.dll -noshadow -parallel none "$@" 2>&1 | tee "$OUT"

@@ -57,7 +57,7 @@ namespace Sysaza.Client.WinApp.Selection
                 if (d.DATETIME != null)
                 {
                     row.sDay = d.DATETIME.Value.Day.ToString();
-                    row.sMonth = d.DATETIME.Value.ToString("MMMM", th);
+                    row.sMonth = Common.GetMonthName(d.DATETIME.Value.Month);
                     row.sYear = d.DATETIME.Value.ToString("yyyy", th);
                 }
                 list.Add(row);

@@ -82,8 +82,8 @@ namespace Sysaza.Client.WinApp.Tests
             dash.Close();
             Assert.Empty(messages);
             var row = Printed().Single(r => V(r, "District") == "เมืองขอนแก่น");
-            Assert.Equal(new[] { "1", "1", "1", "1", "3", "7" },
-                new[] { "Type1", "TypeAgreeIn", "More160", "Down159", "RedLabel", "BlackLabel" }.Select(n => V(row, n)));
+            Assert.Equal(new[] { "2567", "1", "1", "1", "1", "3", "7" },
+                new[] { "yYear", "Type1", "TypeAgreeIn", "More160", "Down159", "RedLabel", "BlackLabel" }.Select(n => V(row, n)));
         }
 
         [Fact]
@@ -159,7 +159,7 @@ namespace Sysaza.Client.WinApp.Tests
             dash.Close();
             Assert.Empty(messages);
             var row = Printed().Single();
-            Assert.Equal(new[] { "ในเมือง", "2024", "2" }, new[] { "Subdistrict", "yYear", "Amount1" }.Select(n => V(row, n)));
+            Assert.Equal(new[] { "ในเมือง", "2567", "2" }, new[] { "Subdistrict", "yYear", "Amount1" }.Select(n => V(row, n)));
         }
 
         [Fact]

@@ -56,10 +56,11 @@ namespace Sysaza.Client.WinApp.Tests
             Click(seen, list, "grdListMoveIn_CellDoubleClick", onModal, grid, new GridViewCellEventArgs(row, null));
         }
 
-        /// <summary>The report viewers the prints left open (report name and row count), closed.</summary>
-        static List<string> Reports()
+        /// <summary>The report viewers the prints left open (report name and row count), closed; their data go to tables.</summary>
+        static List<string> Reports(List<System.Data.DataTable> tables = null)
         {
             var viewers = Application.OpenForms.OfType<frmReportViewer>().ToList();
+            tables?.AddRange(viewers.SelectMany(v => v.cryReportViewer.Tables));
             var names = viewers.Select(v => v.cryReportViewer.ReportName).ToList();
             viewers.ForEach(v => v.Close());
             return names;
@@ -129,7 +130,8 @@ namespace Sysaza.Client.WinApp.Tests
             Click(seen, main, "ButtonMoveInApprove_Click", handle);
             main.Close();
             Dispose(done);
-            var reports = Reports();
+            var tables = new List<System.Data.DataTable>();
+            var reports = Reports(tables);
 
             Assert.Contains("1-1001-00000-90-1", listed);
             Assert.Contains("รอดำเนินการ", statuses);
@@ -145,6 +147,9 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.DoesNotContain(seen, m => m.Contains("ไม่สามารถ"));
             foreach (string r in new[] { "tellMoveOut", "rptpk14_2", "rptSD1", "tellMoveOut2" })
                 Assert.Contains(reports, n => n.StartsWith(r + "  (") && !n.EndsWith("(0)"));
+            // the letters date the move with this month, in Thai, of the Buddhist-era year
+            Assert.Equal(General.Common.GetMonthName(DateTime.Now.Month) + " " + General.Common.ArabicToThai((DateTime.Now.Year + 543).ToString()),
+                tables.First(t => t.Columns.Contains("ndate")).Rows[0]["ndate"]);
         }
 
         [Fact]

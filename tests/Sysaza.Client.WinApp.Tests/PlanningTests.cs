@@ -111,7 +111,7 @@ namespace Sysaza.Client.WinApp.Tests
         {
             var form = Show();
             Tab(form, "radPageViewPage2");
-            Pick(C<RadComboBox>(form, "radComboBox8"), "2018");
+            Pick(C<RadComboBox>(form, "radComboBox8"), "2561");
             Ui.Run(() => C<RadComboBox>(form, "radComboBox9").SelectedValue = 8001);
             C<RadTextBox>(form, "txt_identification").Text = "1800000008003";
             C<RadTextBox>(form, "txt_idno").Text = "0800000003";
@@ -205,7 +205,7 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal(1L, sd40.DUTY_ID);
             Assert.Equal("ที่ว่าการอำเภอ เมืองแปดพัน", sd40.PLACE);
             Assert.Equal("09.00", sd40.COMINGTIME);
-            Assert.Equal(DateTime.Parse("1/5/2018"), sd40.COMINGDATE);
+            Assert.Equal(new DateTime(2018, 5, 1), sd40.COMINGDATE);
             form.Close();
         }
 

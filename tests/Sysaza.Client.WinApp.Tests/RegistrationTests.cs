@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.Registration;
 using Telerik.WinControls.UI;
@@ -13,27 +11,19 @@ namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>
     /// Registration module (issue 8): the registration menu (01) and SD35 (03) of the main window, signed in as the
-    /// registrar of Mueang Khon Kaen (tests/data/registration.sql). The screens read and write dates as a Thai
-    /// system does (Buddhist-era years, day/month/year), so each test runs in the th-TH culture.
+    /// registrar of Mueang Khon Kaen (tests/data/registration.sql).
     /// </summary>
     [Collection("ui"), CloseForms]
-    public class RegistrationTests : IDisposable
+    public class RegistrationTests
     {
         static readonly int Y = DateTime.Today.Year;
-        readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
 
         public RegistrationTests()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH");
             var p = General.Common.Profiles;
             p.UserName = "3100000000012"; p.Unit = "2"; p.ProvinceId = 40; p.DistrictId = 4001;
             p.DistrictName = "เมืองขอนแก่น"; p.ProvinceName = "ขอนแก่น"; p.TypeUnit = "68";
             Ui.Call(new FormLogin(), "FormLogin_Load", null, null); // the road list the login window loads
-        }
-
-        public void Dispose()
-        {
-            Thread.CurrentThread.CurrentCulture = culture;
         }
 
         static T C<T>(object o, string name) where T : class { return Ui.Get<T>(o, name); }
@@ -82,20 +72,22 @@ namespace Sysaza.Client.WinApp.Tests
             return msgs;
         }
 
-        /// <summary>The reports a click shows (the viewer's title: report class and row count), modal or not.</summary>
-        static List<string> Reports(Action click, Action<Form> other = null)
+        /// <summary>The reports a click shows (the viewer's title: report class and row count), modal or not;
+        /// their first rows go to rows.</summary>
+        static List<string> Reports(Action click, Action<Form> other = null, List<System.Data.DataRow> rows = null)
         {
             var names = new List<string>();
             var before = Application.OpenForms.OfType<frmReportViewer>().ToList();
             var msgs = Run(click, f =>
             {
-                if (f is frmReportViewer v) names.Add(v.cryReportViewer.ReportName);
+                if (f is frmReportViewer v) { names.Add(v.cryReportViewer.ReportName); rows?.Add(v.cryReportViewer.Tables[0].Rows[0]); }
                 else other?.Invoke(f);
             });
             Assert.Empty(msgs);
             foreach (var v in Application.OpenForms.OfType<frmReportViewer>().Except(before).ToList())
             {
                 names.Add(v.cryReportViewer.ReportName);
+                rows?.Add(v.cryReportViewer.Tables[0].Rows[0]);
                 v.Close();
             }
             return names;
@@ -316,13 +308,15 @@ namespace Sysaza.Client.WinApp.Tests
             Load(d, "3100000000039");
             Printed(Reports(() => Ui.Call(d, "btnPrintSD44_Click", null, null)), "rptSD44");
             Printed(Reports(() => Ui.Call(d, "btnPrintSD1_Click", null, null), f => Ui.Call(f, "btnPrint_Click", null, null)), "rptSD1");
+            var rows = new List<System.Data.DataRow>();
             var sd9 = Reports(() => Ui.Call(d, "radButton14_Click_1", null, null), f =>
             {
                 Ui.Call(f, "ButtonSD9_Click", null, null);
                 Ui.Call(f, "btnPrintSD10_Click", null, null);
-            });
+            }, rows);
             Assert.Equal(2, sd9.Count);
             Printed(sd9, "rptSD9");
+            Assert.Equal("มีนาคม", rows[sd9.FindIndex(n => n.StartsWith("rptSD9 "))]["AtMonth"]); // registered on 1 March
             Printed(Reports(() => Ui.Call(d, "radButton1_Click_2", null, null)), "rptSD10");
             Printed(Reports(() => Ui.Call(d, "radButton2_Click", null, null)), "rptpk14_2");
             Assert.Single(Reports(() => Ui.Call(d, "ButtonPrintFineDoc_Click", null, null)));
@@ -447,7 +441,9 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Empty(Run(() => Ui.Call(f, "button11_Click", null, null)));
             Assert.Equal("2", row("3100000000110").Cells[7].Value);
             row("3100000000110").Cells[0].Value = true;
-            Printed(Reports(() => Ui.Call(f, "button3_Click", null, null)), "rptSD35");
+            var rows = new List<System.Data.DataRow>();
+            Printed(Reports(() => Ui.Call(f, "button3_Click", null, null), rows: rows), "rptSD35");
+            Assert.Equal("มกราคม", rows[0]["Month"]); // dated 1 January of the selection year
 
             // Reprint one from the list of issued summons.
             var years2 = C<RadComboBox>(f, "radComboBox2");

@@ -104,7 +104,7 @@ namespace Sysaza.Client.WinApp.Tests
             var desk = Show(new FormSelection3Details());
             Ui.Get<RadComboBox>(desk, "cboAccountType").SelectedValue = 1L;
             var days = Ui.Get<RadComboBox>(desk, "radComboBox1");
-            Ui.Run(() => days.SelectedIndex = Enumerable.Range(0, days.Items.Count).First(i => days.Items[i].Text.Contains("2019")));
+            Ui.Run(() => days.SelectedIndex = Enumerable.Range(0, days.Items.Count).First(i => days.Items[i].Text.Contains("2562")));
             Ui.Get<RadTextBox>(desk, "radTextBox5").Text = "1500000000002";
             Click(desk, "button17_Click");
             Ui.Get<Control>(desk, "txtHeight").Text = "155";
@@ -245,14 +245,41 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         [Fact]
-        public void PrintsThePlaceAndYearList()
+        public void PrintsThePlaceAndYearListAndThePlaces()
         {
             var form = Show(new FrmMenu_PrintPlaceYear());
             Ui.Get<RadComboBox>(form, "cboYear").SelectedValue = "2019";
             Ui.Get<RadComboBox>(form, "cboArmy").SelectedValue = 3L;
             var shown = Ui.Printed(() => Ui.Get<RadToggleButton>(form, "radToggleButton14").ToggleState = Telerik.WinControls.ToggleState.On);
             form.Close();
-            Assert.NotEmpty(shown);
+            // the team's place of 1 April (2562) fills the first day's column
+            var team = shown.Single().Rows.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["TeamName"] == "ชุด 51");
+            Assert.Equal(new object[] { "2562", "เมืองเชียงใหม่" }, new[] { team["yYear"], team["day1"] });
+
+            // the main window's place print gives each place's day and month
+            var places = Show(new FrmMenuPrint_Place());
+            Ui.Get<RadComboBox>(places, "cboYear").SelectedValue = "2019";
+            Ui.Get<RadComboBox>(places, "cboArmy").SelectedValue = 3L;
+            shown = Ui.Printed(() => Ui.Call(places, "btnPrint_Click", null, EventArgs.Empty));
+            places.Close();
+            var place = shown.Single().Rows.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["Place"] == "โรงเรียนเมืองเชียงใหม่");
+            Assert.Equal(new object[] { "1", "เมษายน", "2562" }, new[] { place["sDay"], place["sMonth"], place["sYear"] });
+        }
+
+        [Fact]
+        public void IdCardScreenShowsTheCardsDates()
+        {
+            string card = Path.Combine(Path.GetTempPath(), "selection-card.txt");
+            File.WriteAllText(card, "ID=1500000000099\nNAME_TH=นาย#บัตร##ตรวจเลือก\nNAME_EN=Mr.#Bat##Truat\nBIRTH=25320125\nISSUE=25650101\nEXPIRE=25740124\nISSUER=อ.เมืองเชียงใหม่\nCARD_NO=1234567890123\nADDRESS=9#หมู่ที่ 1####ตำบลศรีภูมิ#อำเภอเมืองเชียงใหม่#จังหวัดเชียงใหม่\n");
+            Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", card);
+            var form = new FrmSmartcard();
+            List<string> seen;
+            try { seen = Ui.Run(form.Show); }
+            finally { Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", null); }
+            var labels = new[] { "lblBirthdateTH", "lblBirthdateEN", "lblEndDateTH", "lblEndDateEN" }.Select(n => Ui.Get<Label>(form, n).Text).ToList();
+            form.Close();
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "25 ม.ค. 2532", "25 ม.ค. 1989", "24 ม.ค. 2574", "24 มกราคม 2031" }, labels);
         }
 
         [Fact]

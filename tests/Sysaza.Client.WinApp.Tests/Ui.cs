@@ -117,11 +117,17 @@ namespace Sysaza.Client.WinApp.Tests
 namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>
-    /// After each test, closes the windows it left open (login forms are only hidden: closing one ends the
-    /// application), so that the next test starts from a clean screen.
+    /// Before each test, gives the culture the month names as Program.Main does. After each test, closes the
+    /// windows it left open (login forms are only hidden: closing one ends the application), so that the next
+    /// test starts from a clean screen.
     /// </summary>
     public class CloseFormsAttribute : Xunit.Sdk.BeforeAfterTestAttribute
     {
+        public override void Before(MethodInfo methodUnderTest)
+        {
+            typeof(FormLogin).Assembly.GetType("Sysaza.Client.WinApp.Program").GetMethod("ThaiMonthNames", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+        }
+
         public override void After(MethodInfo methodUnderTest)
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())

@@ -4,7 +4,8 @@ INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARM
   (5001, 5001, 'ชุด 51', '3', 50, 5001, 500101, '2019-03-02');
 INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID") VALUES
   (5001, '2019-03-02', 'ที่ว่าการอำเภอเมืองเชียงใหม่', '500101', '5001', '50', 5001),
-  (5002, '2019-03-02', 'ที่ว่าการอำเภอเมืองเชียงใหม่', '500102', '5001', '50', 5001);
+  (5002, '2019-03-02', 'ที่ว่าการอำเภอเมืองเชียงใหม่', '500102', '5001', '50', 5001),
+  (5003, '2019-04-01', 'โรงเรียนเมืองเชียงใหม่', '500101', '5001', '50', 5001); -- a place of 1 April, for the place prints
 -- Quotas of the day: red cards section 1 duty 1 (3 places), section 2 duty 3 (1 place); 3 black cards.
 INSERT INTO "SELECTION_REDLABEL" ("ID", "DATETIME", "SECTION_ID", "DUTY_ID", "SEND_ID", "AMOUNT", "PROVINCE_ID", "DISTRICT_ID", "TEAM_ID") VALUES
   (5001, '2019-03-02', 1, 1, 0, 3, 50, 5001, 5001), (5002, '2019-03-02', 2, 3, 0, 1, 50, 5001, 5001);
