@@ -216,18 +216,17 @@ namespace Sysaza.Client.WinApp.AfterSelection
                 item.Amount1 = connection.REGISTRATIONs.Where(a => a.CENSUSDISTRICT == get.Key.Subdistrict
                 && a.BIRTHDATE.Value.Year.ToString() == yYear && a.REPORTTODATETIME != null).Count().ToString();
 
-                // In the && / || mix, && binds tighter, so this counts three alternatives. Only
-                // the "DE" branch filters on CENSUSDISTRICT; the "ST" and "MO" branches filter on
-                // CENSUSSUBDISTRICT against the same key.
+                // In the && / || mix, && binds tighter, so this counts three alternatives, each
+                // filtered on CENSUSDISTRICT.
                 item.AmountEx = (from h in connection.REGISTRATIONs
                                join ex in connection.EXCEPTIONALs on h.IDENTIFICATIONNUMBER equals ex.IDENTIFICATIONNUMBER
                                where h.CENSUSDISTRICT == get.Key.Subdistrict
                                && h.BIRTHDATE.Value.Year.ToString() == yYear && h.REPORTTODATETIME != null
                                && ex.TYPE.Substring(0, 2) == "DE"
-                               || h.CENSUSSUBDISTRICT == get.Key.Subdistrict
+                               || h.CENSUSDISTRICT == get.Key.Subdistrict
                                && h.BIRTHDATE.Value.Year.ToString() == yYear && h.REPORTTODATETIME != null
                                && ex.TYPE.Substring(0, 2) == "ST"
-                               || h.CENSUSSUBDISTRICT == get.Key.Subdistrict
+                               || h.CENSUSDISTRICT == get.Key.Subdistrict
                                && h.BIRTHDATE.Value.Year.ToString() == yYear && h.REPORTTODATETIME != null
                                && ex.TYPE.Substring(0, 2) == "MO"
                                select h).Count().ToString();
@@ -264,8 +263,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
                             && h.BIRTHDATE.Value.Year.ToString() == yYear && st.SECTION_ID == 4
                             && h.REPORTTODATETIME != null
                             select h).Count().ToString();
-                // Unlike AmountEx, deaths are matched by CENSUSDISTRICT only. They are still
-                // limited to people who reported (REPORTTODATETIME set).
+                // Deaths are limited to people who reported (REPORTTODATETIME set).
                 item.DEATH = (from h in connection.REGISTRATIONs
                             join ex in connection.EXCEPTIONALs on h.IDENTIFICATIONNUMBER equals ex.IDENTIFICATIONNUMBER
                             where h.CENSUSDISTRICT == get.Key.Subdistrict

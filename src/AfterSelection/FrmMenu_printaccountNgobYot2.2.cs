@@ -26,7 +26,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
             prindD.District = General.Common.GetDistrict(district);
             prindD.headYear = yYear;
             // From here on yYear holds the chosen year plus one, and every call-up filter below
-            // compares against this new value. headYear keeps the year as entered. The field
+            // compares against this new value less 543. headYear keeps the year as entered. The field
             // itself is overwritten, and set back to the year as entered after the queries. A
             // non-numeric yYear makes int.Parse throw a
             // FormatException here, before any query runs.
@@ -49,7 +49,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
 
             // Each cohort year is shifted down by 543 and then by 18 before it is compared with
             // BIRTHDATE.Value.Year, 561 in total. "2549" gives 1988 and "2560" gives 1999. Every
-            // year used in a query in this method goes through the same shift.
+            // birth year compared in this method goes through the same shift.
             int yGongGenYear1 = int.Parse(prindD.GongGenYear1) - 543 - 18;
             // This counts every registration in the district born in that year, whether or not it
             // has a call-up record. The class counts below additionally require a match in
@@ -103,12 +103,13 @@ namespace Sysaza.Client.WinApp.AfterSelection
             prindD.NoonClass1Year5 = (int.Parse(prindD.NoonClass1Year4) + 1).ToString();
             prindD.NoonClass1Year6 = (int.Parse(prindD.NoonClass1Year5) + 1).ToString();
             prindD.NoonClass1Year7 = (int.Parse(prindD.NoonClass1Year6) + 1).ToString();
+            yYear = (int.Parse(yYear) - 543).ToString();
 
             int AmountNoonClass1Year1 = int.Parse(prindD.NoonClass1Year1) - 543 - 18;
             // The join yields one row per pair of matching identification numbers. A registration
             // with several BEFORE_REGISTGONGs rows whose DATEPOD falls in the year is therefore
             // counted once for each of them. DATEPOD's year is compared as text with yYear, which
-            // at this point is the incremented value.
+            // at this point is the incremented value less 543, a Gregorian year.
             prindD.AmountNoonClass1Year1 = connection.REGISTRATIONs.Join(connection.BEFORE_REGISTGONGs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss })
                                                                    .Where(x => x.rg.BIRTHDATE.Value.Year == AmountNoonClass1Year1 && x.ss.DATEPOD.Value.Year.ToString() == yYear && x.rg.CENSUSDISTRICT == district).Select(x => x.rg)
                                                                    .Count().ToString();

@@ -178,18 +178,20 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         [Fact]
-        public void SD27InnerCoverCountsTheBirthYearByDistrictOfTheProvince()
+        public void SD27InnerCoverCountsTheBirthYearAndItsExceptionsByDistrictOfTheProvince()
         {
             var dash = SignIn("1101700700700");
             var messages = Account(Menu(dash), 2, f =>
             {
-                Ui.Get<RadComboBox>(f, "cboYear").SelectedValue = "2006";
+                Ui.Get<RadComboBox>(f, "cboYear").SelectedValue = "1989";
                 Ui.Call(f, "button1_Click", null, null);
             });
             dash.Close();
             Assert.Empty(messages);
+            // three men, one each stationed, moved and dead: the district's balance is the province's
             var row = Printed().Single();
-            Assert.Equal(new[] { "เมืองขอนแก่น", "2" }, new[] { "Subdistrict", "Amount1" }.Select(n => V(row, n)));
+            Assert.Equal(new[] { "เมืองขอนแก่น", "2550", "3", "3", "1", "0", "0" },
+                new[] { "Subdistrict", "yYear", "Amount1", "AmountEx", "DEATH", "Balance1", "TotalBalance1" }.Select(n => V(row, n)));
         }
 
         [Fact]
@@ -221,7 +223,9 @@ namespace Sysaza.Client.WinApp.Tests
             dash.Close();
             Assert.Empty(messages);
             var row = Printed().Single();
-            Assert.Equal(new[] { "เมืองขอนแก่น", "2566", "2566", "1" }, new[] { "District", "headYear", "GongGenYear10", "AmountGongGenYear10" }.Select(n => V(row, n)));
+            // 703 entered in the tenth year; 704, released in 2563 (class 1 year 4), in the seventh
+            Assert.Equal(new[] { "เมืองขอนแก่น", "2566", "2566", "1", "2", "2563", "1", "2" },
+                new[] { "District", "headYear", "GongGenYear10", "AmountGongGenYear10", "TotalGongGen", "NoonClass1Year4", "AmountNoonClass1Year4", "TotalClass1" }.Select(n => V(row, n)));
         }
 
         [Fact]
@@ -236,7 +240,9 @@ namespace Sysaza.Client.WinApp.Tests
             dash.Close();
             Assert.Empty(messages);
             var row = Printed().Single();
-            Assert.Equal(new[] { "เมืองขอนแก่น", "2567", "2", "1" }, new[] { "District", "GongGenYear12", "AmountGongGenYear12", "AmountGongGenYear11" }.Select(n => V(row, n)));
+            // of the cohort of 2550 (class 2 year 5), 705 was released in 2025, the year the class columns count
+            Assert.Equal(new[] { "เมืองขอนแก่น", "2567", "2", "1", "2550", "1", "1" },
+                new[] { "District", "GongGenYear12", "AmountGongGenYear12", "AmountGongGenYear11", "NoonClass2Year5", "AmountNoonClass2Year5", "TotalClass2" }.Select(n => V(row, n)));
         }
 
         [Fact]

@@ -30,3 +30,15 @@ INSERT INTO "BEFORE_KADEE" ("ID", "IDENTIFICATION", "TYPE", "PREMISE", "MARK", "
   (701, '1400100000703', '1', 'ขาดการตรวจเลือก', '', '2024-04-05');
 -- Section 1 (the section of 703's reserve entry) for the category-1 reservist account.
 INSERT INTO "SELECTION_SECTION" ("SECTION_ID", "SECTION_NAME", "SECTION_LONGNAME") VALUES (1, 'ทบ.', 'กองทัพบก') ON CONFLICT DO NOTHING;
+-- Three more men of Mueang Khon Kaen, born 1989 (outside the cohorts counted above), all reported, each with an
+-- exception for the SD27 inner cover: 704 stationed (ST), 705 moved (MO), 706 died (DE). 704 and 705 entered
+-- the reserve (section 2) when released, on 2020-05-01 and 2025-05-01, for the NgobYot summaries.
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
+  "CENSUSHOMENO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY", "REPORTTODATETIME") VALUES
+  ('A704', '1400100000704', '2007-01-10', '1', 'สี่', 'หลังเลือก', '1989-04-04', '4', '400101', '4001', '40', '2007-01-10'),
+  ('A705', '1400100000705', '2007-01-10', '1', 'ห้า', 'หลังเลือก', '1989-05-05', '5', '400101', '4001', '40', '2007-01-10'),
+  ('A706', '1400100000706', '2007-01-10', '1', 'หก', 'หลังเลือก', '1989-06-06', '6', '400101', '4001', '40', '2007-01-10');
+INSERT INTO "EXCEPTIONAL" ("IDX", "IDENTIFICATIONNUMBER", "TYPE", "CREATEDATE") VALUES
+  (704, '1400100000704', 'ST', '2010-01-10'), (705, '1400100000705', 'MO', '2010-01-10'), (706, '1400100000706', 'DE', '2010-01-10');
+INSERT INTO "BEFORE_REGISTGONG" ("ID", "IDENTIFICATIONNUMBER", "SECTION_ID", "PROVINCE_ID", "DATETIMEREGIST", "DATEPOD") VALUES
+  (704, '1400100000704', 2, 40, '2020-05-01', '2020-05-01'), (705, '1400100000705', 2, 40, '2025-05-01', '2025-05-01');
