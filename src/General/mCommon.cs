@@ -15,8 +15,9 @@ namespace Sysaza.Client.WinApp.General
     public static class mCommon
     {
         /// <summary>
-        /// The table binders' shape: a list with rows gets a blank entry first (id 0) and is bound with its
-        /// display and value members; an empty list leaves the combo as it is.
+        /// The table binders' shape: a list with rows gets a blank entry first (no value: SelectedValue is null
+        /// while it is chosen, as the forms check) and is bound with its display and value members; an empty
+        /// list leaves the combo as it is.
         /// </summary>
         private static void BindWithBlank<T>(RadComboBox comboBox, List<T> rows, T blank, string display, string value)
         {
@@ -26,6 +27,7 @@ namespace Sysaza.Client.WinApp.General
                 comboBox.DataSource = rows;
                 comboBox.DisplayMember = display;
                 comboBox.ValueMember = value;
+                ((RadComboBoxItem)comboBox.Items[0]).Value = null;
             }
         }
         private static void BindNo(RadComboBox comboBox, IEnumerable<SD2> rows)

@@ -253,6 +253,8 @@ namespace Sysaza.Client.WinApp.Selection
                             .Where(rs => rs.IDENTIFICATION == getSd2.ss.IDENTIFICATIONNUMBER && rs.SELECTIONDATE.Value == DateTime.Parse(this.datee))
                             .FirstOrDefault();
 
+                        if (idKn != null)
+                        {
                         //***เคาะไพล่ ส่งไพล่
                         String marked;
                         // MARK_LODYON 'Y' prints the claiming text. 'N' and null both print the
@@ -274,6 +276,7 @@ namespace Sysaza.Client.WinApp.Selection
                                     .Where(t => t.md.ID.ToString() == idKn.QUALIFICATION)
                                 .Select(t => t.kn.DESCRIPTION)
                                 .FirstOrDefault() + "\n" + marked;
+                        }
                     }
                 }
                 else if (getSd2.ss.AGREEIN == 'Y' && getSd2.ss.UNIT_ID != null)// คนถ่วง
@@ -285,6 +288,8 @@ namespace Sysaza.Client.WinApp.Selection
                             .Where(rs => rs.IDENTIFICATION == getSd2.ss.IDENTIFICATIONNUMBER && rs.SELECTIONDATE.Value == DateTime.Parse(this.datee))
                             .FirstOrDefault();
 
+                        if (idKn != null)
+                        {
                         //***เคาะไพล่ ส่งไพล่
                         String marked;
                         if (idKn.MARK_LODYON == 'Y' && idKn.MARK_LODYON != null)
@@ -304,6 +309,7 @@ namespace Sysaza.Client.WinApp.Selection
                                     .Where(t => t.md.ID.ToString() == idKn.QUALIFICATION)
                                 .Select(t => t.kn.DESCRIPTION)
                                 .FirstOrDefault() + "\nร้องขอ\n" + marked;
+                        }
                         rpt.Rebel = "";
                     }
                 }

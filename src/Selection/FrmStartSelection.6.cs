@@ -261,8 +261,6 @@ namespace Sysaza.Client.WinApp.Selection
             ID_P1 = tx.ID.ToString();
             radButton1.Enabled = false;
             radButton3.Enabled = true;
-            txt_idTeamselection.Text = tx.IDTEAMSELECTION.ToString();
-            txt_nameTeamselection.Text = tx.NAMETEAMSELECTION;
             // Round-tripping through the short date string drops the time part. This relies on the
             // current culture parsing its own format.
             dateTimePicker6.Value = DateTime.Parse(tx.SELECTIONYEAR.Value.ToShortDateString());
@@ -293,6 +291,8 @@ namespace Sysaza.Client.WinApp.Selection
             cboProvince.SelectedValue = Common.bindCombobox.sProvince;
             Common.bindCombobox.sAmphur = tx.DISTRICT_ID;
             radComboBox1.SelectedValue = Common.bindCombobox.sAmphur;
+            txt_idTeamselection.Text = tx.IDTEAMSELECTION.ToString();
+            txt_nameTeamselection.Text = tx.NAMETEAMSELECTION;
 
         }
 

@@ -738,7 +738,7 @@ namespace Sysaza.Client.WinApp.Selection
             this.radToggleButton4.Size = new System.Drawing.Size(170, 26);
             this.radToggleButton4.Name = "radToggleButton4";
             this.radToggleButton4.Text = "แก้ไข";
-            this.radToggleButton4.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.radToggleButton4_ToggleStateChanged_1);
+            this.radToggleButton4.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.radToggleButton4_ToggleStateChanged_2);
             // 
             // radToggleButton1
             // 

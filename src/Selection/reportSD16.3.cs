@@ -257,13 +257,15 @@ namespace Sysaza.Client.WinApp.Selection
                         if (getSD2.ss.SECTION_ID != null)
                         {
                             // The result row must match the exact selection date in dateP2, not
-                            // just its year. idKn is then dereferenced without a null check.
+                            // just its year. Without a result row (no slip) the remark stays empty.
                             var idKn = dbPersonReport.SELECTION_RESULTs
                                 .Where(rs => rs.IDENTIFICATION == getSD2.ss.IDENTIFICATIONNUMBER &&
                                              rs.SELECTIONDATE.Value == DateTime.Parse(dateP2))
                                 .FirstOrDefault();
                             se.ResultLast = "ส่ง" + mCommon.GetNameSection(getSD2.ss.SECTION_ID.ToString()) +
                                             mCommon.GetNameDuty(getSD2.ss.UNIT_ID.ToString());
+                            if (idKn != null)
+                            {
                             string qualification;
                             string mark;
                             // 'Y' in MARK_LODYON means the person requested the service-reduction
@@ -283,6 +285,7 @@ namespace Sysaza.Client.WinApp.Selection
                             // The qualification and the reduction-right choice share the remark
                             // cell on separate lines.
                             se.reMark = "วุฒิ" + qualification + "\n" + mark;
+                            }
                         }
                     }
                     else
@@ -299,6 +302,8 @@ namespace Sysaza.Client.WinApp.Selection
                                         .FirstOrDefault();
                                     se.ResultLast = "ส่ง" + mCommon.GetNameSection(getSD2.ss.SECTION_ID.ToString()) +
                                                     mCommon.GetNameDuty(getSD2.ss.UNIT_ID.ToString());
+                                    if (idKn != null)
+                                    {
                                     string qualification;
                                     string mark;
                                     if (idKn.MARK_LODYON == 'Y')
@@ -316,6 +321,7 @@ namespace Sysaza.Client.WinApp.Selection
                                     // Same as the type-1 remark, but prefixed to show the person
                                     // volunteered.
                                     se.reMark = "ร้องขอฯ" + "\n" + "วุฒิ" + qualification + "\n" + mark;
+                                    }
 
                                     se.Rebel = "";
                                 }

@@ -211,9 +211,12 @@ namespace Sysaza.Client.WinApp.Selection
                         rpt.ResultLast = "ส่ง" + mCommon.GetNameSection(getSd2.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(getSd2.ss.UNIT_ID.ToString());
                         var idKn = Conntect.SELECTION_RESULTs.Where(rs => rs.IDENTIFICATION == getSd2.ss.IDENTIFICATIONNUMBER && rs.SELECTIONDATE.Value == DateTime.Parse(dateP2)).FirstOrDefault();
 
+                        if (idKn != null)
+                        {
                         string logicA;
                         if (idKn.MARK_LODYON == 'Y') { logicA = "ขอสิทธิลด"; } else { logicA = "ไม่ขอสิทธิลด"; }
                         rpt.reMark = "วุฒิ" + (Conntect.SELECTION_KNOWLEDGEs.Where(kn => kn.ID.ToString() == idKn.QUALIFICATION).Select(kn => kn.DESCRIPTION).FirstOrDefault()) + '\n' + logicA;
+                        }
                         }
                     }
                     else
@@ -227,9 +230,12 @@ namespace Sysaza.Client.WinApp.Selection
                                     rpt.ResultLast = "ส่ง" + mCommon.GetNameSection(getSd2.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(getSd2.ss.UNIT_ID.ToString());
 
                                     var idKn = Conntect.SELECTION_RESULTs.Where(rs => rs.IDENTIFICATION == getSd2.ss.IDENTIFICATIONNUMBER && rs.SELECTIONDATE.Value == DateTime.Parse(dateP2)).FirstOrDefault();
+                                    if (idKn != null)
+                                    {
                                     string logicA;
                                     if (idKn.MARK_LODYON == 'Y') { logicA = "ขอสิทธิลด"; } else { logicA = "ไม่ขอสิทธิลด"; }
                                     rpt.reMark = "ร้องขอฯ\n" + "วุฒิ" + (Conntect.SELECTION_KNOWLEDGEs.Where(kn => kn.ID.ToString() == idKn.QUALIFICATION).Select(kn => kn.DESCRIPTION).FirstOrDefault()) + '\n' + logicA;
+                                    }
                                     rpt.Rebel = "";
                                 }
 

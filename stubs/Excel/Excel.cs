@@ -52,7 +52,10 @@ namespace Microsoft.Office.Interop.Excel
             int rows = cells.Count == 0 ? 0 : cells.Keys.Max(k => k.Item1), cols = cells.Count == 0 ? 0 : cells.Keys.Max(k => k.Item2);
             var lines = Enumerable.Range(1, rows).Select(r => string.Join("\t", Enumerable.Range(1, cols)
                 .Select(c => cells.TryGetValue(Tuple.Create(r, c), out object v) ? Convert.ToString(v) : "")));
-            File.WriteAllLines(Convert.ToString(Filename), lines);
+            // A drive path (c:\output.xls), which Mono would take for a folder, is the file of that name beside the program.
+            string name = Convert.ToString(Filename);
+            if (name.Length > 2 && name[1] == ':') name = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Path.GetFileName(name.Replace('\\', '/')));
+            File.WriteAllLines(name, lines);
         }
     }
 

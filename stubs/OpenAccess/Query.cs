@@ -140,6 +140,14 @@ namespace Telerik.OpenAccess
 
         protected override Expression VisitBinary(BinaryExpression node)
         {
+            // "x.Value == null" (or "!=") reads as in SQL: x IS NULL (IS NOT NULL).
+            var nv = (node.NodeType == ExpressionType.Equal || node.NodeType == ExpressionType.NotEqual) && (IsNullConstant(node.Left) || IsNullConstant(node.Right))
+                ? Strip(IsNullConstant(node.Right) ? node.Left : node.Right) as MemberExpression : null;
+            if (nv != null && nv.Member.Name == "Value" && nv.Expression != null && IsNullable(nv.Expression.Type))
+            {
+                Expression has = Expression.Property(Visit(nv.Expression), "HasValue");
+                return node.NodeType == ExpressionType.Equal ? Expression.Not(has) : has;
+            }
             switch (node.NodeType)
             {
                 case ExpressionType.Equal: case ExpressionType.NotEqual: case ExpressionType.LessThan:

@@ -117,21 +117,22 @@ namespace Telerik.WinControls.UI
         public override string Text { get { return base.Text; } set { highlighted = false; Quietly(() => { if (!string.IsNullOrEmpty(displayMember)) SelectPending(); base.Text = value; }); } }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Quietly(SelectPending); }
 
-        static object Field(object row, string member)
+        static object Field(object row, string member, object none)
         {
             if (string.IsNullOrEmpty(member) || row == null) return row;
             PropertyDescriptor p = TypeDescriptor.GetProperties(row).Find(member, true);
-            return p != null ? p.GetValue(row) : row;
+            return p != null ? p.GetValue(row) : none;
         }
-        // Text and Value of the bound items follow DisplayMember and ValueMember.
+        // Text and Value of the bound items follow DisplayMember and ValueMember; a ValueMember that
+        // names no property gives the items no value (null).
         void ReadMembers()
         {
             bool changed = false;
             foreach (RadComboBoxItem item in items.OfType<RadComboBoxItem>())
             {
                 if (item.DataBoundItem == null) continue;
-                item.Text = Convert.ToString(Field(item.DataBoundItem, displayMember));
-                item.Value = Field(item.DataBoundItem, valueMember);
+                item.Text = Convert.ToString(Field(item.DataBoundItem, displayMember, item.DataBoundItem));
+                item.Value = Field(item.DataBoundItem, valueMember, null);
                 changed = true;
             }
             if (changed) { RefreshItems(); if (SelectedItem != null) base.Text = SelectedItem.ToString(); }
