@@ -20,6 +20,12 @@ namespace Sysaza.Client.WinApp.Selection
             connection, cboProvince2, datee);
         }
 
+        private void dateTimePicker6_ValueChanged(object sender, EventArgs e)
+        {
+            datee = dateTimePicker6.Value.ToShortDateString();
+            General.mCommon.BindProvinceSearch(connection, cboProvince2, datee);
+        }
+
         private void cboProvince2_SelectedIndexChanged(object sender, EventArgs e)
         {
 

@@ -37,6 +37,7 @@ namespace Sysaza.Client.WinApp.Selection
             this.dateTimePicker6.Location = new System.Drawing.Point(190, 10);
             this.dateTimePicker6.Size = new System.Drawing.Size(170, 26);
             this.dateTimePicker6.Name = "dateTimePicker6";
+            this.dateTimePicker6.ValueChanged += new System.EventHandler(this.dateTimePicker6_ValueChanged);
             // 
             // label2
             // 

@@ -143,12 +143,12 @@ namespace Sysaza.Client.WinApp.Selection
 
                 double p22 = double.Parse(i.totalPersontType2count) / 14;
                 i.totalPersontType2Paper = Math.Ceiling(p22).ToString();
-                // countP is a field, so its value accumulates the type 1 counts across rows and
-                // keeps whatever it held before this method ran.
-                countP += countType1;
-                i.totalPersontType3count = countP.ToString();
+                i.totalPersontType3count = context.REGISTRATIONs
+                                              .Join(context.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss })
+                                              .Where(h => (h.rg.CENSUSCITY == amphor2) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year) && (h.ss.PERSONTYPE == "3"))
+                                              .Select(h => h.ss).Count().ToString();
 
-                double p33 = double.Parse(countP.ToString()) / 14;
+                double p33 = double.Parse(i.totalPersontType3count) / 14;
                 i.totalPersontType3Paper = Math.Ceiling(p33).ToString();
                 i.totalPersontType4count = context.REGISTRATIONs
                                               .Join(context.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss })
