@@ -209,6 +209,63 @@ namespace Sysaza.Client.WinApp.Tests
             form.Close();
         }
 
+        static bool Shows(RadGridView grid, string text)
+        {
+            return grid.Rows.Any(r => r.Cells.Any(c => Convert.ToString(c.Value) == text));
+        }
+
+        [Fact]
+        public void TeamPlaceAndSd40RowAreEdited()
+        {
+            // team 'ชุด 83', its place and SD40 row of 2018-10-10 (tests/data/planning.sql)
+            var day = new DateTime(2018, 10, 10).ToString("d MMMM yyyy");
+            var form = Show();
+            ClickRow(form, "radGridView5", 7, "8003");
+            Assert.Equal("8003", C<RadTextBox>(form, "txt_idTeamselection").Text);
+            Assert.Equal("ชุด 83", C<RadTextBox>(form, "txt_nameTeamselection").Text);
+            C<RadTextBox>(form, "txt_nameTeamselection").Text = "ชุด 83 ก";
+            Click(form, "radButton3_Click");
+            var team = Db().SELECTION_TEAMs.Single(t => t.ID == 8003);
+            Assert.Equal(8003L, team.IDTEAMSELECTION);
+            Assert.Equal("ชุด 83 ก", team.NAMETEAMSELECTION);
+            Assert.True(Shows(C<RadGridView>(form, "radGridView5"), "ชุด 83 ก"));
+
+            // the place, through its แก้ไข button
+            Tab(form, "radPageViewPage3");
+            Pick(C<RadComboBox>(form, "cboSelectionDate"), day);
+            ClickRow(form, "radGridView6", 8, "8003");
+            C<RadTextBox>(form, "txtPlace").Text = "วัดในเมือง";
+            Ui.Run(() => C<RadToggleButton>(form, "radToggleButton4").ToggleState = Telerik.WinControls.ToggleState.On);
+            Assert.Equal("วัดในเมือง", Db().SELECTIONDATa.Single(p => p.IDX == 8003).PLACE);
+            Assert.True(Shows(C<RadGridView>(form, "radGridView6"), "วัดในเมือง"));
+
+            // the SD40 row keeps its duty
+            Tab(form, "radPageViewPage6");
+            Pick(C<RadComboBox>(form, "radComboBox10"), day);
+            ClickRow(form, "radGridView4", 9, "8003");
+            C<TextBox>(form, "sdTxtPlace").Text = "วัดในเมือง";
+            C<TextBox>(form, "sdTxtTime").Text = "10.00";
+            Click(form, "radButton5_Click");
+            var sd40 = Db().SD40DATa.Single(s => s.ID == 8003);
+            Assert.Equal(3L, sd40.DUTY_ID);
+            Assert.Equal("วัดในเมือง", sd40.PLACE);
+            Assert.Equal("10.00", sd40.COMINGTIME);
+            Assert.True(Shows(C<RadGridView>(form, "radGridView4"), "วัดในเมือง"));
+            form.Close();
+        }
+
+        [Fact]
+        public void PlacePrintAsksForTheArmyRegion()
+        {
+            var form = new FrmMenuPrint_Place();
+            Ui.Run(form.Show);
+            Ui.Run(() => C<RadComboBox>(form, "cboYear").SelectedIndex = 0);
+            var seen = new List<string>();
+            Assert.Empty(Ui.Printed(() => Ui.Call(form, "btnPrint_Click", null, EventArgs.Empty), seen));
+            Assert.Contains(seen, s => s.Contains("กรุณาเลือกปี และกองทัพภาค"));
+            form.Close();
+        }
+
         [Fact]
         public void SetupIsExportedToXmlAndImportedInAnotherOffice()
         {

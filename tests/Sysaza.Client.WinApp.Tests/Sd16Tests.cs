@@ -16,7 +16,7 @@ namespace Sysaza.Client.WinApp.Tests
     [Collection("ui"), CloseForms]
     public class Sd16Tests
     {
-        static readonly DateTime Day = new DateTime(2023, 3, 7), Day2 = new DateTime(2023, 3, 9);
+        static readonly DateTime Day = new DateTime(2023, 3, 7), Day2 = new DateTime(2023, 3, 9), Day3 = new DateTime(2024, 3, 5);
 
         static T Show<T>(T form) where T : Form
         {
@@ -140,18 +140,61 @@ namespace Sysaza.Client.WinApp.Tests
             Click(form, "button5_Click");
             Assert.Null(Row("1909100000001", Day));
             Assert.Equal(1L, Row("1909100000002", Day).SD16NO);
-            // the export writes the list to the fixed file on drive c: (here a folder of that name)
-            Directory.CreateDirectory("c:");
-            try
-            {
-                Click(form, "button6_Click");
-                var lines = File.ReadAllLines(Path.Combine("c:", "output.xls"));
-                Assert.Equal(2, lines.Length);
-                Assert.Contains("เลขประจำตัวประชาชน", lines[0].Split('\t'));
-                Assert.Equal(new[] { "", "1", "1909100000002", "เก้าสอง  รุ่นสองห้า" }, lines[1].Split('\t'));
-            }
-            finally { Directory.Delete("c:", true); }
+            // the export writes the list to its fixed file on drive c:, here the file of that name beside the program
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "output.xls");
+            File.Delete(file);
+            Click(form, "button6_Click");
+            var lines = File.ReadAllLines(file);
+            Assert.Equal(2, lines.Length);
+            Assert.Contains("เลขประจำตัวประชาชน", lines[0].Split('\t'));
+            Assert.Equal(new[] { "", "1", "1909100000002", "เก้าสอง  รุ่นสองห้า" }, lines[1].Split('\t'));
             form.Close();
+        }
+
+        static void PickLast(RadComboBox combo)
+        {
+            Ui.Run(() => { combo.SelectedIndex = -1; combo.SelectedIndex = combo.Items.Count - 1; });
+        }
+
+        [Fact]
+        public void Sd16PrintsWithoutSummonsTakePlacedMenWithoutASlip()
+        {
+            // 2024-03-05 (tests/data/sd16.sql): a type 1 man and a type 3 volunteer placed without a slip
+            var menu = new FrmMenuPrintSD16();
+            Ui.Get<DateTimePicker>(menu, "dateTimePicker6").Value = Day3;
+            Show(menu);
+            PickLast(Ui.Get<RadComboBox>(menu, "cboProvince2"));
+            PickLast(Ui.Get<RadComboBox>(menu, "cboAmphur2"));
+            Func<System.Data.DataTable> print = () => Assert.Single(Ui.Printed(() => Ui.Call(menu, "radButton3_Click", null, EventArgs.Empty))).Rows;
+            // account type 1 by district
+            Ui.Get<RadComboBox>(menu, "cboAcc").SelectedValue = 1L;
+            var rows = print();
+            Assert.StartsWith("ส่ง", (string)Assert.Single(rows.Rows.Cast<System.Data.DataRow>())["ResultLast"]);
+            // account type 3 by sub-district, then for the whole district
+            Ui.Get<RadComboBox>(menu, "cboAcc").SelectedValue = 3L;
+            PickLast(Ui.Get<RadComboBox>(menu, "cboTambon2"));
+            rows = print();
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.StartsWith("ส่ง", (string)rows.Rows[0]["ResultLast"]);
+            Ui.Run(() => Ui.Get<RadComboBox>(menu, "cboTambon2").SelectedIndex = -1);
+            rows = print();
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.StartsWith("ส่ง", (string)rows.Rows[0]["ResultLast"]);
+            menu.Close();
+        }
+
+        [Fact]
+        public void HeadcountOfAChosenDayCountsEachType()
+        {
+            var form = Show(new FrmMenuPrintYodkom());
+            Ui.Run(() => Ui.Get<DateTimePicker>(form, "dateTimePicker6").Value = Day3);
+            PickLast(Ui.Get<RadComboBox>(form, "cboProvince2"));
+            PickLast(Ui.Get<RadComboBox>(form, "scboAmphur"));
+            var row = Assert.Single(Assert.Single(Ui.Printed(() => Ui.Call(form, "button1_Click", null, EventArgs.Empty))).Rows.Rows.Cast<System.Data.DataRow>());
+            form.Close();
+            Assert.Equal("1", row["PersontType1count"]);
+            Assert.Equal("1", row["totalPersontType1count"]);
+            Assert.Equal("2", row["totalPersontType3count"]);
         }
     }
 }
