@@ -15,11 +15,11 @@ namespace Sysaza.Client.WinApp.General
     public static class mCommon
     {
         /// <summary>
-        /// The table binders' shape: a list with rows gets a blank entry first (no value: SelectedValue is null
-        /// while it is chosen, as the forms check) and is bound with its display and value members; an empty
-        /// list leaves the combo as it is.
+        /// The table binders' shape: a list with rows gets a blank entry first (id 0, or no value where the forms
+        /// check SelectedValue for null) and is bound with its display and value members; an empty list leaves the
+        /// combo as it is.
         /// </summary>
-        private static void BindWithBlank<T>(RadComboBox comboBox, List<T> rows, T blank, string display, string value)
+        private static void BindWithBlank<T>(RadComboBox comboBox, List<T> rows, T blank, string display, string value, bool blankHasNoValue = false)
         {
             if (rows.Count > 0)
             {
@@ -27,7 +27,7 @@ namespace Sysaza.Client.WinApp.General
                 comboBox.DataSource = rows;
                 comboBox.DisplayMember = display;
                 comboBox.ValueMember = value;
-                ((RadComboBoxItem)comboBox.Items[0]).Value = null;
+                if (blankHasNoValue) ((RadComboBoxItem)comboBox.Items[0]).Value = null;
             }
         }
         private static void BindNo(RadComboBox comboBox, IEnumerable<SD2> rows)
@@ -157,7 +157,7 @@ namespace Sysaza.Client.WinApp.General
         #region account type
         public static void BindACCSelect(MyConnection connection, RadComboBox comboBox)
         {
-            BindWithBlank(comboBox, connection.SELECTION_ACCTYPEs.ToList(), new SELECTION_ACCTYPE { ACCTYPE_ID = 0, ACCTYPE_NAME = "" }, "ACCTYPE_NAME", "ACCTYPE_ID");
+            BindWithBlank(comboBox, connection.SELECTION_ACCTYPEs.ToList(), new SELECTION_ACCTYPE { ACCTYPE_ID = 0, ACCTYPE_NAME = "" }, "ACCTYPE_NAME", "ACCTYPE_ID", true);
         }
         public static void BindCboType(RadComboBox comboBox)
         {
@@ -171,7 +171,7 @@ namespace Sysaza.Client.WinApp.General
         #region army, MTB, JTB, province
         public static void mGETMILITARYshortName(MyConnection connection, RadComboBox comboBox)
         {
-            BindWithBlank(comboBox, connection.MILITARies.ToList(), new MILITARY { MILITARY_ID = 0, MILITARY_SHORTNAME = "" }, "MILITARY_SHORTNAME", "MILITARY_ID");
+            BindWithBlank(comboBox, connection.MILITARies.ToList(), new MILITARY { MILITARY_ID = 0, MILITARY_SHORTNAME = "" }, "MILITARY_SHORTNAME", "MILITARY_ID", true);
         }
         public static void BindMTB(MyConnection connection, RadComboBox comboBox)
         {
