@@ -198,3 +198,15 @@ UPDATE "PROVINCE" SET "MTB_ID" = 133, "JTB_ID" = 13350, "PROVINCE_MID" = 1 WHERE
 INSERT INTO "SELECTION_SENDHELP" ("IDX", "JTB_ID", "JTB_NAME", "JTB_SHORTNAME", "MTB_ID") VALUES (1, 13350, 'จังหวัดทหารบกเชียงใหม่', 'จทบ.ช.ม.', 133);
 INSERT INTO "POSITIONTEAMSELECTION" ("POSITIONTEAM_ID", "POSITIONTEAM_NAME", "POSITIONTEAM_SHORT_NAME") VALUES
   (1, 'ประธานกรรมการตรวจเลือก', 'ประธาน'), (2, 'กรรมการตรวจเลือก', 'กรรมการ');
+
+-- Exemptions recorded at selection desk 1 (FormException): the type EX that the desks name a stored code by
+-- (its first two characters), and the codes of Constants (EX-14-1 .. EX-14-9, EX-13-1) the dialog offers.
+INSERT INTO "MS_EXCEPTIONTYPE" ("EXCEPTIONTYPEID", "EXCEPTIONDESCRIPTION") VALUES
+  ('EX', 'ยกเว้น'), ('EX-14-1', 'ยกเว้นตาม ม. 14(1)'), ('EX-14-2', 'ยกเว้นตาม ม. 14(2)'), ('EX-14-3', 'ยกเว้นตาม ม. 14(3)'),
+  ('EX-14-4', 'ยกเว้นตาม ม. 14(4)'), ('EX-14-5', 'ยกเว้นตาม ม. 14(5)'), ('EX-14-6', 'ยกเว้นตาม ม. 14(6)'), ('EX-14-7', 'ยกเว้นตาม ม. 14(7)'),
+  ('EX-14-8', 'ยกเว้นตาม ม. 14(8)'), ('EX-14-9', 'ยกเว้นตาม ม. 14(9)'), ('EX-13-1', 'ยกเว้นตาม ม. 13(1)');
+-- Assignment slips (FrmReceiptDoc): the schooling a result names and the service length it gives
+-- (volunteer / drawn).
+INSERT INTO "SELECTION_MODULATE" ("ID", "DESCRIPTION", "TIME_AGREEIN", "TIME_NOAGREEIN") VALUES
+  (1, 'ปริญญาตรีขึ้นไป', '6 เดือน', '1 ปี'), (2, 'ต่ำกว่าปริญญาตรี', '1 ปี', '2 ปี');
+INSERT INTO "SELECTION_KNOWLEDGE" ("ID", "DESCRIPTION", "MODULATE_ID") VALUES (1, 'ปริญญาตรี', 1), (2, 'มัธยมศึกษาตอนปลาย', 2);

@@ -10,3 +10,7 @@ mcs -nologo -out:"$OUT/lm.exe" Programs/lm.cs
 mcs -nologo -out:"$OUT/RecruitLite.exe" Programs/RecruitLite.cs
 cp "$OUT/RecruitLite.exe" "$OUT/RecruitLite/"
 cp Programs/connect.bat Programs/close.bat "$OUT/"
+# Desk 1 starts the registry link scripts by the fixed path c:\Program Files\LANDAVEL\, which Mono reads as
+# /Program Files/LANDAVEL/ (drive letter dropped, backslashes as slashes): put them there too when allowed.
+mkdir -p "/Program Files/LANDAVEL" && cp Programs/connect.bat Programs/close.bat "/Program Files/LANDAVEL/" \
+  || echo "build.sh: /Program Files/LANDAVEL is not writable; desk 1's online lookup will not start" >&2

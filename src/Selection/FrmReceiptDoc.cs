@@ -352,10 +352,12 @@ namespace Sysaza.Client.WinApp.Selection
             this.radGridView1.MasterTemplate.EnableFiltering = true;
             this.radGridView1.MasterTemplate.ShowFilteringRow = false;
             this.radGridView1.MasterTemplate.AutoGenerateColumns = false;
-            foreach (string[] column in new[] { new[] { "No", "ลำดับ" }, new[] { "IDENTIFICATIONNUMBER", "เลขประจำตัวประชาชน" }, new[] { "Firstname", "ชื่อ - สกุล" }, new[] { "BirthYear", "เลขที่ สด.43" }, new[] { "FatherName", "วุฒิ" }, new[] { "MotherName", "ระยะเวลา" }, new[] { "Address", "หน่วย" }, new[] { "BirthDate", "วันที่" }, new[] { "CENSUSCITY", "เหล่า" }, new[] { "Amphor", "รหัส" } })
-                this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = column[0], HeaderText = column[1] });
+            // Column 0 is the tick the delete button reads (a ticked row's cell is not null).
+            this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { Name = "Tick", HeaderText = "เลือก" });
+            foreach (string[] column in new[] { new[] { "IDENTIFICATIONNUMBER", "เลขประจำตัวประชาชน" }, new[] { "Firstname", "ชื่อ - สกุล" }, new[] { "BirthYear", "เลขที่ สด.43" }, new[] { "FatherName", "วุฒิ" }, new[] { "MotherName", "ระยะเวลา" }, new[] { "Address", "หน่วย" }, new[] { "BirthDate", "วันที่" }, new[] { "CENSUSCITY", "เหล่า" }, new[] { "Amphor", "รหัส" } })
+                this.radGridView1.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = column[0], HeaderText = column[1], ReadOnly = true });
             this.radGridView1.Name = "radGridView1";
-            this.radGridView1.ReadOnly = true;
+            this.radGridView1.ReadOnly = false;
             this.radGridView1.ShowRowHeaderColumn = false;
             this.radGridView1.Size = new System.Drawing.Size(984, 152);
             this.radGridView1.TabIndex = 78;

@@ -7,7 +7,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 {
     /// <summary>
     /// Exemption (ยกเว้น) recorded from the "present" dialog: adds an EXCEPTIONAL row for the
-    /// person with the exemption type (MS_EXCEPTIONTYPEs) and its letter. FrmApprove reads
+    /// person with the full exemption code chosen (MS_EXCEPTIONTYPEs, e.g. EX-14-1: the desks read
+    /// the type, section and clause from it) and its letter. FrmApprove reads
     /// EXCEPTIONALs when this closes and notes the exemption on the SELECTION row.
     /// </summary>
     public class FormException : DeskDialog
@@ -23,7 +24,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             idCardNo = IDcard;
             AddRow("เลขประจำตัวประชาชน", new RadLabel(), Common.format_id(idCardNo));
             cboType = AddRow("ประเภทการยกเว้น", new RadComboBox { DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList });
-            cboType.DataSource = clientApp.MS_EXCEPTIONTYPEs.Select(ee => new { ee.EXCEPTIONTYPEID, ee.EXCEPTIONDESCRIPTION }).ToList();
+            cboType.DataSource = clientApp.MS_EXCEPTIONTYPEs.Where(ee => ee.EXCEPTIONTYPEID.StartsWith(Constant.Constants.EXCEPTIONAL_EXCEPTION + "-")).Select(ee => new { ee.EXCEPTIONTYPEID, ee.EXCEPTIONDESCRIPTION }).ToList();
             cboType.DisplayMember = "EXCEPTIONDESCRIPTION";
             cboType.ValueMember = "EXCEPTIONTYPEID";
             txtBookNumber = AddRow("เลขที่หนังสือ", new RadTextBox());

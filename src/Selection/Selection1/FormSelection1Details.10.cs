@@ -275,8 +275,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
         {
             // The page holding the row after the current SD16 number. For SD16 = 7, the page is
             // ceil(8 / 7) = 2, so the grid skips 7 rows and shows page 2. For SD16 = 6, it is
-            // ceil(7 / 7) = 1, page 1.
-            int num = (int)Math.Ceiling((double.Parse(txtSD16No.Text) + 1) / 7);
+            // ceil(7 / 7) = 1, page 1. With nobody shown yet, it is page 1.
+            int num = (int)Math.Ceiling(((txtSD16No.Text == "" ? 0 : double.Parse(txtSD16No.Text)) + 1) / 7);
             GridMain.DataSource = userList.Skip((7 * num) - 7).Take(7).ToList();
             lblPageNo.Text = (num).ToString();
         }

@@ -205,12 +205,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     else
                         BindGridMainAmphor2();
                 }
+                databindColorAndNext();
+                selectrow();
             }
             catch
             {
             }
-            databindColorAndNext();
-            selectrow();
         }
 
         private void cboAmphor_SelectedIndexChanged(object sender, EventArgs e)

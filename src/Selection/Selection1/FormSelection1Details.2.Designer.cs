@@ -250,6 +250,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             this.GridMain.Location = new System.Drawing.Point(10, 80);
             this.GridMain.Name = "GridMain";
             this.GridMain.Size = new System.Drawing.Size(700, 470);
+            this.GridMain.MasterTemplate.AutoGenerateColumns = false;
+            foreach (string[] column in new[] { new[] { "Flag", "มา/ขาด" }, new[] { "NOsd43", "เลขที่ สด.43" }, new[] { "runningID", "เลขที่ สด.16" }, new[] { "FirstName", "ชื่อ - สกุล" }, new[] { "BirthYear", "ปีเกิด" }, new[] { "LastName", "วันรับหมาย" }, new[] { "ID", "เลขประจำตัวประชาชน" }, new[] { "Age", "ลำดับเรียก" }, new[] { "Size", "หมายเหตุ" }, new[] { "cheat", "จำพวก" }, new[] { "Height", "โรค" }, new[] { "IndexID", "ลำดับ" } })
+                this.GridMain.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = column[0], HeaderText = column[1] });
             this.GridMain.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.GridMain_CellClick);
             this.GridMain.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.GridMain_CellDoubleClick);
             this.GridMain.RowFormatting += new Telerik.WinControls.UI.RowFormattingEventHandler(this.GridMain_RowFormatting);

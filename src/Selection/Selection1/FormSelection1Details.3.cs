@@ -72,9 +72,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     {
                         SelectionAll.NOsd43 = item.ss.SD43NO.ToString();
                     }
-                    // DATEMARK.ToString() gives "" for a null date, so resultMark is null only
-                    // when the person has no MARK row. A MARK date therefore takes precedence over
-                    // the selection remark in this column.
+                    // In the database DATEMARK.ToString() is NULL for a null date, so resultMark is
+                    // null when the person has no MARK row or no receipt date. A MARK date
+                    // therefore takes precedence over the selection remark in this column.
                     var resultMark = con.MARKs.Where(ss => ss.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER).Select(ss => ss.DATEMARK.ToString()).FirstOrDefault();
                     if (resultMark == null)
                     {

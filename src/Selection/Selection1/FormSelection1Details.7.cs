@@ -12,6 +12,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
     {
         private void btnPresent_Click(object sender, EventArgs e)
         {
+            if (txtIdCardNo.Text == "" || txtIdCardNo.Text == null || txtIdCardNo.Text == "-")
+            {
+                Dialogs.Error("กรุณาเลือกบุคคล เพื่อทำรายการ", "แจ้งเตือน");
+                return;
+            }
             var chkID = General.Common.backIdPadding(txtIdCardNo.Text);
             // The padded ID must already have a MARK row before marking is allowed; without one
             // the user is asked to issue the SD.35 number first.
@@ -139,21 +144,20 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
         private void btnAbsent_Click(object sender, EventArgs e)
         {
-            var chkID = General.Common.backIdPadding(txtIdCardNo.Text);
-            var m = clientApp.MARKs.Where(aa => aa.IDENTIFICATION == chkID).FirstOrDefault();
-
-            if (m == null)
-            {
-                Dialogs.Error("กรุณาออกเลขที่ สด.35 ก่อน", "แจ้งเตือน");
-                return;
-            }
-
             if (txtIdCardNo.Text == "" || txtIdCardNo.Text == null || txtIdCardNo.Text == "-")
             {
                 Dialogs.Error("กรุณาเลือกบุคคล เพื่อทำรายการ", "แจ้งเตือน");
             }
             else
             {
+                var chkID = General.Common.backIdPadding(txtIdCardNo.Text);
+                var m = clientApp.MARKs.Where(aa => aa.IDENTIFICATION == chkID).FirstOrDefault();
+
+                if (m == null)
+                {
+                    Dialogs.Error("กรุณาออกเลขที่ สด.35 ก่อน", "แจ้งเตือน");
+                    return;
+                }
                 addCallNum();
                 var ID = General.Common.backIdPadding(txtIdCardNo.Text);
 

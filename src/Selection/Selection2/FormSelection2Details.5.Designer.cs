@@ -211,6 +211,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             this.GridMain.Location = new System.Drawing.Point(10, 80);
             this.GridMain.Name = "GridMain";
             this.GridMain.Size = new System.Drawing.Size(700, 470);
+            this.GridMain.MasterTemplate.AutoGenerateColumns = false;
+            foreach (string[] column in new[] { new[] { "NoSD16", "เลขที่ สด.16" }, new[] { "NOsd43", "เลขที่ สด.43" }, new[] { "FirstName", "ชื่อ - สกุล" }, new[] { "LastName", "วันรับหมาย" }, new[] { "Flag", "มา/ขาด" }, new[] { "Classify", "จำพวก" }, new[] { "Orthersick", "โรค" }, new[] { "ID", "เลขประจำตัวประชาชน" }, new[] { "Age", "ลำดับเรียก" }, new[] { "runningID", "ลำดับ" }, new[] { "Size", "หมายเหตุ" } })
+                this.GridMain.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = column[0], HeaderText = column[1] });
             this.GridMain.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.GridMain_CellClick);
             this.GridMain.RowFormatting += new Telerik.WinControls.UI.RowFormattingEventHandler(this.GridMain_RowFormatting);
             // button8

@@ -61,6 +61,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             {
                 sel.ORTHER_SICK = txtOther.Text.Trim() == "" ? null : txtOther.Text.Trim();
                 sel.CLASSIFYOPINION = sel.ORTHER_SICK == null && cboSick.SelectedValue != null ? cboSick.SelectedValue.ToString() : null;
+                // Category 3 (SD4) is read from ORTHER_SICK only: an illness picked from the list goes there too.
+                if (classify == "3" && sel.CLASSIFYOPINION != null) sel.ORTHER_SICK = cboSick.Text;
             }
             sel.RESULTDATETIME_T2 = DateTime.Now.ToShortTimeString();
             sel.SELECTIONLASTUPDATE = DateTime.Now;

@@ -218,6 +218,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
             this.GridMain.Location = new System.Drawing.Point(10, 80);
             this.GridMain.Name = "GridMain";
             this.GridMain.Size = new System.Drawing.Size(700, 470);
+            this.GridMain.MasterTemplate.AutoGenerateColumns = false;
+            foreach (string[] column in new[] { new[] { "NoSD16", "เลขที่ สด.16" }, new[] { "FirstName", "ชื่อ - สกุล" }, new[] { "NOsd43", "เลขที่ สด.43" }, new[] { "LastName", "วันรับหมาย" }, new[] { "Flag", "มา/ขาด" }, new[] { "Height", "ส่วนสูง" }, new[] { "cheat", "รอบอก" }, new[] { "Classify", "จำพวก" }, new[] { "Size", "หมายเหตุ" }, new[] { "ID", "เลขประจำตัวประชาชน" }, new[] { "Age", "ลำดับเรียก" }, new[] { "Index", "ลำดับ" } })
+                this.GridMain.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = column[0], HeaderText = column[1] });
+            this.GridMain.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.GridMain_CellClick);
             this.GridMain.RowFormatting += new Telerik.WinControls.UI.RowFormattingEventHandler(this.GridMain_RowFormatting);
             // button8
             this.button8.Location = new System.Drawing.Point(10, 556);
