@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Sysaza.Client.WinApp.Selection;
 using Sysaza.Client.WinApp.Selection.Selection1;
@@ -20,6 +22,9 @@ namespace Sysaza.Client.WinApp.Tests
     public class SelectionTests
     {
         static readonly DateTime Day = new DateTime(2019, 3, 2);
+        // Desk lists (issue 25): ten account type 3 men of sub-district 500102, and a day with one man to exempt. Desks 2
+        // and 3 read their day back from its text (d MMMM yyyy): where the culture has no month names, 1 January alone survives.
+        static readonly DateTime ListDay = new DateTime(2021, 1, 1), ExemptionDay = new DateTime(2021, 3, 13);
 
         static void Profile()
         {
@@ -52,6 +57,41 @@ namespace Sysaza.Client.WinApp.Tests
         {
             try { if (dialog.GetType().GetMethod("btnSave_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null) Ui.Call(dialog, "btnSave_Click", null, EventArgs.Empty); }
             finally { if (!dialog.IsDisposed) dialog.Close(); }
+        }
+
+        /// <summary>
+        /// A desk showing the account type 3 list of sub-district 500102 on the day. Desks 2 and 3 take the day
+        /// from their list of days, written as they write it (d MMMM yyyy).
+        /// </summary>
+        static T ListDesk<T>(T desk, DateTime day, List<string> seen) where T : Form
+        {
+            Profile();
+            General.Common.Profiles.selectionDate = day.ToShortDateString();
+            seen.AddRange(Ui.Run(desk.Show));
+            seen.AddRange(Ui.Run(() => Ui.Get<DateTimePicker>(desk, "dateTimePicker1").Value = day));
+            if (!(desk is FormSelection1Details))
+            {
+                var days = Ui.Get<RadComboBox>(desk, "radComboBox1");
+                seen.AddRange(Ui.Run(() => days.SelectedIndex = Enumerable.Range(0, days.Items.Count).First(i => days.Items[i].Text == day.ToString("d MMMM yyyy"))));
+            }
+            var amphur = Ui.Get<RadComboBox>(desk, "cboAmphor");
+            seen.AddRange(Ui.Run(() => { amphur.SelectedIndex = -1; amphur.SelectedIndex = amphur.Items.Count - 1; }));
+            seen.AddRange(Ui.Run(() => Ui.Get<RadComboBox>(desk, "cboAccountType").SelectedValue = 3L));
+            seen.AddRange(Ui.Run(() => Ui.Get<RadComboBox>(desk, desk is FormSelection1Details ? "cboTambon" : "cboTamboon").SelectedValue = "500102"));
+            return desk;
+        }
+
+        /// <summary>Clicks a cell of a grid as a user does: the grid raises its CellClick (and toggles a tick).</summary>
+        static List<string> ClickCell(RadGridView grid, int row, int column, Action<Form> onModal = null)
+        {
+            var view = Ui.Get<DataGridView>(grid, "view");
+            var click = typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            return Ui.Run(() => click.Invoke(view, new object[] { new DataGridViewCellEventArgs(column, row) }), onModal);
+        }
+
+        static string[] Column(RadGridView grid, int column)
+        {
+            return grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
         }
 
         /// <summary>Chooses the last item of a list as a user does, also when the list's binding already chose it.</summary>
@@ -146,6 +186,107 @@ namespace Sysaza.Client.WinApp.Tests
                 foreach (string v in new[] { "MONO_LOG_LEVEL", "MONO_LOG_MASK", "MONO_LOG_DEST" }) Environment.SetEnvironmentVariable(v, null);
                 Environment.CurrentDirectory = dir;
             }
+        }
+
+        [Fact]
+        public void DesksShowTheManClickedAndPageTheirLists()
+        {
+            // with nobody listed or chosen, desk 1's show and next-person buttons keep quiet and present/absent ask for a man
+            var seen = new List<string>();
+            var desk1 = Show(new FormSelection1Details());
+            Ui.Run(() => Ui.Get<RadComboBox>(desk1, "cboAccountType").SelectedValue = 3L);
+            foreach (string handler in new[] { "button16_Click", "btnNextPerson_Click", "btnPresent_Click", "btnAbsent_Click" })
+                Click(desk1, handler, seen: seen);
+            Assert.Equal(new[] { "แจ้งเตือน: กรุณาเลือกบุคคล เพื่อทำรายการ", "แจ้งเตือน: กรุณาเลือกบุคคล เพื่อทำรายการ" }, seen);
+            desk1.Close();
+
+            // each desk: the fourth man clicked, the next and previous man, the next page (men 8-10) and back;
+            // the handlers of the next/previous man and page, and the column of the SD43 number, per desk
+            foreach (var (desk, next, prev, nextPage, prevPage, sd43) in new (Form, string, string, string, string, int)[] {
+                (new FormSelection1Details(), "btnNextPerson_Click", "btnPrevPerson_Click", "btnNextPage_Click", "btnPrevPage_Click", 1),
+                (new FormSelection2Details(), "button6_Click", "button7_Click", "btnNext_Click", "button2_Click", 1),
+                (new FormSelection3Details(), "button6_Click", "button7_Click", "btnNext_Click", "btnPrev_Click", 2) })
+            {
+                var grid = Ui.Get<RadGridView>(ListDesk(desk, ListDay, seen), "GridMain");
+                seen.AddRange(ClickCell(grid, 3, 3));
+                Assert.Contains("ร้อยสี่", Ui.Get<Control>(desk, "txtFirstName").Text);
+                Click(desk, next, seen: seen);
+                Assert.Contains("ร้อยห้า", Ui.Get<Control>(desk, "txtFirstName").Text);
+                Click(desk, prev, seen: seen);
+                Assert.Contains("ร้อยสี่", Ui.Get<Control>(desk, "txtFirstName").Text);
+                Click(desk, nextPage, seen: seen);
+                Assert.Equal(new[] { "5108", "5109", "5110" }, Column(grid, sd43));
+                Click(desk, prevPage, seen: seen);
+                Assert.Equal(new[] { "5101", "5102", "5103", "5104", "5105", "5106", "5107" }, Column(grid, sd43));
+                desk.Close();
+            }
+            Assert.Equal(2, seen.Count); // no message on the way
+        }
+
+        [Fact]
+        public void Desk1ListsAManWhoseSummonsHasNoReceiptDate()
+        {
+            var seen = new List<string>();
+            var grid = Ui.Get<RadGridView>(ListDesk(new FormSelection1Details(), ListDay, seen), "GridMain");
+            Assert.Equal(7, grid.Rows.Count);
+            Assert.Equal("5103", grid.Rows[2].Cells[1].Value);
+            Assert.Equal("", grid.Rows[2].Cells[5].Value);
+            Assert.Empty(seen);
+        }
+
+        [Fact]
+        public void Desk1ExemptionIsNamedInTheListAfterwards()
+        {
+            var seen = new List<string>();
+            var desk = ListDesk(new FormSelection1Details(), ExemptionDay, seen);
+            var grid = Ui.Get<RadGridView>(desk, "GridMain");
+            seen.AddRange(ClickCell(grid, 0, 3));
+            Click(desk, "btnPresent_Click", approve =>
+            {
+                Ui.Get<CheckBox>(approve, "cbxException").Checked = true;
+                var exemption = Application.OpenForms.OfType<FormException>().Single();
+                Ui.Get<RadComboBox>(exemption, "cboType").SelectedValue = "EX-14-1";
+                Ui.Call(exemption, "btnSave_Click", null, EventArgs.Empty);
+                Save(approve);
+            }, seen: seen);
+            Click(desk, "button16_Click", seen: seen);
+            Assert.Equal("EX-14-1", new MyConnection().EXCEPTIONALs.Single(e => e.IDENTIFICATIONNUMBER == "1500000000111").TYPE);
+            Assert.Equal("ยกเว้นตาม ม. 14(1)", grid.Rows[0].Cells[8].Value);
+            Assert.Empty(seen);
+        }
+
+        [Fact]
+        public void Desk2PrintsSd4ForAnIllnessPickedFromTheList()
+        {
+            var seen = new List<string>();
+            var desk = ListDesk(new FormSelection2Details(), ListDay, seen);
+            seen.AddRange(ClickCell(Ui.Get<RadGridView>(desk, "GridMain"), 1, 2));
+            Click(desk, "btnType3_Click", f =>
+            {
+                Ui.Get<RadComboBox>(f, "cboSick").SelectedValue = 5101L;
+                typeof(FrmConfirmType1).GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+            }, seen: seen);
+            // the desk has moved on to the next man: search him again
+            Ui.Get<RadTextBox>(desk, "radTextBox3").Text = "1500000000102";
+            Click(desk, "btnSearchPID_Click", seen: seen);
+            Assert.Equal("ร่างกายยังเติบโตไม่เต็มที่", Ui.Get<Control>(desk, "label6").Text);
+            var sd4 = Assert.Single(Ui.Printed(() => Ui.Call(desk, "pSD4_Click", null, EventArgs.Empty), seen));
+            Assert.Contains("ร่างกายยังเติบโตไม่เต็มที่", (string)Assert.Single(sd4.Rows.Rows.Cast<DataRow>())["Mark"]);
+            Assert.Empty(seen);
+        }
+
+        [Fact]
+        public void Desk1OnlineLookupReachesTheRegistryStandIn()
+        {
+            var desk = Show(new FormSelection1Details());
+            var seen = new List<string>();
+            Click(desk, "btnWCFService_Click", f =>
+            {
+                Ui.Get<RadTextBox>(f, "txtPID").Text = "1500000000101";
+                seen.AddRange(Ui.Run(() => Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty)));
+                f.Close();
+            }, seen: seen);
+            Assert.Equal(new[] { "แจ้งเตือน: ไม่พบข้อมูล" }, seen);
         }
 
         [Fact]
@@ -258,6 +399,7 @@ namespace Sysaza.Client.WinApp.Tests
         [Fact]
         public void AssignmentSlipsAreAddedEditedDeletedAndPrinted()
         {
+            // the schooling of the slip is one the database is made with (db/seed.sql)
             var form = new FrmReceiptDoc();
             Ui.Get<DateTimePicker>(form, "dateTimePicker2").Value = Day;
             Show(form);
@@ -267,12 +409,12 @@ namespace Sysaza.Client.WinApp.Tests
             Ui.Get<Control>(form, "textBox1").Text = "5006";
             Click(form, "button1_Click");
             Assert.Equal("หก", Ui.Get<Control>(form, "textBox2").Text);
-            Ui.Get<RadComboBox>(form, "radComboBox4").SelectedValue = 5001L;
+            Ui.Get<RadComboBox>(form, "radComboBox4").SelectedValue = 1L;
             Ui.Get<Control>(form, "radTextBox5").Text = "ร.7 พัน.1";
             Click(form, "radButton6_Click", answer: DialogResult.Yes);
             var slips = new MyConnection().SELECTION_RESULTs;
             var added = slips.Single(r => r.IDENTIFICATION == "1500000000006");
-            Assert.Equal("5001", added.QUALIFICATION);
+            Assert.Equal("1", added.QUALIFICATION);
             Assert.Equal("1 ปี", added.LENGTHTIME);
             Assert.Equal(2, grid.Rows.Count);
             // print RB.1 and RB.4 for him
@@ -286,10 +428,11 @@ namespace Sysaza.Client.WinApp.Tests
             Ui.Get<Control>(form, "radTextBox5").Text = "ร.17";
             Click(form, "radButton5_Click", answer: DialogResult.Yes);
             Assert.Equal("ร.17", new MyConnection().SELECTION_RESULTs.Single(r => r.ID == 5001).PREMISE);
-            // delete
+            // delete the ticked slip (of SD43 5007): the other stays
+            ClickCell(grid, grid.Rows.First(r => r.Cells[9].Value.ToString() == "5001").Index, 0);
             Click(form, "radButton7_Click", answer: DialogResult.Yes);
             form.Close();
-            Assert.False(new MyConnection().SELECTION_RESULTs.Any(r => r.SELECTIONDATE == Day));
+            Assert.Equal("1500000000006", new MyConnection().SELECTION_RESULTs.Single(r => r.SELECTIONDATE == Day).IDENTIFICATION);
         }
     }
 }
