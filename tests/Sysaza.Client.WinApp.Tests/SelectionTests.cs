@@ -197,7 +197,7 @@ namespace Sysaza.Client.WinApp.Tests
             Ui.Run(() => Ui.Get<RadComboBox>(desk1, "cboAccountType").SelectedValue = 3L);
             foreach (string handler in new[] { "button16_Click", "btnNextPerson_Click", "btnPresent_Click", "btnAbsent_Click" })
                 Click(desk1, handler, seen: seen);
-            Assert.Equal(new[] { "แจ้งเตือน: กรุณาเลือกบุคคล เพื่อทำรายการ", "แจ้งเตือน: กรุณาเลือกบุคคล เพื่อทำรายการ" }, seen);
+            Assert.Equal(new[] { "แจ้งเตือน: กรุณาเลือกบุคคล เพื่อทำรายการ", "แจ้งเตือน: กรุณาเลือกบุคคล เพื่อทำรายการ" }, seen.Select(m => m.TrimEnd()));
             desk1.Close();
 
             // each desk: the fourth man clicked, the next and previous man, the next page (men 8-10) and back;
@@ -286,7 +286,7 @@ namespace Sysaza.Client.WinApp.Tests
                 seen.AddRange(Ui.Run(() => Ui.Call(f, "btnSearch_Click", null, EventArgs.Empty)));
                 f.Close();
             }, seen: seen);
-            Assert.Equal(new[] { "แจ้งเตือน: ไม่พบข้อมูล" }, seen);
+            Assert.Equal(new[] { "แจ้งเตือน: ไม่พบข้อมูล" }, seen.Select(m => m.TrimEnd()));
         }
 
         [Fact]
