@@ -157,7 +157,7 @@ namespace Sysaza.Client.WinApp.General
         #region account type
         public static void BindACCSelect(MyConnection connection, RadComboBox comboBox)
         {
-            BindWithBlank(comboBox, connection.SELECTION_ACCTYPEs.ToList(), new SELECTION_ACCTYPE { ACCTYPE_ID = 0, ACCTYPE_NAME = "" }, "ACCTYPE_NAME", "ACCTYPE_ID", true);
+            BindWithBlank(comboBox, connection.SELECTION_ACCTYPEs.ToList(), new SELECTION_ACCTYPE { ACCTYPE_ID = 0, ACCTYPE_NAME = "" }, "ACCTYPE_NAME", "ACCTYPE_ID");
         }
         public static void BindCboType(RadComboBox comboBox)
         {
