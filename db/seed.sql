@@ -104,7 +104,7 @@ INSERT INTO "UNIT" ("UNIT_ID", "UNITNAME", "UNITNAME2") VALUES
   (2, 'กลุ่มผู้ใช้งานรายบุคคล', 'รายบุคคล'),
   (7, 'กลุ่มผู้ใช้งานตามตำแหน่ง', 'ตามตำแหน่ง');
 
--- Office levels of the setup screen and their positions.
+-- Office levels of the setup screen and their positions; POSITION titles them under the same ids (setup stores the MIG_UNIT_ARMY id).
 INSERT INTO "MIG_TOE_MAIN" ("ID", "MAIN_TOE_NAME", "NAME_TOE") VALUES
   (67, 'คณะกรรมการตรวจเลือก', 'คณะกรรมการตรวจเลือก'),
   (68, 'อำเภอ', 'อำเภอ'),
@@ -116,8 +116,10 @@ INSERT INTO "MIG_UNIT_ARMY" ("ARMY_UNIT_ID", "ARMY_UNIT_NAME", "ARMY_UNIT_ABBR",
   (3, 'สัสดีจังหวัด', 'สด.จว.', 69),
   (4, 'ผู้บัญชาการมณฑลทหารบก', 'มทบ.', 70);
 INSERT INTO "POSITION" ("POSITION_ID", "POSITION_NAME", "POSITON_NAME2", "POSITION_GROUP") VALUES
-  (1, 'สัสดีอำเภอ', 'สด.อ.', '1'),
-  (2, 'สัสดีจังหวัด', 'สด.จว.', '1');
+  (1, 'กรรมการตรวจเลือก', 'กก.ตล.', '1'),
+  (2, 'สัสดีอำเภอ', 'สด.อ.', '1'),
+  (3, 'สัสดีจังหวัด', 'สด.จว.', '1'),
+  (4, 'ผู้บัญชาการมณฑลทหารบก', 'มทบ.', '1');
 
 -- Ranks (96 to 98 are the civilian titles the forms offer: 96 for men, 98 for women).
 INSERT INTO "RANK" ("RANK_ID", "RANK_NAME", "RANK_SHORTNAME") VALUES

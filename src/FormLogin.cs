@@ -618,6 +618,9 @@ namespace Sysaza.Client.WinApp
                                                 General.Common.Profiles.Unit = clientApp.PERSONALs.Where(ba => ba.IDNUMBER == dataRead2.Trim()).Select(ba => ba.USERPERMISSION_ID).FirstOrDefault();
 
                                                 General.Common.Profiles.LabelM16Cnt = General.Common.GetM16(General.Common.Profiles.ProvinceId, General.Common.Profiles.DistrictId);
+                                                General.Common.Profiles.TypeUnit = new MyConnection().BASICDATa.Select(uu => uu.UNIT_ID).FirstOrDefault().ToString();
+                                                General.Common.Profiles.selectionTeam = new MyConnection().SELECTION_USERs.Where(ss => ss.IDENTIFICATION == dataRead2.Trim()).Select(ss => ss.ID_TEAM).FirstOrDefault().ToString();
+                                                General.Common.Profiles.selectionProvince = new MyConnection().SELECTION_USERs.Where(ss => ss.IDENTIFICATION == dataRead2.Trim()).Select(ss => ss.PROVINCE).FirstOrDefault().ToString();
 
                                                 General.Common.KEEPLOG("Action", "Action");
                                                 this.Hide();

@@ -24,7 +24,7 @@ namespace Sysaza.Client.WinApp
         private void UserPermission_Load(object sender, EventArgs e)
         {
             Common.GetUnit(connection, cboUnit); 
-            
+            Common.GetPosition_2(connection, radComboBox1);
         }
 
       
@@ -37,6 +37,7 @@ namespace Sysaza.Client.WinApp
                 return; 
             }
             string getunit = cboUnit.SelectedValue.ToString();
+            chk = radComboBox1.SelectedIndex > 0 ? radComboBox1.SelectedValue.ToString() : null;
 
             // When chk holds a position, only that unit-and-position's rows are removed; otherwise
             // every row for the unit goes, whatever its position.
@@ -96,9 +97,8 @@ namespace Sysaza.Client.WinApp
                 var obj = new USERPERMISSION();
                 obj.ID = long.Parse( max.ToString());
                 obj.MENUID = treeNode.Name.ToString();
-                // Rows written here get UNITID and MENUID only; POSITION_ID is not set, even when
-                // a position was chosen.
                 obj.UNITID = cboUnit.SelectedValue.ToString();
+                obj.POSITION_ID = chk;
 
                 connection.Add(obj);
                 // Saving per node means a failure partway leaves the earlier ticked items stored,
@@ -327,8 +327,8 @@ namespace Sysaza.Client.WinApp
 
             if (this.radComboBox1.SelectedIndex > 0)
             {
-                // chk carries the chosen position into CallNodesSelectorForLoad and the next save,
-                // and is reset to null during loading.
+                // chk carries the chosen position into CallNodesSelectorForLoad, and is reset to
+                // null during loading; a save reads the position from the combo again.
                 chk = this.radComboBox1.SelectedValue.ToString();
                 var session = (from permission in this.connection.USERPERMISSIONs
                                where permission.UNITID == cboUnit.SelectedValue.ToString()
