@@ -27,7 +27,7 @@ namespace Sysaza.Client.WinApp
 
         /// <summary>
         /// Imports each chosen file in turn: read, filter to the user's area, then add or update
-        /// registrations, SD1, exceptional and mark rows.
+        /// registrations, SD1, exceptional, mark and before-registration rows.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -344,6 +344,21 @@ namespace Sysaza.Client.WinApp
                                 
                             }
                         }
+                        connection.SaveChanges();
+                    }
+                    foreach (var bf in loData.beforeRegistGongs)
+                    {
+                        // An existing row for the person is replaced under its ID; a new one gets
+                        // the highest ID plus one.
+                        var rowBf = connection.BEFORE_REGISTGONGs.Where(xdata => xdata.IDENTIFICATIONNUMBER == bf.IDENTIFICATIONNUMBER).FirstOrDefault();
+                        bf.ID = connection.BEFORE_REGISTGONGs.OrderByDescending(xdata => xdata.ID).Select(xdata => xdata.ID).FirstOrDefault() + 1;
+                        if (rowBf != null)
+                        {
+                            bf.ID = rowBf.ID;
+                            connection.Delete(rowBf);
+                            connection.SaveChanges();
+                        }
+                        connection.Add(bf);
                         connection.SaveChanges();
                     }
                     //Close Filestream  

@@ -165,8 +165,39 @@ namespace Sysaza.Client.WinApp
                             }
                         }
                     }
+
+                    foreach (SELECTION_BLACKLABEL itemBl in dsPersonalSelections.selectionBlackLabels)
+                    {
+                        itemBl.ID = connection.SELECTION_BLACKLABELs.Max(xdata => xdata.ID) + 1;
+                        connection.Add(itemBl);
+                        connection.SaveChanges();
+                    }
                     ShowProgress("เรียบร้อย\r\n");
                     #endregion บันทึกข้อมูลใบดำ
+
+                    #region บันทึกข้อมูลตำบลที่ไม่มีการตรวจเลือก
+                    ShowProgress("ข้อมูลตำบลที่ไม่มีการตรวจเลือก [" + dsPersonalSelections.selectionNoDistricts.Count + "]...");
+                    foreach (SELECTION_NODISTRICT items in dsPersonalSelections.selectionNoDistricts)//เช็คก่อน ยกเลิกรายการก่อน
+                    {
+                        DateS = items.DATETIME.Value.ToShortDateString();
+                        idTeam = items.TEAM_ID.ToString();
+                        foreach (SELECTION_NODISTRICT iter in connection.SELECTION_NODISTRICTs
+                                                         .Where(xdata => xdata.DATETIME.Value == DateTime.Parse(this.DateS) && xdata.TEAM_ID.ToString() == this.idTeam)
+                                                         .ToList())
+                        {
+                            connection.Delete(iter);
+                            connection.SaveChanges();
+                        }
+                    }
+
+                    foreach (SELECTION_NODISTRICT itemNd in dsPersonalSelections.selectionNoDistricts)
+                    {
+                        itemNd.ID = connection.SELECTION_NODISTRICTs.Max(xdata => xdata.ID) + 1;
+                        connection.Add(itemNd);
+                        connection.SaveChanges();
+                    }
+                    ShowProgress("เรียบร้อย\r\n");
+                    #endregion บันทึกข้อมูลตำบลที่ไม่มีการตรวจเลือก
 
                     #region บันทึกข้อมูลใบแดง
                     ShowProgress("ข้อมูลผู้ได้รับใบแดง [" + dsPersonalSelections.selectionRedLabels.Count + "]...");
