@@ -7,8 +7,9 @@
  * Mono finds it through <dllmap dll="scapi_ope.dll" target="libscapi_ope.so"/>.
  *
  * Card file: one KEY=value per line, in UTF-8. Other lines are ignored. Each value goes to the
- * place in the card's data blocks where the program reads it. It is padded with spaces and cut
- * to the field's size, in bytes:
+ * place in the card's data blocks where the program reads it. The blocks hold text as a card does,
+ * one byte a character (Thai in TIS-620), so a value is padded with spaces and cut to the field's
+ * size in characters:
  *   key      block offset size  content
  *   ID       0     4      13   citizen ID, 13 digits
  *   NAME_TH  0     17     100  Thai name: title#first name#middle name#last name
@@ -26,8 +27,9 @@
  *   PIN      -     -      -    the card's PIN. Without it, the card reports that it has no PIN.
  * The PIN typed on the reader's keypad is read from the environment variable SCAPI_KEYPAD.
  * Strings reach the program through its ANSI marshalling, which is UTF-8 under Mono. So a read
- * must give valid UTF-8, and that includes the photo: a JPEG does not survive it, while a BMP
- * whose bytes are all below 0x80 does.
+ * gives the characters in UTF-8 (a Thai one takes three bytes), as many whole ones as the
+ * program's buffer holds; and a read must give valid UTF-8, which includes the photo: a JPEG
+ * does not survive it, while a BMP whose bytes are all below 0x80 does.
  * Each function returns 0 on success, and -1 with the reason in *status on failure.
  */
 #include <stdio.h>
@@ -53,20 +55,32 @@ static short fail(int *status, int why) { if (status) *status = why; return -1; 
 static short ok(int *status) { if (status) *status = ST_OK; return 0; }
 static const char *card_file(void) { const char *f = getenv("SCAPI_CARD_FILE"); return f && *f ? f : NULL; }
 
-/* Copies at most n bytes of val into a caller's string buffer, never past its length. */
+/* Copies n characters of val into a caller's string buffer, Thai (TIS-620 0xA1-0xFB) as UTF-8,
+ * never past the buffer's length nor through a character. */
 static void put(char *buf, const char *val, size_t n)
 {
-    size_t room = buf ? strlen(buf) : 0;
-    if (n > room) n = room;
-    if (n) memcpy(buf, val, n);
+    size_t room = buf ? strlen(buf) : 0, k = 0;
+    for (size_t i = 0; i < n; i++) {
+        unsigned char c = (unsigned char)val[i];
+        unsigned cp = 0x0E00 + c - 0xA0;
+        if (c < 0xA1 || c > 0xFB) { if (k + 1 > room) break; buf[k++] = (char)c; continue; }
+        if (k + 3 > room) break;
+        buf[k++] = (char)0xE0; buf[k++] = (char)(0x80 | (cp >> 6 & 0x3F)); buf[k++] = (char)(0x80 | (cp & 0x3F));
+    }
 }
 
-/* Places a value in its field, cut on a whole UTF-8 character. */
+/* Places a value in its field, cut to the field's size in characters: UTF-8 Thai (U+0E01-U+0E5B)
+ * becomes TIS-620, any other character beyond ASCII '?'. The photo (f 0) keeps its bytes. */
 static void place(int f, const char *val, size_t n)
 {
-    size_t size = fields[f].size;
-    if (n > size) { n = size; while (n && (val[n] & 0xC0) == 0x80) n--; }
-    memcpy(block[fields[f].blk] + fields[f].off, val, n);
+    unsigned char *to = block[fields[f].blk] + fields[f].off;
+    const unsigned char *s = (const unsigned char *)val, *end = s + n;
+    for (int i = 0; s < end && i < fields[f].size; i++) {
+        size_t len = f == 0 || *s < 0xC0 ? 1 : *s < 0xE0 ? 2 : *s < 0xF0 ? 3 : 4;
+        unsigned cp = len == 3 && end - s >= 3 ? (s[0] & 0x0Fu) << 12 | (s[1] & 0x3Fu) << 6 | (s[2] & 0x3Fu) : 0;
+        to[i] = len == 1 ? *s : cp > 0x0E00 && cp < 0x0E5C ? (unsigned char)(cp - 0x0E00 + 0xA0) : '?';
+        s += len;
+    }
 }
 
 static int load_card(const char *path)
