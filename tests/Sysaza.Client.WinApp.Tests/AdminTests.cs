@@ -43,7 +43,7 @@ namespace Sysaza.Client.WinApp.Tests
         static T C<T>(object o, string name) { return Ui.Get<T>(o, name); }
 
         // Answers the file or folder dialog whose window is f with the given path(s).
-        static void Pick(Form f, string text)
+        internal static void Pick(Form f, string text)
         {
             object dialog = null;
             for (Type t = f.GetType(); t != null && dialog == null; t = t.BaseType)
@@ -70,14 +70,14 @@ namespace Sysaza.Client.WinApp.Tests
             f.BeginInvoke(action);
         }
 
-        static void Wait(Func<bool> done)
+        internal static void Wait(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(120);
             while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
             Assert.True(done(), "timed out");
         }
 
-        static string Temp(string name)
+        internal static string Temp(string name)
         {
             string dir = Path.Combine(Path.GetTempPath(), "sysaza-admin-" + Guid.NewGuid().ToString("N").Substring(0, 8));
             Directory.CreateDirectory(dir);
@@ -177,6 +177,34 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         [Fact]
+        public void RightsSetForAPositionAreThoseItsMembersSignInWith()
+        {
+            var dash = SignIn();
+            var up = Open<UserPermission>(dash, "สิทธิกลุ่มผู้ใช้งาน");
+            C<RadComboBox>(up, "cboUnit").SelectedValue = 7L;
+            C<RadComboBox>(up, "radComboBox1").SelectedValue = 2L;
+            Assert.Equal("สัสดีอำเภอ", C<RadComboBox>(up, "radComboBox1").Text);
+            var tree = C<TreeView>(up, "treeView1");
+            tree.Nodes.Find("01", true)[0].Checked = true;
+            tree.Nodes.Find("0101", true)[0].Checked = true;
+            Assert.Contains(Ui.Run(() => Ui.Call(up, "radButton1_Click", null, null)), s => s.Contains("บันทึกข้อมูลเรียบร้อย"));
+            up.Close();
+            dash.Close();
+
+            var login = new FormLogin();
+            login.Show();
+            Ui.Get<MaskedTextBox>(login, "txtUser").Text = "3100100000057";
+            Ui.Get<TextBox>(login, "txtPwd").Text = "secret";
+            var before = Application.OpenForms.OfType<FormDashboard>().ToList();
+            Assert.Empty(Ui.Run(() => Ui.Call(login, "ButtonLogin_Click", null, null)));
+            var main = Application.OpenForms.OfType<FormDashboard>().Except(before).Single();
+            Assert.True(Button(main, "ระบบงานลงบัญชีทหารกองเกิน").Enabled);
+            Assert.False(Button(main, "ระบบงานการย้ายภูมิลำเนาทหาร").Enabled);
+            main.Close();
+            login.Hide();
+        }
+
+        [Fact]
         public void OneUsersRightsAreSaved()
         {
             var dash = SignIn();
@@ -216,18 +244,21 @@ namespace Sysaza.Client.WinApp.Tests
             var data = (clsDataAllXml)new XmlSerializer(typeof(clsDataAllXml)).Deserialize(new StringReader(File.ReadAllText(file)));
             Assert.Equal(new[] { "3400100007511", "3400100007522" }, data.registrations.Select(r => r.IDENTIFICATIONNUMBER).OrderBy(x => x).ToArray());
             Assert.Equal(2, data.sd1s.Count);
+            Assert.Single(data.beforeRegistGongs);
             ex.Close();
 
             // The other office has none of them yet; one is then changed there and comes back from the file.
             db = Db();
             foreach (var r in db.REGISTRATIONs.Where(r => r.ID == "G751" || r.ID == "G752").ToList()) db.Delete(r);
             foreach (var s in db.SD1.Where(s => s.IDX == "G751" || s.IDX == "G752").ToList()) db.Delete(s);
+            db.Delete(db.BEFORE_REGISTGONGs.Where(b => b.IDENTIFICATIONNUMBER == "3400100007511").ToList());
             db.SaveChanges();
             var im = Open<FormImportData>(dash, "นำเข้าข้อมูล");
             msgs = Ui.Run(() => Ui.Call(im, "button1_Click", null, null), f => Pick(f, file));
             Assert.Contains(msgs, s => s.Contains("นำเข้าข้อมูลเรียบร้อย"));
             Assert.Equal("แลก", Db().REGISTRATIONs.Single(r => r.IDENTIFICATIONNUMBER == "3400100007511").FIRSTNAME);
             Assert.Equal(1L, Db().SD1.Single(s => s.REGISTRATIONID == "3400100007511").RUNNINGNO);
+            Assert.Equal(1L, Db().BEFORE_REGISTGONGs.Single(b => b.IDENTIFICATIONNUMBER == "3400100007511").SECTION_ID);
 
             db = Db();
             db.REGISTRATIONs.Single(r => r.IDENTIFICATIONNUMBER == "3400100007522").FIRSTNAME = "อื่น";
@@ -317,7 +348,7 @@ namespace Sysaza.Client.WinApp.Tests
             cbo.SelectedIndex = cbo.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == name);
         }
 
-        static clsDataAllXml Read(string file)
+        internal static clsDataAllXml Read(string file)
         {
             using (var r = new StreamReader(file))
                 return (clsDataAllXml)new XmlSerializer(typeof(clsDataAllXml)).Deserialize(r);
@@ -342,6 +373,8 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal(751L, d.selectionTeams.Single().IDTEAMSELECTION);
             Assert.Equal("หอประชุมอำเภอ", d.selectionDatas.Single().PLACE);
             Assert.Equal("3100100000044", d.personalSelections.Single().IDNO);
+            Assert.Single(d.selectionBlackLabels);
+            Assert.Single(d.selectionNoDistricts);
 
             C<RadLabelElement>(ex, "radLabelElement1").Text = "";
             C<RadioButton>(ex, "radioButton2").Checked = true;
@@ -356,7 +389,12 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("คณะ751", Read(whole).selectionTeams.Single().NAMETEAMSELECTION);
             ex.Close();
 
-            // The committee's file comes back: through the selection data menu's import, and the import screen.
+            // The committee's file comes back (to an office without the day's black label and no-selection
+            // sub-district): through the selection data menu's import, and the import screen.
+            var db = Db();
+            db.Delete(db.SELECTION_BLACKLABELs.Where(b => b.TEAM_ID == 751).ToList());
+            db.Delete(db.SELECTION_NODISTRICTs.Where(n => n.TEAM_ID == 751).ToList());
+            db.SaveChanges();
             var menu = Open<FrmMenuDataSelection2>(dash, "ข้อมูลการตรวจเลือกฯ");
             Form opened = null;
             msgs = Ui.Run(() => Ui.Call(menu, "radToggleButton1_ToggleStateChanged", null, null), f =>
@@ -370,6 +408,8 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Contains(msgs, s => s.Contains("นำเข้าข้อมูลเรียบร้อย"));
             Assert.Equal(1, Db().PERSONALSELECTIONs.Count(p => p.TEAM_ID == 751 && p.SELECTIONYEAR == "2003"));
             Assert.Equal(1, Db().SELECTION_TEAMs.Count(t => t.IDTEAMSELECTION == 751));
+            Assert.Equal(1L, Db().SELECTION_BLACKLABELs.Single(b => b.TEAM_ID == 751).AMOUNT);
+            Assert.Equal(400102L, Db().SELECTION_NODISTRICTs.Single(n => n.TEAM_ID == 751).SUBDISTRICT_ID);
             menu.Close();
 
             var im = Open<FrmImportSelection2>(dash, "นำเข้าข้อมูลการตรวจเลือก");

@@ -116,6 +116,37 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         [Fact]
+        public void MainWindowShowsTheTitleOfThePositionChosenAtSetup()
+        {
+            var dash = new FormDashboard("start");
+            try
+            {
+                var setup = Open(dash);
+                FillStaff(setup, "1700000000045");
+                Assert.Equal("สัสดีอำเภอ", Ui.Get<RadComboBox>(setup, "cboPosition").Text);
+                Pick(setup, "radComboBox3", 2);
+                Text(setup, "txtNewpass", "pass7000");
+                Text(setup, "txtNewpass2", "pass7000");
+                Assert.Single(Ui.Run(() => Ui.Call(setup, "radToggleButton2_ToggleStateChanged", null, null)), m => m.Contains("บันทึกข้อมูลกำลังพลเสร็จเรียบร้อย"));
+
+                var login = new FormLogin();
+                login.Show();
+                Ui.Get<MaskedTextBox>(login, "txtUser").Text = "1700000000045";
+                Ui.Get<TextBox>(login, "txtPwd").Text = "pass7000";
+                var before = Application.OpenForms.OfType<FormDashboard>().ToList();
+                Assert.Empty(Ui.Run(() => Ui.Call(login, "ButtonLogin_Click", null, null)));
+                var main = Application.OpenForms.OfType<FormDashboard>().Except(before).Single();
+                Assert.StartsWith("สัสดีอำเภอ ", Ui.Get<Control>(main, "lblOffice").Text);
+                main.Close();
+                login.Hide();
+            }
+            finally
+            {
+                Restore(dash, null, "1700000000045");
+            }
+        }
+
+        [Fact]
         public void StaffMemberIsEditedAndDeleted()
         {
             var dash = new FormDashboard("start");
