@@ -38,6 +38,15 @@ namespace Sysaza.Client.WinApp.BeforeSelection
             this.Name = "FormBeforeSelectionPrintMain";
             this.Text = "การจัดทำบัญชี";
             this.ResumeLayout(false);
+            // The same rights as the menus that open these screens: 050102 (SD14) and 050104 (SD15)
+            // from FrmMenu_wanted.checkpermission, 050404 (SD16) from FrmMenu_SD16.checkpermission.
+            using (FrmMenu_wanted wanted = new FrmMenu_wanted())
+            using (FrmMenu_SD16 sd16 = new FrmMenu_SD16())
+            {
+                this.ButtonSD14.Enabled = wanted.Controls["radButton1"].Enabled;
+                this.ButtonSD15.Enabled = wanted.Controls["radButton3"].Enabled;
+                this.ButtonSD16.Enabled = sd16.Controls["ButtonPrint"].Enabled;
+            }
         }
 
         private void ButtonSD14_Click(object sender, EventArgs e)

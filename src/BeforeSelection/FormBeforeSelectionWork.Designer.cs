@@ -291,6 +291,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
             this.ButtonSD14.Name = "ButtonSD14";
             this.ButtonSD14.Text = "สด.14";
             this.ButtonSD14.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.ButtonSD14.Click += new System.EventHandler(this.ButtonSD14_Click);
             // 
             // ButtonSD15
             // 
@@ -300,6 +301,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
             this.ButtonSD15.Name = "ButtonSD15";
             this.ButtonSD15.Text = "สด.15";
             this.ButtonSD15.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.ButtonSD15.Click += new System.EventHandler(this.ButtonSD15_Click);
             // 
             // ButtonSD16
             // 

@@ -57,6 +57,30 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
         #region RibbonFunctions - การจัดทำบัญชี
 
+        // Opened under the rights FrmMenu_wanted.checkpermission gives its SD14 (050102) and SD15
+        // (050104) buttons.
+        private void ButtonSD14_Click(object sender, EventArgs e)
+        {
+            using (FrmMenu_wanted wanted = new FrmMenu_wanted())
+            {
+                if (wanted.Controls["radButton1"].Enabled)
+                {
+                    new FrmSD14().ShowDialog();
+                }
+            }
+        }
+
+        private void ButtonSD15_Click(object sender, EventArgs e)
+        {
+            using (FrmMenu_wanted wanted = new FrmMenu_wanted())
+            {
+                if (wanted.Controls["radButton3"].Enabled)
+                {
+                    new FrmMenu_SD15().Show();
+                }
+            }
+        }
+
         private void ButtonSD16_Click(object sender, EventArgs e)
         {
         }
