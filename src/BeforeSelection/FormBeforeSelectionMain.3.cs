@@ -13,19 +13,18 @@ namespace Sysaza.Client.WinApp.BeforeSelection
     public partial class FormBeforeSelectionMain : RadForm
     {
         /// <summary>
-        /// Builds one summary row per census district of the user's province, plus province-wide
+        /// Builds one summary row per census district of the chosen province, plus province-wide
         /// totals repeated on every row, and opens it in the report viewer. All ages and the
-        /// "previous year" filters are read from DateTime.Now, so the output depends on the day it
-        /// is run.
+        /// "previous year" filters are read from the chosen year.
         /// </summary>
-        internal static void DataSD15(MyConnection clientApp)
+        internal static void DataSD15(MyConnection clientApp, long? provinceId, int year)
         {
             List<rptSD15Entity> lsrptSD15Entity = new List<rptSD15Entity>();
 
             // One entry per registration in the province, not per district. The loop body
             // therefore repeats every query for each registered person, and a district with N
             // registrations produces N identical rows, which are collapsed further down.
-            var _Reg = clientApp.REGISTRATIONs.Where(ss => ss.CENSUSCITY == Common.Profiles.ProvinceId.ToString()).Select(ss => new { ss }).ToList();
+            var _Reg = clientApp.REGISTRATIONs.Where(ss => ss.CENSUSCITY == provinceId.ToString()).Select(ss => new { ss }).ToList();
             foreach (var item in _Reg)
             {
                 rptSD15Entity rptSD15 = new rptSD15Entity();
@@ -40,13 +39,13 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 rptSD15.CENSUSDISTRICT = Common.GetDistrict(item.ss.CENSUSDISTRICT);
 
                 // Age is the difference of calendar years only, so everyone born in the year 20
-                // years before the current one counts as 20, whatever their birthday. BIRTHDATE is
+                // years before the chosen one counts as 20, whatever their birthday. BIRTHDATE is
                 // read with .Value, so a registration without a birth date cannot be evaluated
                 // here.
-                rptSD15.NormalPeople = (from rg in clientApp.REGISTRATIONs where (DateTime.Now.Year - (int)rg.BIRTHDATE.Value.Year) == 20 && rg.CENSUSDISTRICT == item.ss.CENSUSDISTRICT select new { rg }).Count().ToString();
+                rptSD15.NormalPeople = (from rg in clientApp.REGISTRATIONs where (year - (int)rg.BIRTHDATE.Value.Year) == 20 && rg.CENSUSDISTRICT == item.ss.CENSUSDISTRICT select new { rg }).Count().ToString();
                 // Same age rule, but counted across the whole province rather than the current
                 // district.
-                rptSD15.AllNormalPeople = (from rg in clientApp.REGISTRATIONs where (DateTime.Now.Year - (int)rg.BIRTHDATE.Value.Year) == 20 && rg.CENSUSCITY == Common.Profiles.ProvinceId.ToString() select new { rg }).Count().ToString();
+                rptSD15.AllNormalPeople = (from rg in clientApp.REGISTRATIONs where (year - (int)rg.BIRTHDATE.Value.Year) == 20 && rg.CENSUSCITY == provinceId.ToString() select new { rg }).Count().ToString();
 
                 // Only the first two characters of TYPE are compared, so any exception type
                 // starting with "EX" matches. The count is per exception row, so a person with
@@ -62,7 +61,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 int autherPeople = (from exx in clientApp.SELECTIONs
                                       join ss in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                                       where (ss.CENSUSDISTRICT == item.ss.CENSUSDISTRICT && exx.SELECTIONREMARK == "ไม่มารับหมายตามม.25"
-                                      && exx.SELECTIONDATE.Value.Year.ToString() == (DateTime.Now.Year - 1).ToString() 
+                                      && exx.SELECTIONDATE.Value.Year.ToString() == (year - 1).ToString() 
                                       || exx.COMEFLAG == 78)
                                       select new { exx }).Count() + exceptions;
 
@@ -73,15 +72,15 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
                 var exceptionsAll = (from exx in clientApp.EXCEPTIONALs
                                      join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                     where (rg.CENSUSCITY == Common.Profiles.ProvinceId.ToString() && exx.TYPE.Substring(0, 2) == "EX")
+                                     where (rg.CENSUSCITY == provinceId.ToString() && exx.TYPE.Substring(0, 2) == "EX")
                                      select new { exx }).Count();
 
                 // Province-wide counterpart of the count above, using CENSUSCITY instead of
                 // CENSUSDISTRICT.
                 int autherPeopleAll = (from exx in clientApp.SELECTIONs
                                     join ss in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
-                                    where (ss.CENSUSCITY == Common.Profiles.ProvinceId.ToString() && exx.SELECTIONREMARK == "ไม่มารับหมายตามม.25"
-                                    && exx.SELECTIONDATE.Value.Year.ToString() == (DateTime.Now.Year - 1).ToString()
+                                    where (ss.CENSUSCITY == provinceId.ToString() && exx.SELECTIONREMARK == "ไม่มารับหมายตามม.25"
+                                    && exx.SELECTIONDATE.Value.Year.ToString() == (year - 1).ToString()
                                     || exx.COMEFLAG == 78)
                                     select new { exx }).Count() + exceptionsAll;
 
@@ -96,8 +95,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 // long for these queries.
                 var exceptionsNo14 = (from exx in clientApp.EXCEPTIONALs
                                       join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                      where (DateTime.Now.Year  - (int)rg.BIRTHDATE.Value.Year) == 20 && exx.TYPE.Substring(3, 2) == "14" ||
-                                      exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSDISTRICT == item.ss.CENSUSDISTRICT
+                                      where (year  - (int)rg.BIRTHDATE.Value.Year) == 20 && (exx.TYPE.Substring(3, 2) == "14" ||
+                                      exx.TYPE.Substring(3, 2) == "27") && rg.CENSUSDISTRICT == item.ss.CENSUSDISTRICT
                                       select new { exx }).Count();
 
                 rptSD15.exNormalpeople = exceptionsNo14.ToString();
@@ -105,22 +104,22 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
                 var exceptionsNo14ALL = (from exx in clientApp.EXCEPTIONALs
                                          join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                         where (DateTime.Now.Year - (int)rg.BIRTHDATE.Value.Year) >= 21 && exx.TYPE.Substring(3, 2) == "14" ||
-                                         exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSDISTRICT == item.ss.CENSUSDISTRICT
+                                         where (year - (int)rg.BIRTHDATE.Value.Year) >= 21 && (exx.TYPE.Substring(3, 2) == "14" ||
+                                         exx.TYPE.Substring(3, 2) == "27") && rg.CENSUSDISTRICT == item.ss.CENSUSDISTRICT
                                          select new { exx }).Count();
 
                 rptSD15.exAutherpeople = exceptionsNo14ALL.ToString();
 
                 rptSD15.AllexNormalpeople = (from exx in clientApp.EXCEPTIONALs
                                      join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                     where (DateTime.Now.Year - (int)rg.BIRTHDATE.Value.Year) == 20 && exx.TYPE.Substring(3, 2) == "14" ||
-                                     exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == Common.Profiles.ProvinceId.ToString()
+                                     where (year - (int)rg.BIRTHDATE.Value.Year) == 20 && exx.TYPE.Substring(3, 2) == "14" ||
+                                     exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == provinceId.ToString()
                                      select new { exx }).Count().ToString();
 
                 rptSD15.AllexAutherpeople = (from exx in clientApp.EXCEPTIONALs
                                      join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
                                      where exx.TYPE.Substring(3, 2) == "14" ||
-                                     exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == Common.Profiles.ProvinceId.ToString()
+                                     exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == provinceId.ToString()
                                      select new { exx }).Count().ToString();
 
                 // The "All" prefix on the left does not follow the pattern of the operands: this
@@ -138,7 +137,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 // SELECTIONs one at a time below. That costs one database query per entry.
                 var selectIDCALL = (from exx in clientApp.EXCEPTIONALs join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
                                     where exx.TYPE.Substring(3, 2) == "14" ||
-                                    exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == Common.Profiles.ProvinceId.ToString()
+                                    exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == provinceId.ToString()
                                     select new { exx, rg }).ToList();
 
                 int SelectCALL = 0;
@@ -147,8 +146,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                     var selectExSelection2 = (from exx in clientApp.SELECTIONs
                                           join ss in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                                           where (ss.IDENTIFICATIONNUMBER == item2.exx.IDENTIFICATIONNUMBER
-                                          && ss.CENSUSCITY == Common.Profiles.ProvinceId.ToString() && exx.SELECTIONREMARK == "ไม่มารับหมายตามม.25"
-                                          && exx.SELECTIONDATE.Value.Year.ToString() == (DateTime.Now.Year - 1).ToString()
+                                          && ss.CENSUSCITY == provinceId.ToString() && exx.SELECTIONREMARK == "ไม่มารับหมายตามม.25"
+                                          && exx.SELECTIONDATE.Value.Year.ToString() == (year - 1).ToString()
                                           || exx.COMEFLAG == 78)
                                           select new { exx }).FirstOrDefault();
 
@@ -170,7 +169,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 var selectIDALL = (from exx in clientApp.EXCEPTIONALs
                                   join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
                                   where exx.TYPE.Substring(3, 2) == "14" ||
-                                  exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == Common.Profiles.ProvinceId.ToString()
+                                  exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == provinceId.ToString()
                                   select new { exx, rg }).ToList();
 
                 foreach (var item2 in selectIDALL)
@@ -178,7 +177,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                     var selectExSelection2 = (from exx in clientApp.SELECTIONs
                                               join ss in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                                               where (ss.IDENTIFICATIONNUMBER == item2.exx.IDENTIFICATIONNUMBER && exx.SELECTIONREMARK == "ไม่มารับหมายตามม.25"
-                                              && exx.SELECTIONDATE.Value.Year.ToString() == (DateTime.Now.Year - 1).ToString()
+                                              && exx.SELECTIONDATE.Value.Year.ToString() == (year - 1).ToString()
                                               || exx.COMEFLAG == 78 && ss.CENSUSDISTRICT == item2.rg.CENSUSDISTRICT)
                                               select new { exx}).FirstOrDefault();
 
@@ -193,7 +192,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
                var exceptionsADALL = (from exx in clientApp.EXCEPTIONALs 
                                       join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                      where rg.CENSUSCITY == Common.Profiles.ProvinceId.ToString() && exx.TYPE.Substring(0, 2) == "EX"
+                                      where rg.CENSUSCITY == provinceId.ToString() && exx.TYPE.Substring(0, 2) == "EX"
                                       select new { exx }).Count();
 
 
@@ -202,37 +201,37 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 var select = (from exx in clientApp.SELECTIONs
                               join ss in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                               where (exx.CLASSIFY == "3"
-                              && exx.SELECTIONDATE.Value.Year.ToString() == (DateTime.Now.Year - 1).ToString()
-                              && ss.CENSUSCITY == Common.Profiles.ProvinceId.ToString()
+                              && exx.SELECTIONDATE.Value.Year.ToString() == (year - 1).ToString()
+                              && ss.CENSUSCITY == provinceId.ToString()
                               )
                               select new { exx }).Count();
 
                 // The age test is "> 17" by calendar-year difference, so it covers everyone born
-                // at least 18 years before the current year. The exception type is not filtered
+                // at least 18 years before the chosen year. The exception type is not filtered
                 // here.
                 var exceptions2 = (from exx in clientApp.EXCEPTIONALs
                                   join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                  where (DateTime.Now.Year - (int)rg.BIRTHDATE.Value.Year) > 17 
-                                  && rg.CENSUSCITY == Common.Profiles.ProvinceId.ToString()
+                                  where (year - (int)rg.BIRTHDATE.Value.Year) > 17 
+                                  && rg.CENSUSCITY == provinceId.ToString()
                                   select new { exx }).Count();
 
                 var exceptionsAD = (from exx in clientApp.EXCEPTIONALs
                                     join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                    where rg.CENSUSCITY == Common.Profiles.ProvinceId.ToString() && exx.TYPE.Substring(0, 2) == "EX"
+                                    where rg.CENSUSCITY == provinceId.ToString() && exx.TYPE.Substring(0, 2) == "EX"
                                     select new { exx }).Count();
 
                 var select2 = (from exx in clientApp.SELECTIONs
                                join ss in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                                where (exx.CLASSIFY == "3"
-                               && exx.SELECTIONDATE.Value.Year.ToString() == (DateTime.Now.Year - 1).ToString()
-                               && ss.CENSUSCITY == Common.Profiles.ProvinceId.ToString()
+                               && exx.SELECTIONDATE.Value.Year.ToString() == (year - 1).ToString()
+                               && ss.CENSUSCITY == provinceId.ToString()
                                )
                                select exx).Count();
 
                 var exceptions3 = (from exx in clientApp.EXCEPTIONALs
                                    join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                   where (DateTime.Now.Year - (int)rg.BIRTHDATE.Value.Year) > 17
-                                   && rg.CENSUSCITY == Common.Profiles.ProvinceId.ToString()
+                                   where (year - (int)rg.BIRTHDATE.Value.Year) > 17
+                                   && rg.CENSUSCITY == provinceId.ToString()
                                    select new { exx }).Count();
 
 
@@ -242,8 +241,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 rptSD15.callAutherpeople = ((from exx in clientApp.SELECTIONs
                                       join ss in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                                       where (exx.PERSONTYPE == "1"
-                                      && exx.SELECTIONDATE.Value.Year.ToString() == (DateTime.Now.Year - 1).ToString()
-                                      && ss.CENSUSCITY == Common.Profiles.ProvinceId.ToString()
+                                      && exx.SELECTIONDATE.Value.Year.ToString() == (year - 1).ToString()
+                                      && ss.CENSUSCITY == provinceId.ToString()
                                       )
                                       select exx).Count() + exALL + exceptionsAD + select2 + exceptions3).ToString();
 
@@ -252,8 +251,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 rptSD15.AllcallAutherpeople = ((from exx in clientApp.SELECTIONs
                                       join ss in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                                       where (exx.PERSONTYPE == "1"
-                                      && exx.SELECTIONDATE.Value.Year.ToString() == (DateTime.Now.Year - 1).ToString()
-                                      && ss.CENSUSCITY == Common.Profiles.ProvinceId.ToString()
+                                      && exx.SELECTIONDATE.Value.Year.ToString() == (year - 1).ToString()
+                                      && ss.CENSUSCITY == provinceId.ToString()
                                       )
                                       select exx).Count() + 
                                                                     (exCALL 
@@ -276,7 +275,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
                 rptSD15.AllponAutherpeople = (from exx in clientApp.EXCEPTIONALs
                                               join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                              where (rg.CENSUSCITY == Common.Profiles.ProvinceId.ToString())
+                                              where (rg.CENSUSCITY == provinceId.ToString())
                                           where (exx.TYPE.Substring(0, 2) == "EX")
                                           select exx).Count().ToString();
 
@@ -295,18 +294,18 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                               where (cc.DISTRICT_ID.ToString() == item.ss.CENSUSDISTRICT.ToString() && cc.SECTION_ID == 3)
                               select cc.AMOUNT).Sum().ToString();
 
-                // Province totals compare PROVINCE_ID directly with the profile's ProvinceId,
+                // Province totals compare PROVINCE_ID directly with the chosen provinceId,
                 // without the string conversion used for CENSUSCITY.
                 rptSD15.allTB = (from cc in clientApp.SELECTION_REDLABELs
-                              where (cc.PROVINCE_ID == Common.Profiles.ProvinceId && cc.SECTION_ID == 1)
+                              where (cc.PROVINCE_ID == provinceId && cc.SECTION_ID == 1)
                               select cc.AMOUNT).Sum().ToString();
 
                 rptSD15.allTR = (from cc in clientApp.SELECTION_REDLABELs
-                              where (cc.PROVINCE_ID == Common.Profiles.ProvinceId && cc.SECTION_ID == 2)
+                              where (cc.PROVINCE_ID == provinceId && cc.SECTION_ID == 2)
                               select cc.AMOUNT).Sum().ToString();
 
                 rptSD15.allTO = (from cc in clientApp.SELECTION_REDLABELs
-                              where (cc.PROVINCE_ID == Common.Profiles.ProvinceId && cc.SECTION_ID == 3)
+                              where (cc.PROVINCE_ID == provinceId && cc.SECTION_ID == 3)
                               select cc.AMOUNT).Sum().ToString();
 
                 lsrptSD15Entity.Add(rptSD15);

@@ -22,6 +22,13 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 try
                 {
                     clientApp.Delete(basicData);
+                    // Moving back clears the note and mark saveData left on the source record.
+                    SELECTION source = clientApp.SELECTIONs.Where(e => e.IDENTIFICATIONNUMBER == Identification2 && e.PERSONTYPE == radComboBox1.SelectedValue.ToString()).FirstOrDefault();
+                    if (source != null)
+                    {
+                        source.NOTED = null;
+                        source.MARKCHANGTYPEACC = null;
+                    }
                     // The delete is saved before renumbering, so the removed person is left out of
                     // the query below and the numbers close the gap.
                     clientApp.SaveChanges();

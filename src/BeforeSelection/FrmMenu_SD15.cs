@@ -37,8 +37,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // The SD15 builder reads the signed-in office's province and the current year.
-            FormBeforeSelectionMain.DataSD15(clientApp);
+            // The SD15 builder reads the province and the year chosen here.
+            FormBeforeSelectionMain.DataSD15(clientApp, (long)cboProvince.SelectedValue, int.Parse(cboMILITARY.SelectedValue.ToString()));
         }
     }
 }

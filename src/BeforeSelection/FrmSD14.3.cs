@@ -79,9 +79,9 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                                 && (exx.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER) 
                                 && exx.TYPE.Substring(0,2)=="ST")
                         select new { exx };
-                // count is overwritten on every pass, so it holds only the current registration's
-                // exception count.
-                count = ex_i.Count() + ex_st.Count();
+                // count adds up every pass, so it holds the exception count of the registrations
+                // so far; the last row of the area carries the area's total.
+                count += ex_i.Count() + ex_st.Count();
 
                 // TYPE is read by position. Characters 3–4 hold the group ("14" or "27") and
                 // character 6 holds the item digit. TYPE values shorter than seven characters

@@ -295,8 +295,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 #region
                 sd14_.CENSUSCITY = group.Key.CENSUSCITY;
                 // The same sd14_ receives every field from each element in turn and is added to
-                // BItems2 once per element. The values it holds at the end are those of the last
-                // element.
+                // BItems2 once, after the loop. The values it holds are those of the last element.
                 foreach (var x in group)
                 {
                     sd14_.aAmountAcc = x.aAmountAcc;
@@ -447,8 +446,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                     sd14_.TolEx27_2 = x.TolEx27_2;
                     sd14_.TolEx27_3 = x.TolEx27_3;
                     sd14_.TolEx27_4 = x.TolEx27_4;
-                    BItems2.Add(sd14_);
                 };
+                BItems2.Add(sd14_);
                 #endregion
             }
             #region 

@@ -81,10 +81,6 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
                 }
 
-                // This runs once per row, so each row makes its own query and may open the book
-                // dialog.
-                newID();
-
                 if ((item.sc.SD43NO) == null)
                 {
                     acc.CENSUSHOMENO = "";

@@ -165,11 +165,11 @@ namespace Sysaza.Client.WinApp.Exceptional.WorkingForms
                 return;
             }
 
-            // A row counts as selected when its check-box cell (column 0) is non-null. Column 5 is
+            // A row counts as selected when its check-box cell (column 0) holds true. Column 5 is
             // the IDCARD field.
             for (int x = 0; x <= radGridView2.Rows.Count - 1; x++)
             {
-                if (radGridView2.Rows[x].Cells[0].Value != null)
+                if (Convert.ToBoolean(radGridView2.Rows[x].Cells[0].Value))
                 {
                     string setidx = radGridView2.Rows[x].Cells[5].Value.ToString();
                     // Deletes the first exemption found for that ID, whatever its TYPE.
