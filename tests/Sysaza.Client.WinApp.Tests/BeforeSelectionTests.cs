@@ -22,14 +22,20 @@ namespace Sysaza.Client.WinApp.Tests
 
         static FormBeforeSelectionMain Menu(string user = "1600000000900")
         {
-            General.Common.Profiles = new General.UserProfiles { UserName = user, Unit = "2", ProvinceId = 10, DistrictId = 1002 };
+            return Open<FormBeforeSelectionMain>("ระบบงานก่อนการตรวจเลือก", user);
+        }
+
+        // The screen the main window's button of that text opens for the user.
+        static T Open<T>(string text, string user, long province = 10) where T : Form
+        {
+            General.Common.Profiles = new General.UserProfiles { UserName = user, Unit = "2", ProvinceId = province, DistrictId = 1002 };
             var dash = new FormDashboard("user");
             dash.Show();
-            var button = Ui.Get<Control>(dash, "flowMenu").Controls.OfType<Button>().Single(b => b.Text == "ระบบงานก่อนการตรวจเลือก");
+            var button = Ui.Get<Control>(dash, "flowMenu").Controls.OfType<Button>().Single(b => b.Text == text);
             Assert.True(button.Enabled);
             button.PerformClick();
             Application.DoEvents();
-            return Application.OpenForms.OfType<FormBeforeSelectionMain>().Last();
+            return Application.OpenForms.OfType<T>().Last();
         }
 
         // Runs the menu's handler; each modal form it opens gets the step given for its type, or fill when it
@@ -99,44 +105,83 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         [Fact]
+        public void AccountScreensOpenOnlyWithTheirRights()
+        {
+            foreach (var user in new[] { "1600000000900", "1600000000901" })
+            {
+                bool granted = user == "1600000000900";
+                var print = Open<FormBeforeSelectionPrintMain>("การจัดทำบัญชี", user);
+                Assert.Equal(new[] { granted, granted, granted }, new[] { "ButtonSD14", "ButtonSD15", "ButtonSD16" }.Select(b => Ui.Get<Control>(print, b).Enabled));
+                var work = Open<FormBeforeSelectionWork>("ระบบก่อนการตรวจเลือก", user);
+                var opened = new List<string>();
+                foreach (var b in new[] { "ButtonSD14", "ButtonSD15" })
+                {
+                    Ui.Run(() => Ui.Get<RadButtonElement>(work, b).PerformClick(), f => { opened.Add(f.GetType().Name); f.Close(); });
+                }
+                foreach (var f in Application.OpenForms.OfType<FrmMenu_SD15>().ToList())
+                {
+                    opened.Add(f.GetType().Name);
+                    f.Close();
+                }
+                Assert.Equal(granted ? new[] { "FrmSD14", "FrmMenu_SD15" } : new string[0], opened);
+            }
+        }
+
+        // One summary row for the province, in the whole-province option and in the cut-off one (today).
+        [Fact]
         public void SD14CountsTheMenReaching21AndTheirExceptions()
         {
+            var printed = new List<List<object>>();
             var seen = Through<FrmSD14>(Menu(), "ButtonSetTarget_Click", Steps(typeof(FrmMenu_wanted), Click("radButton1_Click")), f =>
             {
                 Ui.Get<RadComboBox>(f, "cboYear").SelectedValue = "2021";
                 Ui.Get<RadComboBox>(f, "cboProvince").SelectedValue = 10L;
-                Ui.Get<RadioButton>(f, "radioButton1").Checked = true;
-                Ui.Call(f, "button1_Click", null, EventArgs.Empty);
+                Ui.Get<RadComboBox>(f, "cboJTB").SelectedValue = 10L;
+                foreach (var option in new[] { "radioButton1", "radioButton2" })
+                {
+                    Ui.Get<RadioButton>(f, option).Checked = true;
+                    Ui.Call(f, "button1_Click", null, EventArgs.Empty);
+                    printed.Add(Printed());
+                }
             });
             Assert.Empty(seen);
-            var row = Printed().First();
-            Assert.Equal(new[] { "10", "3", "1", "1", "1", "2", "2", "1" },
-                new[] { "CENSUSCITY", "aAmountAcc", "aAmountEx", "aEx14_1", "aEx27_2", "aExTotal", "TolAmountAcc", "eAmountAcc" }.Select(n => V(row, n)));
+            Assert.Equal(2, printed.Count);
+            foreach (var rows in printed)
+            {
+                Assert.Equal(new[] { "10", "3", "1", "1", "1", "2", "2", "1" },
+                    new[] { "CENSUSCITY", "aAmountAcc", "aAmountEx", "aEx14_1", "aEx27_2", "aExTotal", "TolAmountAcc", "eAmountAcc" }.Select(n => V(rows.Single(), n)));
+            }
         }
 
+        // A user of Khon Kaen (40) picks Bangkok and 2021: Phra Nakhon's man is 20, the exceptions are all Dusit's.
         [Fact]
-        public void SD15CountsTheMenOfTwentyByDistrict()
+        public void SD15PrintsTheProvinceAndYearPicked()
         {
-            var seen = Through<FrmMenu_wanted>(Menu(), "ButtonSetTarget_Click", Steps(), f => Ui.Call(f, "radButton3_Click", null, EventArgs.Empty));
+            var menu = Open<FormBeforeSelectionMain>("ระบบงานก่อนการตรวจเลือก", "1600000000900", 40);
+            var seen = Through<FrmMenu_wanted>(menu, "ButtonSetTarget_Click", Steps(), f => Ui.Call(f, "radButton3_Click", null, EventArgs.Empty));
             var sd15 = Application.OpenForms.OfType<FrmMenu_SD15>().Last();
+            Ui.Get<RadComboBox>(sd15, "cboProvince").SelectedValue = 10L;
+            Ui.Get<RadComboBox>(sd15, "cboMILITARY").SelectedValue = "2021";
             seen.AddRange(Ui.Run(() => Ui.Call(sd15, "button1_Click", null, EventArgs.Empty)));
             sd15.Close();
             Assert.Empty(seen);
-            var row = Printed().Single(r => V(r, "CENSUSDISTRICT") == "ดุสิต");
-            Assert.Equal("1", V(row, "NormalPeople"));
+            var rows = Printed().ToDictionary(r => V(r, "CENSUSDISTRICT"), r => new[] { "NormalPeople", "exNormalpeople", "exAutherpeople" }.Select(n => V(r, n)).ToArray());
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(new[] { "1", "0", "0" }, rows["พระนคร"]);
+            Assert.Equal(new[] { "0", "0" }, rows["ดุสิต"].Take(2));
         }
 
         // FrmChangAccPerson (the pre-selection menu's radButton6_Click; no button raises it) for type 1 of
         // the list day on the left and type 2 of the same day and team on the right.
-        static void SD16Lists(FrmChangAccPerson f)
+        static void SD16Lists(FrmChangAccPerson f, long left = 1, long right = 2)
         {
             Ui.Get<DateTimePicker>(f, "dateTimePicker1").Value = ListDay;
             Ui.Get<DateTimePicker>(f, "dateTimePicker2").Value = ListDay;
             var team = Ui.Get<RadComboBox>(f, "radComboBox5");
             team.SelectedIndex = -1;
             team.SelectedIndex = 0;
-            Ui.Get<RadComboBox>(f, "radComboBox1").SelectedValue = 1L;
-            Ui.Get<RadComboBox>(f, "radComboBox2").SelectedValue = 2L;
+            Ui.Get<RadComboBox>(f, "radComboBox1").SelectedValue = left;
+            Ui.Get<RadComboBox>(f, "radComboBox2").SelectedValue = right;
         }
 
         [Fact]
@@ -181,6 +226,29 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Null(Selection("1600000000012", "2", ListDay));
             Assert.Equal(2L, Selection("1600000000013", "2", ListDay).SD16NO);
             Assert.Equal("ย้ายไป บัญชีคนขาด", Selection("1600000000013", "1", ListDay).NOTED);
+        }
+
+        // Type 2 on the left, the evaders' list (type 1, nine men once he is in: he is on its second page) on the right.
+        [Fact]
+        public void SD16MoveBackFromTheEvadersListClearsTheNote()
+        {
+            const string id = "1600000000019";
+            var seen = Through<FrmChangAccPerson>(Menu(), "radButton6_Click", Steps(), f =>
+            {
+                SD16Lists(f, 2, 1);
+                var left = Ui.Get<RadGridView>(f, "radGridView1");
+                var right = Ui.Get<RadGridView>(f, "radGridView2");
+                Ui.Call(f, "radGridView1_CellClick", left, new GridViewCellEventArgs(left.Rows.Single(r => Convert.ToString(r.Cells[1].Value) == id), null));
+                Ui.Call(f, "button1_Click", null, EventArgs.Empty);
+                Ui.Call(f, "radButton3_Click", null, EventArgs.Empty);
+                Ui.Call(f, "radGridView2_CellClick", right, new GridViewCellEventArgs(right.Rows.Single(r => Convert.ToString(r.Cells[1].Value) == id), null));
+                Ui.Call(f, "button2_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(2, seen.Count(m => m.Contains("ต้องการย้ายบุคคลนี้")));
+            Assert.Null(Selection(id, "1", ListDay));
+            var source = Selection(id, "2", ListDay);
+            Assert.Null(source.NOTED);
+            Assert.Null(source.MARKCHANGTYPEACC);
         }
 
         [Fact]
@@ -240,6 +308,54 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal(new[] { id }, found);
             Assert.Empty(seen.Where(m => m.Contains("ผิดพลาด") || m.Contains("ไม่สามารถ")));
             Assert.Empty(new MyConnection().EXCEPTIONALs.Where(e => e.IDENTIFICATIONNUMBER == id).ToList());
+        }
+
+        // 2021-07-01 is numbered up to 100 in book 7: listing it again must not ask for (and save) a new book.
+        [Fact]
+        public void SD43RelistingANumberedDayIssuesNothing()
+        {
+            var day = new DateTime(2021, 7, 1);
+            List<string> numbers = null;
+            var asked = false;
+            var steps = Steps(typeof(FrmMenu_SD43), Click("radButton9_Click"));
+            steps[typeof(FrmBookNoSD43)] = book =>
+            {
+                asked = true;
+                Ui.Get<RadTextBox>(book, "txtBookNo").Text = "8";
+                Ui.Call(book, "btnSave_Click", null, EventArgs.Empty);
+            };
+            var seen = Through<FrmSD43>(Menu(), "radButton10_Click", steps, f =>
+            {
+                Ui.Get<DateTimePicker>(f, "dateTimePicker1").Value = day;
+                Ui.Get<RadComboBox>(f, "radComboBox2").SelectedValue = 1L;
+                Ui.Call(f, "button1_Click", null, EventArgs.Empty);
+                numbers = Column(Ui.Get<RadGridView>(f, "radGridView2"), 5);
+            });
+            Assert.Empty(seen);
+            Assert.False(asked);
+            Assert.Equal(new[] { "100" }, numbers);
+            Assert.Equal(7L, new MyConnection().SELECTION_BOOK43.Single(b => b.SELECTIONDATE == day).BOOKNO43);
+        }
+
+        // 32 is ticked and unticked, then (the whole list shown again) 33 is ticked.
+        [Fact]
+        public void Section27_4DeletesOnlyTickedRows()
+        {
+            var seen = Through<FormException27_4>(Menu(), "ButtonException_Click", Steps(typeof(FormExceptionMain), Click("btn27_4_Click")), f =>
+            {
+                Ui.Get<RadTextBox>(f, "stxtIDCardNo").Text = "1600000000032";
+                Ui.Call(f, "sbtnSearch_Click", null, EventArgs.Empty);
+                var grid = Ui.Get<RadGridView>(f, "radGridView2");
+                grid.Rows[0].Cells[0].Value = true;
+                grid.Rows[0].Cells[0].Value = false;
+                Ui.Call(f, "sbtnDelete_Click", null, EventArgs.Empty);
+                grid.Rows.Single(r => Convert.ToString(r.Cells[5].Value) == "1600000000033").Cells[0].Value = true;
+                Ui.Call(f, "sbtnDelete_Click", null, EventArgs.Empty);
+            });
+            Assert.Empty(seen.Where(m => m.Contains("ผิดพลาด") || m.Contains("ไม่สามารถ")));
+            var left = new MyConnection().EXCEPTIONALs.Where(e => e.TYPE == "CL-27-4").Select(e => e.IDENTIFICATIONNUMBER).ToList();
+            Assert.Contains("1600000000032", left);
+            Assert.DoesNotContain("1600000000033", left);
         }
 
         [Fact]

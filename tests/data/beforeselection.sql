@@ -8,7 +8,8 @@ INSERT INTO "SUB_USERPERMISSION" ("ID", "IDENTIFICATION", "MENUID") VALUES
   (6010, '1600000000900', '050403'), (6011, '1600000000900', '050404'), (6012, '1600000000900', '050501'),
   (6013, '1600000000900', '050502'), (6014, '1600000000901', '05'), (6015, '1600000000901', '0503');
 -- SD14 of 2021: three men born 2000 (21 that year), one exempted under section 14(1) (EX), one deferred
--- under 27(2) (ST). SD15 (this year): one man who is 20 this year. The others are born 1999.
+-- under 27(2) (ST). SD15 (this year): one man who is 20 this year; of 2021: one man of Phra Nakhon (1001).
+-- The others are born 1999.
 INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
   "CENSUSHOMENO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY", "REPORTTODATETIME") VALUES
   ('B6001', '1600000000001', '2018-01-10', '1', 'หนึ่ง', 'ยกเว้น', '2000-01-10', '1', '100201', '1002', '10', '2018-01-10'),
@@ -27,9 +28,15 @@ INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTA
   ('B6021', '1600000000021', '2017-01-10', '1', 'ยี่สิบเอ็ด', 'สดสี่สาม', '1999-02-21', '21', '100201', '1002', '10', '2017-01-10'),
   ('B6022', '1600000000022', '2017-01-10', '1', 'ยี่สิบสอง', 'สดสี่สาม', '1999-02-22', '22', '100201', '1002', '10', '2017-01-10'),
   ('B6023', '1600000000023', '2017-01-10', '1', 'ยี่สิบสาม', 'สดสี่สาม', '1999-02-23', '23', '100201', '1002', '10', '2017-01-10'),
-  ('B6031', '1600000000031', '2017-01-10', '96', 'สามสิบเอ็ด', 'ลาบวช', '1999-03-31', '31', '100201', '1002', '10', '2017-01-10');
+  ('B6031', '1600000000031', '2017-01-10', '96', 'สามสิบเอ็ด', 'ลาบวช', '1999-03-31', '31', '100201', '1002', '10', '2017-01-10'),
+  ('B6032', '1600000000032', '2017-01-10', '96', 'สามสิบสอง', 'ลาบวช', '1999-03-31', '32', '100201', '1002', '10', '2017-01-10'),
+  ('B6033', '1600000000033', '2017-01-10', '96', 'สามสิบสาม', 'ลาบวช', '1999-03-31', '33', '100201', '1002', '10', '2017-01-10'),
+  ('B6024', '1600000000024', '2017-01-10', '1', 'ยี่สิบสี่', 'สดสี่สาม', '1999-02-24', '24', '100201', '1002', '10', '2017-01-10'),
+  ('B6043', '1600000000043', '2019-01-10', '1', 'สี่สิบสาม', 'พระนคร', '2001-04-03', '43', '100101', '1001', '10', '2019-01-10');
+-- Exceptions: SD14's two and two men already recorded under section 27(4).
 INSERT INTO "EXCEPTIONAL" ("IDX", "IDENTIFICATIONNUMBER", "TYPE", "PK14", "CREATEDATE") VALUES
-  (6001, '1600000000001', 'EX-14-1', '', '2020-05-01'), (6002, '1600000000002', 'ST-27-2', '', '2020-05-01');
+  (6001, '1600000000001', 'EX-14-1', '', '2020-05-01'), (6002, '1600000000002', 'ST-27-2', '', '2020-05-01'),
+  (6004, '1600000000032', 'CL-27-4', '', '2020-05-01'), (6005, '1600000000033', 'CL-27-4', '', '2020-05-01');
 -- Two selection days of team 'ชุด 61' at the district office: 2021-04-01 (the SD16 lists: eight men on
 -- account type 1, one on type 2) and 2021-06-01 (three men on type 1 without SD43 numbers).
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
@@ -45,3 +52,7 @@ INSERT INTO "SELECTION" ("ID", "IDENTIFICATIONNUMBER", "SELECTIONDATE", "SD16NO"
   ('B6019', '1600000000019', '2021-04-01', 1, '2', 6001),
   ('B6021', '1600000000021', '2021-06-01', 1, '1', 6002), ('B6022', '1600000000022', '2021-06-01', 2, '1', 6002),
   ('B6023', '1600000000023', '2021-06-01', 3, '1', 6002);
+-- 2021-07-01: one man already numbered 100 in book 7 (the next number would open a new book).
+INSERT INTO "SELECTION" ("ID", "IDENTIFICATIONNUMBER", "SELECTIONDATE", "SD16NO", "PERSONTYPE", "SD43NO", "SD43BOOKNO") VALUES
+  ('B6024', '1600000000024', '2021-07-01', 1, '1', 100, 7);
+INSERT INTO "SELECTION_BOOK43" ("ID", "SELECTIONDATE", "BOOKNO43") VALUES (6001, '2021-07-01', 7);
