@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Telerik.WinControls.UI;
 using Sysaza.Client.WinApp.General;
 
@@ -25,6 +26,16 @@ namespace Sysaza.Client.WinApp.Registration
             frmdetail = frm;
             id_CardNumber = idCardNumber;
             idforsearch = idSearch;
+            // A registered man (idSearch given) is shown the census address, census use, PK14 and
+            // section 13(3) saved with him.
+            REGISTRATION reg = string.IsNullOrEmpty(idSearch) ? null : connection.REGISTRATIONs.Where(x => x.IDENTIFICATIONNUMBER == idSearch).FirstOrDefault();
+            if (reg != null)
+            {
+                registrationNo = reg.CENSUSHOMENO; registrationMoo = reg.CENSUSMOO; registrationSoi = reg.CENSUSSOI;
+                registrationTrok = reg.CENSUSTROK; registrationThanon = reg.CENSUSROAD; registrationCode = reg.CENSUSPOSTALCODE;
+                rdoFather.Checked = reg.USEDCENSUS == "father"; rdoMother.Checked = reg.USEDCENSUS == "mother";
+                txtPk14.Text = reg.PK14; chkM13.Checked = reg.ISSECTION13_3 == '1';
+            }
 
             txtBirthCerNo.Text = birthCerNo;
             dtpBirthCerClaim.Value = ToDate(birthCerClaim);
@@ -39,14 +50,14 @@ namespace Sysaza.Client.WinApp.Registration
             txtRegistrationCode.Text = registrationCode;
 
             // The details form writes the ids of the address it shows into Common.smartcard just
-            // before it opens this form; the census address starts from them.
+            // before it opens this form; the census address of a new man starts from them.
             // The details form hands over the road's code ("" for none).
             Common.BindCboRoad(cboRegistrationThanon);
             cboRegistrationThanon.SelectedValue = registrationThanon;
             Common.GetChangwat(connection, cboRegistrationChangwat);
-            cboRegistrationChangwat.SelectedValue = Common.smartcard.ProvinceId;
-            cboRegistrationAumpho.SelectedValue = Common.smartcard.AmphurId;
-            cboRegistrationKhwang.SelectedValue = Common.smartcard.DistrictId;
+            cboRegistrationChangwat.SelectedValue = reg != null ? (object)reg.CENSUSCITY : Common.smartcard.ProvinceId;
+            cboRegistrationAumpho.SelectedValue = reg != null ? (object)reg.CENSUSDISTRICT : Common.smartcard.AmphurId;
+            cboRegistrationKhwang.SelectedValue = reg != null ? (object)reg.CENSUSSUBDISTRICT : Common.smartcard.DistrictId;
         }
 
         private static DateTime ToDate(string text)

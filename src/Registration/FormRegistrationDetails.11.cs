@@ -341,9 +341,10 @@ namespace Sysaza.Client.WinApp.Registration
                       join rg in connection.REGISTRATIONs on ss.REGISTRATIONID equals rg.IDENTIFICATIONNUMBER 
                       select new { ss, rg };
             // A duplicate needs the same running number, the same birth year and CENSUSSUBDISTRICT
-            // equal to this.subdistrict. Only the first match is reported.
+            // equal to this.subdistrict, and another man's entry. Only the first match is reported.
             var grp2 = from ss in grp
                      where ss.ss.RUNNINGNO.ToString() == this.SD1txtNO.Text
+                     && ss.ss.REGISTRATIONID != this.SD1idCardno
                      && (ss.rg.BIRTHDATE.Value.Year==this.dtBirthSD1.Value.Year)
                      && (ss.rg.CENSUSSUBDISTRICT == this.subdistrict) 
                        select new { ss.ss, ss.rg };

@@ -99,18 +99,20 @@ namespace Sysaza.Client.WinApp.Registration
                 txtRegistrationTrok_ = reg.CENSUSTROK;
                 if (reg.CENSUSROAD != null)
                 {
-                    cboRegistrationThanon_ = Common.GetRoad(reg.CENSUSROAD);
+                    cboRegistrationThanon_ = reg.CENSUSROAD;
                 }
-                cboRegistrationChangwat_ = Common.GetProvince(reg.CENSUSCITY);
-                cboRegistrationAumpho_ = Common.GetDistrict(reg.CENSUSDISTRICT);
-                cboRegistrationKhwang_ = Common.GetSubDistrict(reg.CENSUSSUBDISTRICT);
+                cboRegistrationChangwat_ = reg.CENSUSCITY;
+                cboRegistrationAumpho_ = reg.CENSUSDISTRICT;
+                cboRegistrationKhwang_ = reg.CENSUSSUBDISTRICT;
+                usedcensus = reg.USEDCENSUS;
+                getpk14 = reg.PK14;
+                setm13_ = reg.ISSECTION13_3 == '1' ? "1" : "";
 
                 // Keeps the census subdistrict code for use elsewhere on the form.
                 subdistrict = reg.CENSUSSUBDISTRICT;
 
 
-                // The "_2" fields hold the raw census codes, while the fields above hold the
-                // looked-up names.
+                // The "_2" fields hold the same raw census codes as the fields above.
                 txtRegistrationNo_2 = reg.CENSUSHOMENO;
                 txtRegistrationMoo_2 = reg.CENSUSMOO;
                 txtRegistrationSoi_2 = reg.CENSUSSOI;

@@ -242,7 +242,7 @@ namespace Sysaza.Client.WinApp.Registration
 
             // When loadDB returns true, the form has been filled from the database and the rest of
             // the card is not read.
-            if (loadDB(txtPidSd44.Text))
+            if (loadDB(id_CardNumber))
             {
                 return;
             }

@@ -107,8 +107,8 @@ namespace Sysaza.Client.WinApp.Registration
                         checkSD44.REPSALUTE = REPcboSalute;
                     }
                     checkSD44.CENSUSHOMENO = txtRegistrationNo_;
-                    // Spaces are stripped from the census moo only when updating.
-                    checkSD44.CENSUSMOO = txtRegistrationMoo_.Replace(" ", "");
+                    // Spaces are stripped from the census moo only when updating; a missing moo stays null.
+                    checkSD44.CENSUSMOO = txtRegistrationMoo_?.Replace(" ", "");
                     checkSD44.CENSUSTROK = txtRegistrationTrok_;
                     checkSD44.CENSUSSOI = txtRegistrationSoi_;
                     // "0" is normalised to an empty string by writing back to the field itself.
@@ -159,12 +159,15 @@ namespace Sysaza.Client.WinApp.Registration
                     // The ID card issue date must parse, or the save is aborted with an exception.
                     checkSD44.IDCARDISSUEDATE = System.DateTime.Parse(dtpIssuedDate_);
                     // Birth certificate details are written only when a certificate number was
-                    // entered. On this update path the claim date must then also parse.
+                    // entered. As on insert, an empty claim date leaves the date column as it is.
                     if (txtBirthCerNo_ != "")
                     {
                         checkSD44.BIRTHCERTNO = txtBirthCerNo_;
                         checkSD44.BIRTHCERTLOCATION = txtBirthCerIssuedPlace_;
-                        checkSD44.BIRTHCERTDATETIME = System.DateTime.Parse(dtpBirthCerClaim_);
+                        if (dtpBirthCerClaim_ != "")
+                        {
+                            checkSD44.BIRTHCERTDATETIME = System.DateTime.Parse(dtpBirthCerClaim_);
+                        }
 
                     }
                     //ม.13(3)

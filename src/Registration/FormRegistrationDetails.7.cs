@@ -479,9 +479,8 @@ namespace Sysaza.Client.WinApp.Registration
                 // and a generic message instead of crashing.
                 try
                 {
-                    // Here SD1txtNO is parsed only for 18 and over, but line 461 parses it
-                    // unconditionally, so an empty running number fails for younger registrants
-                    // too.
+                    // SD1txtNO is parsed only for 18 and over; below, an empty running number is
+                    // skipped as on insert.
                     if (int.Parse(SD1txtYear.Text) >= 18)
                     {
                         chksd1.RUNNINGNO = int.Parse(SD1txtNO.Text);
@@ -514,7 +513,10 @@ namespace Sysaza.Client.WinApp.Registration
                     var chksdx = connection.SD1.Where(regis => regis.REGISTRATIONID == SD1idCardno).FirstOrDefault();
                     if (chksdx != null)
                     {
-                        chksdx.RUNNINGNO = int.Parse(SD1txtNO.Text);
+                        if (SD1txtNO.Text != "")
+                        {
+                            chksdx.RUNNINGNO = int.Parse(SD1txtNO.Text);
+                        }
                         chksdx.NOSD9 = int.Parse(SD1txtNumber.Text);
                         chksdx.BOOKSD9 = Int64.Parse(SD1txtBookNo.Text);
 

@@ -25,9 +25,7 @@ namespace Sysaza.Client.WinApp.Registration {
             if (rpt.Count == 0) return;
 
             getSelection = Sysaza.Client.WinApp.General.Common.getSelectionYear(dtBirthSD1.Value, dtRegisterSD1.Value).ToString();
-            // getSelectionYear returns a Buddhist Era year; subtracting 543 gives the Gregorian
-            // year stored in SELECTIONYEAR, e.g. 2567 - 543 = 2024.
-            int getSelectionYear = int.Parse(getSelection) - 543;
+            int getSelectionYear = int.Parse(getSelection);
             var getDD = connection.REGISTRATIONs.Where(dis => dis.IDENTIFICATIONNUMBER == id_CardNumber).Select(ca => ca.CENSUSSUBDISTRICT).FirstOrDefault();
             // CENSUSSUBDISTRICT is stored as text, but SUBDISTRICT_ID is numeric, so it must parse
             // as a long or this throws.

@@ -53,9 +53,9 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void cboAmphur_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Only district text of 13 characters or fewer triggers this handler's work. Longer
-            // text leaves the subdistrict list and the report unchanged.
-            if (cboAmphur.Text.Length <= 13)
+            // Only a chosen district triggers this handler's work (as for the province above);
+            // binding the list leaves the subdistrict list and the report unchanged.
+            if (cboAmphur.SelectedText != "")
             {
                 // The district id is looked up by name, so if names repeat, the first match wins.
                 var amp = connection.AMPHURs.Where(M => M.AMPHUR_NAME == cboAmphur.SelectedText.ToString()).Select(M => M.AMPHUR_ID).FirstOrDefault();

@@ -114,7 +114,9 @@ namespace Sysaza.Client.WinApp.Registration
         {
 
             // Checking starts only at exactly 13 characters. Clearing the text re-enters this
-            // handler with length 0, so nothing more happens.
+            // handler with length 0, which drops the ID filter, as does any text that is not a
+            // whole ID.
+            if (txtIdCardNo.Text.Replace("-", "").Trim().Length != 13) idcard = "";
             if (txtIdCardNo.Text.Trim().Length == 13)
             {
                 if (Sysaza.Client.WinApp.General.Common.IsValidIdCardNumber(txtIdCardNo.Text))
@@ -176,10 +178,7 @@ namespace Sysaza.Client.WinApp.Registration
             {
                 radButton2.Enabled = false;
             }
-            else
-            {
-                radButton1.Enabled = true;
-            }
+            radButton1.Enabled = true;
         }
 
         private void radButton1_Click(object sender, EventArgs e)
@@ -194,10 +193,7 @@ namespace Sysaza.Client.WinApp.Registration
             {
                 radButton1.Enabled = false;
             }
-            else
-            {
-                radButton2.Enabled = true;
-            }
+            radButton2.Enabled = true;
         }
 
         private void FormSearch_Load(object sender, EventArgs e)

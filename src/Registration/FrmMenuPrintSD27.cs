@@ -96,12 +96,15 @@ namespace Sysaza.Client.WinApp.Registration
                 e.WrittenDate = item.Key.WrittenDate.ToString();
                 BigList.Add(e);
             }
-            comboBox3.DataSource = BigList;
-            comboBox3.Text = "";
             comboBox3.DisplayMember = "WrittenDate";
             // The value member ("No") becomes yYear. The query compares it with BIRTHDATE.Year as
             // a string, so both must use the same digits.
             comboBox3.ValueMember = "No";
+            comboBox3.DataSource = BigList;
+            // Binding picks the first year: that is no choice of the user's, so none is left
+            // selected (any year can then be picked) and none is kept.
+            comboBox3.SelectedIndex = -1;
+            yYear = null;
         }
 
         private void button2_Click(object sender, EventArgs e)
