@@ -206,7 +206,7 @@ namespace Sysaza.Client.WinApp.General
                 var Register = (from rg in db.REGISTRATIONs where rg.IDENTIFICATIONNUMBER == idCardno select rg).FirstOrDefault();
 
                 tell_Titem.No = BasicQ.GOVNUMBER_MOI;
-                tell_Titem.locationMovein =(BasicQ.NAME_GOV_MOI + "\n" + (Common.GetRoad(BasicQ.ROAD.ToString()) + "  " + Common.GetSubDistrict(BasicQ.DISTRICT.ToString()) + "  " + Common.GetDistrict(BasicQ.AMPHUR.ToString()) + " " + Common.GetProvince(BasicQ.PROVINCE.ToString()))) ;
+                tell_Titem.locationMovein =(BasicQ.NAME_GOV_MOI + "\n" + (Common.GetRoad(BasicQ.ROAD ?? "") + "  " + Common.GetSubDistrict(BasicQ.DISTRICT.ToString()) + "  " + Common.GetDistrict(BasicQ.AMPHUR.ToString()) + " " + Common.GetProvince(BasicQ.PROVINCE.ToString()))) ;
 
                 tell_Titem.people = pp_people + nUser;
 
@@ -361,7 +361,7 @@ namespace Sysaza.Client.WinApp.General
                     var BasicQ = (from ss in db.BASICDATa select ss).FirstOrDefault();
 
                     #region อ่านค่า ที่อยู่ของ อบภ.
-                    tell_Titem.locationMovein = BasicQ.NAME_GOV_MOI + "\n" + Common.GetRoad(BasicQ.ROAD.ToString()) + "  " + Common.GetSubDistrict(  BasicQ.DISTRICT.ToString()) + "  " + Common.GetDistrict( BasicQ.AMPHUR.ToString()) + " " + Common.GetProvince(BasicQ.PROVINCE.ToString());
+                    tell_Titem.locationMovein = BasicQ.NAME_GOV_MOI + "\n" + Common.GetRoad(BasicQ.ROAD ?? "") + "  " + Common.GetSubDistrict(  BasicQ.DISTRICT.ToString()) + "  " + Common.GetDistrict( BasicQ.AMPHUR.ToString()) + " " + Common.GetProvince(BasicQ.PROVINCE.ToString());
                     #endregion
                     tell_Titem.No = BasicQ.GOVNUMBER_MOI;
 

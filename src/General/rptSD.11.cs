@@ -168,7 +168,7 @@ namespace Sysaza.Client.WinApp.General
 
                 // The letterhead and the outgoing number always come from the first BASICDATA row,
                 // whichever move record is being printed.
-                temp.locationMovein = BasicDAt.NAME_GOV_MOI + "\n" + Common.GetRoad(BasicDAt.ROAD.ToString()) + "  " + Common.GetSubDistrict(BasicDAt.DISTRICT.ToString()) + "  " + Common.GetDistrict(BasicDAt.AMPHUR.ToString()) + " " + Common.GetProvince(BasicDAt.PROVINCE.ToString());
+                temp.locationMovein = BasicDAt.NAME_GOV_MOI + "\n" + Common.GetRoad(BasicDAt.ROAD ?? "") + "  " + Common.GetSubDistrict(BasicDAt.DISTRICT.ToString()) + "  " + Common.GetDistrict(BasicDAt.AMPHUR.ToString()) + " " + Common.GetProvince(BasicDAt.PROVINCE.ToString());
                 temp.No = BasicDAt.GOVNUMBER_MOI;
                 // The date is formatted with the current culture's month names and then run
                 // through ArabicToThai. The date in the body text is this same value.

@@ -82,13 +82,12 @@ namespace Sysaza.Client.WinApp.General
                 // it with the national ID. Any formatting difference, such as leading zeros, means
                 // no row is found.
                 EXCEPTIONAL272 exe272 = myConn.EXCEPTIONAL272.Where(ss => ss.ID.ToString() == sd14.sd44.IDENTIFICATIONNUMBER).FirstOrDefault();
-                // exeD and exe272 come from FirstOrDefault and are used without a check. A person
-                // with no EXCEPTIONAL or EXCEPTIONAL272 row makes this loop throw and no form is
-                // shown.
-                sdEntity.BookNo = exeD.BOOKNUMBER.ToString();
-                sdEntity.TypeStudent = exe272.SCHOLARSHIP.ToString();
-                sdEntity.TimeLine = exe272.SCHOLARSHIPYEAR.ToString();
-                sdEntity.Country = exe272.SCHOLARSHIPCOUNTRY.ToString();
+                // A person with no EXCEPTIONAL or EXCEPTIONAL272 row (or no value in it) gets these
+                // fields empty.
+                sdEntity.BookNo = exeD?.BOOKNUMBER ?? "";
+                sdEntity.TypeStudent = exe272?.SCHOLARSHIP ?? "";
+                sdEntity.TimeLine = exe272?.SCHOLARSHIPYEAR ?? "";
+                sdEntity.Country = exe272?.SCHOLARSHIPCOUNTRY ?? "";
                 // BookProvince and BookDistrict keep Arabic digits, unlike the census fields
                 // above, even though they use the same source values.
                 sdEntity.BookProvince = Common.GetProvince(sd14.sd44.CENSUSCITY);

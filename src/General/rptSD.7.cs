@@ -61,12 +61,12 @@ namespace Sysaza.Client.WinApp.General
                 result.CITY = Common.ArabicToThai(Common.GetProvince(item.sd44.CITY));
                 result.DISTRICT = Common.ArabicToThai(Common.GetDistrict(item.sd44.DISTRICT));
                 result.HOMENO = Common.ArabicToThai(item.sd44.HOMENO);
-                // Convert.ToInt64 turns a null FLAW into 0, so a missing scar code looks up SCARCD
-                // 0 and usually leaves FLAW null.
-                long flaw = Convert.ToInt64(item.sd1.FLAW);
+                // The SD1 save stores the scar's name, so it is looked up by name; a missing scar
+                // leaves FLAW null.
+                string flaw = item.sd1.FLAW;
 
                 // This lookup opens a second MyConnection for every row, separate from db.
-                result.FLAW = (new MyConnection().SCARs.Where(fl => fl.SCARCD == flaw).Select(fl => fl.SCARNAME)).FirstOrDefault();
+                result.FLAW = (new MyConnection().SCARs.Where(fl => fl.SCARNAME == flaw).Select(fl => fl.SCARNAME)).FirstOrDefault();
 
                 // The comparison is on ID as text against the ID card number, so the stored number
                 // must match character for character, with no formatting.

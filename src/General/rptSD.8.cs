@@ -63,15 +63,14 @@ namespace Sysaza.Client.WinApp.General
                 sd37.CITY = Common.ArabicToThai(Common.GetProvince(item.sd44.CITY));
                 sd37.DISTRICT = Common.ArabicToThai(Common.GetDistrict(item.sd44.DISTRICT));
                 sd37.HOMENO = Common.ArabicToThai(item.sd44.HOMENO);
-                // Convert.ToInt64 turns a null FLAW into 0 and throws FormatException on
-                // non-numeric text.
-                Int64 flaw = Convert.ToInt64(item.sd1.FLAW);
+                // The SD1 save stores the scar's name, so it is looked up by name.
+                string flaw = item.sd1.FLAW;
                 sd37.nDay = Common.ArabicToThai(Common.checkDateday(DateTime.Now.ToString("dd")));
                 sd37.nMonth = Common.ArabicToThai(DateTime.Now.ToString("MMMM"));
                 sd37.nYear = Common.ArabicToThai(DateTime.Now.ToString("yyyy"));
-                // No matching scar code leaves FLAW null.
+                // No matching scar name leaves FLAW null.
                 sd37.FLAW = (from fl in new MyConnection().SCARs
-                             where fl.SCARCD == flaw
+                             where fl.SCARNAME == flaw
                              select fl.SCARNAME).FirstOrDefault();
                 // ID is compared as text to the national ID number, not to the registration key.
                 EXCEPTIONAL145 exceptional145 = (from ss in conten.EXCEPTIONAL145
