@@ -1,6 +1,6 @@
 // Stand-in for Telerik UI for WinForms: RadGridView, shown by a Windows Forms DataGridView in virtual
-// mode. Rows keep the data source's order; sort descriptors (after the group descriptors' names, as the
-// groups are not drawn) order only what is shown.
+// mode. Rows keep the data source's order; sort descriptors (after the group descriptors' names) order only
+// what is shown. Each group gets a header row before its rows (not in Rows), its text from GroupSummaryEvaluate.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -90,7 +90,7 @@ namespace Telerik.WinControls.UI
 
         public GridViewRowInfo CurrentRow
         {
-            get { int i = view.CurrentCellAddress.Y; return i >= 0 && i < shown.Count ? shown[i] : null; }
+            get { int i = view.CurrentCellAddress.Y; return i >= 0 && i < shown.Count && !(shown[i] is GridViewGroupRowInfo) ? shown[i] : null; }
         }
 
         public GridViewCellInfo CurrentCell
@@ -109,7 +109,7 @@ namespace Telerik.WinControls.UI
             get
             {
                 List<GridViewRowInfo> rows = new List<GridViewRowInfo>();
-                foreach (DataGridViewRow r in view.SelectedRows) if (r.Index >= 0 && r.Index < shown.Count) rows.Add(shown[r.Index]);
+                foreach (DataGridViewRow r in view.SelectedRows) if (r.Index >= 0 && r.Index < shown.Count && !(shown[r.Index] is GridViewGroupRowInfo)) rows.Add(shown[r.Index]);
                 if (rows.Count == 0 && CurrentRow != null) rows.Add(CurrentRow);
                 return rows.AsReadOnly();
             }
@@ -205,20 +205,50 @@ namespace Telerik.WinControls.UI
             IEnumerable<GridViewRowInfo> rows = template.Rows.List;
             List<SortDescriptor> sorts = new List<SortDescriptor>();
             if (template.EnableGrouping) foreach (GroupDescriptor g in template.GroupDescriptors) sorts.AddRange(g.GroupNames);
+            int groupCount = sorts.Count;
             if (template.EnableSorting) sorts.AddRange(template.SortDescriptors);
             IOrderedEnumerable<GridViewRowInfo> ordered = null;
-            foreach (SortDescriptor s in sorts)
+            List<SortDescriptor> groups = new List<SortDescriptor>();
+            for (int i = 0; i < sorts.Count; i++)
             {
-                GridViewDataColumn c = template.Columns[s.PropertyName]
-                    ?? template.Columns.FirstOrDefault(x => string.Equals(x.BoundField, s.PropertyName, StringComparison.OrdinalIgnoreCase));
+                SortDescriptor s = sorts[i];
+                GridViewDataColumn c = ColumnOf(s);
                 if (c == null) continue;
+                if (i < groupCount) groups.Add(s);
                 Func<GridViewRowInfo, object> key = r => r.Cell(c).Value;
                 bool down = s.Direction == ListSortDirection.Descending;
                 ordered = ordered == null ? (down ? rows.OrderByDescending(key, ValueComparer.Instance) : rows.OrderBy(key, ValueComparer.Instance))
                     : (down ? ordered.ThenByDescending(key, ValueComparer.Instance) : ordered.ThenBy(key, ValueComparer.Instance));
             }
-            shown = (ordered ?? rows).ToList();
+            shown = Grouped((ordered ?? rows).ToList(), groups, 0);
             SyncRows();
+        }
+
+        GridViewDataColumn ColumnOf(SortDescriptor s)
+        {
+            return template.Columns[s.PropertyName]
+                ?? template.Columns.FirstOrDefault(x => string.Equals(x.BoundField, s.PropertyName, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>Puts a header row before each run of rows with one value of the group's column, level by level;
+        /// GroupSummaryEvaluate may change its text (by default "column header: value").</summary>
+        List<GridViewRowInfo> Grouped(List<GridViewRowInfo> rows, List<SortDescriptor> groups, int level)
+        {
+            if (level == groups.Count) return rows;
+            List<GridViewRowInfo> result = new List<GridViewRowInfo>();
+            GridViewDataColumn c = ColumnOf(groups[level]);
+            for (int i = 0, j; i < rows.Count; i = j)
+            {
+                object key = rows[i].Cell(c).Value;
+                for (j = i + 1; j < rows.Count && ValueComparer.Instance.Compare(rows[j].Cell(c).Value, key) == 0; j++) { }
+                List<GridViewRowInfo> members = rows.GetRange(i, j - i);
+                GroupSummaryEvaluationEventArgs e = new GroupSummaryEvaluationEventArgs(key,
+                    new GridViewSummaryItem { Name = groups[level].PropertyName }, new Group<GridViewRowInfo>(members), "{0}: {1}");
+                GroupSummaryEvaluate?.Invoke(this, e);
+                result.Add(new GridViewGroupRowInfo(template, string.Format(e.FormatString, c.HeaderText, key)));
+                result.AddRange(Grouped(members, groups, level + 1));
+            }
+            return result;
         }
 
         void SyncRows()
@@ -261,17 +291,20 @@ namespace Telerik.WinControls.UI
 
         GridViewCellInfo CellAt(int row, int column)
         {
-            return row >= 0 && row < shown.Count && column >= 0 ? shown[row].Cell((GridViewDataColumn)view.Columns[column].Tag) : null;
+            return row >= 0 && row < shown.Count && column >= 0 && !(shown[row] is GridViewGroupRowInfo) ? shown[row].Cell((GridViewDataColumn)view.Columns[column].Tag) : null;
         }
 
         void RaiseCell(GridViewCellEventHandler handler, DataGridViewCellEventArgs e)
         {
-            if (handler == null || e.RowIndex < 0 || e.RowIndex >= shown.Count) return;
+            if (handler == null || e.RowIndex < 0 || e.RowIndex >= shown.Count || shown[e.RowIndex] is GridViewGroupRowInfo) return;
             handler(this, new GridViewCellEventArgs(shown[e.RowIndex], e.ColumnIndex >= 0 ? (GridViewColumn)view.Columns[e.ColumnIndex].Tag : null));
         }
 
         void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
+            GridViewGroupRowInfo header = e.RowIndex >= 0 && e.RowIndex < shown.Count ? shown[e.RowIndex] as GridViewGroupRowInfo : null;
+            if (header != null && view.Columns[e.ColumnIndex].DisplayIndex == view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Min(c => c.DisplayIndex))
+                e.Value = header.HeaderText;
             GridViewCellInfo cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
             object v = cell.Value;
@@ -363,5 +396,12 @@ namespace Telerik.WinControls.UI
                 return string.Compare(x.ToString(), y.ToString(), StringComparison.CurrentCulture);
             }
         }
+    }
+
+    /// <summary>A group's header row, shown before the group's rows.</summary>
+    public class GridViewGroupRowInfo : GridViewRowInfo
+    {
+        internal GridViewGroupRowInfo(GridViewTemplate owner, string headerText) : base(owner, null) { HeaderText = headerText; }
+        public string HeaderText { get; private set; }
     }
 }
