@@ -56,12 +56,10 @@ namespace Sysaza.Client.WinApp.Tests
             Ui.Call(d, "txtPidSd44_KeyUp", null, new KeyEventArgs(Keys.D0));
         }
 
-        /// <summary>Loads a registered man by his ID. One with an SD1 entry draws the duplicate-number warning
-        /// for his own SD1 number (SD1txtNO_TextChanged does not leave him out): that message is let pass.</summary>
+        /// <summary>Loads a registered man by his ID: no warning, not even of his own SD1 number.</summary>
         static void Load(FormRegistrationDetails d, string id)
         {
-            var msgs = Run(() => TypeId(d, id));
-            Assert.All(msgs, m => Assert.Contains("เลขที่ สด.1 ซ้ำกับ " + General.Common.format_id(id), m));
+            Assert.Empty(Run(() => TypeId(d, id)));
         }
 
         /// <summary>Runs a modal window's handler and closes it; an exception is kept to be thrown afterwards.</summary>
@@ -363,8 +361,7 @@ namespace Sysaza.Client.WinApp.Tests
             C<Control>(s, "txtName").Text = "";
             C<Control>(s, "txtIdCardNo").Text = "3100000000039";
             Assert.Equal(1, search(modes[1]));
-            Assert.All(Run(() => Ui.Call(s, "dtgSearchResult_CellDoubleClick", grid, new GridViewCellEventArgs(grid.Rows[0], null))),
-                m => Assert.Contains("เลขที่ สด.1 ซ้ำกับ", m));
+            Assert.Empty(Run(() => Ui.Call(s, "dtgSearchResult_CellDoubleClick", grid, new GridViewCellEventArgs(grid.Rows[0], null))));
             Assert.Equal("สมชาย", C<Control>(work.m_ActiveRegistration, "txtFNameSd44").Text);
 
             C<Control>(s, "txtIdCardNo").Text = "3100000000055";
@@ -472,6 +469,166 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Empty(new MyConnection().MARKs.Where(m => m.IDENTIFICATION == "3100000000110").ToList());
             Assert.NotEmpty(new MyConnection().MARKs.Where(m => m.IDENTIFICATION == "3100000000039").ToList());
             f.Close();
+        }
+
+        // Issue 23: a registered man updated again, the SD35 print, search, group counts, SD35 page 2 and SD27,
+        // the print helpers and Data0 nationalities.
+
+        [Fact]
+        public void RegisteredManSavedAgainKeepsHisRecord()
+        {
+            var d = OpenDetails(out var work);
+            const string id = "3100000000128";
+            Load(d, id);
+            var card = Path.Combine(Path.GetTempPath(), "registration-card-23.txt");
+            File.WriteAllText(card, "ID=" + id + "\nNAME_TH=นาย#บัตร##ประชาชน\n");
+            Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", card);
+            try { Assert.Empty(Run(() => Ui.Call(d, "btnSmartcard_Click", null, null))); }
+            finally { Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", null); }
+            Assert.Equal("ชายไทยแสดงตนแล้ว", C<Control>(d, "lblPidSd44Status").Text);
+            Assert.Equal("สมควร", C<Control>(d, "txtFNameSd44").Text);
+
+            // Saved with his หมู่ changed, then again after the documents are reopened.
+            Action<string> kept = moo =>
+            {
+                var p = Person(id);
+                Assert.Equal(new object[] { moo, "40", "3", "400101", "4001", "40", '0', "father", "7/2560", null },
+                    new object[] { p.MOO, p.CENSUSHOMENO, p.CENSUSROAD, p.CENSUSSUBDISTRICT, p.CENSUSDISTRICT, p.CENSUSCITY, p.ISSECTION13_3, p.USEDCENSUS, p.PK14, p.BIRTHCERTDATETIME });
+            };
+            C<Control>(d, "txtMoo").Text = "9";
+            Assert.Contains(SaveSd44(d), m => m.Contains("บันทึกข้อมูลแบบ สด.44"));
+            kept("9");
+            C<Control>(d, "txtMoo").Text = "8";
+            Assert.Empty(Run(() => Ui.Call(d, "btnEvidence_Click", null, null), f => Ui.Call(f, "btnSave_Click", null, null)));
+            Assert.Contains(SaveSd44(d), m => m.Contains("บันทึกข้อมูลแบบ สด.44"));
+            kept("8");
+
+            // His SD1 entry saved again with the running number left blank, as for a man under 18.
+            Assert.Empty(Run(() => C<TabControl>(d, "pgViewMain").SelectedTab = C<TabPage>(d, "PageSD1")));
+            C<Control>(d, "SD1txtNO").Text = "";
+            var msgs = Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes);
+            Assert.Contains(msgs, m => m.Contains("บันทึกข้อมูลแบบ สด.1"));
+            Assert.DoesNotContain(msgs, m => m.Contains("ไม่สามารถ"));
+            Assert.Equal("16", Person(id).SECTION);
+            Assert.Equal(5L, new MyConnection().SD1.Single(x => x.REGISTRATIONID == id).RUNNINGNO);
+            Assert.Single(Reports(() => Ui.Call(d, "ButtonPrintFineDoc_Click", null, null)));
+            work.Close();
+        }
+
+        [Fact]
+        public void Sd35OfALoadedManFindsHisSelectionTeam()
+        {
+            var d = OpenDetails(out var work);
+            Load(d, "3100000000039");
+            Printed(Reports(() => Ui.Call(d, "btnPrintSd35_Click", null, null)), "rptSD35");
+            work.Close();
+        }
+
+        [Fact]
+        public void SearchByIdThenByNameAndPageBothWays()
+        {
+            OpenDetails(out var work);
+            Assert.Empty(Run(() => Ui.Call(work, "btnFormSearch_Click", null, null)));
+            var s = Application.OpenForms.OfType<FormSearch>().Single();
+            var grid = C<RadGridView>(s, "dtgSearchResult");
+            C<RadioButton>(s, "radioButton1").Checked = true;
+            C<Control>(s, "txtIdCardNo").Text = "3100000000039";
+            Assert.Empty(Run(() => Ui.Call(s, "btnSearch_Click", null, null)));
+            Assert.Equal(1, grid.Rows.Count);
+
+            C<Control>(s, "txtIdCardNo").Text = "";
+            C<Control>(s, "txtName").Text = "เพจ";
+            C<RadComboBox>(s, "radComboBox1").SelectedValue = 4002L;
+            Assert.Empty(Run(() => Ui.Call(s, "btnSearch_Click", null, null)));
+            Assert.Equal(100, grid.Rows.Count);
+            Ui.Call(s, "radButton2_Click", null, null);
+            Ui.Call(s, "radButton1_Click", null, null);
+            Assert.Equal(new[] { false, true }, new[] { C<Control>(s, "radButton1").Enabled, C<Control>(s, "radButton2").Enabled });
+            Ui.Call(s, "radButton2_Click", null, null);
+            Assert.Equal(5, grid.Rows.Count);
+            Assert.Equal(new[] { true, false }, new[] { C<Control>(s, "radButton1").Enabled, C<Control>(s, "radButton2").Enabled });
+            s.Close();
+            work.Close();
+        }
+
+        [Fact]
+        public void Sd2AndSd27ListsCountEachDistrict()
+        {
+            OpenDetails(out var work);
+            foreach (var button in new[] { "btnSD2List_Click", "btnSD27List_Click" })
+            {
+                Assert.Empty(Run(() => Ui.Call(work, button, null, null), f => Ui.Call(f, "btnSearch_Click", null, null)));
+                var grid = C<RadGridView>(work.MdiChildren.Last(), "GridMain");
+                var view = grid.Controls.OfType<DataGridView>().Single();
+                var shown = Enumerable.Range(0, view.RowCount).SelectMany(i => Enumerable.Range(0, view.ColumnCount).Select(c => view[c, i].Value as string));
+                int men = grid.Rows.Count(r => (string)r.Cells["CENSUSDISTRICT"].Value == "เมืองขอนแก่น");
+                Assert.True(men > 0);
+                Assert.Contains("อำเภอ เมืองขอนแก่น จำนวน: " + men + " คน", shown);
+            }
+            work.Close();
+        }
+
+        [Fact]
+        public void Sd35PageTwoTakesALongDistrictNameAndSd27AsksForAYear()
+        {
+            var f = new FormSD35();
+            f.Show();
+            Application.DoEvents();
+            C<RadDateTimePicker>(f, "dateTimePicker4").Value = new DateTime(2013, 5, 7);
+            C<RadComboBox>(f, "cboProvince").SelectedValue = "50";
+            var amphur = C<RadComboBox>(f, "cboAmphur");
+            Assert.Empty(Run(() => amphur.SelectedValue = "5001"));
+            Assert.Equal("เมืองเชียงใหม่", amphur.Text);
+            Assert.Contains("ศรีภูมิ", C<RadComboBox>(f, "cboTamboon").Items.Select(i => i.Text));
+            f.Close();
+
+            var sd27 = new FrmMenuPrintSD27();
+            sd27.Show();
+            Assert.Contains(Run(() => Ui.Call(sd27, "button2_Click", null, null)), m => m.Contains("กรุณาเลือกปีพ.ศ."));
+            sd27.Close();
+        }
+
+        [Fact]
+        public void Sd36Sd37Sd41AndTransferLettersPrintForAManWithoutExemptionsAndAnOfficeWithoutRoad()
+        {
+            const string id = "3100000000039";
+            var db = new MyConnection();
+            var office = db.BASICDATa.First();
+            string road = office.ROAD;
+            office.ROAD = null;
+            db.SaveChanges();
+            try
+            {
+                var shown = Ui.Printed(() =>
+                {
+                    General.rptSD.SD36(id); General.rptSD.SD37(id); General.rptSD.SD41(id);
+                    General.rptSD.BookHukOan1_Out(id, "ย้ายออก"); General.rptSD.BookHukOan2(id, "ย้ายเข้า"); General.rptSD.BookHukOan2_Out(id, "ย้ายออก");
+                });
+                Assert.Equal(6, shown.Count);
+                Assert.Equal("ไม่มี", shown[0].Rows.Rows[0]["FLAW"]);
+                Assert.Equal("ไม่มี", shown[1].Rows.Rows[0]["FLAW"]);
+                Assert.Equal("", shown[2].Rows.Rows[0]["BookNo"]);
+            }
+            finally
+            {
+                office.ROAD = road;
+                db.SaveChanges();
+            }
+        }
+
+        [Fact]
+        public void Data0FillsBothParentsNationalities()
+        {
+            var d = OpenDetails(out var work);
+            Assert.Empty(Run(() => Ui.Call(d, "btnData0_Click", null, null), f =>
+            {
+                C<Control>(f, "txtName").Text = "สองชาติ";
+                Ui.Call(f, "btnSearch_Click", null, null);
+                var grid = C<RadGridView>(f, "dtgData0");
+                Ui.Call(f, "dtgData0_CellDoubleClick", grid, new GridViewCellEventArgs(grid.Rows.Single(), null));
+            }));
+            Assert.Equal(new object[] { 1L, 2L }, new[] { C<RadComboBox>(d, "cboFatherNationSd44").SelectedValue, C<RadComboBox>(d, "cboMotherNationSd44").SelectedValue });
+            work.Close();
         }
     }
 }

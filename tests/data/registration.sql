@@ -54,3 +54,35 @@ INSERT INTO "MIA_DATA0" ("PID", "TITLE", "FNAME", "LNAME", "SEX", "DOB_D", "DOB_
   "CC", "AA", "TT", "MM", "THANON", "SOI", "TROK", "ADDR") VALUES
   ('3100000000063', 'นาย', 'ประชา', 'ทะเบียน', '1', '05', '01', (extract(year from now())::int - 17 + 543)::text, 'ประสิทธิ์', 'ประไพ', '000', '000',
    '40', '01', '01', '05', '0000', '0000', '0000', '9');
+-- Issue 23. 3100000000128, born Y-17 and registered, SD1 entry no. 5: his census address
+-- (house 40, no หมู่, road 3, the father's) is not where he lives now (house 15, หมู่ 2); PK14 and no birth certificate.
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENLOCATION", "WRITTENDATE", "CREATEDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
+  "HOMENO", "MOO", "SUBDISTRICT", "DISTRICT", "CITY", "CENSUSHOMENO", "CENSUSROAD", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY",
+  "FATHERSALUTE", "FATHERFIRSTNAME", "FATHERLASTNAME", "FATHERNAME", "FATHERNATIONALITY", "MOTHERSALUTE", "MOTHERFIRSTNAME", "MOTHERLASTNAME",
+  "MOTHERNAME", "MOTHERNATIONALITY", "IDCARDNO", "IDCARDISSUEBY", "IDCARDISSUEDATE", "SECTION", "ISSECTION13_3", "REPORTTODATETIME", "RELIGIOUS",
+  "USEDCENSUS", "PK14") VALUES
+  ('R3005', '3100000000128', '4001', make_date(extract(year from now())::int, 1, 4), make_date(extract(year from now())::int, 1, 4), '96',
+   'สมควร', 'แก้ไข', make_date(extract(year from now())::int - 17, 2, 10), '15', '2', '400101', '4001', '40', '40', '3', '400101', '4001', '40',
+   '1', 'สมทบ', 'แก้ไข', 'สมทบ', '1', '2', 'สมทรง', 'แก้ไข', 'สมทรง', '1', '1234500005', 'อ.เมืองขอนแก่น',
+   make_date(extract(year from now())::int - 2, 5, 1), '16', '0', make_date(extract(year from now())::int, 1, 4), '1', 'father', '7/2560');
+INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "EDUCATION", "SKILL", "OCCUPATION", "FLAW", "FATHERNATIONALITY", "MATHERNATIONALTITY",
+  "RUNNINGNO", "RELIGIOUS", "CREATEDATE", "NOSD9", "BOOKSD9") VALUES
+  ('S3005', 'R3005', '3100000000128', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 5, '1', make_date(extract(year from now())::int, 1, 4), 2, 1);
+-- Move-out and move-in records of 3100000000039 (kept as history, status 3) for the transfer letters.
+INSERT INTO "MOVEOUT" ("ID", "IDX", "INDENTIFICATIONNUMBER", "NAME", "LASTNAME", "HOMENO", "SUBDISTRICT", "DISTRICT", "CITY",
+  "NEWHOMENO", "NEWSUBDISTRICT", "NEWDISTRICT", "NEWCITY", "STATUS", "REQUESTDATE") VALUES
+  ('3001', 3001, '3100000000039', 'สมชาย', 'กองเกิน', '21', '400101', '4001', '40', '5', '100201', '1002', '10', '3', '2024-05-06');
+INSERT INTO "MOVEIN" ("IDX", "INDENTIFICATIONNUMBER", "NAME", "LASTNAME", "BIRTHDATE", "HOMENO", "SUBDISTRICT", "DISTRICT", "CITY",
+  "NEWHOMENO", "NEWSUBDISTRICT", "NEWDISTRICT", "NEWCITY", "STATUS", "REQUESTDATE") VALUES
+  (3001, '3100000000039', 'สมชาย', 'กองเกิน', make_date(extract(year from now())::int - 18, 1, 10), '5', '100201', '1002', '10',
+   '21', '400101', '4001', '40', '3', '2024-05-07');
+-- A selection in Mueang Chiang Mai (a district name of 14 characters) on 7 May 2013.
+INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR")
+  VALUES (3002, 3002, 'ชุดตรวจเลือกศรีภูมิ', '3', 50, 5001, 500101, '2013-05-07');
+INSERT INTO "SELECTIONDATum" ("IDX", "TEAM_ID", "PLACE", "DATETIME", "DISTRICT", "AMPHUR", "PROVINCE")
+  VALUES (3002, 3002, 'ที่ว่าการอำเภอเมืองเชียงใหม่', '2013-05-07', '500101', '5001', '50');
+-- In the population file, a man whose parents are Thai ('099') and Lao ('056').
+INSERT INTO "MIA_DATA0" ("PID", "TITLE", "FNAME", "LNAME", "SEX", "DOB_D", "DOB_M", "DOB_Y", "FANAME", "MANAME", "FNAT", "MNAT",
+  "CC", "AA", "TT", "MM", "THANON", "SOI", "TROK", "ADDR") VALUES
+  ('3100000000136', 'นาย', 'สองชาติ', 'ทะเบียน', '1', '05', '01', (extract(year from now())::int - 17 + 543)::text, 'สมพงษ์', 'คำแพง', '099', '056',
+   '40', '01', '01', '05', '0000', '0000', '0000', '9');
