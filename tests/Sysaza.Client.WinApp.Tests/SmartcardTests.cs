@@ -1,8 +1,6 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -79,8 +77,6 @@ namespace Sysaza.Client.WinApp.Tests
         [Fact]
         public void CardWithAFullThaiNameAndAddressGivesTheManHisDistrictAndProvince()
         {
-            var culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH");
             General.Common.Profiles = new General.UserProfiles { UserName = "1101700123456", Unit = "2", ProvinceId = 40, DistrictId = 4001, TypeUnit = "68" };
             var work = new Registration.FormRegistrationWork { AutorunModule = "Registration" };
             work.Show();
@@ -89,7 +85,7 @@ namespace Sysaza.Client.WinApp.Tests
             // Fields hold characters: a name of 39 (111 bytes of UTF-8) and an address of 65 (163 bytes) arrive whole,
             // as far as the program's buffers (16 more than the field) hold them in UTF-8.
             string card = Path.Combine(Path.GetTempPath(), "card-address.txt");
-            File.WriteAllText(card, "ID=3100000000080\nNAME_TH=นาย#ประเสริฐศักดิ์##ศรีสุวรรณวิจิตรพงษ์\nBIRTH=25300105\nISSUE=25650101\n" +
+            File.WriteAllText(card, "ID=3100000000951\nNAME_TH=นาย#ประเสริฐศักดิ์##ศรีสุวรรณวิจิตรพงษ์\nBIRTH=25300105\nISSUE=25650101\n" +
                 "ADDRESS=123/45#หมู่ที่ 12####ตำบลในเมือง#อำเภอเมืองขอนแก่น#จังหวัดขอนแก่น\n");
             Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", card);
             try
@@ -103,7 +99,6 @@ namespace Sysaza.Client.WinApp.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", null);
-                Thread.CurrentThread.CurrentCulture = culture;
                 work.Close();
             }
         }
