@@ -351,12 +351,15 @@ namespace Sysaza.Client.WinApp
                         // An existing row for the person is replaced under its ID; a new one gets
                         // the highest ID plus one.
                         var rowBf = connection.BEFORE_REGISTGONGs.Where(xdata => xdata.IDENTIFICATIONNUMBER == bf.IDENTIFICATIONNUMBER).FirstOrDefault();
-                        bf.ID = connection.BEFORE_REGISTGONGs.OrderByDescending(xdata => xdata.ID).Select(xdata => xdata.ID).FirstOrDefault() + 1;
                         if (rowBf != null)
                         {
                             bf.ID = rowBf.ID;
                             connection.Delete(rowBf);
                             connection.SaveChanges();
+                        }
+                        else
+                        {
+                            bf.ID = connection.BEFORE_REGISTGONGs.OrderByDescending(xdata => xdata.ID).Select(xdata => xdata.ID).FirstOrDefault() + 1;
                         }
                         connection.Add(bf);
                         connection.SaveChanges();

@@ -134,9 +134,11 @@ namespace Telerik.OpenAccess
             if (mi.DeclaringType == typeof(string) && mi.Name == "Substring")
                 return Expression.Call(typeof(QueryFunctions), "Substring", null, new[] { obj }.Concat(args).ToArray());
             var call = node.Update(obj, args);
+            if (obj == null || obj is ConstantExpression) return call;
+            // As in SQL: a row's empty nullable turns into NULL, not "", by ToString(); a captured value keeps C#'s "".
             object held;
-            // As in SQL: a row's empty nullable turns into NULL, not "", by ToString().
-            if (obj == null || obj is ConstantExpression || obj.Type.IsValueType && !(IsNullable(obj.Type) && mi.Name == "ToString" && !TryEvaluate(node.Object, out held))) return call;
+            bool rowNullableToString = IsNullable(obj.Type) && mi.Name == "ToString" && !TryEvaluate(node.Object, out held);
+            if (obj.Type.IsValueType && !rowNullableToString) return call;
             return Expression.Condition(NotNull(obj), call, Expression.Default(node.Type));
         }
 
