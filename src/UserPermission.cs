@@ -119,6 +119,7 @@ namespace Sysaza.Client.WinApp
             {
                 GetNodeRecursiveForLoad(n);
             }
+            chk = null;
         }
 
         private void GetNodeRecursiveForLoad(TreeNode treeNode)
@@ -133,17 +134,13 @@ namespace Sysaza.Client.WinApp
                 if (user.Count !=  0)
                 {
 
-                    // Each row overwrites Checked, so only the last row in the list decides the
-                    // node's state.
+                    // A node is ticked when one of the position's rows names it; loadTreeView has
+                    // rebuilt the tree unchecked.
                     foreach (USERPERMISSION userper in user)
                     {
                         if (treeNode.Name.ToString() == userper.MENUID)
                         {
                             treeNode.Checked = true;
-                        }
-                        else
-                        {
-                            treeNode.Checked = false;
                         }
                     
                     }
@@ -153,10 +150,6 @@ namespace Sysaza.Client.WinApp
                         GetNodeRecursiveForLoad(n);
                     }
                 }
-                // chk is cleared after the first node visited, so only the root pass filters by
-                // position; child recursion and later saves fall back to unit-only behaviour.
-                chk = null;
-
             }
             else
             {
@@ -180,7 +173,6 @@ namespace Sysaza.Client.WinApp
                     GetNodeRecursiveForLoad(n);
                 }
             }
-            chk = null;
 
         }
 
@@ -328,7 +320,7 @@ namespace Sysaza.Client.WinApp
             if (this.radComboBox1.SelectedIndex > 0)
             {
                 // chk carries the chosen position into CallNodesSelectorForLoad, and is reset to
-                // null during loading; a save reads the position from the combo again.
+                // null once the tree is loaded; a save reads the position from the combo again.
                 chk = this.radComboBox1.SelectedValue.ToString();
                 var session = (from permission in this.connection.USERPERMISSIONs
                                where permission.UNITID == cboUnit.SelectedValue.ToString()

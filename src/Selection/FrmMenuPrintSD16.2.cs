@@ -17,7 +17,7 @@ namespace Sysaza.Client.WinApp.Selection
         /// </summary>
         private void radButton4_Click(object sender, EventArgs e)
         {
-            if (cboAcc.SelectedValue == null)
+            if (cboAcc.SelectedValue == null || cboAcc.SelectedValue.ToString() == "0")
             {
                 General.Dialogs.Error("กรุณาเลือกประเภทบัญชี", "แจ้งเตือน");
                 return;

@@ -443,12 +443,11 @@ namespace Sysaza.Client.WinApp.Selection
         }
         private void chkUnitDay()
         {
-            if (sdSection.SelectedValue == null)
+            if (sdSection.SelectedValue == null || sdDuty.SelectedValue == null)
             {
                 return;
             }
 
-            // sdDuty is read without a null check. Only sdSection being empty is guarded against.
             string stx = sdSection.SelectedValue.ToString();
             string sty = sdDuty.SelectedValue.ToString();
 

@@ -188,6 +188,16 @@ namespace Sysaza.Client.WinApp.Tests
             tree.Nodes.Find("01", true)[0].Checked = true;
             tree.Nodes.Find("0101", true)[0].Checked = true;
             Assert.Contains(Ui.Run(() => Ui.Call(up, "radButton1_Click", null, null)), s => s.Contains("บันทึกข้อมูลเรียบร้อย"));
+            // a second position of the unit; picking each again shows what was saved for it
+            C<RadComboBox>(up, "radComboBox1").SelectedValue = 3L;
+            tree.Nodes.Find("13", true)[0].Checked = true;
+            tree.Nodes.Find("1302", true)[0].Checked = true;
+            Ui.Run(() => Ui.Call(up, "radButton1_Click", null, null));
+            Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+            all = ns => ns.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+            Func<long, string[]> ticked = pos => { C<RadComboBox>(up, "radComboBox1").SelectedValue = pos; return all(tree.Nodes).Where(n => n.Checked).Select(n => n.Name).ToArray(); };
+            Assert.Equal(new[] { "01", "0101" }, ticked(2L));
+            Assert.Equal(new[] { "13", "1302" }, ticked(3L));
             up.Close();
             dash.Close();
 

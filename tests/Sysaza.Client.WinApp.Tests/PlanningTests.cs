@@ -239,9 +239,10 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("วัดในเมือง", Db().SELECTIONDATa.Single(p => p.IDX == 8003).PLACE);
             Assert.True(Shows(C<RadGridView>(form, "radGridView6"), "วัดในเมือง"));
 
-            // the SD40 row keeps its duty
+            // the SD40 row keeps its duty, also when another row of another section was clicked first
             Tab(form, "radPageViewPage6");
             Pick(C<RadComboBox>(form, "radComboBox10"), day);
+            ClickRow(form, "radGridView4", 9, "8004");
             ClickRow(form, "radGridView4", 9, "8003");
             C<TextBox>(form, "sdTxtPlace").Text = "วัดในเมือง";
             C<TextBox>(form, "sdTxtTime").Text = "10.00";
@@ -252,6 +253,7 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("10.00", sd40.COMINGTIME);
             Assert.True(Shows(C<RadGridView>(form, "radGridView4"), "วัดในเมือง"));
             form.Close();
+            Show().Close();
         }
 
         [Fact]

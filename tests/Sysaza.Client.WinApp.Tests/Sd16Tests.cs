@@ -166,6 +166,10 @@ namespace Sysaza.Client.WinApp.Tests
             PickLast(Ui.Get<RadComboBox>(menu, "cboProvince2"));
             PickLast(Ui.Get<RadComboBox>(menu, "cboAmphur2"));
             Func<System.Data.DataTable> print = () => Assert.Single(Ui.Printed(() => Ui.Call(menu, "radButton3_Click", null, EventArgs.Empty))).Rows;
+            // the print with summons asks for the account type first
+            var seen = new System.Collections.Generic.List<string>();
+            Assert.Empty(Ui.Printed(() => Ui.Call(menu, "radButton4_Click", null, EventArgs.Empty), seen));
+            Assert.Contains(seen, s => s.Contains("กรุณาเลือกประเภทบัญชี"));
             // account type 1 by district
             Ui.Get<RadComboBox>(menu, "cboAcc").SelectedValue = 1L;
             var rows = print();

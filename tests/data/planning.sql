@@ -33,10 +33,12 @@ INSERT INTO "SD40DATum" ("ID", "SELECTION_DATE", "SECTION_ID", "DUTY_ID", "SENDH
 -- Team 'ชุด 82' (2018-09-09) has a red-card quota: the set the province office sends to the district office.
 INSERT INTO "SELECTION_REDLABEL" ("ID", "DATETIME", "SECTION_ID", "DUTY_ID", "SEND_ID", "AMOUNT", "PROVINCE_ID", "DISTRICT_ID", "TEAM_ID") VALUES
   (8001, '2018-09-09', 2, 3, 0, 5, 8001, 8001, 8002);
--- Team 'ชุด 83' (2018-10-10) with a place and an SD40 row of its day: the rows the edit test changes.
+-- Team 'ชุด 83' (2018-10-10) with a place and an SD40 row of its day: the rows the edit test changes; a
+-- second SD40 row of the day (section 1) that the test clicks first.
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "JTB_ID", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
   (8003, 8003, 'ชุด 83', '3', 80801, 8001, 8001, 800102, '2018-10-10');
 INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "HOMENO", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID", "TIME") VALUES
   (8003, '2018-10-10', 'วัดริมน้ำ', '83', '800102', '8001', '8001', 8003, '08.00');
 INSERT INTO "SD40DATum" ("ID", "SELECTION_DATE", "SECTION_ID", "DUTY_ID", "SENDHELP_ID", "PLACE", "COMINGTIME", "COMINGDATE", "DATEMEETSTART", "DATEMEETEND") VALUES
-  (8003, '2018-10-10', 2, 3, 0, 'วัดริมน้ำ', '08.00', '2018-05-01', '2018-05-01', '2018-05-02');
+  (8003, '2018-10-10', 2, 3, 0, 'วัดริมน้ำ', '08.00', '2018-05-01', '2018-05-01', '2018-05-02'),
+  (8004, '2018-10-10', 1, 1, 0, 'โรงเรียนริมน้ำ', '07.00', '2018-05-01', '2018-05-01', '2018-05-02');
