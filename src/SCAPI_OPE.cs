@@ -124,6 +124,8 @@ namespace Sysaza.Client.WinApp
             Int32 err = 0;
             // dataBuf is passed through by ref, so the caller's string is replaced with what is
             // read from the block.
+            // Under Mono the buffer travels as UTF-8 (three bytes a Thai character): room for the whole field.
+            dataBuf = dataBuf.PadRight(data_size * 3);
             ret = scapi_ope.ReadData(block_id, offset, data_size, ref dataBuf, ref err);
             err_code = err;
             

@@ -26,8 +26,8 @@ namespace Sysaza.Client.WinApp.Registration
             frmdetail = frm;
             id_CardNumber = idCardNumber;
             idforsearch = idSearch;
-            // A registered man (idSearch given) is shown the census address, census use, PK14 and
-            // section 13(3) saved with him.
+            // A registered man (idSearch given) is shown the birth-certificate date, census address,
+            // census use, PK14 and section 13(3) saved with him.
             REGISTRATION reg = string.IsNullOrEmpty(idSearch) ? null : connection.REGISTRATIONs.Where(x => x.IDENTIFICATIONNUMBER == idSearch).FirstOrDefault();
             if (reg != null)
             {
@@ -35,6 +35,7 @@ namespace Sysaza.Client.WinApp.Registration
                 registrationTrok = reg.CENSUSTROK; registrationThanon = reg.CENSUSROAD; registrationCode = reg.CENSUSPOSTALCODE;
                 rdoFather.Checked = reg.USEDCENSUS == "father"; rdoMother.Checked = reg.USEDCENSUS == "mother";
                 txtPk14.Text = reg.PK14; chkM13.Checked = reg.ISSECTION13_3 == '1';
+                birthCerClaim = reg.BIRTHCERTDATETIME?.ToString() ?? birthCerClaim;
             }
 
             txtBirthCerNo.Text = birthCerNo;

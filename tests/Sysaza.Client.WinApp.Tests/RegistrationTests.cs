@@ -710,5 +710,55 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal(new object[] { 1L, 2L }, new[] { C<RadComboBox>(d, "cboFatherNationSd44").SelectedValue, C<RadComboBox>(d, "cboMotherNationSd44").SelectedValue });
             work.Close();
         }
+
+        // Issue 28: a card with a full address, and the documents' birth-certificate date of a registered man.
+
+        [Fact]
+        public void CardWithLaneSoiAndRoadRegistersTheManAndTheIdCardScreenShowsItAll()
+        {
+            var d = OpenDetails(out var work);
+            const string id = "3100000000969", address = "99/1#หมู่ที่ 7#ตรอกวัดกลาง#ซอยศรีจันทร์ 5#ถนนมิตรภาพ#ตำบลในเมือง#อำเภอเมืองขอนแก่น#จังหวัดขอนแก่น";
+            var card = Path.Combine(Path.GetTempPath(), "registration-card-28.txt");
+            File.WriteAllText(card, "ID=" + id + "\nNAME_TH=นาย#ครบ##ที่อยู่\nNAME_EN=Mr.#Khrop##Thiyu\nBIRTH=" + (Y - 17 + 543) + "0105\nISSUE=25650101\n" +
+                "EXPIRE=25740104\nCARD_NO=1234567890123\nADDRESS=" + address + "\nFATHER=นาย#สมบัติ#ที่อยู่\nMOTHER=นาง#สมใจ#ที่อยู่\nPIN=1234\n");
+            Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", card);
+            Environment.SetEnvironmentVariable("SCAPI_KEYPAD", "1234");
+            try
+            {
+                Assert.Empty(Run(() => Ui.Call(d, "btnSmartcard_Click", null, null)));
+                Assert.Equal(new object[] { 40L, 4001L, 400101L, "สมบัติ", "สมใจ" }, new object[] { C<ComboBox>(d, "cboProvince").SelectedValue,
+                    C<ComboBox>(d, "cboAmphoe").SelectedValue, C<ComboBox>(d, "cboTambol").SelectedValue, C<Control>(d, "txtFatherFNameSd44").Text, C<Control>(d, "txtMotherFNameSd44").Text });
+                C<RadComboBox>(d, "cboFatherNationSd44").SelectedValue = 1L;
+                C<RadComboBox>(d, "cboMotherNationSd44").SelectedValue = 1L;
+                Assert.Empty(Run(() => Ui.Call(d, "btnEvidence_Click", null, null), f => Ui.Call(f, "btnSave_Click", null, null)));
+                Assert.Contains(SaveSd44(d), m => m.Contains("บันทึกข้อมูลแบบ สด.44"));
+                var p = Person(id);
+                Assert.Equal(new[] { "วัดกลาง", "ศรีจันทร์ 5", "3", "400101", "4001", "40", "สมบัติ" },
+                    new[] { p.TROK, p.SOI, p.ROAD, p.SUBDISTRICT, p.DISTRICT, p.CITY, p.FATHERFIRSTNAME });
+
+                var screen = new Selection.FrmSmartcard();
+                Run(screen.Show);
+                Assert.Equal(address.Replace('#', ' ') + " ", C<Label>(screen, "lblAddress").Text);
+                screen.Close();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", null);
+                Environment.SetEnvironmentVariable("SCAPI_KEYPAD", null);
+                work.Close();
+            }
+        }
+
+        [Fact]
+        public void ReopenedDocumentsKeepTheSavedBirthCertificateDate()
+        {
+            var d = OpenDetails(out var work);
+            const string id = "3100000000144";
+            Load(d, id);
+            Assert.Empty(Run(() => Ui.Call(d, "btnEvidence_Click", null, null), f => Ui.Call(f, "btnSave_Click", null, null)));
+            Assert.Contains(SaveSd44(d), m => m.Contains("บันทึกข้อมูลแบบ สด.44"));
+            Assert.Equal(new DateTime(Y - 17, 3, 15), Person(id).BIRTHCERTDATETIME);
+            work.Close();
+        }
     }
 }

@@ -82,8 +82,7 @@ namespace Sysaza.Client.WinApp.Tests
             work.Show();
             Application.DoEvents();
             var d = work.m_ActiveRegistration;
-            // Fields hold characters: a name of 39 (111 bytes of UTF-8) and an address of 65 (163 bytes) arrive whole,
-            // as far as the program's buffers (16 more than the field) hold them in UTF-8.
+            // Fields hold characters: a name of 39 (111 bytes of UTF-8) and an address of 65 (163 bytes) arrive whole.
             string card = Path.Combine(Path.GetTempPath(), "card-address.txt");
             File.WriteAllText(card, "ID=3100000000951\nNAME_TH=นาย#ประเสริฐศักดิ์##ศรีสุวรรณวิจิตรพงษ์\nBIRTH=25300105\nISSUE=25650101\n" +
                 "ADDRESS=123/45#หมู่ที่ 12####ตำบลในเมือง#อำเภอเมืองขอนแก่น#จังหวัดขอนแก่น\n");

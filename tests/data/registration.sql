@@ -125,3 +125,14 @@ INSERT INTO "MIA_DATA0" ("PID", "TITLE", "FNAME", "LNAME", "SEX", "DOB_D", "DOB_
   "CC", "AA", "TT", "MM", "THANON", "SOI", "TROK", "ADDR") VALUES
   ('3100000000136', 'นาย', 'สองชาติ', 'ทะเบียน', '1', '05', '01', (extract(year from now())::int - 17 + 543)::text, 'สมพงษ์', 'คำแพง', '099', '056',
    '40', '01', '01', '05', '0000', '0000', '0000', '9');
+-- Issue 28. 3100000000144, born Y-17 and registered, has his birth certificate of 15 March Y-17.
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENLOCATION", "WRITTENDATE", "CREATEDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
+  "HOMENO", "MOO", "SUBDISTRICT", "DISTRICT", "CITY", "CENSUSHOMENO", "CENSUSMOO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY",
+  "FATHERSALUTE", "FATHERFIRSTNAME", "FATHERLASTNAME", "FATHERNAME", "FATHERNATIONALITY", "MOTHERSALUTE", "MOTHERFIRSTNAME", "MOTHERLASTNAME",
+  "MOTHERNAME", "MOTHERNATIONALITY", "IDCARDNO", "IDCARDISSUEBY", "IDCARDISSUEDATE", "BIRTHCERTNO", "BIRTHCERTLOCATION", "BIRTHCERTDATETIME",
+  "SECTION", "ISSECTION13_3", "REPORTTODATETIME", "RELIGIOUS") VALUES
+  ('R3006', '3100000000144', '4001', make_date(extract(year from now())::int, 1, 6), make_date(extract(year from now())::int, 1, 6), '96',
+   'สมเกิด', 'สูติบัตร', make_date(extract(year from now())::int - 17, 2, 10), '16', '3', '400101', '4001', '40', '16', '3', '400101', '4001', '40',
+   '1', 'สมคาด', 'สูติบัตร', 'สมคาด', '1', '2', 'สมหมาย', 'สูติบัตร', 'สมหมาย', '1', '1234500006', 'อ.เมืองขอนแก่น',
+   make_date(extract(year from now())::int - 2, 5, 1), '12/2550', 'อ.เมืองขอนแก่น', make_date(extract(year from now())::int - 17, 3, 15),
+   '16', '0', make_date(extract(year from now())::int, 1, 6), '1');
