@@ -243,7 +243,7 @@ namespace Sysaza.Client.WinApp.General
 
                 // As with the out letter, there is one row per matching record, and the method
                 // returns silently when there is none.
-                var obj = (from Move in db.MOVEINs where Move.INDENTIFICATIONNUMBER == idCardno select new { Move }).ToList();
+                var obj = (from Move in db.MOVEINs where Move.INDENTIFICATIONNUMBER == idCardno && Move.STATUS != Constant.Constants.MOVEIN_LOG select new { Move }).ToList();
                 if (obj.Count == 0)
                 {
                     return;

@@ -344,8 +344,8 @@ namespace Sysaza.Client.WinApp.General
         }
 
         /// <summary>
-        /// Prints the transfer-of-domicile letter for each MOVEIN row of idCardno, using ex as the
-        /// subject line. Does nothing if there are no rows.
+        /// Prints the transfer-of-domicile letter for each MOVEIN row of idCardno that is not a log
+        /// row ("3"), using ex as the subject line. Does nothing if there are no rows.
         /// </summary>
         public static void BookHukOan1(string idCardno, string ex)
         {
@@ -353,7 +353,7 @@ namespace Sysaza.Client.WinApp.General
             string s = null;
             s = ex;
             var result = ((from Move in context.MOVEINs
-                           where Move.INDENTIFICATIONNUMBER == idCardno
+                           where Move.INDENTIFICATIONNUMBER == idCardno && Move.STATUS != Constant.Constants.MOVEIN_LOG
                            select new { Move }).ToList());
             if (result.Count == 0)
             {
@@ -431,7 +431,7 @@ namespace Sysaza.Client.WinApp.General
 
                 
                 context_ex.locationMovein = v.NAME_GOV_MOI + "\n" +
-                                            Common.GetRoad(v.ROAD.ToString()) + "  " +
+                                            Common.GetRoad(v.ROAD ?? "") + "  " +
                                             Common.GetSubDistrict(v.DISTRICT.ToString()) + "  " +
                                             Common.GetDistrict(v.AMPHUR.ToString()) + " " +
                                             Common.GetProvince(v.PROVINCE.ToString());

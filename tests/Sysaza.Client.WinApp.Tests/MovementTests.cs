@@ -238,9 +238,19 @@ namespace Sysaza.Client.WinApp.Tests
                 else if (f is FormMovementApprovePrint)
                     foreach (string b in new[] { "ButtonSD12_Click", "radButton1_Click", "radButton4_Click" })
                         Click(seen, f, b, handle);
+                else if (f is FormMovementPrint)
+                    foreach (string b in new[] { "ButtonSD12_Click", "radButton2_Click" })
+                        Click(seen, f, b, handle);
                 f.Close();
             };
-            Click(seen, main, "ButtonMoveInApprove_Click", handle);
+            // Issue 28: the transfer letters, printed after saving, for an office with no road.
+            var db = new MyConnection();
+            var office = db.BASICDATa.First();
+            string road = office.ROAD;
+            office.ROAD = null;
+            db.SaveChanges();
+            try { Click(seen, main, "ButtonMoveInApprove_Click", handle); }
+            finally { office.ROAD = road; db.SaveChanges(); }
             main.Close();
             Dispose(done);
             var printed = Application.OpenForms.OfType<frmReportViewer>().Select(v => v.cryReportViewer).ToList();
@@ -251,7 +261,10 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("๓๒", table("tellMoveOut").Rows[0]["moveHomeNo"]);
             Assert.Equal(new[] { "๓๒" }, table("rptpk14_2").Rows.Cast<System.Data.DataRow>().Select(r => r["CENSUSHOMENO"]));
             Assert.Equal(new[] { "ดุสิต" }, table("tellMoveOut2").Rows.Cast<System.Data.DataRow>().Select(r => r["DISTRICT"]));
-            var db = new MyConnection();
+            // only the new request, not the refused one (a log row now)
+            Assert.Equal(new[] { true }, table("BookHukOan").Rows.Cast<System.Data.DataRow>().Select(r => ((string)r["pk"]).Contains("มาอยู่บ้านเลขที่๓๒")));
+            Assert.Equal(new[] { "๓๒" }, table("BookHukOan2").Rows.Cast<System.Data.DataRow>().Select(r => r["HOMENO"]));
+            db = new MyConnection();
             Assert.Equal(new[] { "1", "3" }, db.MOVEINs.Where(m => m.INDENTIFICATIONNUMBER == "1100100000906").OrderByDescending(m => m.IDX).Select(m => m.STATUS));
             var reg = db.REGISTRATIONs.Single(r => r.ID == "M906");
             Assert.Equal(new[] { "32", "100201", "1002" }, new[] { reg.CENSUSHOMENO, reg.CENSUSSUBDISTRICT, reg.CENSUSDISTRICT });
