@@ -107,14 +107,14 @@ INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENLOCATION", "WR
 INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "EDUCATION", "SKILL", "OCCUPATION", "FLAW", "FATHERNATIONALITY", "MATHERNATIONALTITY",
   "RUNNINGNO", "RELIGIOUS", "CREATEDATE", "NOSD9", "BOOKSD9") VALUES
   ('S3005', 'R3005', '3100000000128', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 5, '1', make_date(extract(year from now())::int, 1, 4), 2, 1);
--- Move-out and move-in records of 3100000000039 (kept as history, status 3) for the transfer letters.
+-- Move-out record of 3100000000039 (kept as history, status 3) and his approved move-in (status 1) for the transfer letters.
 INSERT INTO "MOVEOUT" ("ID", "IDX", "INDENTIFICATIONNUMBER", "NAME", "LASTNAME", "HOMENO", "SUBDISTRICT", "DISTRICT", "CITY",
   "NEWHOMENO", "NEWSUBDISTRICT", "NEWDISTRICT", "NEWCITY", "STATUS", "REQUESTDATE") VALUES
   ('3001', 3001, '3100000000039', 'สมชาย', 'กองเกิน', '21', '400101', '4001', '40', '5', '100201', '1002', '10', '3', '2024-05-06');
 INSERT INTO "MOVEIN" ("IDX", "INDENTIFICATIONNUMBER", "NAME", "LASTNAME", "BIRTHDATE", "HOMENO", "SUBDISTRICT", "DISTRICT", "CITY",
   "NEWHOMENO", "NEWSUBDISTRICT", "NEWDISTRICT", "NEWCITY", "STATUS", "REQUESTDATE") VALUES
   (3001, '3100000000039', 'สมชาย', 'กองเกิน', make_date(extract(year from now())::int - 18, 1, 10), '5', '100201', '1002', '10',
-   '21', '400101', '4001', '40', '3', '2024-05-07');
+   '21', '400101', '4001', '40', '1', '2024-05-07');
 -- A selection in Mueang Chiang Mai (a district name of 14 characters) on 7 May 2013.
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR")
   VALUES (3002, 3002, 'ชุดตรวจเลือกศรีภูมิ', '3', 50, 5001, 500101, '2013-05-07');
