@@ -1,6 +1,7 @@
 // Stand-in for Telerik UI for WinForms: RadGridView, shown by a Windows Forms DataGridView in virtual
 // mode. Rows keep the data source's order; sort descriptors (after the group descriptors' names) order only
-// what is shown. Each group gets a header row before its rows (not in Rows), its text from GroupSummaryEvaluate.
+// what is shown. Each group gets a header row before its rows (not in Rows), its text from GroupSummaryEvaluate
+// drawn across the whole row.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -44,6 +45,7 @@ namespace Telerik.WinControls.UI
             view.CellValuePushed += OnCellValuePushed;
             view.CellFormatting += OnCellFormatting;
             view.RowPrePaint += (s, e) => formattedRow = -1;
+            view.RowPostPaint += OnRowPostPaint;
             view.CellBeginEdit += OnCellBeginEdit;
             view.DataError += (s, e) => e.ThrowException = false;
             view.CellClick += (s, e) => { Toggle(e.RowIndex, e.ColumnIndex); RaiseCell(CellClick, e); };
@@ -311,6 +313,18 @@ namespace Telerik.WinControls.UI
             if (cell.ColumnInfo is GridViewCheckBoxColumn)
                 try { v = v != null && v != DBNull.Value && Convert.ToBoolean(v); } catch (FormatException) { v = false; }
             e.Value = v;
+        }
+
+        /// <summary>Draws a group header's text across its whole row, over the cells, as RadGridView's group row does.</summary>
+        void OnRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            GridViewGroupRowInfo header = shown[e.RowIndex] as GridViewGroupRowInfo;
+            if (header == null) return;
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            Rectangle r = Rectangle.FromLTRB(e.RowBounds.Left + (view.RowHeadersVisible ? view.RowHeadersWidth : 0), e.RowBounds.Top, e.RowBounds.Right - 1, e.RowBounds.Bottom - 1);
+            DataGridViewCellStyle style = view.DefaultCellStyle;
+            using (Brush b = new SolidBrush(selected ? style.SelectionBackColor : style.BackColor)) e.Graphics.FillRectangle(b, r);
+            TextRenderer.DrawText(e.Graphics, header.HeaderText, style.Font, r, selected ? style.SelectionForeColor : style.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
         }
 
         void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)

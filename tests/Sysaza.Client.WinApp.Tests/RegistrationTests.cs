@@ -643,7 +643,21 @@ namespace Sysaza.Client.WinApp.Tests
                 var shown = Enumerable.Range(0, view.RowCount).SelectMany(i => Enumerable.Range(0, view.ColumnCount).Select(c => view[c, i].Value as string));
                 int men = grid.Rows.Count(r => (string)r.Cells["CENSUSDISTRICT"].Value == "เมืองขอนแก่น");
                 Assert.True(men > 0);
-                Assert.Contains("อำเภอ เมืองขอนแก่น จำนวน: " + men + " คน", shown);
+                string header = "อำเภอ เมืองขอนแก่น จำนวน: " + men + " คน";
+                Assert.Contains(header, shown);
+
+                // Issue 28: the header is painted whole across its row (where the paint varies from top to bottom: text, not grid
+                // lines), not cut at the first column's edge.
+                int row = Enumerable.Range(0, view.RowCount).First(i => Enumerable.Range(0, view.ColumnCount).Any(c => view[c, i].Value as string == header));
+                view.FirstDisplayedScrollingRowIndex = row;
+                var cell = view.GetCellDisplayRectangle(view.FirstDisplayedScrollingColumnIndex, row, false);
+                using (var bmp = new System.Drawing.Bitmap(view.Width, view.Height))
+                {
+                    view.DrawToBitmap(bmp, new System.Drawing.Rectangle(System.Drawing.Point.Empty, view.Size));
+                    int right = Enumerable.Range(cell.Left, view.GetRowDisplayRectangle(row, true).Right - cell.Left)
+                        .Last(x => Enumerable.Range(cell.Top + 2, cell.Height - 4).Select(y => bmp.GetPixel(x, y)).Distinct().Count() > 1);
+                    Assert.True(right - cell.Left >= TextRenderer.MeasureText(header, view.DefaultCellStyle.Font).Width * 9 / 10);
+                }
             }
             work.Close();
         }
