@@ -278,13 +278,12 @@ namespace Sysaza.Client.WinApp.AfterSelection
                 item.TotalAmount1 = connection.REGISTRATIONs.Where(a => a.CENSUSCITY == district
                                     && a.BIRTHDATE.Value.Year.ToString() == yYear && a.REPORTTODATETIME != null).Count().ToString();
 
-                // Unlike AmountEx, this total joins every EXCEPTIONAL type, not only the "DE",
-                // "ST" and "MO" prefixes. TotalBalance1 is therefore not the sum of the
-                // per-district Balance1 values.
+                // Like AmountEx, this total counts only the "DE", "ST" and "MO" prefixes.
                 item.TotalAmountEx = (from h in connection.REGISTRATIONs
                                     join ex in connection.EXCEPTIONALs on h.IDENTIFICATIONNUMBER equals ex.IDENTIFICATIONNUMBER
                                     where h.CENSUSCITY == district
                                     && h.BIRTHDATE.Value.Year.ToString() == yYear && h.REPORTTODATETIME != null
+                                    && (ex.TYPE.Substring(0, 2) == "DE" || ex.TYPE.Substring(0, 2) == "ST" || ex.TYPE.Substring(0, 2) == "MO")
                                     select h).Count().ToString();
 
                 item.TotalBalance1 = (int.Parse(item.TotalAmount1) - int.Parse(item.TotalAmountEx)).ToString();

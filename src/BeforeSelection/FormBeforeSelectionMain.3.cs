@@ -112,14 +112,14 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
                 rptSD15.AllexNormalpeople = (from exx in clientApp.EXCEPTIONALs
                                      join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                     where (year - (int)rg.BIRTHDATE.Value.Year) == 20 && exx.TYPE.Substring(3, 2) == "14" ||
-                                     exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == provinceId.ToString()
+                                     where (year - (int)rg.BIRTHDATE.Value.Year) == 20 && (exx.TYPE.Substring(3, 2) == "14" ||
+                                     exx.TYPE.Substring(3, 2) == "27") && rg.CENSUSCITY == provinceId.ToString()
                                      select new { exx }).Count().ToString();
 
                 rptSD15.AllexAutherpeople = (from exx in clientApp.EXCEPTIONALs
                                      join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                     where exx.TYPE.Substring(3, 2) == "14" ||
-                                     exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == provinceId.ToString()
+                                     where (exx.TYPE.Substring(3, 2) == "14" ||
+                                     exx.TYPE.Substring(3, 2) == "27") && rg.CENSUSCITY == provinceId.ToString()
                                      select new { exx }).Count().ToString();
 
                 // The "All" prefix on the left does not follow the pattern of the operands: this
@@ -136,8 +136,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 // The list is loaded into memory so that each entry can be looked up against
                 // SELECTIONs one at a time below. That costs one database query per entry.
                 var selectIDCALL = (from exx in clientApp.EXCEPTIONALs join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                    where exx.TYPE.Substring(3, 2) == "14" ||
-                                    exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == provinceId.ToString()
+                                    where (exx.TYPE.Substring(3, 2) == "14" ||
+                                    exx.TYPE.Substring(3, 2) == "27") && rg.CENSUSCITY == provinceId.ToString()
                                     select new { exx, rg }).ToList();
 
                 int SelectCALL = 0;
@@ -168,8 +168,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 // branch.
                 var selectIDALL = (from exx in clientApp.EXCEPTIONALs
                                   join rg in clientApp.REGISTRATIONs on exx.IDENTIFICATIONNUMBER equals rg.IDENTIFICATIONNUMBER
-                                  where exx.TYPE.Substring(3, 2) == "14" ||
-                                  exx.TYPE.Substring(3, 2) == "27" && rg.CENSUSCITY == provinceId.ToString()
+                                  where (exx.TYPE.Substring(3, 2) == "14" ||
+                                  exx.TYPE.Substring(3, 2) == "27") && rg.CENSUSCITY == provinceId.ToString()
                                   select new { exx, rg }).ToList();
 
                 foreach (var item2 in selectIDALL)

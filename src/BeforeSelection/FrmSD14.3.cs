@@ -480,6 +480,10 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                     _sd14.fEx27_3 = y.fEx27_3;
                     _sd14.fEx27_4 = y.fEx27_4;
                     _sd14.No = y.No;
+                    _sd14.yYear = y.yYear;
+                    _sd14.nDay = y.nDay;
+                    _sd14.nMonth = y.nMonth;
+                    _sd14.nYear = y.nYear;
                     _sd14.gAmountAcc = y.gAmountAcc;
                     _sd14.gAmountEx = y.gAmountEx;
                     _sd14.gBalanceAcc = y.gBalanceAcc;

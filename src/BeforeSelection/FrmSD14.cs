@@ -408,6 +408,10 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                     sd14_.fEx27_4 = x.fEx27_4;
 
                     sd14_.No = x.No;
+                    sd14_.yYear = x.yYear;
+                    sd14_.nDay = x.nDay;
+                    sd14_.nMonth = x.nMonth;
+                    sd14_.nYear = x.nYear;
 
                     sd14_.gAmountAcc = x.gAmountAcc;
                     sd14_.gAmountEx = x.gAmountEx;

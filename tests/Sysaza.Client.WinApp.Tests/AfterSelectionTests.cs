@@ -188,10 +188,10 @@ namespace Sysaza.Client.WinApp.Tests
             });
             dash.Close();
             Assert.Empty(messages);
-            // three men, one each stationed, moved and dead: the district's balance is the province's
+            // four men: stationed, moved, dead and exempted (left in the balance); the totals are the district's
             var row = Printed().Single();
-            Assert.Equal(new[] { "เมืองขอนแก่น", "2550", "3", "3", "1", "0", "0" },
-                new[] { "Subdistrict", "yYear", "Amount1", "AmountEx", "DEATH", "Balance1", "TotalBalance1" }.Select(n => V(row, n)));
+            Assert.Equal(new[] { "เมืองขอนแก่น", "2550", "4", "3", "1", "1", "3", "1" },
+                new[] { "Subdistrict", "yYear", "Amount1", "AmountEx", "DEATH", "Balance1", "TotalAmountEx", "TotalBalance1" }.Select(n => V(row, n)));
         }
 
         [Fact]

@@ -127,7 +127,8 @@ namespace Sysaza.Client.WinApp.Tests
             }
         }
 
-        // One summary row for the province, in the whole-province option and in the cut-off one (today).
+        // One summary row for the province, in the whole-province option and in the cut-off one (today), with the
+        // year picked and today's date, its month in Thai.
         [Fact]
         public void SD14CountsTheMenReaching21AndTheirExceptions()
         {
@@ -150,10 +151,14 @@ namespace Sysaza.Client.WinApp.Tests
             {
                 Assert.Equal(new[] { "10", "3", "1", "1", "1", "2", "2", "1" },
                     new[] { "CENSUSCITY", "aAmountAcc", "aAmountEx", "aEx14_1", "aEx27_2", "aExTotal", "TolAmountAcc", "eAmountAcc" }.Select(n => V(rows.Single(), n)));
+                Assert.Equal(new[] { "2564", DateTime.Now.Day.ToString(), new Constant.Constants().ThaiMonthName[DateTime.Now.Month - 1], (DateTime.Now.Year + 543).ToString() },
+                    new[] { "yYear", "nDay", "nMonth", "nYear" }.Select(n => V(rows.Single(), n)));
             }
         }
 
-        // A user of Khon Kaen (40) picks Bangkok and 2021: Phra Nakhon's man is 20, the exceptions are all Dusit's.
+        // A user of Khon Kaen (40) picks Bangkok and 2021: Phra Nakhon's man is 20, the exceptions are all Dusit's
+        // (of men over 20; Section27_4DeletesOnlyTickedRows may have removed one), so they are the province's;
+        // Ban Fang's man of 20, exempted under 14, is not Bangkok's.
         [Fact]
         public void SD15PrintsTheProvinceAndYearPicked()
         {
@@ -165,10 +170,13 @@ namespace Sysaza.Client.WinApp.Tests
             seen.AddRange(Ui.Run(() => Ui.Call(sd15, "button1_Click", null, EventArgs.Empty)));
             sd15.Close();
             Assert.Empty(seen);
-            var rows = Printed().ToDictionary(r => V(r, "CENSUSDISTRICT"), r => new[] { "NormalPeople", "exNormalpeople", "exAutherpeople" }.Select(n => V(r, n)).ToArray());
+            var printed = Printed();
+            var rows = printed.ToDictionary(r => V(r, "CENSUSDISTRICT"), r => new[] { "NormalPeople", "exNormalpeople", "exAutherpeople" }.Select(n => V(r, n)).ToArray());
             Assert.Equal(2, rows.Count);
             Assert.Equal(new[] { "1", "0", "0" }, rows["พระนคร"]);
             Assert.Equal(new[] { "0", "0" }, rows["ดุสิต"].Take(2));
+            Assert.All(printed, r => Assert.Equal(new[] { "0", "1", rows["ดุสิต"][2] },
+                new[] { "AllexNormalpeople", "AllcallNormalpeople", "AllexAutherpeople" }.Select(n => V(r, n))));
         }
 
         // FrmChangAccPerson (the pre-selection menu's radButton6_Click; no button raises it) for type 1 of
