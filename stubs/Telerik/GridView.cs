@@ -318,7 +318,7 @@ namespace Telerik.WinControls.UI
         /// <summary>Draws a group header's text across its whole row, over the cells, as RadGridView's group row does.</summary>
         void OnRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            GridViewGroupRowInfo header = shown[e.RowIndex] as GridViewGroupRowInfo;
+            GridViewGroupRowInfo header = e.RowIndex >= 0 && e.RowIndex < shown.Count ? shown[e.RowIndex] as GridViewGroupRowInfo : null;
             if (header == null) return;
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
             Rectangle r = Rectangle.FromLTRB(e.RowBounds.Left + (view.RowHeadersVisible ? view.RowHeadersWidth : 0), e.RowBounds.Top, e.RowBounds.Right - 1, e.RowBounds.Bottom - 1);

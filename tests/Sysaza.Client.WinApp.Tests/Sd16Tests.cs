@@ -16,7 +16,7 @@ namespace Sysaza.Client.WinApp.Tests
     [Collection("ui"), CloseForms]
     public class Sd16Tests
     {
-        static readonly DateTime Day = new DateTime(2023, 3, 7), Day2 = new DateTime(2023, 3, 9), Day3 = new DateTime(2024, 3, 5);
+        static readonly DateTime Day = new DateTime(2023, 3, 7), Day2 = new DateTime(2023, 3, 9), Day3 = new DateTime(2024, 3, 5), Day4 = new DateTime(2023, 3, 14);
 
         static T Show<T>(T form) where T : Form
         {
@@ -115,6 +115,24 @@ namespace Sysaza.Client.WinApp.Tests
             form.Close();
             Assert.Equal(1L, Row("1909100000006", Day2).SD16NO);
             Assert.Equal(2L, Row("1909100000005", Day2).SD16NO);
+        }
+
+        [Fact]
+        public void ManLeavesAListLongEnoughToScrollAndTheListStaysUsable()
+        {
+            var form = Show(new FrmSd16_age());
+            ChooseDay(form, Day4);
+            Ui.Run(() =>
+            {
+                Ui.Get<RadComboBox>(form, "radComboBox2").SelectedValue = 3L;
+                Ui.Get<RadioButton>(form, "radioButton4").Checked = true;
+            });
+            var grid = Ui.Get<RadGridView>(form, "radGridView2");
+            Assert.Equal(6, grid.Rows.Count);
+            ClickRow(form, "radGridView2", "radGridView2_CellClick", 5);
+            Click(form, "button2_Click");
+            Assert.Null(Row("1909100000012", Day4));
+            Assert.Equal(5, grid.Rows.Count);
         }
 
         [Fact]
