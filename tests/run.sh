@@ -8,6 +8,8 @@ bash db/setup.sh sysaza_test tests/data/*.sql || exit 1
 NUGET=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 RUNNER=$NUGET/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 export MONO_IOMAP=all
+# The do-nothing profiler that keeps Mono from freeing collected dynamic methods (stubs/Mono/profiler_keep.c).
+export MONO_ENV_OPTIONS=--profile=keep LD_LIBRARY_PATH=$PWD/tests/Sysaza.Client.WinApp.Tests/bin/Debug/net48
 # Thai regional settings, as the program's users run it (th-TH: Buddhist-era years, day/month/year).
 export LANG=th_TH.UTF-8
 OUT=$(mktemp)
