@@ -12,6 +12,8 @@ export MONO_IOMAP=all
 export MONO_ENV_OPTIONS=--profile=keep LD_LIBRARY_PATH=$PWD/tests/Sysaza.Client.WinApp.Tests/bin/Debug/net48
 # Thai regional settings, as the program's users run it (th-TH: Buddhist-era years, day/month/year).
 export LANG=th_TH.UTF-8
+# A home of its own, so no file a desktop session left there (the file dialog's .recently-used) reaches the run.
+export HOME=$(mktemp -d)
 OUT=$(mktemp)
 timeout -k 10 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$RUNNER" \
   tests/Sysaza.Client.WinApp.Tests/bin/Debug/net48/Sysaza.Client.WinApp.Tests.dll -noshadow -parallel none "$@" 2>&1 | tee "$OUT"
