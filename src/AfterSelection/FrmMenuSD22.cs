@@ -49,6 +49,12 @@ namespace Sysaza.Client.WinApp.AfterSelection
         {
             // Collects one entity per subdistrict to serve as the report's data source.
             var list = new List<rptTP4Entity>();
+            int parsedYear;
+            if (!int.TryParse(sYear, out parsedYear))
+            {
+                System.Windows.Forms.MessageBox.Show("กรุณากรอกปีพ.ศ.");
+                return;
+            }
                       
          
             // Each distinct subdistrict code registered in the selected province produces one
@@ -71,9 +77,8 @@ namespace Sysaza.Client.WinApp.AfterSelection
                 rptTP4Entity.CensusSubdistrict = Sysaza.Client.WinApp.General.Common.GetDistrict(tambon);
                 rptTP4Entity.HeadDistrict = Sysaza.Client.WinApp.General.Common.GetDistrict(item.CENSUSDISTRICT);
                 rptTP4Entity.HeadProvince = Sysaza.Client.WinApp.General.Common.GetProvince(province);
-                // sYear is the raw text from txtYear and is only parsed here. Empty or non-numeric
-                // text makes int.Parse throw FormatException. If the box was never edited, sYear
-                // is null and int.Parse throws ArgumentNullException.
+                // sYear is the raw text from txtYear. Empty, missing or non-numeric text is
+                // rejected at the start of PrintData, so it parses as an integer here.
                 rptTP4Entity.yYear1 = sYear;
                 // Each column is one year earlier than the one before it. If the user enters 2560,
                 // yYear1 is 2560 and yYear12 is 2549, so the twelve cohorts cover birth years 1999
