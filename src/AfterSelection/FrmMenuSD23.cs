@@ -45,6 +45,13 @@ namespace Sysaza.Client.WinApp.AfterSelection
 
         private void PrintData()
         {
+            int parsedYear;
+            if (!int.TryParse(sYear, out parsedYear))
+            {
+                System.Windows.Forms.MessageBox.Show("กรุณากรอกปีพ.ศ.");
+                return;
+            }
+
             List<Registration.ReportEntity.rptTP4Entity> rptList = new List<Registration.ReportEntity.rptTP4Entity>();
 
             // One report row is built for each distinct census district found in the selected
@@ -75,8 +82,8 @@ namespace Sysaza.Client.WinApp.AfterSelection
                 // in the year box.
                 sd23.yYear1 = sYear;
                 // Each column is one year before the previous one, so yYear1 through yYear12 cover
-                // twelve consecutive years ending at the entered year. int.Parse throws
-                // FormatException if the year box is empty or not numeric, and the report is not
+                // twelve consecutive years ending at the entered year. PrintData returns before
+                // this point if the year box is empty or not numeric, and the report is not
                 // shown.
                 sd23.yYear2 = (int.Parse(sd23.yYear1) - 1).ToString();
                 sd23.yYear3 = (int.Parse(sd23.yYear2) - 1).ToString();
@@ -306,7 +313,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
         private void txtYear_TextChanged(object sender, EventArgs e)
         {
             // The raw text is stored without checks; MaxLength of 4 is the only limit, so a value
-            // such as "25a" reaches int.Parse in PrintData.
+            // such as "25a" reaches PrintData, which checks it before parsing.
             sYear = txtYear.Text;
         }
     }
