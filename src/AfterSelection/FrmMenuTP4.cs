@@ -63,6 +63,12 @@ namespace Sysaza.Client.WinApp.AfterSelection
             var tt = (from t in connection.DISTRICTs
                          where t.AMPHUR_ID.ToString() == amphor
                          select t).ToList();
+            int enteredYear;
+            if (tt.Count > 0 && !int.TryParse(sYear, out enteredYear))
+            {
+                MessageBox.Show("กรุณากรอกปีพ.ศ.");
+                return;
+            }
             foreach (var de in tt)
             {
                 {
@@ -78,8 +84,8 @@ namespace Sysaza.Client.WinApp.AfterSelection
                     ent.yYear1 = sYear;
                     // Each column is one year before the previous one, so yYear1 to yYear12 cover
                     // the entered year and the eleven years before it. For 2555 they run from 2555
-                    // down to 2544. int.Parse throws if the year box is empty or not a whole
-                    // number, and sYear stays null until the box has been edited at least once.
+                    // down to 2544. sYear has already been checked as a whole number before the
+                    // loop, and it stays null until the box has been edited at least once.
                     ent.yYear2 = ((int.Parse(ent.yYear1)) - 1).ToString();
                     ent.yYear3 = ((int.Parse(ent.yYear2)) - 1).ToString();
                     ent.yYear4 = ((int.Parse(ent.yYear3)) - 1).ToString();
