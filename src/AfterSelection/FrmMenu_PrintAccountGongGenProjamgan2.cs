@@ -81,13 +81,11 @@ namespace Sysaza.Client.WinApp.AfterSelection
                 amount1 += Int32.Parse(newEntity.Amount1);
                 newEntity.TotalAmount1 = amount1.ToString();
 
-                // This join counts one row per matching EXCEPTIONAL record. A registrant with two
-                // exception records is counted twice, so AmountEx can exceed the number of
-                // distinct people.
+                // A registrant with two exception records is counted once.
                 newEntity.AmountEx = (from rg in connection.BEFORE_REGISTGONGs
                                       join ex in connection.EXCEPTIONALs on rg.IDENTIFICATIONNUMBER equals ex.IDENTIFICATIONNUMBER
                                       where rg.DATEPOD.Value.Year == y && rg.SECTION_ID.ToString() == section
-                                      select rg).Count().ToString();
+                                      select rg).Distinct().Count().ToString();
                 AmountEx += Int32.Parse(newEntity.AmountEx);
                 newEntity.TotalAmountEx = AmountEx.ToString();
 
@@ -163,7 +161,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
                 newEntity.AmountEx = (from rg in connection.BEFORE_REGISTGONGs
                                       join ex in connection.EXCEPTIONALs on rg.IDENTIFICATIONNUMBER equals ex.IDENTIFICATIONNUMBER
                                       where rg.DATEPOD.Value.Year == y && rg.SECTION_ID.ToString() == section
-                                      select rg).Count().ToString();
+                                      select rg).Distinct().Count().ToString();
                 AmountEx += Int32.Parse(newEntity.AmountEx);
                 newEntity.TotalAmountEx = AmountEx.ToString();
 
@@ -224,7 +222,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
                 newEntity.AmountEx = (from rg in connection.BEFORE_REGISTGONGs
                                       join ex in connection.EXCEPTIONALs on rg.IDENTIFICATIONNUMBER equals ex.IDENTIFICATIONNUMBER
                                       where rg.DATEPOD.Value.Year == y && rg.SECTION_ID.ToString() == section
-                                      select rg).Count().ToString();
+                                      select rg).Distinct().Count().ToString();
                 AmountEx += Int32.Parse(newEntity.AmountEx);
                 newEntity.TotalAmountEx = AmountEx.ToString();
 
@@ -260,10 +258,10 @@ namespace Sysaza.Client.WinApp.AfterSelection
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // Both fields start as null and are only set by the change handlers. yYear is not
-            // checked for being numeric, so text that is not a number makes Int32.Parse throw when
-            // printing starts.
-            if  (yYear != null && section != null)
+            // Both fields start as null and are only set by the change handlers. yYear must also
+            // parse as a number, or printing does not start.
+            int parsedYear;
+            if  (yYear != null && section != null && Int32.TryParse(yYear, out parsedYear))
             {
                 printData1();
             }
@@ -272,13 +270,14 @@ namespace Sysaza.Client.WinApp.AfterSelection
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
             // yYear follows every keystroke, and MaxLength caps it at 4 characters. An empty box
-            // gives an empty string rather than null, so it passes the check in the print buttons.
+            // gives an empty string rather than null, which the numeric check in the print buttons refuses.
             yYear = textBox1.Text;
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
-             if  (yYear != null && section != null)
+             int parsedYear;
+             if  (yYear != null && section != null && Int32.TryParse(yYear, out parsedYear))
             {
                 printData2();
             }
@@ -286,7 +285,8 @@ namespace Sysaza.Client.WinApp.AfterSelection
 
         private void button3_Click(object sender, EventArgs e)
         {
-             if  (yYear != null && section != null)
+             int parsedYear;
+             if  (yYear != null && section != null && Int32.TryParse(yYear, out parsedYear))
             {
                 printData3();
             }
