@@ -233,6 +233,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
             // Index 0 is skipped, so choosing the first province loads no districts.
             if (cboProvince.SelectedIndex > 0)
             {
+                this.district = null;
                 // SelectedValue must hold a boxed long here, or the cast throws.
                 General.Common.GetAmpho(connection, cboDistrict, (long)cboProvince.SelectedValue);
                 cboDistrict.SelectedValue = General.Common.Profiles.DistrictId;
@@ -277,7 +278,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
                               where (((rg.CENSUSSUBDISTRICT == get1.Key.Subdistrict) && (rg.BIRTHDATE.Value.Year.ToString() == yYear) && (rg.REPORTTODATETIME != null) && (ex.TYPE.Substring(0, 2) == "DE"))
                               || ((rg.CENSUSSUBDISTRICT == get1.Key.Subdistrict) && (rg.BIRTHDATE.Value.Year.ToString() == yYear) && (rg.REPORTTODATETIME != null) && (ex.TYPE.Substring(0, 2) == "ST"))
                               || ((rg.CENSUSSUBDISTRICT == get1.Key.Subdistrict) && (rg.BIRTHDATE.Value.Year.ToString() == yYear) && (rg.REPORTTODATETIME != null) && (ex.TYPE.Substring(0, 2) == "MO")))
-                              select rg).Count().ToString();
+                              select rg).Distinct().Count().ToString();
                 //ย้าย
                 x.MoveMent = (from rg in connection.REGISTRATIONs
                               join ex in connection.EXCEPTIONALs on rg.IDENTIFICATIONNUMBER equals ex.IDENTIFICATIONNUMBER
@@ -322,7 +323,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
                                    where (((rg.CENSUSDISTRICT == this.district) && (rg.BIRTHDATE.Value.Year.ToString() == yYear) && (rg.REPORTTODATETIME != null) && (ex.TYPE.Substring(0, 2) == "DE"))
                                    || ((rg.CENSUSDISTRICT == this.district) && (rg.BIRTHDATE.Value.Year.ToString() == yYear) && (rg.REPORTTODATETIME != null) && (ex.TYPE.Substring(0, 2) == "ST"))
                                    || ((rg.CENSUSDISTRICT == this.district) && (rg.BIRTHDATE.Value.Year.ToString() == yYear) && (rg.REPORTTODATETIME != null) && (ex.TYPE.Substring(0, 2) == "MO")))
-                                   select rg).Count().ToString();
+                                   select rg).Distinct().Count().ToString();
                 // Every MO row here also adds to TotalAmountEx, so the moves are already
                 // subtracted in TotalBalance1.
                 x.TotalMoveMent = (from rg in connection.REGISTRATIONs
