@@ -61,16 +61,14 @@ namespace Sysaza.Client.WinApp.AfterSelection
                                 where rg.CENSUSSUBDISTRICT == get.Key.Subdistrict
                                 && rg.BIRTHDATE.Value.Year.ToString() == yYear
                                 select rg).Count().ToString();
-                // The join yields one row per matching exception, so a registration with two
-                // qualifying EXCEPTIONAL records is counted twice, and the balance can then go
-                // below the true remainder or negative.
+                // A registration is counted once however many qualifying EXCEPTIONAL records it has.
                 Main.AmountEx = (from rg in connection.REGISTRATIONs
-                                 from ex in connection.EXCEPTIONALs where rg.IDENTIFICATIONNUMBER == ex.IDENTIFICATIONNUMBER
                                  where rg.CENSUSSUBDISTRICT == get.Key.Subdistrict
                                  && rg.BIRTHDATE.Value.Year.ToString() == yYear
-                                 && (ex.TYPE.Substring(0, 2) == "DE" ||
+                                 && connection.EXCEPTIONALs.Any(ex => ex.IDENTIFICATIONNUMBER == rg.IDENTIFICATIONNUMBER
+                                    && (ex.TYPE.Substring(0, 2) == "DE" ||
                                     ex.TYPE.Substring(0, 2) == "ST" ||
-                                    ex.TYPE.Substring(0, 2) == "MO")
+                                    ex.TYPE.Substring(0, 2) == "MO"))
                                  select rg).Count().ToString();
                 // Balance is the subdistrict count minus its exceptions: 120 registered with 7
                 // exceptions gives 113.
@@ -102,7 +100,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
                                       && (ex.TYPE.Substring(0, 2) == "DE" ||
                                          ex.TYPE.Substring(0, 2) == "ST" ||
                                          ex.TYPE.Substring(0, 2) == "MO")
-                                      select rg).Count().ToString();
+                                      select rg).Distinct().Count().ToString();
                 Main.TotalBalanze1 = (int.Parse(Main.TotalAmount1) - int.Parse(Main.TotalAmountEx)).ToString();
                 Main.TotalST = (from rg in connection.REGISTRATIONs
                                 from ex in connection.EXCEPTIONALs where rg.IDENTIFICATIONNUMBER == ex.IDENTIFICATIONNUMBER
