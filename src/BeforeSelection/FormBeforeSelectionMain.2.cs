@@ -53,9 +53,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
                 foreach (var it in exList2)
                 {
-                    // This adds exCount to itself, so each matching record doubles the running
-                    // total instead of adding one to it.
-                    exCount = exCount + exCount;
+                    // Each matching record adds one to the running total.
+                    exCount++;
                 }
 
 
