@@ -110,7 +110,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                                 where DateTime.Now.Year - regis.BIRTHDATE.Value.Year == 20
                                       && (exx.TYPE.Substring(3, 2) == "14")
                                       && (exx.TYPE.Substring(6, 1) == "1")
-                                      && regis.CENSUSCITY == sd14.CENSUSCITY
+                                      && regis.CENSUSDISTRICT == sd14.CENSUSDISTRICT
                                 select new
                                 {
                                     exx
@@ -430,13 +430,15 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
 
                 // Each assignment overwrites the previous one, so the final row holds the values
-                // of the last person in the group. Nothing is added up. Fields this method never
+                // of the last person in the group. Only the exception count is added up, and the
+                // balance and accepted totals are rebuilt from it below. Fields this method never
                 // sets (the b, c, d and f series, the 13 fields and most Tol fields) are copied as
                 // whatever the entity holds by default.
+                int sumEx = 0;
                 foreach (rptSD14Entity objSum in item)
                 {
                     Sum.aAmountAcc = objSum.aAmountAcc;
-                    Sum.aAmountEx = objSum.aAmountEx;
+                    sumEx += objSum.aAmountEx == "-" ? 0 : Int32.Parse(objSum.aAmountEx);
                     Sum.aBalanceAcc = objSum.aBalanceAcc;
                     Sum.aEx13 = objSum.aEx13;
                     Sum.aEx14_1 = objSum.aEx14_1;
@@ -574,6 +576,10 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                     Sum.TolEx27_3 = objSum.TolEx27_3;
                     Sum.TolEx27_4 = objSum.TolEx27_4;
                 }
+                int sumAcc = Sum.aAmountAcc == "-" ? 0 : Int32.Parse(Sum.aAmountAcc);
+                Sum.aAmountEx = sumEx == 0 ? "-" : sumEx.ToString();
+                Sum.aBalanceAcc = (sumAcc + sumEx).ToString();
+                Sum.TolAmountAcc = (sumAcc + sumEx - Int32.Parse(Sum.aExTotal)).ToString();
                 ListExList.Add(Sum);
             }
 
