@@ -113,6 +113,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                         clientApp.SaveChanges();
                         var query = (from basicData in clientApp.SELECTIONs
                                      where basicData.IDENTIFICATIONNUMBER == Identification && basicData.PERSONTYPE == radComboBox1.SelectedValue.ToString()
+                                     && basicData.SELECTIONDATE == DateTime.Parse(sDate)
                                      select basicData).FirstOrDefault();
 
                         // Only target types 1, 2, 4 and 5 mark the source. Any other type leaves
