@@ -43,11 +43,11 @@ namespace Sysaza.Client.WinApp.BeforeSelection
             }
 
 
-            // The delete matches on the year in yYear, not the exact date in sDate used by the
-            // check above, and removes only the first matching row.
+            // The delete matches the same exact date in sDate as the check above, and removes
+            // only the first matching row.
             SELECTION bsdataReceip = clientApp.SELECTIONs.Where(basicData => basicData.IDENTIFICATIONNUMBER == Identification2
                                                                 && basicData.PERSONTYPE == radComboBox2.SelectedValue.ToString()
-                                                                && basicData.SELECTIONDATE.Value.Year == this.yYear
+                                                                && basicData.SELECTIONDATE.Value == DateTime.Parse(this.sDate)
                                                                
                                                                ).FirstOrDefault();
 
@@ -177,8 +177,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
             if (Convert.ToInt32((radGridView2.Rows[radGridView2.Rows.Count - 1].Cells[4].Value)) == userListCe.Count)
             {
-                this.radButton4.Enabled = false;
-                this.radButton3.Enabled = true;
+                this.radButton3.Enabled = false;
+                this.radButton4.Enabled = true;
             }
             else
             {
