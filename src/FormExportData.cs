@@ -111,16 +111,19 @@ namespace Sysaza.Client.WinApp
         }
         private void button1_Click(object sender, EventArgs e)
         {
+            if (bwExp.IsBusy)
+            {
+                return;
+            }
             if (Common.Profiles.TypeUnit == "68")
             {
                 var registration = connection.REGISTRATIONs;
                 var sd1Table = connection.SD1;
 
-                // The operator order groups this as (district match and RUNNINGNO 0) or (RUNNINGNO
-                // null). A null RUNNINGNO in any district therefore also blocks the export.
+                // Counts SD1 rows in the user's district whose RUNNINGNO is 0 or null.
                 var queryRe = registration.Join(sd1Table, rg =>
                      rg.IDENTIFICATIONNUMBER, sd1 =>
-                    sd1.REGISTRATIONID, (rg, sd1) => new { rg, sd1 }).Where(h => (h.rg.CENSUSDISTRICT == Common.Profiles.DistrictId.ToString() && h.sd1.RUNNINGNO == 0) || (h.sd1.RUNNINGNO == null)).Select(h => h.sd1).Count();
+                    sd1.REGISTRATIONID, (rg, sd1) => new { rg, sd1 }).Where(h => h.rg.CENSUSDISTRICT == Common.Profiles.DistrictId.ToString() && (h.sd1.RUNNINGNO == 0 || h.sd1.RUNNINGNO == null)).Select(h => h.sd1).Count();
 
                 // For TypeUnit "68" the export starts only when no such unnumbered SD1 row exists.
                 // Otherwise the user gets the message below and nothing is written.
@@ -298,6 +301,12 @@ namespace Sysaza.Client.WinApp
 
         private void bwExp_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.radLabelElement1.Text = e.Error.Message;
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.radProgressBarElement4.Value1 = 100;
             this.radLabelElement1.Text = "นำข้อมูลออกเรียบร้อย";
             MessageBox.Show("นำข้อมูลออกเรียบร้อย");
