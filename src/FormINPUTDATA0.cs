@@ -408,8 +408,7 @@ namespace Sysaza.Client.WinApp
                     if (dicData0.Count > 0)
                     {
                         // RunWorkerAsync throws if the worker is still busy, so a second click
-                        // during an import fails. dicData0 is also never cleared, so a later run
-                        // would reuse earlier keys.
+                        // during an import fails. dicData0 is cleared when the worker completes.
                         bwInputData0.RunWorkerAsync();
                     }
                 }
@@ -535,6 +534,14 @@ namespace Sysaza.Client.WinApp
 
         private void bwInputData0_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            dicData0.Clear();
+            if (e.Error != null)
+            {
+                connection = new MyConnection();
+                subfile = null;
+                statusLabelInputData0.Text = e.Error.Message;
+                return;
+            }
             // Added and updated records are saved only here, on the UI thread, after the whole
             // background loop has finished. Nothing is written until every file has been
             // processed.
