@@ -379,6 +379,13 @@ namespace Sysaza.Client.WinApp
                 General.Common.Profiles.UserName = getUser.USERNAME;
                 var qDefaultPERSONAL = clientApp.PERSONALs.Where(ba => ba.IDNUMBER == getUser.USERNAME).FirstOrDefault();
 
+                if (qDefaultPERSONAL == null)
+                {
+                    General.Dialogs.Error("ไม่มีผู้ใช้งานนี้", "ผิดพลาด");
+                    txtPwd.Clear();
+                    return;
+                }
+
                 if (qDefaultPERSONAL.POSITION_AT != null)
                 {
                     General.Common.Profiles.DistrictId = Convert.ToInt32(qDefaultPERSONAL.POSITION_AT);
