@@ -19,8 +19,7 @@ namespace Sysaza.Client.WinApp
     public partial class FrmEXportSELECTION : Form
     {
         /// <summary>
-        /// A single connection is used both by the UI handlers and by bwExp_DoWork on the worker
-        /// thread.
+        /// The UI handlers use this connection; bwExp_DoWork opens its own on the worker thread.
         /// </summary>
         private MyConnection connection = new MyConnection();
         private long year;
@@ -330,11 +329,11 @@ namespace Sysaza.Client.WinApp
                 xw.WriteElementString("REPRELATION", item.REPRELATION);
                 if (item.REPBIRTHDATE != null)
                 {
-                    xw.WriteElementString("REPRELATION", item.REPBIRTHDATE.Value.ToString());
+                    xw.WriteElementString("REPBIRTHDATE", item.REPBIRTHDATE.Value.ToString());
                 }
                 else
                 {
-                    xw.WriteElementString("REPRELATION", "");
+                    xw.WriteElementString("REPBIRTHDATE", "");
                 }
                 xw.WriteElementString("REPPRENAME", item.REPPRENAME);
                 xw.WriteElementString("REPPAKKHAM", item.REPPAKKHAM);
@@ -765,6 +764,10 @@ namespace Sysaza.Client.WinApp
 
         private void radToggleButton10_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
+            if (bwExp.IsBusy)
+            {
+                return;
+            }
             
                 // The dialog starts in the user's Documents folder. The suggested name combines
                 // the team text with today's date as ddMMyyyy, for example ExpData_X_05032019.xml.
@@ -781,8 +784,8 @@ namespace Sysaza.Client.WinApp
                 dicArgs.Add("path", sfd1.FileName);
                 dicArgs.Add("year", year.ToString());
                 dicArgs.Add("idTeam", idTeams.ToString());
-                // RunWorkerAsync throws InvalidOperationException if the worker is still busy, for
-                // example when the toggle changes again before the export finishes.
+                // RunWorkerAsync throws InvalidOperationException if the worker is still busy, so
+                // the handler returns early while an export is running.
                 bwExp.RunWorkerAsync(dicArgs);
 
 
@@ -813,6 +816,12 @@ namespace Sysaza.Client.WinApp
             // This runs whenever the worker stops, and the bar is forced to 100 whether or not
             // progress was ever reported.
             radProgressBarElement4.Value1 = 100;
+            if (e.Error != null)
+            {
+                radLabelElement1.Text = e.Error.Message;
+                System.Windows.Forms.MessageBox.Show(e.Error.Message);
+                return;
+            }
             radLabelElement1.Text = "นำข้อมูลออกเรียบร้อย";
             System.Windows.Forms.MessageBox.Show("นำข้อมูลออกเรียบร้อย");
         }
@@ -822,6 +831,7 @@ namespace Sysaza.Client.WinApp
             // e.Argument is the dictionary built in radToggleButton10_ToggleStateChanged, and the
             // cast relies on that.
             Dictionary<string, string> dicArgs = (Dictionary<string, string>)e.Argument;
+            MyConnection connection = new MyConnection();
             clsDataAllXml clsXml = new clsDataAllXml();
             // Only one radio button in panel1 can be checked, so at most one branch runs. If
             // neither is checked, nothing is written.
@@ -835,9 +845,9 @@ namespace Sysaza.Client.WinApp
                 // the selection-related lists below are narrowed.
                 List<REGISTRATION> regis = connection.REGISTRATIONs.Select(data => data).ToList();
                 List<SD1> sd1 = connection.SD1.Select(data => data).ToList();
-                // These locals shadow the fields. The team filters below use the field idTeams,
+                // These locals shadow the fields. The team filters below use the local idTeams,
                 // and year is used only in the yearly branch.
-                long year = long.Parse(dicArgs["year"].ToString()), idTeam = long.Parse(dicArgs["idTeam"].ToString());
+                long year = long.Parse(dicArgs["year"].ToString()), idTeam = long.Parse(dicArgs["idTeam"].ToString()), idTeams = idTeam;
                 List<EXCEPTIONAL> exceptional = connection.EXCEPTIONALs.Select(data => data).ToList();
                 List<MARK> mark = connection.MARKs.Select(data => data).ToList();
                 List<BEFORE_REGISTGONG> basRegisgong = connection.BEFORE_REGISTGONGs.Select(data => data).ToList();
@@ -898,7 +908,7 @@ namespace Sysaza.Client.WinApp
             {
                 List<REGISTRATION> regis = connection.REGISTRATIONs.Select(data => data).ToList();
                 List<SD1> sd1 = connection.SD1.Select(data => data).ToList();
-                long year = long.Parse(dicArgs["year"].ToString()), idTeam = long.Parse(dicArgs["idTeam"].ToString());
+                long year = long.Parse(dicArgs["year"].ToString()), idTeam = long.Parse(dicArgs["idTeam"].ToString()), idTeams = idTeam;
                 // Year filters match any date within the calendar year stored in the value, so a
                 // year of 2019 selects rows from 1 January to 31 December 2019.
                 List<SELECTION> selection = connection.SELECTIONs.Where(data => data.SELECTIONDATE.Value.Year == year && data.TEAM_ID == idTeams).ToList();
@@ -955,22 +965,22 @@ namespace Sysaza.Client.WinApp
         }
 
         /// <summary>
-        /// Fires on both check and uncheck, and rebinds by the picked day each time.
+        /// Fires on both check and uncheck, and rebinds by the picked day only when checked.
         /// </summary>
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
          
+            if (radioButton1.Checked)
                 bindTeam2();
            
         }
 
         /// <summary>
-        /// Fires on both check and uncheck. It rebinds by year only while the year combo shows no
-        /// selected text. Otherwise the list from the last year change is kept.
+        /// Fires on both check and uncheck. It rebinds by year only when checked.
         /// </summary>
         private void radioButton2_CheckedChanged(object sender, EventArgs e)
         {
-            if (cboYear.SelectedText == "")
+            if (radioButton2.Checked)
             {
                 bindTeam();
             }
