@@ -18,7 +18,7 @@ namespace Sysaza.Client.WinApp
     {
         #region Member
         /// <summary>
-        /// A single data connection shared by the UI handlers and the background export.
+        /// The UI handlers use this connection; bwExp_DoWork opens its own on the worker thread.
         /// </summary>
         MyConnection connection = new MyConnection();
 
@@ -720,12 +720,12 @@ namespace Sysaza.Client.WinApp
                 
                 if (radioButton1.Checked == true)
                 {
-                    // In daily mode the match is on the full SELECTIONYEAR value against midnight
-                    // of the parsed date string, so a row whose stored time is not midnight is not
-                    // found. FirstOrDefault then gives the default ID. In that case the export
+                    // In daily mode the match is on the date part of SELECTIONYEAR against the
+                    // parsed date string, so a row stored with any time on that day is found. If
+                    // no row matches, FirstOrDefault gives the default ID. In that case the export
                     // selects by that default ID and not by the chosen team.
                     var id_sel = (from ss in connection.SELECTION_TEAMs
-                                  where ss.NAMETEAMSELECTION == radComboBox8.Text && ss.SELECTIONYEAR.Value == DateTime.Parse(date)
+                                  where ss.NAMETEAMSELECTION == radComboBox8.Text && ss.SELECTIONYEAR.Value.Date == DateTime.Parse(date)
                                   select ss.IDTEAMSELECTION).FirstOrDefault();
                     idTeam = id_sel.ToString();
                     // int.Parse on the ID text throws OverflowException if the ID is larger than
@@ -756,6 +756,10 @@ namespace Sysaza.Client.WinApp
         /// </summary>
         private void radToggleButton10_ToggleStateChanged(object sender, Telerik.WinControls.UI.StateChangedEventArgs args)
         {
+            if (bwExp.IsBusy)
+            {
+                return;
+            }
             sfd1.InitialDirectory =
             Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
@@ -771,8 +775,8 @@ namespace Sysaza.Client.WinApp
                 args2.Add("year", this.year.ToString());
                 args2.Add("idTeam", this.idTeams.ToString());
 
-                // RunWorkerAsync throws InvalidOperationException if bwExp is still busy from an
-                // earlier export.
+                // RunWorkerAsync throws InvalidOperationException if bwExp is still busy, so the
+                // handler returns early while an export is running.
                 bwExp.RunWorkerAsync(args2);
 
             }
@@ -802,30 +806,38 @@ namespace Sysaza.Client.WinApp
         }
 
         /// <summary>
-        /// This handler does not read e.Error, so the completion message also appears when DoWork
-        /// threw and no file was written.
+        /// This handler reads e.Error, so the completion message appears only when DoWork
+        /// finished without throwing.
         /// </summary>
         private void bwExp_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                radLabelElement1.Text = e.Error.Message;
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             radProgressBarElement4.Value1 = 100;
             radLabelElement1.Text = "นำข้อมูลออกเรียบร้อย";
             MessageBox.Show("นำข้อมูลออกเรียบร้อย");
         }
 
         /// <summary>
-        /// Runs on the BackgroundWorker thread. It reads the radio buttons, dateTimePicker1 and the
-        /// idTeams and year fields straight from the form, so the values in args2 other than "path"
-        /// decide nothing here. It never calls ReportProgress, so the status bar changes only when
+        /// Runs on the BackgroundWorker thread. It reads the radio buttons and dateTimePicker1
+        /// straight from the form; year and idTeams come from args2. It never calls
+        /// ReportProgress, so the status bar changes only when
         /// the worker starts and finishes.
         /// </summary>
         private void bwExp_DoWork(object sender, DoWorkEventArgs e)
         {
             clsDataAllXml clsData = new clsDataAllXml();
             Dictionary<string, string> values = (Dictionary<string, string>)e.Argument;
+            MyConnection connection = new MyConnection();
+            long year = long.Parse(values["year"]), idTeams = long.Parse(values["idTeam"]);
             if (radioButton1.Checked == true)
             {
-                // The parse results are discarded. A bad "year" or "idTeam" string throws a
-                // FormatException here, and the worker passes it to RunWorkerCompleted in e.Error.
+                // The parse results are discarded. A bad "year" or "idTeam" string has already
+                // thrown a FormatException above, and the worker passes it to RunWorkerCompleted in e.Error.
                 long.Parse(values["year"].ToString());
                 long.Parse(values["idTeam"].ToString());
                 // Single-day mode compares the date part only, so a team row stored with any time
@@ -893,21 +905,21 @@ namespace Sysaza.Client.WinApp
         }
 
         /// <summary>
-        /// Fires both when radioButton1 is checked and when it is unchecked, so switching to yearly
-        /// mode also runs the daily rebind first.
+        /// Fires both when radioButton1 is checked and when it is unchecked; it rebinds by the
+        /// picked day only when checked.
         /// </summary>
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
-            bindTeam2();
+            if (radioButton1.Checked)
+                bindTeam2();
         }
 
         /// <summary>
-        /// The yearly rebind runs only while no year is selected. In that case year is still 0 from
-        /// its default, so bindTeam finds teams only for year 0.
+        /// Fires on both check and uncheck. It rebinds by year only when checked.
         /// </summary>
         private void radioButton2_CheckedChanged(object sender, EventArgs e)
         {
-            if (cboYear.SelectedText == "")
+            if (radioButton2.Checked)
             {
                 bindTeam();
             }
