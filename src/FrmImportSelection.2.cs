@@ -42,8 +42,11 @@ namespace Sysaza.Client.WinApp
                     // The stream is opened with FileMode.Open, which throws if the chosen file no
                     // longer exists. The XML must deserialize to clsDataAllXml, and every list
                     // used below must be present.
-                    FileStream fs = new FileStream(file, FileMode.Open);
-                    clsDataAllXml dsPersonalSelections = (clsDataAllXml)serializer.Deserialize(fs);
+                    clsDataAllXml dsPersonalSelections;
+                    using (FileStream fs = new FileStream(file, FileMode.Open))
+                    {
+                        dsPersonalSelections = (clsDataAllXml)serializer.Deserialize(fs);
+                    }
 
                     #region ลบข้อมูล registration ของลูกหนี้ออกก่อน ไม่ ect ข้อมูลติดเข้ามา
 
@@ -115,7 +118,7 @@ namespace Sysaza.Client.WinApp
                         // only works because SaveChanges runs before the next read, so the next
                         // Max sees the row just added. For example, with a maximum of 41 the next
                         // three rows get 42, 43 and 44.
-                        long Pmax = connection.PERSONALSELECTIONs.Max(xdata => xdata.ID);
+                        long Pmax = connection.PERSONALSELECTIONs.OrderByDescending(xdata => xdata.ID).Select(xdata => xdata.ID).FirstOrDefault();
                         long pid = 1;
                         if (Pmax > 0)
                         {
@@ -168,7 +171,8 @@ namespace Sysaza.Client.WinApp
 
                     foreach (SELECTION_BLACKLABEL itemBl in dsPersonalSelections.selectionBlackLabels)
                     {
-                        itemBl.ID = connection.SELECTION_BLACKLABELs.Max(xdata => xdata.ID) + 1;
+                        var BLmax = connection.SELECTION_BLACKLABELs.OrderByDescending(xdata => xdata.ID).Select(xdata => xdata.ID).FirstOrDefault();
+                        itemBl.ID = BLmax + 1;
                         connection.Add(itemBl);
                         connection.SaveChanges();
                     }
@@ -192,7 +196,7 @@ namespace Sysaza.Client.WinApp
 
                     foreach (SELECTION_NODISTRICT itemNd in dsPersonalSelections.selectionNoDistricts)
                     {
-                        itemNd.ID = connection.SELECTION_NODISTRICTs.Max(xdata => xdata.ID) + 1;
+                        itemNd.ID = connection.SELECTION_NODISTRICTs.OrderByDescending(xdata => xdata.ID).Select(xdata => xdata.ID).FirstOrDefault() + 1;
                         connection.Add(itemNd);
                         connection.SaveChanges();
                     }
@@ -232,7 +236,7 @@ namespace Sysaza.Client.WinApp
                     {
                         // A maximum of 0 is treated the same as an empty sequence: IDs start at 1
                         // in either case.
-                        long RLmax = connection.SELECTION_REDLABELs.Max(xdata => xdata.ID);
+                        long RLmax = connection.SELECTION_REDLABELs.OrderByDescending(xdata => xdata.ID).Select(xdata => xdata.ID).FirstOrDefault();
                         long idRl;
                         if (RLmax == 0)
                         {
@@ -279,7 +283,7 @@ namespace Sysaza.Client.WinApp
 
                     foreach (SELECTION_TEAM items in dsPersonalSelections.selectionTeams)
                     {
-                        long Tmax = connection.SELECTION_TEAMs.Max(xdata => xdata.ID);
+                        long Tmax = connection.SELECTION_TEAMs.OrderByDescending(xdata => xdata.ID).Select(xdata => xdata.ID).FirstOrDefault();
                         long idst = 1;
                         if (Tmax > 0)
                         {
@@ -321,7 +325,7 @@ namespace Sysaza.Client.WinApp
                     {
                         // The next IDX is the maximum plus one, read after each save, in the same
                         // way as the ID tables.
-                        long SDmax = connection.SELECTIONDATa.Max(xdata => xdata.IDX);
+                        long SDmax = connection.SELECTIONDATa.OrderByDescending(xdata => xdata.IDX).Select(xdata => xdata.IDX).FirstOrDefault();
                         long idsd = 1;
                         if (SDmax > 0)
                         {
@@ -358,7 +362,7 @@ namespace Sysaza.Client.WinApp
 
                     foreach (SELECTION_USER items in dsPersonalSelections.selectionUsers)
                     {
-                        long SUmax = connection.SELECTION_USERs.Max(xdata => xdata.ID);
+                        long SUmax = connection.SELECTION_USERs.OrderByDescending(xdata => xdata.ID).Select(xdata => xdata.ID).FirstOrDefault();
                         long idSU = 1;
                         if (SUmax > 0)
                         {
