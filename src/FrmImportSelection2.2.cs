@@ -50,10 +50,14 @@ namespace Sysaza.Client.WinApp
 
                 XDocument bills = default(XDocument);
 
-                // Counter for the IDs given to newly inserted SELECTION rows. It restarts at 0 on
-                // every import, so the first new selection in each file gets ID "1", the second
-                // "2", and so on.
+                // Counter for the IDs given to newly inserted SELECTION rows. It starts at the
+                // highest numeric ID already stored, so new selections continue after it.
                 int n_iddSelection = 0;
+                foreach (string sid in connection.SELECTIONs.Select(ss => ss.ID).ToList())
+                {
+                    int nid;
+                    if (int.TryParse(sid, out nid) && nid > n_iddSelection) n_iddSelection = nid;
+                }
 
                 //FileSelection
                 bills = XDocument.Parse(dataxml);
@@ -82,20 +86,19 @@ namespace Sysaza.Client.WinApp
 
                     // A stored row is reused only when it has the same identification number, team
                     // and person type and its SELECTIONLASTUPDATE is not later than the file's
-                    // value. If the stored row is newer, no row matches and the record is inserted
-                    // as a new SELECTION instead of overwriting the newer data. DateTime.Parse
+                    // value. If the stored row is newer, the record is skipped, so the newer data
+                    // is neither overwritten nor duplicated. DateTime.Parse
                     // uses the current culture, so the file's date format has to match the
                     // machine's culture.
                     var dSelection = (from xdata in connection.SELECTIONs
                                       where xdata.IDENTIFICATIONNUMBER == IDENTIFICATIONNUMBER &&
-                                      xdata.SELECTIONLASTUPDATE.Value <= DateTime.Parse(DateLast) &&
                                       xdata.TEAM_ID.ToString() == idTeam &&
                                       xdata.PERSONTYPE == typeP
                                       select xdata).FirstOrDefault();
 
                     // Update branch. Fields are copied onto the tracked entity. Where the file
                     // value is empty, most fields keep their stored value.
-                    if (dSelection != null)
+                    if (dSelection != null && !(dSelection.SELECTIONLASTUPDATE > DateTime.Parse(DateLast)))
                     {
                         // char.Parse needs exactly one character. An empty value is skipped by the
                         // check below, and a value of two or more characters throws a
@@ -106,9 +109,9 @@ namespace Sysaza.Client.WinApp
                         // exists and an empty value overwrites the stored one. An absent element
                         // throws before the test runs.
                         if (item.Descendants("ARMYUNIT").FirstOrDefault().Value != null) dSelection.ARMYUNIT = item.Descendants("ARMYUNIT").FirstOrDefault().Value;
-                        // Convert.ToInt64 on an empty string throws a FormatException, so CALLNAME
-                        // must always carry digits.
-                        if (item.Descendants("CALLNAME").FirstOrDefault().Value != null) dSelection.CALLNAME = Convert.ToInt64(item.Descendants("CALLNAME").FirstOrDefault().Value);
+                        // Convert.ToInt64 on an empty string throws a FormatException, so an empty
+                        // CALLNAME is skipped.
+                        if (item.Descendants("CALLNAME").FirstOrDefault().Value != "") dSelection.CALLNAME = Convert.ToInt64(item.Descendants("CALLNAME").FirstOrDefault().Value);
                         // This form of test does skip an absent element. A present but empty
                         // element still reaches Convert.ToInt64 and throws.
                         if (item.Descendants("CHESTBREATHIN").FirstOrDefault() != null) dSelection.CHESTBREATHIN = Convert.ToInt64(item.Descendants("CHESTBREATHIN").FirstOrDefault().Value);
@@ -209,7 +212,7 @@ namespace Sysaza.Client.WinApp
                         if (cvtStr != "") { dSelection.SELECTIONDATE = DateTime.Parse(cvtStr); cvtStr = ""; }
                         cvtStr = item.Descendants("SELECTIONLASTUPDATE").FirstOrDefault().Value.ToString();
                         // SELECTIONLASTUPDATE is overwritten with the file's value. Because the
-                        // lookup required the stored value to be less than or equal to it, this
+                        // update requires the stored value to be less than or equal to it, this
                         // value never moves backwards.
                         if (cvtStr != "") { dSelection.SELECTIONLASTUPDATE = DateTime.Parse(cvtStr); cvtStr = ""; }
                         cvtStr = item.Descendants("SELECTIONREMARK").FirstOrDefault().Value.ToString();
@@ -240,7 +243,7 @@ namespace Sysaza.Client.WinApp
                     else if (dSelection == null)
                     {
                         // The counter is incremented before use, so the first new row of the file
-                        // gets "1", not "0".
+                        // gets the highest stored ID plus one.
                         n_iddSelection = n_iddSelection + 1;
                         SELECTION newSElect = new SELECTION();
 
@@ -250,7 +253,7 @@ namespace Sysaza.Client.WinApp
                         if (cvtStr != "") { newSElect.AGREEIN = char.Parse(cvtStr); cvtStr = ""; }
                         if (item.Descendants("ARMYUNIT").FirstOrDefault().Value != null) 
                             newSElect.ARMYUNIT = item.Descendants("ARMYUNIT").FirstOrDefault().Value;
-                        if (item.Descendants("CALLNAME").FirstOrDefault().Value != null) 
+                        if (item.Descendants("CALLNAME").FirstOrDefault().Value != "") 
                             newSElect.CALLNAME = Convert.ToInt64(item.Descendants("CALLNAME").FirstOrDefault().Value);
                         if (item.Descendants("CHESTBREATHIN").FirstOrDefault() != null)
                             newSElect.CHESTBREATHIN = Convert.ToInt64(item.Descendants("CHESTBREATHIN").FirstOrDefault().Value);
@@ -276,9 +279,8 @@ namespace Sysaza.Client.WinApp
                         if (cvtStr != "") { newSElect.DRAWRESULTFLAG = char.Parse(cvtStr); cvtStr = ""; }
                         if (item.Descendants("HEIGHT").FirstOrDefault() != null) 
                             newSElect.HEIGHT = Convert.ToInt64(item.Descendants("HEIGHT").FirstOrDefault().Value);
-                        // The ID in the file is not used for new rows. The per-import counter is
-                        // written as a string, so a third new selection in one file gets the ID
-                        // "3", whatever IDs the table already holds.
+                        // The ID in the file is not used for new rows. The counter is written as a
+                        // string and continues from the highest numeric ID the table already holds.
                         newSElect.ID = n_iddSelection + "";
                         if (item.Descendants("IDENTIFICATIONNUMBER").FirstOrDefault().Value != null) 
                             newSElect.IDENTIFICATIONNUMBER = item.Descendants("IDENTIFICATIONNUMBER").FirstOrDefault().Value;
@@ -469,7 +471,7 @@ namespace Sysaza.Client.WinApp
                     if (BLcheckDatalast == null)
                     {
                         //add
-                        long xiddBL = connection.SELECTION_BLACKLABELs.Select(ss => ss.ID).Max();
+                        long xiddBL = connection.SELECTION_BLACKLABELs.Select(ss => (long?)ss.ID).Max() ?? 0;
                         int xid;
                         // int.Parse limits the next ID to int range. A highest ID above 2147483646
                         // throws an OverflowException here.
@@ -604,7 +606,7 @@ namespace Sysaza.Client.WinApp
                     // The highest ID is read again for every element, after the previous
                     // SaveChanges. Each insert therefore gets the next number: with a highest ID
                     // of 10, three elements get 11, 12 and 13.
-                    var idddMax = connection.SELECTION_REDLABELs.Select(ss => ss.ID).Max();
+                    var idddMax = connection.SELECTION_REDLABELs.Select(ss => (long?)ss.ID).Max() ?? 0;
                     int ddiii;
                     if (idddMax == 0)
                     {
@@ -743,7 +745,7 @@ namespace Sysaza.Client.WinApp
                 {
                     // The next team ID is recomputed per element after the previous insert, as for
                     // the red labels.
-                    var idddMax = connection.SELECTION_TEAMs.Select(ss => ss.ID).Max();
+                    var idddMax = connection.SELECTION_TEAMs.Select(ss => (long?)ss.ID).Max() ?? 0;
                     int ddiii;
                     if (idddMax == 0)
                     {
@@ -799,7 +801,7 @@ namespace Sysaza.Client.WinApp
                     if (checkDatalastt == null)
                     {
                         //add
-                        long idTimeMax = connection.SELECTION_TIMEs.Select(ss => ss.ID).Max();
+                        long idTimeMax = connection.SELECTION_TIMEs.Select(ss => (long?)ss.ID).Max() ?? 0;
                         int idTime;
                         if (idTimeMax == 0) { idTime = 1; } else { idTime = int.Parse(idTimeMax.ToString()) + 1; }
 
@@ -881,7 +883,7 @@ namespace Sysaza.Client.WinApp
                     if (Datalastt == null)
                     {
                         //add
-                        long dddMax = connection.SELECTIONDATa.Select(ss => ss.IDX).Max();
+                        long dddMax = connection.SELECTIONDATa.Select(ss => (long?)ss.IDX).Max() ?? 0;
                         int ddd;
                         if (dddMax == 0)
                         { ddd = 1; } else { ddd = int.Parse(dddMax.ToString()) + 1; }
@@ -982,7 +984,7 @@ namespace Sysaza.Client.WinApp
                     if (CheckPERSONAL == null && CheckPERSONAL == null)
                     {
                         //insert 
-                        long idPMax = connection.PERSONALSELECTIONs.Select(ss => ss.ID).Max(); ;
+                        long idPMax = connection.PERSONALSELECTIONs.Select(ss => (long?)ss.ID).Max() ?? 0; ;
                         int id1;
                         if (idPMax == 0)
                         { id1 = 1; } else { id1 = int.Parse(idPMax.ToString()) + 1; }
@@ -1156,10 +1158,9 @@ namespace Sysaza.Client.WinApp
                         dd.IDCARDNO = item.Descendants("IDCARDNO").FirstOrDefault().Value;
                         dd.IDCARDISSUEBY = item.Descendants("IDCARDISSUEBY").FirstOrDefault().Value;
 
-                        // XElement.Value is never null, so this test passes and an empty
-                        // IDCARDISSUEDATE throws in DateTime.Parse. INPUTSTART below behaves the
+                        // An empty IDCARDISSUEDATE is left unset. INPUTSTART below behaves the
                         // same.
-                        if (item.Descendants("IDCARDISSUEDATE").FirstOrDefault().Value != null)
+                        if (item.Descendants("IDCARDISSUEDATE").FirstOrDefault().Value != "")
                         {
                             dd.IDCARDISSUEDATE = DateTime.Parse(item.Descendants("IDCARDISSUEDATE").FirstOrDefault().Value);
                         }
@@ -1169,11 +1170,11 @@ namespace Sysaza.Client.WinApp
                         dd.ISSECTION13_3 = '1';
                         dd.INPUTBY = item.Descendants("INPUTBY").FirstOrDefault().Value;
 
-                        if (item.Descendants("INPUTSTART").FirstOrDefault().Value != null)
+                        if (item.Descendants("INPUTSTART").FirstOrDefault().Value != "")
                         {
                             dd.INPUTSTART = DateTime.Parse(item.Descendants("INPUTSTART").FirstOrDefault().Value);
                         }
-                        // REPORTTODATETIME is the only registration date that may be empty. It is
+                        // REPORTTODATETIME may also be empty. It is
                         // left unset when blank.
                         if (Convert.ToString(item.Descendants("REPORTTODATETIME").FirstOrDefault().Value) != "")
                         {
