@@ -315,8 +315,8 @@ namespace Sysaza.Client.WinApp.General
         /// <summary>
         /// Turns a code such as "EX-22-1" into its Thai wording: the two-letter prefix chooses the
         /// word, characters 3-4 give the section number and character 6 the sub-item. The fixed
-        /// Substring positions assume exactly that layout, so any value over two characters and
-        /// shorter than 7 throws.
+        /// Substring positions assume exactly that layout, so any value other than "DEATH" over
+        /// two characters and shorter than 7 throws.
         /// </summary>
         public static string checkEXCL(string EXCL)
         {
@@ -324,7 +324,7 @@ namespace Sysaza.Client.WinApp.General
             string mySubex;
             string result;
             // A two-character value carries only the prefix, so section and sub-item stay empty.
-            if (EXCL.Length == 2)
+            if (EXCL.Length == 2 || EXCL == "DEATH")
             {
                 mySub = EXCL;
                 mySubex = "";
@@ -361,9 +361,9 @@ namespace Sysaza.Client.WinApp.General
                 mySub = "เข้ากองประจำการ";
             }
             string stringEXCL;
-            // "DEATH" can never have mySub set to the stationed wording, so this branch is never
-            // taken and every value gets the section suffix appended.
-            if (EXCL == "DEATH" && mySub == "เข้ากองประจำการ")
+            // Death and stationed values take the wording alone; every other value gets the
+            // section suffix appended.
+            if (mySub == "ตาย" || mySub == "เข้ากองประจำการ")
             {
                 stringEXCL = mySub;
             }
@@ -2049,15 +2049,17 @@ namespace Sysaza.Client.WinApp.General
                     }
                     else if (ctrl.GetType() == typeof(System.Windows.Forms.Button))
                     {
-                        ctrl.Enabled = true;
+                        if (ctrl.Tag == null || ctrl.Tag.ToString() != "OFF")
+                            ctrl.Enabled = true;
                         
                     }
                     else if (ctrl.GetType() == typeof(RadButton))
                     {
-                        ctrl.Enabled = true;
+                        if (ctrl.Tag == null || ctrl.Tag.ToString() != "OFF")
+                            ctrl.Enabled = true;
                     }
                     // Tag "OFF" is the only way to keep a control disabled; it does not undo the
-                    // Enabled = true already set above for buttons and combo boxes.
+                    // Enabled = true already set above for combo boxes.
                     if (ctrl.Tag != null)
                     {
                         if (ctrl.Tag.ToString() != "OFF")
@@ -2106,8 +2108,8 @@ namespace Sysaza.Client.WinApp.General
                         SetGateways["GatewayCostMetric"] = new int[] { 1 };
 
                         // GetValue -> IPAddress , SubnetMask
-                        string[] IP = (string[])NewManagementBaseObject["IPAddress"];
-                        string[] SM = (string[])NewManagementBaseObject["SubnetMask"];
+                        string[] IP = (string[])CurrentManagementObject["IPAddress"];
+                        string[] SM = (string[])CurrentManagementObject["IPSubnet"];
                         Console.WriteLine("[BF] IP:" + IP[0].ToString() + ", SM:" + SM[0].ToString().ToString());
 
                         //  IP, Mask -> CurrentManagementObject
