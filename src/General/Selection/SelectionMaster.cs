@@ -53,7 +53,7 @@ namespace Sysaza.Client.WinApp.General.Selection
             cbo.DataSource = new System.Windows.Forms.BindingSource(di, null);
             cbo.DisplayMember = "Value";
             cbo.ValueMember = "Key";
-            cbo.SelectedIndex = 1;
+            cbo.SelectedIndex = 0;
         }
 
         public static void BindCboSalutation2(Telerik.WinControls.UI.RadComboBox cbo)
