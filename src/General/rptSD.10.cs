@@ -75,18 +75,18 @@ namespace Sysaza.Client.WinApp.General
                 }
 
                 // The addressee's title depends on the destination kind: "ผู้อำนวยการ" for a "เขต"
-                // and "นายอำเภอ" otherwise. nUser is the profile district in both branches.
+                // and "นายอำเภอ" otherwise. nUser is the record's district in both branches.
                 if (ng_dis.Substring(0, 3) != "เขต")
                 {
                     pp_people = "นายอำเภอ";
                     ng_dis = "อำเภอ " + ng_dis;
-                    nUser = Common.GetDistrict(Common.Profiles.DistrictId.ToString());
+                    nUser = Common.GetDistrict(item.Move.DISTRICT);
                 }
                 else
                 {
                     pp_people = "ผู้อำนวยการ";
 
-                    nUser = Common.GetDistrict(Common.Profiles.DistrictId.ToString());
+                    nUser = Common.GetDistrict(item.Move.DISTRICT);
                 }
                 var tell_Titem = new tellMoveOut2Entity();
                 // The old address fields are converted to Thai numerals here. The letter body
