@@ -45,7 +45,7 @@ namespace Sysaza.Client.WinApp.General
                 temp.SUBDISTRICT = Common.ArabicToThai(Common.GetSubDistrict(item.Move.SUBDISTRICT));
                 temp.CENSUSCITY = Common.ArabicToThai(Common.f_province(Common.GetProvince(item.Move.CITY)));
                 temp.CENSUSDISTRICT = Common.ArabicToThai(Common.f_Kat(Common.GetDistrict(item.Move.DISTRICT)));
-                temp.CENSUSHOMENO = Common.ArabicToThai(item.Move.NEWHOMENO);
+                temp.CENSUSHOMENO = Common.ArabicToThai(item.Move.HOMENO);
                 
                 
                 if (item.Move.MOO == null)
@@ -230,7 +230,7 @@ namespace Sysaza.Client.WinApp.General
                     user2 = g_dis2;
                 }
                 temp.locationMovein = user2;
-                temp.people = ("ผู้ว่าราชการจังหวัด" + (ng_dis2));
+                temp.people = ("ผู้ว่าราชการจังหวัด" + (Common.GetProvince(item.rgt.CITY)));
                 // The body of this notice is the text already stored in PK14 of the exceptional
                 // record, not text built here.
                 temp.pk = item.Move.PK14;
