@@ -210,11 +210,10 @@ namespace Sysaza.Client.WinApp.General
                     // Phone input is either one number or two joined by a comma. The split uses
                     // the comma position: 10 digits print as 2-4-4 (e.g. 0812345678 ->
                     // 08-1234-5678) and 9 digits as 1-4-4 (e.g. 021234567 -> 0-2123-4567).
-                    if (getPhone.Length > 10)
+                    if (getPhone.Length > 10 && (getPhone.IndexOf(",") == 10 || getPhone.IndexOf(",") == 9))
                     {
-                        // If the comma is at neither index 9 nor 10, cut1..cut3 are not reassigned
-                        // here and keep whatever they held from an earlier row, because they are
-                        // static fields shared across calls.
+                        // Only a comma at index 9 or 10 reaches here, so cut1..cut3 are always
+                        // reassigned for this phone.
                         a = getPhone.IndexOf(",");
                         if (a == 10)
                         {
@@ -232,9 +231,8 @@ namespace Sysaza.Client.WinApp.General
                         }
 
 
-                        // The second number is everything after the comma. Any length other than
-                        // 10 takes the 1-4-4 branch, so it must have at least 9 characters or
-                        // Substring throws.
+                        // The second number is everything after the comma. Any other length of at
+                        // least 9 takes the 1-4-4 branch; a shorter one is printed as stored.
                         getN2 = getPhone.Substring(a + 1);
                         if (Convert.ToInt32(getN2.Length) == 10)
                         {
@@ -242,19 +240,18 @@ namespace Sysaza.Client.WinApp.General
                             cut22 = getN2.Substring(2, 4);
                             cut23 = getN2.Substring(6, 4);
                         }
-                        else
+                        else if (getN2.Length >= 9)
                         {
                             cut12 = getN2.Substring(0, 1);
                             cut22 = getN2.Substring(1, 4);
                             cut23 = getN2.Substring(5, 4);
                         }
-                        number = cut1 + "-" + cut2 + "-" + cut3 + "," + cut12 + "-" + cut22 + "-" + cut23;
+                        number = cut1 + "-" + cut2 + "-" + cut3 + "," + (getN2.Length >= 9 ? cut12 + "-" + cut22 + "-" + cut23 : getN2);
                     }
-                    else if (getPhone.Length <= 10)
+                    else
                     {
-                        // For a single number, lengths other than 9 or 10 skip both branches, and
-                        // the output is built from the cut fields left over from the previous
-                        // phone.
+                        // For a single number, or one that cannot be split at the comma, lengths
+                        // other than 9 or 10 skip both branches and are printed as stored.
                         a = getPhone.Length;
                         if (a == 10)
                         {
@@ -270,7 +267,7 @@ namespace Sysaza.Client.WinApp.General
                             cut3 = getPhone.Substring(5, 4);
                         }
 
-                        number = cut1 + "-" + cut2 + "-" + cut3;
+                        number = (a == 10 || a == 9) ? cut1 + "-" + cut2 + "-" + cut3 : getPhone;
                     }
                 }
 
