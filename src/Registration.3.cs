@@ -17,7 +17,7 @@ namespace Sysaza.Client.WinApp
     /// This file has been created automatically.
     /// </remarks>
 	[global::Telerik.OpenAccess.Persistent(IsAutoCreating=false)]
-	public class REGISTRATION
+	public partial class REGISTRATION
 	{
 
 		/// <summary>
