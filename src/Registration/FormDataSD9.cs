@@ -53,8 +53,9 @@ namespace Sysaza.Client.WinApp.Registration
                 Sysaza.Client.WinApp.Registration.ReportEntity.rptSD2Entity dataObject 
                     = new Sysaza.Client.WinApp.Registration.ReportEntity.rptSD2Entity();
 
-                // Throws if NOSD9 is null, because its string is then empty and cannot be parsed.
-                dataObject.NO16 = Int32.Parse(iii.sd1.NOSD9.ToString());
+                // A null NOSD9 leaves NO16 at its default value.
+                if (iii.sd1.NOSD9 != null)
+                    dataObject.NO16 = Int32.Parse(iii.sd1.NOSD9.ToString());
 
                 dataObject.homeNo_first_str = " " + iii.sd44.CENSUSHOMENO + "\n";
                 dataObject.CurrentHomeNo = "";
@@ -96,10 +97,11 @@ namespace Sysaza.Client.WinApp.Registration
                 dataObject.Moo = iii.sd44.CENSUSMOO;
                 dataObject.Road = Common.GetRoad(iii.sd44.CENSUSROAD);
 
-                // Convert.ToInt32 throws on a non-numeric CENSUSMOO, so a "-" value fails here
-                // before the check below.
-                dataObject.MooNow = Convert.ToInt32(iii.sd44.CENSUSMOO);
-                dataObject.mooNum = Convert.ToInt32(iii.sd44.CENSUSMOO);
+                // A non-numeric CENSUSMOO, such as "" or "-", is read as 0.
+                int mooValue;
+                Int32.TryParse(iii.sd44.CENSUSMOO, out mooValue);
+                dataObject.MooNow = mooValue;
+                dataObject.mooNum = mooValue;
                 // Zero is replaced by 65530 in MooNow, while mooNum keeps the 0.
                 if (dataObject.MooNow == 0)
                     dataObject.MooNow = 65530;
