@@ -40,6 +40,10 @@ namespace Sysaza.Client.WinApp.Registration
 
         void grdListMoveIn_CellDoubleClick(object sender, GridViewCellEventArgs e)
         {
+            if (e.Row == null || e.Row.Cells[0].Value == null)
+            {
+                return;
+            }
             // Column 0 holds the ID after Common.format_id, so it goes through
             // Common.backIdPadding before being passed on.
             idCardNo = Sysaza.Client.WinApp.General.Common.backIdPadding(e.Row.Cells[0].Value.ToString());
