@@ -340,8 +340,14 @@ namespace Sysaza.Client.WinApp.Registration
                 frmopen.Close();
                 frmopen.Dispose();
             }
+            if (popsd9 != null)
+            {
+                popsd9.Close();
+                popsd9.Dispose();
+            }
             frmo = null;
             frmopen = null;
+            popsd9 = null;
 
             pgViewMain.SelectedPage = PageGeneral;
         }
