@@ -91,7 +91,7 @@ namespace Sysaza.Client.WinApp.Registration
                 txtBirthCerIssuedPlace_ = reg.BIRTHCERTLOCATION;
                 txtPaperIDNO_ = reg.IDCARDNO;
                 dtpIssuedDate_ = reg.IDCARDISSUEDATE.ToString();
-                txtPaperIssuedPlace_ = reg.IDCARDISSUEBY.ToString();
+                txtPaperIssuedPlace_ = reg.IDCARDISSUEBY;
 
                 txtRegistrationNo_ = reg.CENSUSHOMENO;
                 txtRegistrationMoo_ = reg.CENSUSMOO;
@@ -268,15 +268,21 @@ namespace Sysaza.Client.WinApp.Registration
                 SD1cboScar.Text = Common.GetScar2(reg2.FLAW);
 
                 SD1cboOccupation.Text = Common.GETOccupation(reg2.OCCUPATION);
-                // In the roster branch the nationality codes are parsed without a null check,
-                // unlike the registration branch above.
-                Common.bindCombobox.fatherNationality = (long?)int.Parse(reg2.FATHERNATIONALITY);
-                cboFatherNationSd44.SelectedValue = Common.bindCombobox.fatherNationality;
+                // As in the registration branch above, an empty nationality code leaves the
+                // combo box as it is.
+                if (!string.IsNullOrEmpty(reg2.FATHERNATIONALITY))
+                {
+                    Common.bindCombobox.fatherNationality = (long?)int.Parse(reg2.FATHERNATIONALITY);
+                    cboFatherNationSd44.SelectedValue = Common.bindCombobox.fatherNationality;
+                    radTextBox1.Text = Common.GetNation(cboFatherNationSd44.SelectedValue.ToString());
+                }
 
-                Common.bindCombobox.motherNationality = (long ?)int.Parse(reg2.MATHERNATIONALTITY);
-                cboMotherNationSd44.SelectedValue = Common.bindCombobox.motherNationality;
-                radTextBox1.Text = Common.GetNation(cboFatherNationSd44.SelectedValue.ToString());
-                radTextBox2.Text = Common.GetNation(cboMotherNationSd44.SelectedValue.ToString());
+                if (!string.IsNullOrEmpty(reg2.MATHERNATIONALTITY))
+                {
+                    Common.bindCombobox.motherNationality = (long ?)int.Parse(reg2.MATHERNATIONALTITY);
+                    cboMotherNationSd44.SelectedValue = Common.bindCombobox.motherNationality;
+                    radTextBox2.Text = Common.GetNation(cboMotherNationSd44.SelectedValue.ToString());
+                }
                 SD1txtPhone.Text = reg2.PHONENUMBER;
                 SD1cboReligious.SelectedValue = (long)int.Parse(reg2.RELIGIOUS);
                 SD1cboGraduation.Text = Common.GetGraduate2(reg2.EDUCATION);
