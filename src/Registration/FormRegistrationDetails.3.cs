@@ -21,8 +21,9 @@ namespace Sysaza.Client.WinApp.Registration
                 int age = thisYear - birthYear;
                 txtAge.Text = age.ToString();
                 // chkzodiac is set to "over" only when the birth month is 4 or later and the day
-                // is 16 or later. It is a field, so a value set here carries into later calls. It
-                // is passed to GetThaiYear together with the birth year.
+                // is 16 or later. It is a field, so it is cleared first on every call. It is
+                // passed to GetThaiYear together with the birth year.
+                chkzodiac = "";
                 if (dtBirthSd44.Value.Month >= 4)
                 {
                     if (dtBirthSd44.Value.Day >= 16)
