@@ -16,6 +16,7 @@ namespace Sysaza.Client.WinApp.Registration
         {
             bool isValid = true;
             string msg = "";          
+            int age;
 
             if (!txtPidSd44.MaskFull)
             {
@@ -32,7 +33,7 @@ namespace Sysaza.Client.WinApp.Registration
                 isValid = false;
                 msg = "กรุณากรอกนามสกุลผู้แสดงตน";
             }
-            else if (this.txtAge.Text == "" && this.txtZodiac.Text == "")
+            else if (!int.TryParse(this.txtAge.Text, out age))
             {
                 isValid = false;
                 msg = "กรุณาเลือกวันเดือนปีเกิด";
@@ -102,12 +103,12 @@ namespace Sysaza.Client.WinApp.Registration
                 isValid = false;
                 msg = "กรุณาเลือกจังหวัด";
             }
-            else if (int.Parse(this.txtAge.Text) > 0 && int.Parse(this.txtAge.Text) <= 16)
+            else if (age > 0 && age <= 16)
             {
                 isValid = false;
                 msg = "อายุยังไม่ถึงกำหนดลงบัญชี";
             }
-            else if (int.Parse(this.txtAge.Text) > 46)
+            else if (age > 46)
             {
                 isValid = false;
                 msg = "อายุเกินกำหนดลงบัญชี";
