@@ -56,8 +56,8 @@ namespace Sysaza.Client.WinApp.Registration
                 txtTitleSd44.Text, txtFNameSd44.Text, txtLNameSd44.Text,
                 txtFatherFNameSd44.Text, txtFatherLNameSd44.Text,
                 txtMotherFNameSd44.Text, txtMotherLNameSd44.Text, 
-                dtBirthSd44.Value,cboFatherTitleSd44.SelectedValue.ToString(),
-                cboMotherTitleSd44.SelectedValue.ToString(),
+                dtBirthSd44.Value,Convert.ToString(cboFatherTitleSd44.SelectedValue),
+                Convert.ToString(cboMotherTitleSd44.SelectedValue),
                 dtRegister.Value);
         }
 
