@@ -12,6 +12,7 @@ namespace Sysaza.Client.WinApp.Registration
             REGISTRATION student;
                 student = connection.REGISTRATIONs.Where(sta => sta.IDENTIFICATIONNUMBER == id_CardNumber).FirstOrDefault();
                 PageSD1.Enabled = true;
+                if (student == null) return;
                 if (student.REPFIRSTNAME != null && student.REPLASTNAME != null) //ผู้แจ้ง /แม่ ไม่ใช่ บิดา
                 {
                     loadPrintSD44_2();
