@@ -61,12 +61,12 @@ namespace Sysaza.Client.WinApp.Registration
                 rptSD2Entity rptSD = new rptSD2Entity();
 
                 int d18;
-                d18 = Convert.ToInt32(DateTime.Now.ToString("yyyy")) - 17;
+                d18 = Convert.ToInt32(datee) - 17;
 
-                // Keeps only people born in the current calendar year minus 17, so they turn
-                // eighteen next year; e.g. run in 2024, d18 is 2007. This test uses the clock, not
-                // the report year in datee.
-                if (Convert.ToInt32(sd1.sd44.BIRTHDATE.Value.ToString("yyyy")) == d18)
+                // Keeps only people born in the report year in datee (A.D., as in the query above)
+                // minus 17, so they turn eighteen the year after; e.g. for report year 2024, d18
+                // is 2007, compared with the A.D. birth year. Rows without a birth date are skipped.
+                if (sd1.sd44.BIRTHDATE.HasValue && sd1.sd44.BIRTHDATE.Value.Year == d18)
                 {
                     j = 0;
                     // A house number may be "12" or "12/3"; the part before the last slash becomes
@@ -150,11 +150,13 @@ namespace Sysaza.Client.WinApp.Registration
                     rptSD.Moo = sd1.sd44.CENSUSMOO;
                     rptSD.Road = Common.GetRoad(sd1.sd44.CENSUSROAD);
 
-                    rptSD.MooNow = Convert.ToInt32(sd1.sd44.CENSUSMOO);
-                    rptSD.mooNum = Convert.ToInt32(sd1.sd44.CENSUSMOO);
+                    int mooVal;
+                    int.TryParse(sd1.sd44.CENSUSMOO, out mooVal);
+                    rptSD.MooNow = mooVal;
+                    rptSD.mooNum = mooVal;
                     // A zero moo is raised to 65530 in MooNow, but the sort uses mooNum, which
-                    // stays 0. A moo that is not a whole number makes Convert.ToInt32 throw before
-                    // this check.
+                    // stays 0. A moo that is not a whole number, such as empty or a dash, counts
+                    // as 0.
                     if (rptSD.MooNow == 0)
                     {
                         rptSD.MooNow = 65530;
