@@ -27,13 +27,14 @@ namespace Sysaza.Client.WinApp.Registration
             var rptsd = connection.REGISTRATIONs.Where(rpt => rpt.IDENTIFICATIONNUMBER == idcard_).Select(rpt => new { rpt }).FirstOrDefault();
            
 
-            // With no registration the list stays empty, and the report below still opens with no
+            // The steps below read CREATEDATE from this row, so a mark for this selection year
+            // and birth year is expected.
+            var mark = connection.MARKs.Where(rpt => rpt.IDENTIFICATION == idcard_ && rpt.SELECTIONYEAR == sselect && rpt.BIRTHYEAR == radComboBox2.Text).FirstOrDefault();
+
+            // With no registration or no such mark the list stays empty, and the report below still opens with no
             // rows.
-            if(rptsd != null)
+            if(rptsd != null && mark != null)
             {
-                // The steps below read CREATEDATE from this row, so a mark for this selection year
-                // and birth year is expected.
-                var mark = connection.MARKs.Where(rpt => rpt.IDENTIFICATION == idcard_ && rpt.SELECTIONYEAR == sselect && rpt.BIRTHYEAR == radComboBox2.Text).FirstOrDefault();
                 rptSD35Entity rSD35Entity = new rptSD35Entity();
 
                 //#### ว่าการ หรือ ที่ทำการ
@@ -54,13 +55,13 @@ namespace Sysaza.Client.WinApp.Registration
                 DateTime? birthDate = rptsd.rpt.BIRTHDATE;
                 int birthY = birthDate.Value.Year;
 
-                // This takes any mark for the ID, with no year filter, so the number can come from
-                // a different mark than the one above.
+                // This takes the mark for the ID in the same selection year and birth year as the
+                // one above.
                 var sd35 = (from sd35_ in connection.MARKs 
                            join regis in connection.REGISTRATIONs
                            on sd35_.IDENTIFICATION equals regis.IDENTIFICATIONNUMBER 
                           
-                            where sd35_.IDENTIFICATION == rptsd.rpt.IDENTIFICATIONNUMBER 
+                            where sd35_.IDENTIFICATION == rptsd.rpt.IDENTIFICATIONNUMBER && sd35_.SELECTIONYEAR == sselect && sd35_.BIRTHYEAR == radComboBox2.Text
                             
                             select sd35_).FirstOrDefault();
 
@@ -114,18 +115,20 @@ namespace Sysaza.Client.WinApp.Registration
                 rSD35Entity.shortYearMark = Common.ArabicToThai(mark.CREATEDATE.Value.ToString("yy"));
                 rSD35Entity.YearMark = Common.ArabicToThai(mark.CREATEDATE.Value.ToString("yy"));
 
-                // This takes the first team for the subdistrict with no year filter, so it can
-                // differ from the team used for Place. If there is no team, the day is 0.
+                // This takes the team for the subdistrict in the same year as the team used for
+                // Place. If there is no team, the day is 0.
                 rSD35Entity.selectionDay =  Common.ArabicToThai((from bd in connection.SELECTION_TEAMs
-                                            where bd.SUBDISTRICT_ID.ToString() == rptsd.rpt.CENSUSSUBDISTRICT
+                                            where bd.SUBDISTRICT_ID.ToString() == rptsd.rpt.CENSUSSUBDISTRICT &&
+                                            bd.SELECTIONYEAR.Value.Year == rptsd.rpt.BIRTHDATE.Value.Year + 21
                                             select bd.SELECTIONYEAR.Value.Day).FirstOrDefault().ToString());
 
                 var bdd = (from bd in connection.SELECTION_TEAMs
-                           where bd.SUBDISTRICT_ID.ToString() == rptsd.rpt.CENSUSSUBDISTRICT
+                           where bd.SUBDISTRICT_ID.ToString() == rptsd.rpt.CENSUSSUBDISTRICT &&
+                           bd.SELECTIONYEAR.Value.Year == rptsd.rpt.BIRTHDATE.Value.Year + 21
                            select bd).FirstOrDefault();
 
-                rSD35Entity.selectionMonth = (bdd.SELECTIONYEAR.Value.ToString("MMMM"));
-                rSD35Entity.selectionYear = (bdd.SELECTIONYEAR.Value.ToString("yyyy"));
+                rSD35Entity.selectionMonth = bdd != null ? (bdd.SELECTIONYEAR.Value.ToString("MMMM")) : null;
+                rSD35Entity.selectionYear = bdd != null ? (bdd.SELECTIONYEAR.Value.ToString("yyyy")) : null;
 
                 // censusRode starts unset. Each present part is added with a leading space in the
                 // order road, trok, soi, moo.
