@@ -115,7 +115,7 @@ namespace Sysaza.Client.WinApp.Registration
                         , (sd35_, regis) => new { sd35_, regis }).Where(z => z.sd35_.IDENTIFICATION == res.rptsd.rpt.IDENTIFICATIONNUMBER && 
                         z.sd35_.SELECTIONYEAR == year_selection.ToString()).Select(s => s.sd35_).FirstOrDefault();
 
-                    rptsd35entity.sd35no = Common.ArabicToThai(_sd35.NOSD35.ToString());
+                    rptsd35entity.sd35no = _sd35 != null ? Common.ArabicToThai(_sd35.NOSD35.ToString()) : "";
                     // Age counts calendar years only and ignores month and day. For example, 2024
                     // minus 2003 gives 21 whether or not the birthday has passed.
                     rptsd35entity.Age = Common.ArabicToThai((dtCreateSd35.Value.Year - borthyear).ToString());
@@ -145,21 +145,23 @@ namespace Sysaza.Client.WinApp.Registration
 
                     long subdis = Int64.Parse(res.rptsd.rpt.CENSUSSUBDISTRICT);
 
-                    // The place comes from the team whose selection year is the birth year plus
-                    // 21, not from the chosen year. For example, someone born in 2003 is matched
-                    // to a 2024 team.
+                    // The place comes from the team whose selection year is the chosen year,
+                    // the same year used for the selection date.
                     rptsd35entity.Place = connection.SELECTIONDATa.Join(connection.SELECTION_TEAMs, bd => bd.TEAM_ID, xx => xx.IDTEAMSELECTION, (bd, xx) => new { bd, xx })
-                        .Where(z=>z.xx.SUBDISTRICT_ID==subdis && z.xx.SELECTIONYEAR.Value.Year==(res.rptsd.rpt.BIRTHDATE.Value.Year + 21)).Select(s => s.bd.PLACE).FirstOrDefault();
+                        .Where(z=>z.xx.SUBDISTRICT_ID==subdis && z.xx.SELECTIONYEAR.Value.Year==year_selection).Select(s => s.bd.PLACE).FirstOrDefault();
                     rptsd35entity.shortYearMark = Common.ArabicToThai(dtCreateSd35.Value.ToString("yy"));
                     rptsd35entity.YearMark = Common.ArabicToThai(dtCreateSd35.Value.ToString("yy"));
 
 
                     // The selection date uses the chosen year and matches the sub-district by
-                    // comparing it as text against the registration's code.
-                    SELECTION_TEAM DateCheckList = connection.SELECTION_TEAMs.Where(bd => bd.SUBDISTRICT_ID.ToString() == res.rptsd.rpt.CENSUSSUBDISTRICT && bd.SELECTIONYEAR.Value.Year == year_selection).FirstOrDefault();
-                    rptsd35entity.selectionDay = Common.ArabicToThai( DateCheckList.SELECTIONYEAR.Value.Day.ToString());
-                    rptsd35entity.selectionMonth = DateCheckList.SELECTIONYEAR.Value.ToString("MMMM");
-                    rptsd35entity.selectionYear = Common.ArabicToThai(DateCheckList.SELECTIONYEAR.Value.ToString("yyyy"));
+                    // comparing it as a number against the registration's parsed code.
+                    SELECTION_TEAM DateCheckList = connection.SELECTION_TEAMs.Where(bd => bd.SUBDISTRICT_ID == subdis && bd.SELECTIONYEAR.Value.Year == year_selection).FirstOrDefault();
+                    if (DateCheckList != null)
+                    {
+                        rptsd35entity.selectionDay = Common.ArabicToThai( DateCheckList.SELECTIONYEAR.Value.Day.ToString());
+                        rptsd35entity.selectionMonth = DateCheckList.SELECTIONYEAR.Value.ToString("MMMM");
+                        rptsd35entity.selectionYear = Common.ArabicToThai(DateCheckList.SELECTIONYEAR.Value.ToString("yyyy"));
+                    }
 
 
                     // Address parts are appended in the order road, trok, soi, moo, each with a
