@@ -61,6 +61,13 @@ namespace Sysaza.Client.WinApp.Registration
                     e.RowElement.BackColor = System.Drawing.Color.GreenYellow;
 
                 }
+                else
+                {
+                    e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
+                    e.RowElement.ResetValue(LightVisualElement.ForeColorProperty, ValueResetFlags.Local);
+                    e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
+                    e.RowElement.ResetValue(LightVisualElement.BackColorProperty, ValueResetFlags.Local);
+                }
             } 
         }
 

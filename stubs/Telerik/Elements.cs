@@ -12,6 +12,14 @@ namespace Telerik.WinControls
     public enum ElementVisibility { Visible, Hidden, Collapsed }
     public enum ToggleState { Off, On, Indeterminate }
     public enum RadAutoSizeMode { Auto, WrapAroundChildren, FitToAvailableSize, WrapAround }
+    public enum ValueResetFlags { Local }
+
+    /// <summary>Names a property of an element, for ResetValue.</summary>
+    public class RadProperty
+    {
+        public RadProperty(string name) { Name = name; }
+        public string Name { get; private set; }
+    }
 
     public class RadElement
     {
@@ -49,6 +57,12 @@ namespace Telerik.WinControls
         public virtual Font Font { get { return font; } set { font = value; if (View != null && value != null) View.Font = value; } }
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
+        /// <summary>Sets the named property back to its default value.</summary>
+        public void ResetValue(RadProperty property, ValueResetFlags flags)
+        {
+            var info = GetType().GetProperty(property.Name);
+            info.SetValue(this, info.PropertyType.IsValueType ? Activator.CreateInstance(info.PropertyType) : null);
+        }
     }
 
     public class RootRadElement : RadItem

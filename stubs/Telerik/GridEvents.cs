@@ -59,6 +59,15 @@ namespace Telerik.WinControls.UI
 
     public class GridViewBindingCompleteEventArgs : EventArgs { }
 
+    /// <summary>Names the properties that a row or cell element may have set, for ResetValue.</summary>
+    public class LightVisualElement : VisualElement
+    {
+        public static readonly RadProperty DrawFillProperty = new RadProperty("DrawFill");
+        public static readonly RadProperty ForeColorProperty = new RadProperty("ForeColor");
+        public static readonly RadProperty NumberOfColorsProperty = new RadProperty("NumberOfColors");
+        public static readonly RadProperty BackColorProperty = new RadProperty("BackColor");
+    }
+
     public class GridRowElement : VisualElement
     {
         public GridRowElement(GridViewRowInfo rowInfo) { RowInfo = rowInfo; }
