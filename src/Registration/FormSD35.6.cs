@@ -33,7 +33,14 @@ namespace Sysaza.Client.WinApp.Registration
                 {
                     if (cboAmphur.Text != "" && cboProvince.Text != "")
                     {
-                        prindSD16HaveAmphor2();
+                        if (cboTypeAcc.SelectedValue.ToString() == "5")
+                        {
+                            prindSD16HaveAmphor2Type5();
+                        }
+                        else
+                        {
+                            prindSD16HaveAmphor2();
+                        }
                     }
                 }
             }
