@@ -40,6 +40,11 @@ namespace Sysaza.Client.WinApp.Registration
             {
                 Dialogs.Error("กรุณาเลือกรายการ", "ผิดพลาด"); boolper = "false"; return;
             }
+            if (connection.SELECTIONDATa.Where(yy => yy.DATETIME.Value.Date.Year == dateTimePicker4.Value.Date.Year + 1).FirstOrDefault() == null)
+            {
+                Dialogs.Error("ไม่มีข้อมูลวันตรวจเลือกของปี " + (int.Parse(dateTimePicker4.Value.ToString("yyyy")) + 1), "แจ้งเตือน");
+                return;
+            }
             for (int i = 0; i <= radGridView3.Rows.Count - 1; i++)
             {
                 if (Convert.ToBoolean(radGridView3.Rows[i].Cells[0].Value) == true)
@@ -52,9 +57,9 @@ namespace Sysaza.Client.WinApp.Registration
                                      where data.IDENTIFICATION == idno
                                      select data).FirstOrDefault();
 
-                    // The print status is saved one row at a time, before any notice is built. If
-                    // a later step returns early, for example on a missing selection date, these
-                    // rows stay marked as printed without a report being shown.
+                    // The print status is saved one row at a time, before any notice is built. The
+                    // selection date for the following year is checked before this loop, so a
+                    // missing date leaves no row marked as printed.
                     if (basicData != null)
                     {
                         basicData.STATUSPRINT = "print"; connection.Add(basicData);
