@@ -38,9 +38,14 @@ namespace Sysaza.Client.WinApp.Registration
                 Dialogs.Error("กรุณาเลือกรายการ", "ผิดพลาด");
                 return;
             }
+            if (connection.SELECTIONDATa.Where(yy => yy.DATETIME.Value.Date == dateTimePicker4.Value.Date).FirstOrDefault() == null)
+            {
+                Dialogs.Error("ไม่มีข้อมูลวันตรวจเลือกของปี " + dateTimePicker4.Value.ToString("yyyy"), "แจ้งเตือน");
+                return;
+            }
            
-            // Each ticked row is saved as printed here, before any report data is built. The later
-            // return on a missing selection day does not undo these saves.
+            // Each ticked row is saved as printed here, before any report data is built. The
+            // selection day is checked above, so a missing one leaves no row saved as printed.
             for (int i = 0; i <= radGridView3.Rows.Count - 1; i++)
             {
                 if (Convert.ToBoolean(radGridView3.Rows[i].Cells[0].Value) == true)
