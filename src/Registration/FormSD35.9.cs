@@ -77,10 +77,9 @@ namespace Sysaza.Client.WinApp.Registration
                         }
                     }
 
-                    // The day comes from the first team of the subdistrict in any year. The month
-                    // and year come from the team whose selection year is birth year plus 21, so a
-                    // person born in 2000 matches 2021.
-                    label12.Text = Common.checkDateday(connection.SELECTION_TEAMs.Where(bd => bd.SUBDISTRICT_ID.ToString() == selectID.selectID.sID.CENSUSSUBDISTRICT).Select(bd => bd.SELECTIONYEAR.Value).FirstOrDefault().ToString("dd")) + " " + connection.SELECTION_TEAMs.Where(bd => bd.SUBDISTRICT_ID.ToString() == selectID.selectID.sID.CENSUSSUBDISTRICT && bd.SELECTIONYEAR.Value.Year == selectID.selectID.sID.BIRTHDATE.Value.Year + 21).Select(bd => bd.SELECTIONYEAR.Value).FirstOrDefault().ToString("MMMM yyyy");
+                    // The day, month and year come from the team whose selection year is birth
+                    // year plus 21, so a person born in 2000 matches 2021.
+                    label12.Text = Common.checkDateday(connection.SELECTION_TEAMs.Where(bd => bd.SUBDISTRICT_ID.ToString() == selectID.selectID.sID.CENSUSSUBDISTRICT && bd.SELECTIONYEAR.Value.Year == selectID.selectID.sID.BIRTHDATE.Value.Year + 21).Select(bd => bd.SELECTIONYEAR.Value).FirstOrDefault().ToString("dd")) + " " + connection.SELECTION_TEAMs.Where(bd => bd.SUBDISTRICT_ID.ToString() == selectID.selectID.sID.CENSUSSUBDISTRICT && bd.SELECTIONYEAR.Value.Year == selectID.selectID.sID.BIRTHDATE.Value.Year + 21).Select(bd => bd.SELECTIONYEAR.Value).FirstOrDefault().ToString("MMMM yyyy");
                     label30.Text = Common.GetProvince(selectID.selectID.sID.CENSUSCITY);
 
                     // Place of that same team (birth year plus 21), reached through SELECTIONDATa
