@@ -151,7 +151,7 @@ namespace Sysaza.Client.WinApp.Registration
 
                     if (Convert.ToBoolean(radGridView1.Rows[i].Cells[0].Value) == true)
                     {
-                        long maxBasicData = (from basicData in connection.MARKs select basicData.ID).Max();
+                        long maxBasicData = (from basicData in connection.MARKs select (long?)basicData.ID).Max() ?? 0;
                         sidx_ = (int.Parse(maxBasicData.ToString()) + 1).ToString();
                         string idno = radGridView1.Rows[i].Cells[2].Value.ToString();
                         var basicData1 = (from basicData in connection.MARKs where basicData.IDENTIFICATION == idno && basicData.SELECTIONYEAR == year_selection.ToString() select basicData).FirstOrDefault();
@@ -167,7 +167,7 @@ namespace Sysaza.Client.WinApp.Registration
                             mstr.IDENTIFICATION = radGridView1.Rows[i].Cells[2].Value.ToString();
                             mstr.CREATEDATE = DateTime.Now;
                             MyConnection connection2 = new MyConnection();
-                            var maxNOSD35 = (from mData in connection2.MARKs where mData.SELECTIONYEAR == year_selection.ToString() && mData.DISTRICT == getDis select mData.NOSD35).Max();
+                            var maxNOSD35 = (from mData in connection2.MARKs where mData.SELECTIONYEAR == year_selection.ToString() && mData.DISTRICT == getDis select (int?)mData.NOSD35).Max() ?? 0;
                             if (maxNOSD35 == 0)
                             {
                                 mNO_ = "1";
