@@ -301,9 +301,14 @@ namespace Sysaza.Client.WinApp.Registration
 
             if (MarkUp != null)
             {
-                // lblTime.Text must hold a parsable time, or DateTime.Parse throws before anything
+                // lblTime.Text must hold a parsable time, or the handler returns before anything
                 // is saved.
-                TimeSpan tmp = DateTime.Now - DateTime.Parse(lblTime.Text);
+                DateTime timeStart;
+                if (!DateTime.TryParse(lblTime.Text, out timeStart))
+                {
+                    return;
+                }
+                TimeSpan tmp = DateTime.Now - timeStart;
 
 
 
