@@ -532,10 +532,10 @@ namespace Sysaza.Client.WinApp.Registration
                             return;
                         }
                         // Road is the second sort key. The first matching branch wins: this one
-                        // tests MOO and stores CENSUSMOO, ahead of soi, trok and road name. When
+                        // tests and stores CENSUSMOO, ahead of soi, trok and road name. When
                         // none match, Road stays null, and null sorts before any text in the
                         // OrderBy below.
-                        if (!string.IsNullOrEmpty(i.sd44.MOO))
+                        if (!string.IsNullOrEmpty(i.sd44.CENSUSMOO))
                         {
                             u.Road = i.sd44.CENSUSMOO;
                         }
