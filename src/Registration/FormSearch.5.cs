@@ -84,7 +84,7 @@ namespace Sysaza.Client.WinApp.Registration
                 if (!string.IsNullOrEmpty(txtLastName.Text))
                     rr = rr.Where(f => f.xx.LASTNAME.Contains(txtLastName.Text));
                 // The check is on the province text, but the filter compares SelectedValue.
-                if (!string.IsNullOrEmpty(cboProvince.Text))
+                if (!string.IsNullOrEmpty(cboProvince.Text) && cboProvince.SelectedValue != null)
                     rr = rr.Where(f => f.xx.CENSUSCITY == cboProvince.SelectedValue.ToString());
                 // Index 0 is skipped, so the first entry of the district and subdistrict lists
                 // applies no filter.
@@ -176,7 +176,7 @@ namespace Sysaza.Client.WinApp.Registration
                 #endregion
 
                 #region province
-                if (!string.IsNullOrEmpty(cboProvince.Text))
+                if (!string.IsNullOrEmpty(cboProvince.Text) && cboProvince.SelectedValue != null)
                     wsssx = wsssx.Where(f => f.xx.CENSUSCITY == cboProvince.SelectedValue.ToString());
                 #endregion
 
@@ -272,7 +272,7 @@ namespace Sysaza.Client.WinApp.Registration
                     wss = wss.Where(f => f.xx.FIRSTNAME.Contains(txtName.Text));
                 if (!string.IsNullOrEmpty(txtLastName.Text))
                     wss = wss.Where(f => f.xx.LASTNAME.Contains(txtLastName.Text));
-                if (!string.IsNullOrEmpty(cboProvince.Text))
+                if (!string.IsNullOrEmpty(cboProvince.Text) && cboProvince.SelectedValue != null)
                     wss = wss.Where(f => f.xx.CENSUSCITY == cboProvince.SelectedValue.ToString());
                 if (radComboBox1.SelectedIndex > 0)
                     wss = wss.Where(f => f.xx.CENSUSDISTRICT == radComboBox1.SelectedValue.ToString());
