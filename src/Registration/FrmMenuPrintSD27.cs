@@ -175,7 +175,7 @@ namespace Sysaza.Client.WinApp.Registration
                 rptSD2Entity etyData = new rptSD2Entity();
 
                 int Age;
-                int result = Convert.ToInt32(item.sd44.REPORTTODATETIME.Value.ToString("yyyy"));
+                int result = item.sd44.REPORTTODATETIME.HasValue ? Convert.ToInt32(item.sd44.REPORTTODATETIME.Value.ToString("yyyy")) : 0;
                 // Section "16" rows do not use the report date. Age is fixed at 18, and the remark
                 // is the 1st of January of birth year plus 18, shown as two digits. For example,
                 // 2005 + 18 = 2023 is written as "23" after Substring(2).
@@ -250,9 +250,11 @@ namespace Sysaza.Client.WinApp.Registration
 
                 }
                 etyData.Road = Common.ArabicToThai(item.sd44.ROAD);
-                // Convert.ToInt32 returns 0 for a null string and throws on non-numeric text.
-                etyData.MooNow = Convert.ToInt32(item.sd44.CENSUSMOO);
-                etyData.mooNum = Convert.ToInt32(item.sd44.CENSUSMOO);
+                // A null, dash or other non-numeric village number reads as 0.
+                int mooValue;
+                int.TryParse(item.sd44.CENSUSMOO, out mooValue);
+                etyData.MooNow = mooValue;
+                etyData.mooNum = mooValue;
                 // A missing village number (0) is replaced by a large value, so it does not
                 // compare as the smallest value wherever MooNow is used for ordering.
                 if (etyData.MooNow == 0)
