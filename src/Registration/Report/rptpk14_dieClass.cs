@@ -11,7 +11,7 @@ namespace Sysaza.Client.WinApp.Registration.Report
     {
         public rptpk14_dieClass()
         {
-            rptpk14_dieClass rpt = new rptpk14_dieClass();
+            rptpk14_dieClass rpt = this;
         }
     }
 }
