@@ -78,7 +78,7 @@ namespace Sysaza.Client.WinApp
 				HexToDec(StrData, ref iTemp3);
 				iData++;
 				iTemp1 = (iTemp) * 16 + iTemp3;
-				BinOut = ((Byte)iTemp1).ToString();
+				BinOut = BinOut + Strings.Chr(iTemp1).ToString();
 			}
 		}
 
