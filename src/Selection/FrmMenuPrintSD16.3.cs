@@ -213,7 +213,7 @@ namespace Sysaza.Client.WinApp.Selection
                             where sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString()
                             select sickk.NAMEDISEASE;
 
-                            string str1 = sick.FirstOrDefault();
+                            string str1 = sick.FirstOrDefault() ?? "";
                             // The name is cut before the first "-", so "ABC-xyz" prints as "ABC".
                             // Text with no dash prints whole.
                             if (str1.IndexOf("-") == -1)
@@ -337,7 +337,7 @@ namespace Sysaza.Client.WinApp.Selection
                             
                             // Characters 5 to 9 of the registration number are read as an integer
                             // to drop leading zeros. For example, "00012" prints as 12.
-                            string fnNoReg = ST.NO_REGIST.ToString().Substring(5, 5);
+                            string fnNoReg = ((long)ST.NO_REGIST).ToString("D10").Substring(5, 5);
 
                             strSectionName = Sec;
                             strNoReg = strProvinceName + " " + int.Parse(fnNoReg);
