@@ -138,7 +138,8 @@ namespace Sysaza.Client.WinApp.Selection
                         // Disease names may carry a prefix before a hyphen, and only the text
                         // after the first hyphen is printed. A name with no hyphen is printed
                         // whole.
-                        if (name.IndexOf("-") == -1) { getSd16.ResultSick = name; }
+                        if (name == null) { getSd16.ResultSick = ""; }
+                        else if (name.IndexOf("-") == -1) { getSd16.ResultSick = name; }
                         else { String ss = name.Substring(name.IndexOf("-") + 1); getSd16.ResultSick = ss; }
                     }
                 }
@@ -239,8 +240,7 @@ namespace Sysaza.Client.WinApp.Selection
                     // unless MEASURERESULTFLAG is '3'.
                     getSd16.Rebel = mCommon.GetNameSection((getSd2.ss.SECTION_ID).ToString()) + mCommon.GetNameDuty(getSd2.ss.UNIT_ID.ToString());
 
-                    // Flag '3' marks the person as not meeting size. ResultLast is overwritten
-                    // with "-" a few lines later, so only the blanked columns show.
+                    // Flag '3' marks the person as not meeting size and blanks the other columns.
                     if (getSd2.ss.MEASURERESULTFLAG == '3' && getSd2.ss.MEASURERESULTFLAG != null)
                     {
                         getSd16.ResultLast = "คนไม่ได้ขนาด";
@@ -249,7 +249,6 @@ namespace Sysaza.Client.WinApp.Selection
                         getSd16.Height = "-";
                         getSd16.Rebel = "-";
                         getSd16.Weight = "-";
-                        getSd16.ResultLast = "-";
                     }
                     else
                     {
@@ -304,10 +303,10 @@ namespace Sysaza.Client.WinApp.Selection
                             == ST.PROVINCE_ID).
                                             Select(pp => pp.PROVINCE_SHORTNAME).FirstOrDefault();
 
-                            // Takes five digits starting at index 5 of NO_REGIST, so the number
-                            // needs at least ten digits. int.Parse then drops leading zeros:
+                            // Takes five digits starting at index 5 of NO_REGIST, padded with
+                            // leading zeros to ten digits. int.Parse then drops leading zeros:
                             // "0001200345" gives "00345" and prints as 345.
-                            string m = ((long)ST.NO_REGIST).ToString().Substring(5, 5);
+                            string m = ((long)ST.NO_REGIST).ToString("D10").Substring(5, 5);
 
                             newData = NAMEPROVINCE + " " + int.Parse(m).ToString();
 
