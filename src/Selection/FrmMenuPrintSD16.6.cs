@@ -201,7 +201,7 @@ using Telerik.WinControls.UI;
                                       where sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString()
                                       select sickk.NAMEDISEASE).FirstOrDefault();
 
-                             string str = p;
+                             string str = p ?? "";
                              // Only the text after the first hyphen is kept. A name with no hyphen
                              // is printed whole.
                              if (str.IndexOf("-") == -1)
@@ -387,10 +387,10 @@ using Telerik.WinControls.UI;
                                  Province = (from pp in connection.PROVINCEs
                                              where pp.PROVINCE_MID == ST.PROVINCE_ID
                                              select pp.PROVINCE_SHORTNAME).FirstOrDefault();
-                                 // Characters 5 to 9 of the registration number are taken, so it
-                                 // must be at least 10 characters long. int.Parse drops the
+                                 // Characters 5 to 9 of the registration number, padded with
+                                 // leading zeros to 10 characters, are taken. int.Parse drops the
                                  // leading zeros, e.g. "00042" prints as 42.
-                                 num2 = ST.NO_REGIST.ToString().Substring(5, 5);
+                                 num2 = ((long)ST.NO_REGIST).ToString("D10").Substring(5, 5);
 
                                  Province = Province + " " + int.Parse(num2);
 
