@@ -141,7 +141,7 @@ namespace Sysaza.Client.WinApp.Selection
                         }
                         else
                         {
-                            string idsick = connection.SELECTION_SICKs.Where(sickk => sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString()).Select(sickk => sickk.NAMEDISEASE).FirstOrDefault();
+                            string idsick = connection.SELECTION_SICKs.Where(sickk => sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString()).Select(sickk => sickk.NAMEDISEASE).FirstOrDefault() ?? "";
                             // When a disease name contains a dash, only the text after the first
                             // dash is shown. For example, "A-Flu" prints as "Flu".
                             if (idsick.IndexOf("-") == -1)
@@ -263,7 +263,7 @@ namespace Sysaza.Client.WinApp.Selection
                             objInfo.Height = "-";
                             objInfo.Rebel = "-";
                             objInfo.Weight = "-";
-                            objInfo.ResultLast = "-";
+                            objInfo.ResultLast = "คนไม่ได้ขนาด";
                         }
                         else
                         {
@@ -308,8 +308,8 @@ namespace Sysaza.Client.WinApp.Selection
                             string sss = connection.PROVINCEs.Where(pp => pp.PROVINCE_MID == ST.PROVINCE_ID).Select(pp => pp.PROVINCE_SHORTNAME).FirstOrDefault();
                             // Characters 5 to 9 of NO_REGIST are parsed as a number, so any
                             // leading zeros drop out of the printed registration number; a value
-                            // shorter than ten characters throws.
-                            string dddd2 = (ST.NO_REGIST).ToString().Substring(5, 5);
+                            // shorter than ten characters is padded with leading zeros.
+                            string dddd2 = ((long)ST.NO_REGIST).ToString("D10").Substring(5, 5);
                             report = sss + " " + int.Parse(dddd2);
                             // The result of this query is not used and nothing is assigned from
                             // it.
