@@ -175,9 +175,9 @@ namespace Sysaza.Client.WinApp.Selection
 
                         else
                         {
-                            // The disease name must be found, because IndexOf is called on it.
+                            // A disease name that is not found prints as an empty string.
                             // Text after the first "-" is kept, so "A-B" shows "B".
-                            string sick = connection.SELECTION_SICKs.Where(sickk => sickk.ID.ToString() == a2.ss.CLASSIFYOPINION.ToString()).Select(sickk => sickk.NAMEDISEASE).FirstOrDefault();
+                            string sick = connection.SELECTION_SICKs.Where(sickk => sickk.ID.ToString() == a2.ss.CLASSIFYOPINION.ToString()).Select(sickk => sickk.NAMEDISEASE).FirstOrDefault() ?? "";
 
                             if (sick.IndexOf("-") == -1)
                             {
@@ -331,9 +331,8 @@ namespace Sysaza.Client.WinApp.Selection
                             // This line is reached when AGREEIN is not 'Y' or UNIT_ID is null. It
                             // calls ToString on SECTION_ID and UNIT_ID before any null check.
                             aa2.Rebel = mCommon.GetNameSection(a2.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(a2.ss.UNIT_ID.ToString());
-                            // A measurement flag of '3' blanks every health and placement column
-                            // with "-". ResultLast is first set to the text for that flag and then
-                            // set to "-" two lines later, so the "-" is what prints.
+                            // A measurement flag of '3' blanks every other health and placement
+                            // column with "-".
                             if (a2.ss.MEASURERESULTFLAG == '3' && a2.ss.MEASURERESULTFLAG != null)
                             {
                                 aa2.ResultLast = "คนไม่ได้ขนาด";
@@ -342,7 +341,6 @@ namespace Sysaza.Client.WinApp.Selection
                                 aa2.Height = "-";
                                 aa2.Rebel = "-";
                                 aa2.Weight = "-";
-                                aa2.ResultLast = "-";
                             }
                             else
                             {
@@ -384,10 +382,10 @@ namespace Sysaza.Client.WinApp.Selection
                             {
                                 var aa3 = mCommon.GetNameSection(st.SECTION_ID.ToString()) + " " + st.DATETIMEREGIST.Value.ToString("yyyy");
                                 var bbb = connection.PROVINCEs.Where(pp => pp.PROVINCE_MID == st.PROVINCE_ID).Select(pp => pp.PROVINCE_SHORTNAME).FirstOrDefault();
-                                // NO_REGIST must be at least 10 characters; characters 5-9 are
-                                // parsed as an int, so leading zeros drop, as "00123" prints as
-                                // "123". A shorter or non-numeric value throws.
-                                var cccc = st.NO_REGIST.ToString().Substring(5, 5);
+                                // NO_REGIST is padded with leading zeros to 10 characters;
+                                // characters 5-9 are parsed as an int, so leading zeros drop, as
+                                // "00123" prints as "123".
+                                var cccc = ((long)st.NO_REGIST).ToString("D10").Substring(5, 5);
                                 STRegist = aa3;
                                 NumberST = bbb + " " + int.Parse(cccc).ToString();
                             }
