@@ -92,9 +92,9 @@ namespace Sysaza.Client.WinApp.Selection
             if (cboProvince2.SelectedText != "")
             {
                  // The province code is taken from the first selection team of the chosen date
-                 // rather than from the combo's value.
+                 // in the province chosen in the combo.
                  province = (from i in connection.SELECTION_TEAMs
-                            where i.SELECTIONYEAR.Value == DateTime.Parse(datee)
+                            where i.SELECTIONYEAR.Value == DateTime.Parse(datee) && i.PROVINCE_CID == Convert.ToInt64(cboProvince2.SelectedValue)
                             select i.PROVINCE_CID).FirstOrDefault().ToString();
                 mCommon.BindAmphorSearch(connection, cboAmphur2, province, datee);
             }
@@ -145,10 +145,10 @@ namespace Sysaza.Client.WinApp.Selection
                               select t.MARKEX2).Max().ToString();
 
                 }
-                // When MARKEX2 rows exist for this filter, numbering continues from their maximum
-                // plus one. Otherwise dMark is the team's highest MARK with no +1, so the first
-                // printed mark is one above that value when index is added.
-                dMark = (ExMark != "") ? (Convert.ToInt32(ExMark) + 1).ToString() : (
+                // When MARKEX2 rows exist for this filter, dMark is their maximum. Otherwise dMark
+                // is the team's highest MARK. Either way the first printed mark is one above dMark
+                // when index is added.
+                dMark = (ExMark != "") ? Convert.ToInt32(ExMark).ToString() : (
                        from l in connection.SELECTION_LOCATIONs
                        where l.SELECTION_TEAM_ID == Convert.ToInt64(mCommon.ToNullIfEmpty(radComboBox8.SelectedValue, typeof(System.Int64)))
                        select l.MARK).Max().ToString();
@@ -348,7 +348,7 @@ namespace Sysaza.Client.WinApp.Selection
 
                 // Same numbering rule as the other button, with CERT_STATE "2". Here an empty team
                 // selection skips this block without an alert, and dMark keeps its earlier value.
-                dMark = (ExMark != "") ? (Convert.ToInt32(ExMark) + 1).ToString() : (
+                dMark = (ExMark != "") ? Convert.ToInt32(ExMark).ToString() : (
                        from l in connection.SELECTION_LOCATIONs
                        where l.SELECTION_TEAM_ID == Convert.ToInt64(mCommon.ToNullIfEmpty(radComboBox8.SelectedValue, typeof(System.Int64)))
                        select l.MARK).Max().ToString();
