@@ -314,6 +314,7 @@ namespace Sysaza.Client.WinApp.Selection
                         // The subdistrict rows add to the same running total as the category rows,
                         // so totalAll2 keeps accumulating in print order.
                         countP += int.Parse(rpt.Allcount);
+                        rpt.totalAll2 = countP.ToString();
                         rpt.totalPersontType1count = allCount1.ToString();
                         rpt.totalPersontType1Paper = allPaper1.ToString();
                         rpt.totalPersontType2count = allCount2.ToString();
