@@ -243,10 +243,9 @@ namespace Sysaza.Client.WinApp.Selection
                     context.Add(rpt);
                 }
             }
-            // Rows are grouped by team name alone. Each grouped row takes every field from the
-            // last row of its group, so a team with data in several provinces keeps only the last
-            // province's days.
-            var grps = context.GroupBy(f => new { f.TeamName }).ToList();
+            // Rows are grouped by team name and team number. Each day takes the last non-empty
+            // district in its group; the other fields come from the last row of the group.
+            var grps = context.GroupBy(f => new { f.TeamName, f.TeamNo }).ToList();
 
             List<rptPlaceYearEntity> list = new List<rptPlaceYearEntity>();
             foreach (var grp in grps)
@@ -255,22 +254,22 @@ namespace Sysaza.Client.WinApp.Selection
                 // A team whose name lookup returned null would throw here when its key is turned
                 // into a string.
                 item.TeamName = grp.Key.TeamName.ToString();
-                // Every field is overwritten on each pass, so a null day in a later row replaces a
+                // Other fields are overwritten on each pass; a null day in a later row keeps the
                 // district name set by an earlier row.
                 foreach (rptPlaceYearEntity fc in grp)
                 {
-                    item.day1 = fc.day1;
-                    item.day10 = fc.day10;
-                    item.day11 = fc.day11;
-                    item.day12 = fc.day12;
-                    item.day2 = fc.day2;
-                    item.day3 = fc.day3;
-                    item.day4 = fc.day4;
-                    item.day5 = fc.day5;
-                    item.day6 = fc.day6;
-                    item.day7 = fc.day7;
-                    item.day8 = fc.day8;
-                    item.day9 = fc.day9;
+                    item.day1 = fc.day1 ?? item.day1;
+                    item.day10 = fc.day10 ?? item.day10;
+                    item.day11 = fc.day11 ?? item.day11;
+                    item.day12 = fc.day12 ?? item.day12;
+                    item.day2 = fc.day2 ?? item.day2;
+                    item.day3 = fc.day3 ?? item.day3;
+                    item.day4 = fc.day4 ?? item.day4;
+                    item.day5 = fc.day5 ?? item.day5;
+                    item.day6 = fc.day6 ?? item.day6;
+                    item.day7 = fc.day7 ?? item.day7;
+                    item.day8 = fc.day8 ?? item.day8;
+                    item.day9 = fc.day9 ?? item.day9;
                     item.DistrictCount = fc.DistrictCount;
                     item.KatCount = fc.KatCount;
                     item.Militaly = fc.Militaly;
@@ -371,7 +370,7 @@ namespace Sysaza.Client.WinApp.Selection
                     context.Add(rpt);
                 }
             }
-            var grps = context.GroupBy(f => new { f.TeamName }).ToList();
+            var grps = context.GroupBy(f => new { f.TeamName, f.TeamNo }).ToList();
 
             List<rptPlaceYearEntity> list = new List<rptPlaceYearEntity>();
             foreach (var grp in grps)
@@ -380,11 +379,11 @@ namespace Sysaza.Client.WinApp.Selection
                 item.TeamName = grp.Key.TeamName.ToString();
                 foreach (rptPlaceYearEntity fc in grp)
                 {
-                    item.day1 = fc.day1;
+                    item.day1 = fc.day1 ?? item.day1;
                     item.day10 = fc.day10;
                     item.day11 = fc.day11;
                     item.day12 = fc.day12;
-                    item.day2 = fc.day2;
+                    item.day2 = fc.day2 ?? item.day2;
                     item.day3 = fc.day3;
                     item.day4 = fc.day4;
                     item.day5 = fc.day5;
