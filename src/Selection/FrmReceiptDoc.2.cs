@@ -30,8 +30,8 @@ namespace Sysaza.Client.WinApp.Selection
         private string Agree;
        
         /// <summary>
-        /// id43 mirrors textBox1 on every keystroke. aaa holds the result ID read from grid cell 9;
-        /// edit and delete use it to find the row.
+        /// id43 mirrors textBox1 on every keystroke. aaa holds the result ID read from grid cell 9
+        /// or found by the lookup; edit and delete use it to find the row.
         /// </summary>
         private string id43,aaa;
         /// <summary>
@@ -63,6 +63,13 @@ namespace Sysaza.Client.WinApp.Selection
                     // where only rows with ORTHER_SICK set are handled. Any other row in that case
                     // leaves the form unchanged.
                     int count = q.Count();
+                    if (count == 0)
+                    {
+                        MessageBox.Show("ไม่พบข้อมูล");
+                        IDentification = null;
+                        radButton6.Enabled = false;
+                        return;
+                    }
                     foreach (var item in q)
                     {
                         if (q == null)
@@ -89,7 +96,7 @@ namespace Sysaza.Client.WinApp.Selection
                                                                      personal,
                                                                      rg
                                                                  })
-                                                           .Where(@t => @t.personal.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER)
+                                                           .Where(@t => @t.personal.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER && @t.personal.SELECTIONDATE.Value == DateTime.Parse(dateSelection))
                                                            .Select(@t => new
                                                            {
                                                                @t.personal,
@@ -103,7 +110,7 @@ namespace Sysaza.Client.WinApp.Selection
                                         textBox3.Text = selectUser.rg.LASTNAME;
                                             type= connection.SELECTIONs.Where(un => un.SD43NO.ToString() == id43).Where(un => un.SELECTIONDATE.Value == DateTime.Parse(dateSelection)).Select(un => un.PERSONTYPE).FirstOrDefault().ToString().ToString();
                                         //------------------------------------------หน่วยเหล่า+จำหน่าย----------------------------
-                                        SELECTION q2 = connection.SELECTIONs.Where(un => un.IDENTIFICATIONNUMBER == selectUser.personal.IDENTIFICATION).FirstOrDefault();
+                                        SELECTION q2 = connection.SELECTIONs.Where(un => un.IDENTIFICATIONNUMBER == selectUser.personal.IDENTIFICATION && un.SELECTIONDATE.Value == DateTime.Parse(dateSelection)).FirstOrDefault();
                                         // AGREEIN 'Y' prefixes the branch and unit text with
                                         // "ร้องขอ ". Both 'N' and null show the plain text and set
                                         // Agree to "N".
@@ -137,6 +144,7 @@ namespace Sysaza.Client.WinApp.Selection
                                         radTextBox5.Text = selectUser.personal.PREMISE;
                                         //-------------------------------------วันเกิด------------------------
                                         dateTimePicker1.Value = DateTime.Parse(selectUser.personal.DATETIME.Value.ToShortDateString());
+                                        aaa = result.ID.ToString();
                                         // Edit mode: adding is disabled so a second result cannot
                                         // be created for the same person.
                                         radButton6.Enabled = false;
@@ -189,7 +197,7 @@ namespace Sysaza.Client.WinApp.Selection
                                                                              personal,
                                                                              rg
                                                                          })
-                                                                   .Where(@t => @t.personal.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER)
+                                                                   .Where(@t => @t.personal.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER && @t.personal.SELECTIONDATE.Value == DateTime.Parse(dateSelection))
                                                                    .Select(@t => new
                                                                    {
                                                                        @t.personal,
@@ -205,7 +213,7 @@ namespace Sysaza.Client.WinApp.Selection
                                     type = connection.SELECTIONs.Where(un => un.SD43NO.ToString() == id43).Where(un => un.SELECTIONDATE.Value == DateTime.Parse(dateSelection)).Select(un => un.PERSONTYPE).FirstOrDefault().ToString().ToString();
 
                                     //------------------------------------------หน่วยเหล่า+จำหน่าย----------------------------
-                                    SELECTION q2 = connection.SELECTIONs.Where(un => un.IDENTIFICATIONNUMBER == selectUser.personal.IDENTIFICATION).FirstOrDefault();
+                                    SELECTION q2 = connection.SELECTIONs.Where(un => un.IDENTIFICATIONNUMBER == selectUser.personal.IDENTIFICATION && un.SELECTIONDATE.Value == DateTime.Parse(dateSelection)).FirstOrDefault();
                                     if (q2.AGREEIN == 'Y')
                                     {
                                         textBox4.Text = "ร้องขอ " + Sysaza.Client.WinApp.General.mCommon.GetNameSection(q2.SECTION_ID.ToString()) +
@@ -235,6 +243,7 @@ namespace Sysaza.Client.WinApp.Selection
                                     radTextBox5.Text = selectUser.personal.PREMISE;
                                     //-------------------------------------วันเกิด------------------------
                                     dateTimePicker1.Value = DateTime.Parse(selectUser.personal.DATETIME.Value.ToShortDateString());
+                                    aaa = result.ID.ToString();
                                     // Edit mode: the existing result is edited instead of added
                                     // again.
                                     radButton6.Enabled = false;
@@ -473,9 +482,9 @@ namespace Sysaza.Client.WinApp.Selection
             {
                 return;
             }
-           // The duplicate check matches IDENTIFICATION against aaa, the value last read from grid
-           // cell 9.
-           var   data = connection.SELECTION_RESULTs.Where(basicData => basicData.IDENTIFICATION == aaa).Select(basicData => basicData.IDENTIFICATION).FirstOrDefault();
+           // The duplicate check matches IDENTIFICATION against the draftee found by the lookup,
+           // on the selection date.
+           var   data = connection.SELECTION_RESULTs.Where(basicData => basicData.IDENTIFICATION == IDentification && basicData.SELECTIONDATE.Value == DateTime.Parse(dateSelection)).Select(basicData => basicData.IDENTIFICATION).FirstOrDefault();
            if (data != null)
            {
                Sysaza.Client.WinApp.General.Dialogs.Error("มีข้อมูลคนนี้แล้ว", "แจ้งเตือน");
@@ -483,7 +492,7 @@ namespace Sysaza.Client.WinApp.Selection
            }
                 // The new ID is the current maximum plus one. For example, a largest ID of 57
                 // gives 58.
-                long max = connection.SELECTION_RESULTs.Select(basicData => basicData.ID).Max();
+                long max = connection.SELECTION_RESULTs.Select(basicData => (long?)basicData.ID).Max() ?? 0;
                 // int.Parse throws for IDs above int.MaxValue.
                 max = int.Parse(max.ToString()) + 1;
                 SELECTION_RESULT newA = new SELECTION_RESULT();
@@ -572,9 +581,11 @@ namespace Sysaza.Client.WinApp.Selection
         /// </summary>
         private void radGridView1_CellClick(object sender, Telerik.WinControls.UI.GridViewCellEventArgs e)
         {
+            // Cell 9 holds the result ID; a click on a cell without one is ignored.
+            if (e.Row.Cells[9].Value == null)
+                return;
             radButton5.Enabled = true;
             radButton6.Enabled = false;
-            // Cell 9 must hold the result ID; if it is null, ToString throws.
             aaa = e.Row.Cells[9].Value.ToString();
             var selectUser = (from personal in connection.SELECTION_RESULTs
                               join rg in connection.REGISTRATIONs on personal.IDENTIFICATION equals rg.IDENTIFICATIONNUMBER
@@ -644,14 +655,14 @@ namespace Sysaza.Client.WinApp.Selection
             }
         }
         /// <summary>
-        /// Deletes every grid row whose first cell is not null, after one confirmation.
+        /// Deletes every grid row whose first cell is ticked, after one confirmation.
         /// </summary>
         private void radButton7_Click(object sender, EventArgs e)
         {
             countc = 0;
             for (int i = 0; i <= radGridView1.Rows.Count - 1; i++)
             {
-                if (radGridView1.Rows[i].Cells[0].Value != null)
+                if (Convert.ToBoolean(radGridView1.Rows[i].Cells[0].Value))
                 {
                     countc++;
                 }
@@ -668,7 +679,7 @@ namespace Sysaza.Client.WinApp.Selection
             }
             for (int i = 0; i <= radGridView1.Rows.Count - 1; i++)
             {
-                if (radGridView1.Rows[i].Cells[0].Value != null)
+                if (Convert.ToBoolean(radGridView1.Rows[i].Cells[0].Value))
                 {
                     string sss = radGridView1.Rows[i].Cells[9].Value.ToString();
                     SELECTION_RESULT nsta = connection.SELECTION_RESULTs.Where(sta => sta.ID.ToString() == sss).FirstOrDefault();
@@ -694,8 +705,8 @@ namespace Sysaza.Client.WinApp.Selection
         }   //------------------------แก้ไขข้อมูล------------------------
 
         /// <summary>
-        /// Saves the edited fields onto the result selected in the grid (aaa). The draftee number
-        /// and identification are not changed.
+        /// Saves the edited fields onto the result selected in the grid or found by the lookup
+        /// (aaa). The draftee number and identification are not changed.
         /// </summary>
         private void radButton5_Click(object sender, EventArgs e)
         {
@@ -909,10 +920,10 @@ namespace Sysaza.Client.WinApp.Selection
                     rpt.startYear = sss.COMINGDATE.Value.ToString("yyyy");
                 }
             }
-            // Takes the first result for this person, on any selection date. If none exists, the
-            // next line throws.
-            var te = connection.SELECTION_RESULTs.Where(rs => rs.IDENTIFICATION == getData.ss.IDENTIFICATIONNUMBER).FirstOrDefault();
-            rpt.Laktan = te.PREMISE;
+            // Takes the result for this person on the selection date. If none exists, Laktan is
+            // left empty.
+            var te = connection.SELECTION_RESULTs.Where(rs => rs.IDENTIFICATION == getData.ss.IDENTIFICATIONNUMBER && rs.SELECTIONDATE.Value == DateTime.Parse(dateSelection)).FirstOrDefault();
+            rpt.Laktan = te != null ? te.PREMISE : null;
             qResult.Add(rpt);
             Sysaza.Client.WinApp.Registration.Report.rptRublaktan Report = new Sysaza.Client.WinApp.Registration.Report.rptRublaktan();
             Report.SetDataSource(qResult);
