@@ -35,10 +35,10 @@ namespace Sysaza.Client.WinApp.Selection
                                            x.TEAM_ID.ToString() == this.idTeam).FirstOrDefault();
                 if (edit2 != null)
                 {
-                    connection.Delete(edit2);
+                    clientApp.Delete(edit2);
                     // Saves after each delete, so an exception partway through leaves the earlier
                     // deletions committed.
-                    connection.SaveChanges();
+                    clientApp.SaveChanges();
                 }
 
             }
