@@ -166,15 +166,16 @@ namespace Sysaza.Client.WinApp.Selection
 
                 PersonNa.Road = Common.ArabicToThai(Sysaza.Client.WinApp.General.Common.GetRoad(PerN.sd44.CENSUSROAD));
                 // Convert.ToInt32 turns a null CENSUSMOO into 0 and throws on non-numeric text.
-                PersonNa.MooNow = Convert.ToInt32(PerN.sd44.CENSUSMOO);
-                PersonNa.mooNum = Convert.ToInt32(PerN.sd44.CENSUSMOO);
+                // A dash is taken as 0.
+                PersonNa.MooNow = PerN.sd44.CENSUSMOO == "-" ? 0 : Convert.ToInt32(PerN.sd44.CENSUSMOO);
+                PersonNa.mooNum = PerN.sd44.CENSUSMOO == "-" ? 0 : Convert.ToInt32(PerN.sd44.CENSUSMOO);
                 if (PersonNa.MooNow == 0)
                 {
                     // A moo of 0 or a missing moo is stored as 65530 in MooNow, while mooNum keeps
                     // 0.
                     PersonNa.MooNow = 65530;
                 }
-                else if (PersonNa.MooNow.ToString() == "-")
+                else if (PerN.sd44.CENSUSMOO == "-")
                 {
                     PersonNa.mooNum = Convert.ToInt32("0");
                 }
