@@ -57,9 +57,9 @@ namespace Sysaza.Client.WinApp.Selection
                         }
                         else
                         {
-                            // This lookup ignores ENDDATE and takes the first exception of any
-                            // state, so it can read a different record from the one behind ex.
-                            var ad = clientApp.EXCEPTIONALs.Where(ee => ee.IDENTIFICATIONNUMBER == item.sd1.REGISTRATIONID).Select(ee => ee.TYPE).FirstOrDefault().ToString();
+                            // This lookup uses the same open exception (no ENDDATE) as ex and
+                            // takes its full TYPE.
+                            var ad = clientApp.EXCEPTIONALs.Where(ee => ee.IDENTIFICATIONNUMBER == item.sd1.REGISTRATIONID && ee.ENDDATE == null).Select(ee => ee.TYPE).FirstOrDefault().ToString();
                             if (ad == "MOVE")
                             {
                                 userObj.PersonType = "ย้ายภูมิลำเนาฯ";
