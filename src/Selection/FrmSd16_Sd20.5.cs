@@ -59,7 +59,7 @@ namespace Sysaza.Client.WinApp.Selection
         }
         private void radGridView1_CellClick(object sender, GridViewCellEventArgs e)
         {
-            Identification = e.Row.Cells[2].Value.ToString();
+            if (e.Row.Cells[2].Value != null) Identification = e.Row.Cells[2].Value.ToString();
         }
 
         private void radB_Prev_Click(object sender, EventArgs e)
@@ -78,6 +78,7 @@ namespace Sysaza.Client.WinApp.Selection
             else
             {
                 radB_Prev.Enabled = true;
+                radB_Next.Enabled = true;
             }
 
         }
@@ -97,6 +98,7 @@ namespace Sysaza.Client.WinApp.Selection
             else
             {
                 radB_Next.Enabled = true;
+                radB_Prev.Enabled = true;
             }
         }
     }
