@@ -120,10 +120,10 @@ namespace Sysaza.Client.WinApp.Selection
         
         private void btnPrev_Click(object sender, EventArgs e)
         {
-            // The second cell of the first shown row goes back one page. If it reads 11,
+            // The position in userListSe of the first shown row goes back one page. If it is 10,
             // Skip(5).Take(5) shows entries 6 to 10. On the first page this gives a negative skip,
             // which Skip treats as zero.
-            radGridView1.DataSource = userListSe.Skip(Convert.ToInt32(radGridView1.Rows[0].Cells[1].Value.ToString()) - 6).Take(5).ToList();
+            radGridView1.DataSource = userListSe.Skip(userListSe.IndexOf((General.SelectionAllClass)radGridView1.Rows[0].DataBoundItem) - 5).Take(5).ToList();
 
             btnPrev.Enabled = true;
             btnNext.Enabled = true;
@@ -186,13 +186,12 @@ namespace Sysaza.Client.WinApp.Selection
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            // The second cell of the last shown row is taken as the count of entries already
-            // passed. If it reads 10, Skip(10).Take(5) shows entries 11 to 15. Paging relies on
-            // that cell holding a 1-based running position that matches the order of userListSe.
-            radGridView1.DataSource = userListSe.Skip(Convert.ToInt32(radGridView1.Rows[radGridView1.Rows.Count-1].Cells[1].Value)).Take(5).ToList();
+            // The position in userListSe of the last shown row is taken as the count of entries
+            // already passed. If it is 10, Skip(10).Take(5) shows entries 11 to 15.
+            radGridView1.DataSource = userListSe.Skip(userListSe.IndexOf((General.SelectionAllClass)radGridView1.Rows[radGridView1.Rows.Count-1].DataBoundItem) + 1).Take(5).ToList();
             // This reads the rows after rebinding. When the last shown position equals the list
             // count, there is nothing further, so Next is turned off.
-            if (Convert.ToInt32(radGridView1.Rows[radGridView1.Rows.Count - 1].Cells[1].Value) == userListSe.Count)
+            if (userListSe.IndexOf((General.SelectionAllClass)radGridView1.Rows[radGridView1.Rows.Count - 1].DataBoundItem) + 1 == userListSe.Count)
             {
                 btnNext.Enabled = false;
                 btnPrev.Enabled = true;
