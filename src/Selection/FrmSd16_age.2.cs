@@ -102,6 +102,10 @@ namespace Sysaza.Client.WinApp.Selection
         private void loadGridSD27NoPack()
         {
             userListSe.Clear();
+            if (cboTamboon.SelectedValue == null)
+            {
+                return;
+            }
             string n = cboYearBirth.SelectedValue.ToString();
             
             var ReaderData = (from ss in clientApp.REGISTRATIONs
@@ -147,7 +151,7 @@ namespace Sysaza.Client.WinApp.Selection
                             else
                             {
                                 string m = (from ee in clientApp.EXCEPTIONALs
-                                            where ee.IDENTIFICATIONNUMBER == item.sd1.REGISTRATIONID
+                                            where ee.IDENTIFICATIONNUMBER == item.sd1.REGISTRATIONID && ee.ENDDATE.Value == null
                                             select ee.TYPE).FirstOrDefault().ToString();
 
                                 if (m == "MOVE")
@@ -202,10 +206,14 @@ namespace Sysaza.Client.WinApp.Selection
         private void btnPrev_Click(object sender, EventArgs e)
         {
 
-            // Pages back by five rows: the first visible row's number in column 1 minus 6 gives
-            // the skip, so a first row numbered 11 shows rows 6 to 10. This assumes numbers start
-            // at 1 and run without gaps.
-            this.radGridView1.DataSource = userListSe.Skip(Convert.ToInt32(this.radGridView1.Rows[0].Cells[1].Value.ToString()) - 6).Take(5).ToList();
+            // Pages back by five rows: the running number in column 1 of the first visible row is
+            // looked up in the list, and its position there minus 5 gives the skip.
+            if (this.radGridView1.Rows.Count == 0)
+            {
+                return;
+            }
+            var firstId = Convert.ToString(this.radGridView1.Rows[0].Cells[1].Value);
+            this.radGridView1.DataSource = userListSe.Skip(userListSe.TakeWhile(x => x.ID != firstId).Count() - 5).Take(5).ToList();
             btnPrev.Enabled = true;
             btnNext.Enabled = true;
         }
