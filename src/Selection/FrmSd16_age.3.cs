@@ -138,13 +138,14 @@ namespace Sysaza.Client.WinApp.Selection
         #region
         private void btnNext_Click(object sender, EventArgs e)
         {
-            // The running number in cell 1 of the last visible row is used as the skip count, so
-            // paging assumes RUNNINGNO runs 1, 2, 3 with no gaps in the filtered list.
-            radGridView1.DataSource = userListSe.Skip(Convert.ToInt32(radGridView1.Rows[radGridView1.Rows.Count - 1].Cells[1].Value)).Take(5).ToList();
+            // The running number in cell 1 of the last visible row is looked up in the list, and
+            // its position there is used as the skip count.
+            var lastId = Convert.ToString(radGridView1.Rows[radGridView1.Rows.Count - 1].Cells[1].Value);
+            int shown = userListSe.TakeWhile(x => x.ID != lastId).Count() + 1;
+            radGridView1.DataSource = userListSe.Skip(shown).Take(5).ToList();
 
-            // Next is turned off only when that running number equals the list count; if numbers
-            // have gaps, this never matches.
-            if (Convert.ToInt32(radGridView1.Rows[radGridView1.Rows.Count - 1].Cells[1].Value) == userListSe.Count)
+            // Next is turned off once the page just shown reaches the end of the list.
+            if (shown + 5 >= userListSe.Count)
             {
                 btnNext.Enabled = false;
                 btnPrev.Enabled = true;
