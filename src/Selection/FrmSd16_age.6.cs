@@ -188,6 +188,10 @@ namespace Sysaza.Client.WinApp.Selection
         private void radGridView1_CellClick(object sender, Telerik.WinControls.UI.GridViewCellEventArgs e)
         {
             // Column 2 of the first grid carries the identification number.
+            if (e.Row.Cells[2].Value == null)
+            {
+                return;
+            }
             Identification = ((e.Row.Cells[2].Value)).ToString();
         }
 
