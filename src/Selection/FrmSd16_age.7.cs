@@ -17,6 +17,8 @@ namespace Sysaza.Client.WinApp.Selection
         {
             #region det
 
+            userListCe.Clear();
+
             if (typeP == "3" || typeP == "4")
             {
                 // Sub-district filter applies only to person types "3" and "4"; other types filter
@@ -58,8 +60,7 @@ namespace Sysaza.Client.WinApp.Selection
                     // Only the last row's create date survives the loop.
                     chkSelectionDate = item.re.CREATEDATE.Value.ToShortDateString();
                     userList.NOsd43 = item.re.SD43NO.ToString();
-                    // userListCe is never cleared here, so loading again appends to the rows
-                    // already in it.
+                    // userListCe is cleared at the start of each load, so it holds only these rows.
                     userListCe.Add(userList);
                 }
                 radGridView2.DataSource = userListCe;
