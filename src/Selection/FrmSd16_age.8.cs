@@ -32,6 +32,8 @@ namespace Sysaza.Client.WinApp.Selection
         }
         private void radGridView2_CellClick(object sender, GridViewCellEventArgs e)
         {
+            if (e.Row.Cells[3].Value == null)
+                return;
             Identification = e.Row.Cells[3].Value.ToString();
             // The first row cannot move up and the last row cannot move down. These flags keep
             // SwapPersonSD16 from reading a row index of -1 or Rows.Count.
@@ -173,6 +175,8 @@ namespace Sysaza.Client.WinApp.Selection
         private void btnOrderUp_Click(object sender, EventArgs e)
         {
             int index = this.radGridView2.SelectedRows[0].Index;
+            if (index <= 0)
+                return;
             SwapPersonSD16(index, index - 1);
         }
         /// <summary>
@@ -210,6 +214,8 @@ namespace Sysaza.Client.WinApp.Selection
         private void btnOrderDown_Click(object sender, EventArgs e)
         {
             int index = this.radGridView2.SelectedRows[0].Index;
+            if (index >= this.radGridView2.Rows.Count - 1)
+                return;
             this.SwapPersonSD16(index, index + 1);
         }
     }
