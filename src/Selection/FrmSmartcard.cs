@@ -103,7 +103,7 @@ namespace Sysaza.Client.WinApp.Selection
             if (rc != 0)
             {
                 MessageBox.Show("error code3 : " + err_code);
-                // Only the failures before the data applet is selected close the reader before
+                // Failures before the data applet is selected close the reader here before
                 // returning.
                 SCAPI_COM.close_reader();
                 return;
@@ -124,6 +124,8 @@ namespace Sysaza.Client.WinApp.Selection
             string AppID = new String(' ', 40);
 
             AppID = "A000000054480001";
+            try
+            {
             // Every Read_Data call below reads from this applet, so it must be selected first.
             rc = SCAPI_COM.Select_Applet(AppID.Trim(), ref err_code);
             if (rc != 0)
@@ -202,10 +204,8 @@ namespace Sysaza.Client.WinApp.Selection
             // characters 6-7 and the year from the first four.
             lblBirthdateTH.Text = Outb.Substring(6, 2).Trim() + " " + Common.GetShortMonthName(int.Parse ( Common.checkDateday(Outb.Substring(4, 2).Trim()))) + " " + Outb.Substring(0, 4).Trim();
             
-            // This string is ordered day/month/year, so DateTime.Parse depends on the current
-            // culture reading that order.
-            var temp = Outb.Substring(6, 2).Trim() + "/" + Outb.Substring(4, 2).Trim() + "/" + Outb.Substring(0, 4).Trim();
-            DateTime tempDate = DateTime.Parse(temp);
+            // The date is built from the card's numbers, so no culture's day/month order applies.
+            DateTime tempDate = new DateTime(int.Parse(Outb.Substring(0, 4)) - 543, int.Parse(Outb.Substring(4, 2)), int.Parse(Outb.Substring(6, 2)));
             var strmonthen = tempDate.ToString("MMM");
           
             // The card year is in the Thai calendar, 543 ahead of the Gregorian. For example, 2530
@@ -328,7 +328,7 @@ namespace Sysaza.Client.WinApp.Selection
             var cSrD7 = Out7.Substring(0, 4);
 
             lblEndDateTH.Text = Common.checkDateday(cSrY7) + " " + Common.GetShortMonthName(int.Parse(Common.checkDateday(cSrM7))) + " " + cSrD7;
-            lblEndDateEN.Text = Common.checkDateday(cSrY7) + " " + DateTime.Parse(cSrY7 + "/" + cSrM7 + "/" + cSrD7).ToString("MMMM") + " " + (int.Parse(cSrD7) - 543);
+            lblEndDateEN.Text = Common.checkDateday(cSrY7) + " " + new DateTime(int.Parse(cSrD7) - 543, int.Parse(cSrM7), int.Parse(cSrY7)).ToString("MMMM") + " " + (int.Parse(cSrD7) - 543);
 
             ////******************* Photo *************
             int Loffset11 = 0;
@@ -353,6 +353,11 @@ namespace Sysaza.Client.WinApp.Selection
 
             pictureBox1.Image = Image.FromStream(stream);
             pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
+            }
+            finally
+            {
+                SCAPI_COM.close_reader();
+            }
             
         }
 
