@@ -31,7 +31,12 @@ namespace Sysaza.Client.WinApp.Selection
                 mtb = (from mt1 in connection.MTBs
                          where mt1.MILITARY_ID.ToString() == ar select mt1.MTB_ID).FirstOrDefault();
                 // Takes the two characters after the first digit of MTB_ID. If no MTB row matches,
-                // FirstOrDefault gives 0, "0" has length 1, and Substring throws.
+                // the identification box is cleared as for a missing selection.
+                if (mtb == 0)
+                {
+                    txt_identification.Text = "";
+                    return;
+                }
                 mt = mtb.ToString().Substring(1, 2);
                 jtb = cboJTB.SelectedValue.ToString();
                        // Takes the two characters at index 3; the selected value must be at least
@@ -122,12 +127,13 @@ namespace Sysaza.Client.WinApp.Selection
         {
             listBox2.DataSource = null;
              // The lookup needs both the province and the team id set by the two handlers before
-             // it.
+             // it; the district is the one chosen in this picker, if any.
              var idTeam =
                     (from M in connection.SELECTION_TEAMs
                      where M.PROVINCE_CID.ToString() == provincTeamSD40 
                      && M.IDTEAMSELECTION.ToString() == idTeamSD40
                      && M.SELECTIONYEAR.Value==DateTime.Parse(radComboBox10.Text)
+                     && (cboAmphorSD40.SelectedValue == null || M.DISTRICT_ID.ToString() == cboAmphorSD40.SelectedValue.ToString())
                      select M.DISTRICT_ID).FirstOrDefault();
             AmphorTeamSD40 = idTeam.ToString();
           
