@@ -20,15 +20,14 @@ namespace Sysaza.Client.WinApp.Selection
         private void ImportFromProvince()
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.Multiselect = true;
+            openFileDialog1.Multiselect = false;
             openFileDialog1.Title = "นำเข้าข้อมูล";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 // For a single file name.
                 label1.Text = openFileDialog1.FileName;
                 // The whole file is read into memory as text so that the cleanup above can run on
-                // the raw string before parsing. Only the first selected file is read, even though
-                // the dialog allows several.
+                // the raw string before parsing. The dialog allows only one file.
                 using (System.IO.TextReader sr1 = new System.IO.StreamReader(openFileDialog1.FileName))
                 {
                     dataxml = sr1.ReadToEnd();
@@ -61,9 +60,8 @@ namespace Sysaza.Client.WinApp.Selection
                     // while a single importer writes to the table.
                     max_id = connection.SELECTION_REDLABELs.Select(ss => ss.ID).Max();
                     // A maximum of 0 starts numbering at 1. If the table is empty, Max on the
-                    // nullable column gives null, which fails this test and reaches the parse
-                    // below.
-                    if (max_id == 0)
+                    // nullable column gives null, which also starts numbering at 1.
+                    if (max_id == null || max_id == 0)
                     {
                         int_id = 1;
                     }
@@ -126,7 +124,7 @@ namespace Sysaza.Client.WinApp.Selection
                     int int_id2;
                     // Teams use the same max-plus-one numbering as red labels, on their own table.
                     max_id2 = connection.SELECTION_TEAMs.Select(ss => ss.ID).Max();
-                    if (max_id2 == 0)
+                    if (max_id2 == null || max_id2 == 0)
                     {
                         int_id2 = 1;
                     }
@@ -231,7 +229,7 @@ namespace Sysaza.Client.WinApp.Selection
                         // A new person gets the next ID the same way as teams and red labels.
                         // Existing people keep their ID.
                         max_id3 = connection.PERSONALSELECTIONs.Select(ss => ss.ID).Max();
-                        if (max_id3 == 0)
+                        if (max_id3 == null || max_id3 == 0)
                         {
                             int_id3 = 1;
                         }
