@@ -20,13 +20,13 @@ namespace Sysaza.Client.WinApp.Selection
         private void ImportFromDistrict()
         {
             OpenFileDialog fg = new OpenFileDialog();
-            fg.Multiselect = true;
+            fg.Multiselect = false;
             fg.Title = "นำเข้าข้อมูล";
 
             if (fg.ShowDialog() == DialogResult.OK)
             {
-                // FileName returns only the first selected file even though Multiselect is on, so
-                // only that one file is read and imported.
+                // Only one file can be selected and FileName returns it, so that one file is
+                // read and imported.
                 label1.Text = fg.FileName.ToString();
 
                 using (TextReader tr = new StreamReader(fg.FileName.ToString()))
