@@ -238,7 +238,7 @@ namespace Sysaza.Client.WinApp.Selection
                     var ss1 = (from tea in connection.SELECTION_TEAMs where tea.IDTEAMSELECTION.ToString() == idTeam2  select tea.IDTEAMSELECTION).FirstOrDefault().ToString();
                     // The new record id is one more than the largest stored id. For example, a max
                     // of 41 gives 42, and a max of "0" gives 1.
-                    var mm = (from tea in connection.SELECTION_TEAMs select tea.ID).Max().ToString();
+                    var mm = connection.SELECTION_TEAMs.Any() ? (from tea in connection.SELECTION_TEAMs select tea.ID).Max().ToString() : "0";
                     int id;
                     if (mm == null || mm == "0")
                     {
