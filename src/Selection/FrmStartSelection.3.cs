@@ -44,9 +44,9 @@ namespace Sysaza.Client.WinApp.Selection
 
         private void personalTeam()
         {
-            // Max() throws on an empty PERSONALSELECTIONs table, so the first officer cannot be
-            // saved this way; the next ID is max+1, e.g. 41 becomes 42.
-            long maxid = connection.PERSONALSELECTIONs.Select(basicData => basicData.ID).Max();
+            // An empty PERSONALSELECTIONs table counts as max 0, so the first officer gets ID 1;
+            // the next ID is max+1, e.g. 41 becomes 42.
+            long maxid = connection.PERSONALSELECTIONs.Select(basicData => (long?)basicData.ID).Max() ?? 0;
             // The round trip through int.Parse throws OverflowException once the largest ID
             // exceeds Int32.MaxValue, even though ID is a long.
             maxid = int.Parse(maxid.ToString()) + 1;
@@ -256,9 +256,8 @@ namespace Sysaza.Client.WinApp.Selection
             for (int row1 = 0; row1 <= this.radGridView1.Rows.Count - 1; row1++)
             {
 
-                // A row is deleted whenever column 0 holds any value, whether true or false,
-                // unlike the team delete, which converts the value to a boolean.
-                if (this.radGridView1.Rows[row1].Cells[0].Value != null)
+                // A row is deleted only when column 0 converts to true, as in the team delete.
+                if (Convert.ToBoolean(this.radGridView1.Rows[row1].Cells[0].Value))
                 {
 
                     PERSONALSELECTION bus2;
