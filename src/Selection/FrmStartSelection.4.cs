@@ -39,6 +39,10 @@ namespace Sysaza.Client.WinApp.Selection
             }
             // The ID is compared as a string because IDP holds the text form of the key.
             var p = connection.SELECTION_TEAMs.Where(tea => tea.ID.ToString() == IDP).FirstOrDefault();
+            if (p == null)
+            {
+                return;
+            }
             p.SELECTIONYEAR = DateTime.Parse(year6);
             p.IDTEAMSELECTION = int.Parse(txt_idTeamselection.Text);
             p.NAMETEAMSELECTION = txt_nameTeamselection.Text;
@@ -277,13 +281,13 @@ namespace Sysaza.Client.WinApp.Selection
         private void radToggleButton7_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
             ofd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            ofd.Multiselect = true;
+            ofd.Multiselect = Common.Profiles.TypeUnit != "68";
             if (ofd.ShowDialog() == DialogResult.OK)
             {
 
                 string check_typeUnit = Common.Profiles.TypeUnit;
-                // For unit type "68" only ofd.FileName is read, so with several files selected
-                // just one is imported. Types "69" and "70" loop over every selected file.
+                // For unit type "68" the dialog allows one file, read from ofd.FileName. Types
+                // "69" and "70" loop over every selected file.
                 if (check_typeUnit == "68")
                 {
                     string URL_FileXML_synprocess = ofd.FileName;
@@ -305,7 +309,7 @@ namespace Sysaza.Client.WinApp.Selection
                             // The new ID is the current maximum plus one, for example 57 becomes
                             // 58, and a maximum of 0 gives 1. The ID read from the file is
                             // overwritten.
-                            var regLabelTagIdCode = connection.SELECTION_TEAMs.Select(ss => ss.ID).Max();
+                            var regLabelTagIdCode = connection.SELECTION_TEAMs.Any() ? connection.SELECTION_TEAMs.Select(ss => ss.ID).Max() : 0;
 
                             if (regLabelTagIdCode == 0)
                             {
@@ -387,7 +391,7 @@ namespace Sysaza.Client.WinApp.Selection
                         {
                             int limitsect;
 
-                            var regLabelTagIdCode = connection.SELECTIONDATa.Select(ss => ss.IDX).Max();
+                            var regLabelTagIdCode = connection.SELECTIONDATa.Any() ? connection.SELECTIONDATa.Select(ss => ss.IDX).Max() : 0;
 
                             if (regLabelTagIdCode == 0)
                             {
@@ -405,7 +409,7 @@ namespace Sysaza.Client.WinApp.Selection
                         {
                             int limitsect;
 
-                            var regLabelTagIdCode = connection.SD40DATa.Select(ss => ss.ID).Max();
+                            var regLabelTagIdCode = connection.SD40DATa.Any() ? connection.SD40DATa.Select(ss => ss.ID).Max() : 0;
 
                             if (regLabelTagIdCode == 0)
                             {
@@ -563,6 +567,7 @@ namespace Sysaza.Client.WinApp.Selection
                     try
                     {
                         p.DATETIME = DateTime.Parse(cboSelectionDate.Text);
+                        p.PLACE = txtPlace.Text;
                         p.HOMENO = sTxtNo.Text;
                         p.TROK = stxtTrok.Text;
                         p.SOI = stxtSoi.Text;
