@@ -192,9 +192,9 @@ namespace Sysaza.Client.WinApp.Selection
             if (sdTxtPlace.Text == "") { Dialogs.Error("กรุณาใส่ข้อมูลสถานที่", "แจ้งเตือน"); return; }
             if (sdTxtTime.Text == "") { Dialogs.Error("กรุณาใส่ข้อมูลเวลา", "แจ้งเตือน"); return; }
             // The new ID is the largest existing ID plus one, for example 41 when the highest is
-            // 40. Max throws on an empty table. Two clients saving at the same time can get the
-            // same ID.
-            long basicIDMax = connection.SD40DATa.Select(basicData => basicData.ID).Max();
+            // 40. An empty table starts from 0, so the first ID is 1. Two clients saving at the
+            // same time can get the same ID.
+            long basicIDMax = connection.SD40DATa.Select(basicData => (long?)basicData.ID).Max() ?? 0;
             basicIDMax = int.Parse(basicIDMax.ToString()) + 1;
             var basicDatum = new SD40DATum();
             var max1 = connection.SD40DATa.Select(bb => bb).FirstOrDefault();
@@ -257,11 +257,10 @@ namespace Sysaza.Client.WinApp.Selection
                     Common.bindCombobox.user_Position = user.SECTION_ID;
                     sdSection.SelectedValue = Common.bindCombobox.user_Position;
 
-                    // DUTY_ID is stored in ValueMember so Edit can fall back to it when
-                    // SelectedValue is null. This also changes which property the combo uses for
-                    // its values.
-                    sdDuty.ValueMember = user.DUTY_ID.ToString();
-                    sdDuty.SelectedValue = Common.bindCombobox.user_Position;
+                    // The duty combo keeps "No" as its value property, which holds the duty id as
+                    // a string, so the duty is selected by that string.
+                    sdDuty.ValueMember = "No";
+                    sdDuty.SelectedValue = user.DUTY_ID.ToString();
                     sdDuty.Text = mCommon.GetNameDuty(user.DUTY_ID.ToString());
 
                     Common.bindCombobox.user_Position = user.SENDHELP_ID; 
@@ -289,9 +288,9 @@ namespace Sysaza.Client.WinApp.Selection
                 basicData.SECTION_ID = int.Parse(sdSection.SelectedValue.ToString());
                 if (sdDuty.SelectedValue == null)
                 {
-                    // This is the fallback for the duty id placed in ValueMember when the row was
+                    // With no duty selected, the record keeps the duty id it had when the row was
                     // loaded.
-                    basicData.DUTY_ID = int.Parse(sdDuty.ValueMember);
+                    basicData.DUTY_ID = basicData.DUTY_ID;
                 }
                 else
                 {
@@ -343,10 +342,9 @@ namespace Sysaza.Client.WinApp.Selection
             if (Dialogs.SaveConfirm(" ลบข้อมูลสด.40") == DialogResult.No) return;
             for (int i = 0; i <= radGridView4.Rows.Count - 1; i++)
             {
-                // Any non-null value in the first column counts as selected, including a checkbox
-                // that was ticked and then unticked to false. This differs from the venue delete
-                // above, which converts the value to bool.
-                if (radGridView4.Rows[i].Cells[0].Value != null)
+                // A row counts as selected only when its checkbox in the first column is ticked,
+                // the same as the venue delete above.
+                if (Convert.ToBoolean(radGridView4.Rows[i].Cells[0].Value))
                 {
                     var act = new { sss = radGridView4.Rows[i].Cells[9].Value.ToString() };
                     SD40DATum item = connection.SD40DATa.Where(sta => sta.ID.ToString() == act.sss).FirstOrDefault();
