@@ -56,8 +56,8 @@ namespace Sysaza.Client.WinApp.Selection
 
 		private void bindTeamTambon()
 		{
-			// Both tambon lists bind this same collection, so it is emptied before each refill to
-			// keep only the current district's rows.
+			// Both tambon lists are filled from this same collection, so it is emptied before each
+			// refill to keep only the current district's rows; each list binds its own copy.
 			sd2Reports.Clear();
 			List<SELECTION_TEAM> list = (from M in connection.SELECTION_TEAMs
 										 where M.DISTRICT_ID.ToString() == AmphorTeam && M.SELECTIONYEAR.Value == DateTime.Parse(radComboBox4.Text) && M.IDTEAMSELECTION.ToString() == idTeam
@@ -70,7 +70,7 @@ namespace Sysaza.Client.WinApp.Selection
 				entity.WrittenDate = Common.GetSubDistrict(team.SUBDISTRICT_ID.ToString());
 				sd2Reports.Add(entity);
 			}
-			listBox1.DataSource = sd2Reports;
+			listBox1.DataSource = sd2Reports.ToList();
 			listBox1.DisplayMember = "WrittenDate";
 			listBox1.ValueMember = "NoInt";
 		}
@@ -89,7 +89,7 @@ namespace Sysaza.Client.WinApp.Selection
 				entity.WrittenDate = Common.GetSubDistrict(team.SUBDISTRICT_ID.ToString());
 				sd2Reports.Add(entity);
 			}
-			listBox2.DataSource = sd2Reports;
+			listBox2.DataSource = sd2Reports.ToList();
 			listBox2.DisplayMember = "WrittenDate";
 			listBox2.ValueMember = "NoInt";
 		}
@@ -132,10 +132,10 @@ namespace Sysaza.Client.WinApp.Selection
 		private void radComboBox7_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			listBox1.DataSource = null;
-			// Depends on both provincTeam and idTeam from the earlier pickers; with several
-			// matching rows only the first district is taken.
+			// Depends on both provincTeam and idTeam from the earlier pickers; the district is the
+			// one chosen in this picker.
 			long? num = (from M in connection.SELECTION_TEAMs
-						 where M.PROVINCE_CID.ToString() == provincTeam && M.IDTEAMSELECTION.ToString() == idTeam && M.SELECTIONYEAR.Value == DateTime.Parse(radComboBox4.Text)
+						 where M.PROVINCE_CID.ToString() == provincTeam && M.IDTEAMSELECTION.ToString() == idTeam && M.SELECTIONYEAR.Value == DateTime.Parse(radComboBox4.Text) && M.DISTRICT_ID.ToString() == Convert.ToString(radComboBox7.SelectedValue)
 						 select M).Select((SELECTION_TEAM M) => M.DISTRICT_ID).FirstOrDefault();
 			AmphorTeam = num.ToString();
 			bindTeamTambon();
