@@ -28,6 +28,18 @@ namespace Sysaza.Client.WinApp.Selection
                 return;
             }
 
+            if (cboSelectionDate.Text == "")
+            {
+                Dialogs.Error("กรุณาเลือกวันที่ตรวจเลือก", "ผิดพลาด");
+                return;
+            }
+
+            if (scboTambon.SelectedValue == null || scboAmphur.SelectedValue == null || scboProvince.SelectedValue == null || radComboBox2.SelectedValue == null)
+            {
+                Dialogs.Error("กรุณาเลือกตำบล อำเภอ จังหวัด และหน่วยตรวจเลือก", "ผิดพลาด");
+                return;
+            }
+
             // The next IDX is one past the highest IDX currently stored. With rows 1, 2 and 7
             // present, the new row gets 8. On an empty table FirstOrDefault returns 0, so the
             // first row gets 1. Two clients saving together can read the same maximum and produce
@@ -43,8 +55,8 @@ namespace Sysaza.Client.WinApp.Selection
 
             cFee.IDX = long.Parse(sidx_);
             // cboSelectionDate.Text holds the "d MMMM yyyy" text that bindDateSelectionCombobox
-            // wrote, so it is parsed back under the current culture. If nothing is selected, the
-            // text is empty and Parse throws.
+            // wrote, so it is parsed back under the current culture. An empty text is rejected
+            // above before parsing.
             cFee.DATETIME = DateTime.Parse(cboSelectionDate.Text);
             cFee.PLACE = txtPlace.Text;
             cFee.HOMENO = sTxtNo.Text;
@@ -58,8 +70,7 @@ namespace Sysaza.Client.WinApp.Selection
             cFee.SOI = stxtSoi.Text;
             cFee.MOO = stxtMoo.Text;
             // Tambon, amphur, province and team must all be selected before saving. A null
-            // SelectedValue throws here, and unlike the place name and house number nothing checks
-            // for it first.
+            // SelectedValue is rejected above, like the place name and house number.
             cFee.DISTRICT = (scboTambon.SelectedValue).ToString();
             cFee.AMPHUR = scboAmphur.SelectedValue.ToString();
             cFee.PROVINCE = scboProvince.SelectedValue.ToString();
@@ -107,9 +118,14 @@ namespace Sysaza.Client.WinApp.Selection
             {
                 try
                 {
-                    // An update does not write TEAM_ID or TIME. A changed team or time is not
-                    // stored from this path.
+                    // An update writes TEAM_ID only when a team is selected, and always writes
+                    // TIME.
                     sta.DATETIME = DateTime.Parse(cboSelectionDate.Text);
+                    if (radComboBox2.SelectedValue != null)
+                    {
+                        sta.TEAM_ID = int.Parse(radComboBox2.SelectedValue.ToString());
+                    }
+                    sta.TIME = txt_time.Text;
                     sta.PLACE = txtPlace.Text;
                     sta.HOMENO = sTxtNo.Text;
                     sta.TROK = stxtTrok.Text;
@@ -383,6 +399,7 @@ namespace Sysaza.Client.WinApp.Selection
                 radToggleButton4.Enabled = true;
 
                 txtPlace.Text = selectUser.PLACE;
+                txt_time.Text = selectUser.TIME;
                 stxtMoo.Text = selectUser.MOO;
                 sTxtNo.Text = selectUser.HOMENO;
                 stxtTrok.Text = selectUser.TROK;
@@ -411,10 +428,10 @@ namespace Sysaza.Client.WinApp.Selection
                 Common.bindCombobox.sTambon = int.Parse(selectUser.DISTRICT);
                 scboTambon.SelectedValue = Common.bindCombobox.sTambon;
 
-                // The team is matched by its ID, while bindTeamBox2 binds NoInt from
-                // IDTEAMSELECTION. Setting Text selects an item only when the name is in the list
+                // The team is matched by IDTEAMSELECTION, the value bindTeamBox2 binds as NoInt.
+                // Setting Text selects an item only when the name is in the list
                 // currently bound.
-                radComboBox2.Text = connection.SELECTION_TEAMs.Where(ss => ss.ID.ToString() == (selectUser.TEAM_ID).ToString()).Select(ss => ss.NAMETEAMSELECTION).FirstOrDefault();
+                radComboBox2.Text = connection.SELECTION_TEAMs.Where(ss => ss.IDTEAMSELECTION.ToString() == (selectUser.TEAM_ID).ToString()).Select(ss => ss.NAMETEAMSELECTION).FirstOrDefault();
 
                 // Keeping the IDX switches the form into edit mode. radToggleButton4 uses it to
                 // find the row to update.
