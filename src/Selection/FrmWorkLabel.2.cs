@@ -148,6 +148,7 @@ namespace Sysaza.Client.WinApp.Selection
             {
                 var rpt = new rptSD2Entity();
                 rpt.No = k.Key.NoInt.ToString();
+                rpt.NoInt = k.Key.NoInt;
                 rpt.WrittenDate = k.Key.WrittenDate.ToString();
 
                 batches.Add(rpt);
@@ -175,7 +176,7 @@ namespace Sysaza.Client.WinApp.Selection
             // is case-sensitive.
             string n = clientApp.SELECTIONs.Where(black => black.RABEL == "BLACK" && black.SELECTIONDATE.Value == DateTime.Parse(datee) && black.TEAM_ID.ToString() == Common.Profiles.selectionTeam).Count().ToString();
 
-            var b = clientApp.SELECTION_BLACKLABELs.Where(bb => bb.DATETIME.Value == DateTime.Parse(datee) && bb.TEAM_ID.ToString() == Common.Profiles.selectionTeam).Select(bb => bb.AMOUNT).Sum().ToString();
+            var b = (clientApp.SELECTION_BLACKLABELs.Where(bb => bb.DATETIME.Value == DateTime.Parse(datee) && bb.TEAM_ID.ToString() == Common.Profiles.selectionTeam).Select(bb => bb.AMOUNT).Sum() ?? 0).ToString();
 
             // The remaining count is the sum of black labels allotted to the team for the day
             // minus the black labels already drawn that day. For example, two allotments of 5 and
