@@ -87,6 +87,10 @@ namespace Sysaza.Client.WinApp.Selection
             }
             // The record is found by SD43 number and day only, whether or not it is already NOTED.
             var data = clientApp.SELECTIONs.Where(ss => ss.SD43NO.ToString() == noSd43 && ss.SELECTIONDATE.Value == DateTime.Parse(datee)).FirstOrDefault();
+            if (data == null)
+            {
+                return;
+            }
           
             if (data != null)
             {
