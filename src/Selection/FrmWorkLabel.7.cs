@@ -205,12 +205,12 @@ namespace Sysaza.Client.WinApp.Selection
             // and a negative value is shown as it is.
             lb_TB1.Text = (CContext.SELECTION_REDLABELs.Where(cc => cc.SECTION_ID == 1 && cc.DUTY_ID == 1 &&
                                               cc.DATETIME.Value == DateTime.Parse(dateLabel) && cc.TEAM_ID.ToString() == Common.Profiles.selectionTeam)
-                                                     .Sum(cc => cc.AMOUNT) - Int32.Parse(code) - Int32.Parse(Team1)).ToString();
+                                                     .Sum(cc => (int?)cc.AMOUNT).GetValueOrDefault() - Int32.Parse(code) - Int32.Parse(Team1)).ToString();
 
             // Red labels issued for section 1 and duty 2, minus t1.
             lb_TB2.Text = (CContext.SELECTION_REDLABELs.Where(cc => cc.SECTION_ID == 1 && cc.DUTY_ID == 2 &&
                                               cc.DATETIME.Value == DateTime.Parse(dateLabel) && cc.TEAM_ID.ToString() == Common.Profiles.selectionTeam)
-                                                     .Sum(cc => cc.AMOUNT) - Int32.Parse(t1)).ToString();
+                                                     .Sum(cc => (int?)cc.AMOUNT).GetValueOrDefault() - Int32.Parse(t1)).ToString();
 
             // The section totals parse back the label texts set just above, so each duty label
             // must be assigned before its section total. They also rely on the label holding only
@@ -222,21 +222,21 @@ namespace Sysaza.Client.WinApp.Selection
             // 7 and 8 minus o1 and o2.
             lb_TR1.Text = (CContext.SELECTION_REDLABELs.Where(cc => cc.SECTION_ID == 2 && cc.DUTY_ID == 3 &&
                                               cc.DATETIME.Value == DateTime.Parse(dateLabel) && cc.TEAM_ID.ToString() == Common.Profiles.selectionTeam)
-                                                     .Sum(cc => cc.AMOUNT) - Int32.Parse(r1)).ToString();
+                                                     .Sum(cc => (int?)cc.AMOUNT).GetValueOrDefault() - Int32.Parse(r1)).ToString();
 
 
             lb_TR2.Text = (CContext.SELECTION_REDLABELs.Where(cc => cc.SECTION_ID == 2 && cc.DUTY_ID == 4 &&
                                               cc.DATETIME.Value == DateTime.Parse(dateLabel) && cc.TEAM_ID.ToString() == Common.Profiles.selectionTeam)
-                                                     .Sum(cc => cc.AMOUNT) - Int32.Parse(r2)).ToString();
+                                                     .Sum(cc => (int?)cc.AMOUNT).GetValueOrDefault() - Int32.Parse(r2)).ToString();
 
             lb_TR3.Text = (CContext.SELECTION_REDLABELs.Where(cc => cc.SECTION_ID == 2 && cc.DUTY_ID == 5 &&
                                               cc.DATETIME.Value == DateTime.Parse(dateLabel) && cc.TEAM_ID.ToString() == Common.Profiles.selectionTeam)
-                                                     .Sum(cc => cc.AMOUNT) - Int32.Parse(r3)).ToString();
+                                                     .Sum(cc => (int?)cc.AMOUNT).GetValueOrDefault() - Int32.Parse(r3)).ToString();
 
 
             lb_TR4.Text = (CContext.SELECTION_REDLABELs.Where(cc => cc.SECTION_ID == 2 && cc.DUTY_ID == 6 &&
                                               cc.DATETIME.Value == DateTime.Parse(dateLabel) && cc.TEAM_ID.ToString() == Common.Profiles.selectionTeam)
-                                                     .Sum(cc => cc.AMOUNT) - Int32.Parse(r4)).ToString();
+                                                     .Sum(cc => (int?)cc.AMOUNT).GetValueOrDefault() - Int32.Parse(r4)).ToString();
 
             // Section 2 total from its four duty labels. For example, duties of 4, 0, 2 and 1 give
             // 7.
@@ -244,12 +244,12 @@ namespace Sysaza.Client.WinApp.Selection
                           int.Parse(lb_TR3.Text) + int.Parse(lb_TR4.Text)).ToString();
             lb_TO1.Text = (CContext.SELECTION_REDLABELs.Where(cc => cc.SECTION_ID == 3 && cc.DUTY_ID == 7 &&
                                               cc.DATETIME.Value == DateTime.Parse(dateLabel) && cc.TEAM_ID.ToString() == Common.Profiles.selectionTeam)
-                                                     .Sum(cc => cc.AMOUNT) - Int32.Parse(o1)).ToString();
+                                                     .Sum(cc => (int?)cc.AMOUNT).GetValueOrDefault() - Int32.Parse(o1)).ToString();
 
 
             lb_TO2.Text = (CContext.SELECTION_REDLABELs.Where(cc => cc.SECTION_ID == 3 && cc.DUTY_ID == 8 &&
                                                cc.DATETIME.Value == DateTime.Parse(dateLabel) && cc.TEAM_ID.ToString() == Common.Profiles.selectionTeam)
-                                                     .Sum(cc => cc.AMOUNT) - Int32.Parse(o2)).ToString();
+                                                     .Sum(cc => (int?)cc.AMOUNT).GetValueOrDefault() - Int32.Parse(o2)).ToString();
 
             // Section 3 total from its two duty labels.
             lb_TO.Text = (int.Parse(lb_TO1.Text) + int.Parse(lb_TO2.Text)).ToString();
