@@ -31,10 +31,10 @@ namespace Sysaza.Client.WinApp.Selection
            
             datee = dateTimePicker6.Value.ToShortDateString();
             mCommon.BindProvinceSearch(clientApp, cboProvince, datee);
-            // Assigning SelectedValue then SelectedIndex = 0 leaves the first item selected, so
+            // SelectedIndex = 0 is set first and then SelectedValue selects the profile province;
             // province is set again from the profile on the next line rather than from the combo.
-            cboProvince.SelectedValue = Common.Profiles.ProvinceId.ToString();
             cboProvince.SelectedIndex = 0;
+            cboProvince.SelectedValue = Common.Profiles.ProvinceId.ToString();
             province = Common.Profiles.ProvinceId.ToString();
             dateLabel = DateTime.Parse(datee);
             countAllWork();
@@ -49,8 +49,10 @@ namespace Sysaza.Client.WinApp.Selection
 
         private void cboProvince_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Throws if the combo has no selected value, which can happen while its items are
-            // being bound.
+            // Returns early if the combo has no selected value, which can happen while its items
+            // are being bound.
+            if (cboProvince.SelectedValue == null)
+                return;
             province = cboProvince.SelectedValue.ToString();
 
            BindAmphorSearch();
