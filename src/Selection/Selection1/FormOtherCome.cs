@@ -75,16 +75,16 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     sl.REPRELATION = txt_relation.Text;
                     sl.REPHOMENO = txt_homeno.Text;
                     //หมู่
-                    if (sl.REPMOO == null) { sl.REPMOO = null; }
+                    if (txt_moo.Text == "") { sl.REPMOO = null; }
                     else { sl.REPMOO = txt_moo.Text; };
                     //roaad
-                    if (sl.REPROAD == null) { sl.REPROAD = null; }
+                    if (cboRoad.SelectedValue == null) { sl.REPROAD = null; }
                     else { sl.REPROAD = int.Parse(cboRoad.SelectedValue.ToString()); }
                     //ซอย
-                    if (sl.REPSOI == null) { sl.REPSOI = null; }
+                    if (txt_Soi.Text == "") { sl.REPSOI = null; }
                     else { sl.REPSOI = txt_Soi.Text; };
                     // ตรอก
-                    if (sl.REPTROK == null) { sl.REPTROK = null; }
+                    if (txt_trok.Text == "") { sl.REPTROK = null; }
                     else { sl.REPTROK = txt_trok.Text; };
                     //amp
                     sl.REPDISTRICT = int.Parse(cboDistrict.SelectedValue.ToString());
@@ -138,29 +138,27 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                 Dialogs.Error("กรุณาใส่ความสัมพันธ์", "แจ้งเตือน");
                 return;
             }
-            // These checks read the combo text, not SelectedValue, so typed text that matches no
-            // item still passes and int.Parse in saveData then works on whatever value is
-            // selected.
-            if (cboProvince.Text == "")
+            // These checks read the combo text and SelectedValue, so typed text that matches no
+            // item is rejected before int.Parse in saveData.
+            if (cboProvince.Text == "" || cboProvince.SelectedValue == null)
             {
                 Dialogs.Error("กรุณาเลือกจังหวัด", "แจ้งเตือน");
                 return;
             }
-            if (cboDistrict.Text == "")
+            if (cboDistrict.Text == "" || cboDistrict.SelectedValue == null)
             {
                 Dialogs.Error("กรุณาเลือกอำเภอ", "แจ้งเตือน");
                 return;
             }
-            if (cboSubdistrict.Text == "")
+            if (cboSubdistrict.Text == "" || cboSubdistrict.SelectedValue == null)
             {
                 Dialogs.Error("กรุณาเลือกตำบล", "แจ้งเตือน");
                 return;
             }
 
-            // The check uses idc, not the box text: idc is set only when the box held exactly 13
-            // characters before formatting, so a typed-then-shortened number still passes with the
-            // last complete value.
-            if (idc != null && idc.Length == 13)
+            // The check uses idc and the box text: idc is set only when the box held exactly 13
+            // characters before formatting, and the box must still show that value formatted.
+            if (idc != null && idc.Length == 13 && txt_idno.Text == Sysaza.Client.WinApp.General.Common.format_id(idc))
             {
                 saveData();
             }
