@@ -52,6 +52,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
         private void GridMain_RowFormatting(object sender, RowFormattingEventArgs e)
         {
+            e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.ForeColorProperty, ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.BackColorProperty, ValueResetFlags.Local);
             if (cboRound.Text !="ทั้งหมด" ){
             for (int i = 0; i < GridMain.Rows.Count; i++)
             {
@@ -104,7 +108,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
         {
             SELECTION selection = clientApp.SELECTIONs.Where(ss => ss.PERSONTYPE == typeAcc && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)).FirstOrDefault();
             // This only shows a warning. It does not stop the caller.
-            if (selection.CLASSIFY == null) {
+            if (selection == null || selection.CLASSIFY == null) {
                 Sysaza.Client.WinApp.General.Dialogs.Error("ไม่สามารถแก้ไขได้ กรุณาแก้ตามลำดับ", "แจ้งเตือน");
             }
             
