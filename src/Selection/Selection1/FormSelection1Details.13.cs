@@ -48,27 +48,27 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
             var query = from rg in db.REGISTRATIONs
                         join ss in db.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
-                        where rg.CENSUSSUBDISTRICT == tambon && ss.SELECTIONDATE.Value == DateTime.Parse(date) && ss.PERSONTYPE == type && ss.MARKCHANGTYPEACC == null && ss.SD43NO != null && ss.NOTED == null
+                        where rg.CENSUSSUBDISTRICT == tambon && ss.SELECTIONDATE.Value == DateTime.Parse(date) && ss.PERSONTYPE == type && ss.MARKCHANGTYPEACC == null && ss.SD43NO != null && (ss.NOTED == null || ss.NOTED == "ขอผ่อนผันตาม ม.29(3)")
                         select ss;
 
             List<SELECTION> list = query.ToList();
             
             int x = 0;
-            // This runs one EXCEPTIONAL lookup per listed row, keeping only rows with no
-            // exceptional record.
+            // This runs one EXCEPTIONAL lookup per listed row, keeping rows with no
+            // exceptional record and every 29(3)-noted row.
             foreach (SELECTION item in list)
             {
                 EXCEPTIONAL query3 = (from se in db.EXCEPTIONALs
                                       where se.IDENTIFICATIONNUMBER == item.IDENTIFICATIONNUMBER
                                       select se).FirstOrDefault();
 
-                if (query3 == null)
+                if (query3 == null || item.NOTED != null)
                 {
                     x++;
                 }
                 
             }
-            // For example, 40 rows without a record and 3 rows with the 29(3) note show 37.
+            // For example, 40 rows without a record and 3 rows with the 29(3) note show 40.
             countAll.Text = (int.Parse(x.ToString()) - int.Parse(seven.ToString())).ToString();
 
             // When run as SQL, NOTED != ... is not true for a null NOTED, so the second branch
@@ -91,6 +91,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             var q = from rg in db.REGISTRATIONs
                     join ss in db.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                     where rg.CENSUSSUBDISTRICT == tambon && ss.SELECTIONDATE.Value == DateTime.Parse(date) && ss.COMEFLAG == 78 && ss.PERSONTYPE == type && ss.MARKCHANGTYPEACC == null && ss.SD43NO != null
+                    && (ss.SELECTIONREMARK == null || ss.SELECTIONREMARK != "ไม่มารับหมายตามม.25")
                     select ss;
             int b2 = q.Count();
             string p = b2.ToString();
