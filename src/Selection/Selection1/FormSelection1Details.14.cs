@@ -68,7 +68,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     join ss in db.SELECTIONs
                     on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                     where (rg.CENSUSDISTRICT == dDistrict && ss.SELECTIONDATE.Value == DateTime.Parse(date)
-                    && ss.COMEFLAG == 78 && ss.PERSONTYPE == type && ss.MARKCHANGTYPEACC == null && ss.SD43NO != null)
+                    && ss.COMEFLAG == 78 && ss.PERSONTYPE == type && ss.MARKCHANGTYPEACC == null && ss.SD43NO != null
+                    && (ss.SELECTIONREMARK == null || ss.SELECTIONREMARK != "ไม่มารับหมายตามม.25"))
                     select ss;
             countNocomeM27.Text = j.Count().ToString();
 
