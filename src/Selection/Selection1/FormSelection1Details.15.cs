@@ -39,7 +39,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             SELECTION selection = clientApp.SELECTIONs.Where(ss => ss.SELECTIONDATE.Value == DateTime.Parse(dateP2) && ss.IDENTIFICATIONNUMBER == selectedIdCardNo && ss.PERSONTYPE == typeAcc).FirstOrDefault();
             // With no agreement flag, the request label and edit button stay hidden; any flag
             // other than 'Y' leaves them as they were.
-            if (selection.AGREEIN == null)
+            if (selection == null || selection.AGREEIN == null)
             {
                 lb_agreeIn.Hide();
                 btnEdit.Hide();
