@@ -46,7 +46,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         if (s.AGREEIN == 'Y')
                         {
                             bidn++;
-                            idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne();
+                            if (runningNo == bidn)
+                            {
+                                idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne();
+                            }
                         }
                         else if ((s.AGREEIN == 'N' || s.AGREEIN == null) && (item.ss.NOTED == "ขอผ่อนผันตาม ม.29(3)" || item.ss.REPFIRSTNAME == null))
                         {
@@ -57,7 +60,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             }
                         }
                     }
-                    if (runningNo == bidn) { idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne(); }
+                    if (runningNo == bidn) { idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne(); break; }
                 }
             }
             else
