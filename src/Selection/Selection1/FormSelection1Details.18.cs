@@ -71,15 +71,15 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                 label3.Text = (DateTime.Parse(dateP2).Year - (regist.reg.BIRTHDATE).Value.Year).ToString();
                 txtIdCardNo.Text = Common.format_id(regist.reg.IDENTIFICATIONNUMBER);
                 label1.Text = regist.reg.REPORTTODATETIME.Value.ToString("d MMM yy");
-                label4.Text = sd1X.NOSD9.ToString();
+                label4.Text = sd1X == null ? "" : sd1X.NOSD9.ToString();
                 txtSD16No.Text = regist.sel.SD16NO.ToString();
                 lb_birthYear.Text = regist.reg.BIRTHDATE.Value.ToString("yyyy");
                 if (regist.sel.AGREEIN == 'Y')
                 {
-                    // This lookup is keyed on selectedIdCardNo, not idno, together with the same
-                    // selection date.
+                    // This lookup is keyed on the bound registrant's identification number,
+                    // together with the same selection date.
                     agreein = clientApp.SELECTION_AGREEINs.Where(ss =>
-                            ss.IDENTIFICATION == selectedIdCardNo
+                            ss.IDENTIFICATION == regist.reg.IDENTIFICATIONNUMBER
                             && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)
                         ).FirstOrDefault();
 
@@ -105,7 +105,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     btnEdit.Hide();
                 }
 
-                cboScar.Text =
+                cboScar.Text = sd1X == null ? "" :
                     new MyConnection().SCARs.Where(
                         Scar => Scar.SCARCD.ToString() == sd1X.FLAW.ToString())
                         .Select(Scar => Scar.SCARNAME).FirstOrDefault();
