@@ -153,13 +153,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             // This lookup filters on typeAcc, not on the person type chosen in the
                             // combo.
                             var user1 = (from sc in conn.SELECTIONs where (sc.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER) && (sc.PERSONTYPE == typeAcc) select sc).FirstOrDefault();
-                            if (user1.AGREEIN == 'Y' && user1.AGREEIN != null)
+                            if (user1 != null && user1.AGREEIN == 'Y' && user1.AGREEIN != null)
                             {
                                 user.Size = "ร้องขอเข้ากองประจำการ";
                                 user.Age = ggg;
                                 ggg = ggg + 1;
                             }
-                            else if ((user1.AGREEIN == 'N' && user1.AGREEIN != null) || user1.AGREEIN == null)
+                            else if (user1 == null || (user1.AGREEIN == 'N' && user1.AGREEIN != null) || user1.AGREEIN == null)
                             {
                                 // This is an exact text match on NOTED.
                                 if (item.ss.NOTED == "ขอผ่อนผันตามม.29(3)")
