@@ -297,9 +297,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     else if (item.SELECTION.NOTED == "ขอผ่อนผันตาม ม.29(3)")
                                     {
                                         // intAge has already been incremented for this row, so
-                                        // clearing Age here leaves a gap. Numbers 1, 2 and 4 can
-                                        // show with 3 missing.
+                                        // it is stepped back when the number is withdrawn.
                                         alL.Size = "ขอผ่อนผันตาม ม.29(3)";
+                                        if (alL.Age != null) intAge--;
                                         alL.Age = null;
                                     }
                                     else if (item.SELECTION.MARKEXCEPTION != null)
@@ -322,6 +322,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     }
                                     else if (item.SELECTION.MARKCHANGTYPEACC != null)
                                     {
+                                        if (alL.Age != null) intAge--;
                                         alL.Age = null;
                                         alL.Size = item.SELECTION.NOTED;
                                         
