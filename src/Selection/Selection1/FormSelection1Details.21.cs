@@ -178,7 +178,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             else
                             {
                                 // Filters on typeAcc, not on the chosen person type. If no row
-                                // matches, MEN4 is null and the search ends in the error dialog.
+                                // matches, MEN4 is null and is handled like an empty AGREEIN.
                                 var MEN = from ss in dc.SELECTIONs
                                                       where ss.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER &&
                                                       ss.PERSONTYPE == typeAcc
@@ -187,14 +187,14 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 var MEN4 = MEN.FirstOrDefault();
 
                                 // A 'Y' in AGREEIN takes the next running number.
-                                if (MEN4.AGREEIN == 'Y' && MEN4.AGREEIN != null)
+                                if (MEN4 != null && MEN4.AGREEIN == 'Y' && MEN4.AGREEIN != null)
                                 {
                                     user.Size = "ร้องขอเข้ากองประจำการ";
                                     user.Age = running_no;
                                     running_no++;
                                 }
                                 else
-                                    if (MEN4.AGREEIN == 'N' || MEN4.AGREEIN == null)
+                                    if (MEN4 == null || MEN4.AGREEIN == 'N' || MEN4.AGREEIN == null)
                                     {
                                         if (item.ss.NOTED == "ขอผ่อนผันตามม.29(3)")
                                         { user.Size = "ขอผ่อนผันตาม ม.29(3)"; user.Age = null; }
@@ -209,11 +209,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                             }
                                         
                                         // A representative's name replaces the presence flag and
-                                        // keeps any deferral text set above. Without one, Size is
-                                        // blanked and the row takes the next running number.
+                                        // keeps any deferral text set above. Without one and
+                                        // without a deferral, Size is blanked and the row takes
+                                        // the next running number.
                                         if (item.ss.REPFIRSTNAME != null)
                                         user.Flag = "ป่วยโดยให้ " + Common.GETRANK_2(item.ss.REPSALUTE) +  item.ss.REPFIRSTNAME + "  " + item.ss.REPLASTNAME;
-                                        else
+                                        else if (item.ss.NOTED != "ขอผ่อนผันตามม.29(3)" && item.ss.MARKEXCEPTION == null)
                                         {
                                             user.Size = "";
 
