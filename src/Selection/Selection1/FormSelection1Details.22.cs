@@ -24,7 +24,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             MyConnection em = new MyConnection();
             // Cleared so a repeated search does not append to the previous rows.
             userList.Clear();
-            exxType = cboAccountType.SelectedValue.ToString();
+            exxType = cboAccountType.SelectedValue == null ? null : cboAccountType.SelectedValue.ToString();
 
             // With a blank account type, no search runs and the grid keeps its previous data.
             if (cboAccountType.Text != "")
@@ -236,9 +236,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             else if (item.ss.NOTED == "ขอผ่อนผันตาม ม.29(3)")
                             {
 
-                                // This clears the number after numOrder has already advanced, so
-                                // the next numbered row keeps the following value.
+                                // numOrder has already advanced for this row, so it is stepped
+                                // back when the number is withdrawn.
                                 age.Size = "ขอผ่อนผันตาม ม.29(3)";
+                                if (age.Age != null) numOrder--;
                                 age.Age = null;  //อายุ
                             }
                             else if (item.ss.MARKEXCEPTION != null)
@@ -261,6 +262,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 // number and shows NOTED.
                                 if (item.ss.MARKCHANGTYPEACC != null)
                                 {
+                                    if (age.Age != null) numOrder--;
                                     age.Age = null;  //อายุ
                                     age.Size = item.ss.NOTED;
                                 }
