@@ -155,7 +155,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                                  select sc;
                     SELECTION ss1 = query3.FirstOrDefault();
-                    if (ss1.AGREEIN == 'Y' && ss1.AGREEIN != null)
+                    if (ss1 != null && ss1.AGREEIN == 'Y' && ss1.AGREEIN != null)
                     {
                         user.Size = "ร้องขอเข้ากองประจำการ";
                         // Only this branch and the no-representative branch below take a row
@@ -164,7 +164,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         user.Age = rowId;
                         rowId++;
                     }
-                    else if (ss1.AGREEIN == 'N' || ss1.AGREEIN == null)
+                    else if (ss1 == null || ss1.AGREEIN == 'N' || ss1.AGREEIN == null)
                     {
                         if (result.ss.NOTED == "ขอผ่อนผันตามม.29(3)")
                         {
@@ -184,14 +184,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
 
                         // A representative who reported sick replaces the attendance text set
-                        // above. When there is none, the deferral text is cleared and the row is
-                        // numbered, so deferral text only stays on rows that have a
-                        // representative.
+                        // above. When there is none and no deferral, the text is cleared and
+                        // the row is numbered.
                         if (result.ss.REPFIRSTNAME != null)
                         {
                             user.Flag = "ป่วยโดยให้ " + Common.GETRANK_2(result.ss.REPSALUTE) + result.ss.REPFIRSTNAME + "  " + result.ss.REPLASTNAME;
                         }
-                        else
+                        else if (result.ss.NOTED != "ขอผ่อนผันตามม.29(3)" && result.ss.MARKEXCEPTION == null)
                         {
                             user.Size = "";
                             user.Age = rowId;
