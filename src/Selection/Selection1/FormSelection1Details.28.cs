@@ -102,8 +102,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         label7.Hide();
                     }
 
-                    // sd1x is read below without a null check, so an SD1 row with this
-                    // registration ID must exist.
+                    // sd1x is null when no SD1 row has this registration ID; the SD1 fields
+                    // are then shown empty.
                     var sd1x = (from sd in clientApp.SD1
                                 where sd.ID == regist.reg.ID
                                 select sd).FirstOrDefault();
@@ -116,7 +116,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     txtIdCardNo.Text = Sysaza.Client.WinApp.General.Common.format_id(regist.reg.IDENTIFICATIONNUMBER);
                     // REPORTTODATETIME must be set; .Value throws on null.
                     label1.Text = (regist.reg.REPORTTODATETIME.Value).ToString("d MMM yy");
-                    label4.Text = sd1x.NOSD9.ToString();
+                    label4.Text = sd1x != null ? sd1x.NOSD9.ToString() : "";
                     txtSD16No.Text = regist.sel.SD16NO.ToString();
 
                     lb_birthYear.Text = (regist.reg.BIRTHDATE.Value.ToString("yyyy"));
@@ -154,7 +154,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         lb_agreeIn.Hide();
                     }
 
-                    if (sd1x.FLAW == null)
+                    if (sd1x == null || sd1x.FLAW == null)
                     {
                         cboScar.Text = "";
                     }
