@@ -56,6 +56,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     {
                         count++;
                         Sysaza.Client.WinApp.General.SelectionAllClass user = new Sysaza.Client.WinApp.General.SelectionAllClass();
+                        bool numbered = false;
                         // The exceptional record and the mark are each fetched with their own
                         // query per person.
                         var exce = clientApp.EXCEPTIONALs.Where(ex => ex.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER).FirstOrDefault();
@@ -211,6 +212,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 {
                                     user.Age = no;
                                     no++;
+                                    numbered = true;
                                 }
                             }
 
@@ -220,20 +222,24 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             user.Age = no;
                             no++;
                         }
-                        // A row without an SD43NO number never keeps a call number. For ST, DE and
-                        // other exception types in call mode 2, the next number is lowered by one,
-                        // but never below 1.
+                        // A row without an SD43NO number never keeps a call number. When a row
+                        // numbered in call mode 2 loses its number here, the next number is
+                        // lowered by one.
                         if (item.ss.SD43NO == null)
                         {
                             if (exce == null)
                             {
                                 user.Age = null;
+                                if (numbered)
+                                {
+                                    no--;
+                                }
                             }
                             else if (exce.TYPE == "ST")
                             {
                                 user.Size = "เข้ากองประจำการ";
                                 user.Age = null;
-                                if (call == "2")
+                                if (numbered)
                                 {
                                     if (no != 1)
                                     {
@@ -246,7 +252,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             {
                                 user.Size = "ตาย";
                                 user.Age = null;
-                                if (call == "2")
+                                if (numbered)
                                 {
                                     if (no != 1)
                                     {
@@ -267,7 +273,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     .Select(ee => ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + "ตาม ม. " + p + "(" + r + ")";
 
                                 user.Age = null;
-                                if (call == "2")
+                                if (numbered)
                                 {
                                     if (no != 1)
                                     {
