@@ -63,6 +63,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     }
                     else
                     {
+                        c1 = 0;
                         sOldDistrict = sDistrict;
                     }
 
