@@ -240,7 +240,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
             // The accept button is shown only while the person has no mark date. Present and
             // absent stay enabled either way.
-            if (itemChk.ss.DATEMARK == null)
+            if (itemChk == null || itemChk.ss.DATEMARK == null)
             {
                 btnAcceptSd35.Show();//เปิด
                 btnAbsent.Enabled = true;
@@ -374,7 +374,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             if (cboAccountType.SelectedIndex > 0)
             {
 
-                // call is refreshed from the round combo only in this handler.
+                // call is refreshed from the round combo before the grid is bound.
                 call = cboRound.Text;
 
                 // Types 3 and 4 use the BindGridMain pair, and the ทุกครั้ง round selects
@@ -464,8 +464,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     count();
                 }
 
-                // This reads call as it was last stored by cboTambon_SelectedIndexChanged. This
-                // handler does not read cboRound itself.
+                // call is refreshed from the round combo before the grid is bound.
+                call = cboRound.Text;
                 if (cboAccountType.SelectedValue.ToString() == "3" || cboAccountType.SelectedValue.ToString() == "4")
                 {
                     if (call == "ทุกครั้ง")
