@@ -310,11 +310,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             MyConnection clientApp = new MyConnection();
 
             var maxid = (from ss in clientApp.SELECTION_AGREEINs
-                         select ss.ID).Max();
+                         select (int?)ss.ID).Max();
 
             // A new row takes the next id after the current maximum. For example, a maximum of 57
             // gives 58.
-            int calMax = int.Parse(maxid.ToString()) + 1;
+            int calMax = (maxid ?? 0) + 1;
             string idGenNext = calMax.ToString();
             SELECTION_AGREEIN callSelectionAGREEIN = new SELECTION_AGREEIN();
             // Each person has at most one agree-in row per selection date. A later choice updates
