@@ -44,9 +44,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             {
                 var rptSD2Entity = new rptSD2Entity();
                 rptSD2Entity.No = item.Key.No.ToString();
-                // The name is stored in WrittenDate because the combo displays that field; a null
-                // name from the lookup makes this ToString throw.
-                rptSD2Entity.WrittenDate = item.Key.LastName.ToString();
+                // The name is stored in WrittenDate because the combo displays that field.
+                rptSD2Entity.WrittenDate = Convert.ToString(item.Key.LastName);
                 TYDataList3.Add(rptSD2Entity);
             }
             this.cboAccountType.DataSource = TYDataList3;
@@ -241,7 +240,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             bindDateSelectionCombobox1();
             // The date picker is hidden and only carries the first listed date, which then seeds
             // dateP2, the agreement list and DateSelec.
-            dateTimePicker1.Value = DateTime.Parse(radComboBox1.Text);
+            if (!string.IsNullOrEmpty(radComboBox1.Text))
+                dateTimePicker1.Value = DateTime.Parse(radComboBox1.Text);
             btnNext.Enabled = false;
             btnPrev.Enabled = false;
             dateP2 = dateTimePicker1.Value.ToShortDateString();
