@@ -25,10 +25,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             if (Dialogs.SaveConfirm("การเลือกผลัด") == DialogResult.No) return;
 
             var a = new MyConnection();
-            // Max over an empty table comes back null, so the parse on the following line throws
-            // when no agree-in row exists yet; an ID above int range also throws there.
+            // Max over an empty table comes back null, which is taken as zero so the first row
+            // gets ID 1; an ID above int range throws in the parse on the following line.
             long? maxId = a.SELECTION_AGREEINs.Select(ss => ss.ID).Max();
-            int valNo = int.Parse(maxId.ToString()) + 1;
+            int valNo = int.Parse((maxId ?? 0).ToString()) + 1;
             string id = valNo.ToString();
             var arr = new SELECTION_AGREEIN();
             // One agree-in row is kept per ID card and draw date; an existing row is updated
@@ -201,7 +201,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                 {
                     pSD4.Hide();
                     pSD5.Show();
-                    if (regist.sel.ORTHER_SICK == "")
+                    if (!string.IsNullOrEmpty(regist.sel.ORTHER_SICK))
                     {
                         label6.Text = regist.sel.ORTHER_SICK;
                     }
