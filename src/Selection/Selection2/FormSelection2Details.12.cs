@@ -61,9 +61,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                 SELECTION selection = clientApp.SELECTIONs.Where(ss => ss.IDENTIFICATIONNUMBER == selectedIdCardNo
                     && ss.PERSONTYPE == typeAcc && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)).FirstOrDefault();
 
-                // A stored height blocks any change here. The result is dereferenced without a
-                // null check, so a person with no SELECTION row for this type and date throws.
-                if(selection.HEIGHT.HasValue){
+                // A stored height blocks any change here. A person with no SELECTION row for this
+                // type and date is not blocked.
+                if(selection != null && selection.HEIGHT.HasValue){
                     Dialogs.Error("ไม่สามารถแก้ไขได้ กรุณา แก้ตามลำดับ", "แจ้งเตือน");
                     return;
                 }
@@ -224,9 +224,18 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             }
             else
             {
-                // The volunteer record is cleared and counts refreshed before the height check
-                // below. So these changes persist even when the height check then refuses the
-                // edit.
+                // The height check runs first, so a refused edit leaves the volunteer record and
+                // counts untouched.
+                string ID = Common.backIdPadding(txtIdCardNo.Text);
+                // The ID here comes from the padded text box, not selectedIdCardNo, which the
+                // other lookups use.
+                SELECTION selection = clientApp.SELECTIONs.Where(ss => ss.IDENTIFICATIONNUMBER == ID
+                    && ss.PERSONTYPE == typeAcc && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)).FirstOrDefault();
+
+                if (selection != null && selection.HEIGHT.HasValue){
+                    Dialogs.Error("ไม่สามารถแก้ไขได้ กรุณา แก้ตามลำดับ", "แจ้งเตือน");
+                    return;
+                }
                 chkTypeAgreeIN();
                 if (typeAcc == "1" || typeAcc == "2" || typeAcc == "5")
                 {
@@ -238,16 +247,6 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                     cboTamboon.Enabled = true;
                     count();
                 }
-                string ID = Common.backIdPadding(txtIdCardNo.Text);
-                // The ID here comes from the padded text box, not selectedIdCardNo, which the
-                // other lookups use.
-                SELECTION selection = clientApp.SELECTIONs.Where(ss => ss.IDENTIFICATIONNUMBER == ID
-                    && ss.PERSONTYPE == typeAcc && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)).FirstOrDefault();
-
-                if (selection.HEIGHT.HasValue){
-                    Dialogs.Error("ไม่สามารถแก้ไขได้ กรุณา แก้ตามลำดับ", "แจ้งเตือน");
-                    return;
-                }
 
                 // Type 1 saves classification "2" directly with a fixed opinion and no dialog.
                 // Other types confirm through FrmConfirmType2.
@@ -255,13 +254,18 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                 {
                     SELECTION sta = new SELECTION();
 
-                    // This filters on the field 'type', not typeAcc, and has no date condition. If
-                    // nothing matches, sta is null and the assignments throw.
+                    // This filters on typeAcc and the selection date. If nothing matches, the
+                    // user is told and nothing is saved.
                     sta = clientApp.SELECTIONs.Where(s =>
                         s.IDENTIFICATIONNUMBER == selectedIdCardNo
-                        && s.PERSONTYPE == type
+                        && s.PERSONTYPE == typeAcc
+                        && s.SELECTIONDATE.Value == DateTime.Parse(dateP2)
                         ).FirstOrDefault();
-
+                    if (sta == null)
+                    {
+                        Dialogs.Error("ไม่พบข้อมูล", "แจ้งเตือน");
+                        return;
+                    }
 
                     sta.CLASSIFY = "2";
                     // Only the short time of day is stored, as a string.
