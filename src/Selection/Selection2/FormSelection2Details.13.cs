@@ -18,9 +18,6 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                 selectrow();
                 return;
             }
-            // chkTypeAgreeIN runs first so typeAcc is current before it picks the counter, the
-            // lookup and the dialog arguments below.
-            chkTypeAgreeIN();
             // Types 1, 2 and 5 are counted with count2 and lock the subdistrict box; every other
             // type uses count and leaves the box usable.
             if (typeAcc == "1" || typeAcc == "2" || typeAcc == "5")
@@ -40,12 +37,15 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             var checkapp = clientApp.SELECTIONs.Where(ss => ss.IDENTIFICATIONNUMBER == ID && ss.PERSONTYPE == typeAcc && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)).FirstOrDefault();
             // A recorded HEIGHT means the entry already holds later data, so reclassifying it here
             // is refused and the user is told to edit in order. FirstOrDefault yields null when no
-            // row matches, and this line then throws.
-            if (checkapp.HEIGHT.HasValue)
+            // row matches, and then nothing is refused.
+            if (checkapp != null && checkapp.HEIGHT.HasValue)
             {
                 Dialogs.Error("ไม่สามารถแก้ไขได้ กรุณา แก้ตามลำดับ", "แจ้งเตือน");
                 return;
             }
+            // The volunteer record is cleared only after the height check, so a refused edit
+            // keeps it.
+            chkTypeAgreeIN();
             var opn3 = new FrmConfirmType3(Common.backIdPadding(txtIdCardNo.Text), dateTimePicker1.Value.ToShortDateString(), typeAcc);
             opn3.FormClosed += opn3_FormClosed;
             // ShowDialog blocks, so opn3_FormClosed has already rebound the grid before the
@@ -132,7 +132,6 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                 selectrow();
                 return;
             }
-            chkTypeAgreeIN();
             if (typeAcc == "1" || typeAcc == "2" || typeAcc == "5")
             {
                 cboTamboon.Enabled = false;
@@ -146,12 +145,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             string ID = Common.backIdPadding(txtIdCardNo.Text);
             var checkapp = clientApp.SELECTIONs.Where(ss => ss.IDENTIFICATIONNUMBER == ID && ss.PERSONTYPE == typeAcc  && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)  ).FirstOrDefault();
             // Same ordering guard as for type 3: a row that already has HEIGHT cannot be
-            // reclassified, and a missing row throws here.
-            if (checkapp.HEIGHT.HasValue)
+            // reclassified, and a missing row is not refused.
+            if (checkapp != null && checkapp.HEIGHT.HasValue)
             {
                 Dialogs.Error("ไม่สามารถแก้ไขได้ กรุณา แก้ตามลำดับ", "แจ้งเตือน");
                 return;
             }
+            chkTypeAgreeIN();
             var opn4 = new FrmConfirmType4(Common.backIdPadding(txtIdCardNo.Text), dateTimePicker1.Value.ToShortDateString(), typeAcc);
             opn4.FormClosed += opn4_FormClosed;
             opn4.ShowDialog();
