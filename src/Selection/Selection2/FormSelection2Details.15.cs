@@ -88,25 +88,24 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                             // character rather than a string.
                             if (regist.sel.AGREEIN == 'Y')
                             {
-                                // The posting request is matched on the exact dateP2, while the
-                                // person was found by year only; if no row exists for that day, sa
-                                // is null and the next statement throws.
+                                // The posting request is matched on the year of dateP2, as the
+                                // person was found by year only; if no row exists for that year,
+                                // label7 is left empty.
                                 var sa = clientApp.SELECTION_AGREEINs.Where(ss => ss.IDENTIFICATION == selectedIdCardNo
-                                       && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)).FirstOrDefault();
+                                       && ss.SELECTIONDATE.Value.Year == DateTime.Parse(dateP2).Year).FirstOrDefault();
 
-                                label7.Text = "ร้องขอ " + mCommon.GetNameSection(sa.SECTION_ID + "")
+                                label7.Text = sa == null ? "" : "ร้องขอ " + mCommon.GetNameSection(sa.SECTION_ID + "")
                                     + mCommon.GetNameDuty(sa.UNIT_ID + "") + "  " + mCommon.GetNameSendHelp(sa.SENDHELP_ID + "");
                             }
                             else
                             {
                                 label7.Text = "";
                             }
-                            // This reloads the selection by exact dateP2 and typeAcc, not
-                            // cboAccountType; if either differs from the row found above, chk is
-                            // null and reading CLASSIFY throws.
+                            // This reloads the selection by the year of dateP2 and
+                            // cboAccountType, matching the row found above.
                             var chk = clientApp.SELECTIONs.Where(ss => ss.IDENTIFICATIONNUMBER == selectedIdCardNo
-                            && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)
-                            && ss.PERSONTYPE == typeAcc).FirstOrDefault();
+                            && ss.SELECTIONDATE.Value.Year == DateTime.Parse(dateP2).Year
+                            && ss.PERSONTYPE == cboAccountType.SelectedValue.ToString()).FirstOrDefault();
                             // pSD4 is shown only for class 3 and pSD5 only for class 4; other
                             // values leave both panels and label6 as they were.
                             if (chk.CLASSIFY == "1")
@@ -225,9 +224,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                             if (regist.sel.AGREEIN == 'Y')
                             {
                                 var sa = clientApp.SELECTION_AGREEINs.Where(ss => ss.IDENTIFICATION == selectedIdCardNo
-                                       && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)).FirstOrDefault();
+                                       && ss.SELECTIONDATE.Value.Year == DateTime.Parse(dateP2).Year).FirstOrDefault();
 
-                                label7.Text = "ร้องขอ " + mCommon.GetNameSection(sa.SECTION_ID + "")
+                                label7.Text = sa == null ? "" : "ร้องขอ " + mCommon.GetNameSection(sa.SECTION_ID + "")
                                     + mCommon.GetNameDuty(sa.UNIT_ID + "") + "  " + mCommon.GetNameSendHelp(sa.SENDHELP_ID + "");
                             }
                             else
@@ -235,8 +234,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                                 label7.Text = "";
                             }
                             var chk = clientApp.SELECTIONs.Where(ss => ss.IDENTIFICATIONNUMBER == selectedIdCardNo
-                             && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)
-                            && ss.PERSONTYPE == typeAcc).FirstOrDefault();
+                             && ss.SELECTIONDATE.Value.Year == DateTime.Parse(dateP2).Year
+                            && ss.PERSONTYPE == cboAccountType.SelectedValue.ToString()).FirstOrDefault();
                             // Unlike the full list, this branch leaves pSD4 and pSD5 as they were
                             // and sets only label6.
                             if (chk.CLASSIFY == "1")
@@ -290,8 +289,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             Common.backIdPadding(txtIdCardNo.Text);
 
             // The buttons follow any selection row of this person and typeAcc with a CLASSIFY set,
-            // on any date; no date filter applies here.
-            var data_noNull = clientApp.SELECTIONs.Where(ss => ss.CLASSIFY != null && ss.IDENTIFICATIONNUMBER == selectedIdCardNo && ss.PERSONTYPE == typeAcc).FirstOrDefault();
+            // in the year of dateP2.
+            var data_noNull = clientApp.SELECTIONs.Where(ss => ss.CLASSIFY != null && ss.IDENTIFICATIONNUMBER == selectedIdCardNo && ss.PERSONTYPE == typeAcc && ss.SELECTIONDATE.Value.Year == DateTime.Parse(dateP2).Year).FirstOrDefault();
 
             //กรณีไม่สำเร็จให้เริ่มต้นใหม่
             if (data_noNull == null)
