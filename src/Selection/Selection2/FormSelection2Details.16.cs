@@ -17,14 +17,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
         /// </summary>
         private void nextPeopleAmphor()
         {
-            // A null call or "ทั้งหมด" takes this branch, yet its query still requires CALLNAME to
-            // equal call. With call null or "ทั้งหมด", a row appears here only if its CALLNAME
-            // string matches that same value.
+            // A null call or "ทั้งหมด" takes this branch, and its query does not filter on
+            // CALLNAME, so people of every call group are listed.
             if (call == null || call == "ทั้งหมด")
             {
                 var person = (from ss in clientApp.SELECTIONs
                               join regist in clientApp.REGISTRATIONs on ss.IDENTIFICATIONNUMBER equals regist.IDENTIFICATIONNUMBER
-                              where regist.CENSUSDISTRICT == dDistrict && ss.PERSONTYPE == cboAccountType.SelectedValue.ToString() && ss.SELECTIONDATE.Value.Year == DateTime.Parse(dateP2).Year && ss.COMEFLAG == 89 && ss.CALLNAME.ToString() == call
+                              where regist.CENSUSDISTRICT == dDistrict && ss.PERSONTYPE == cboAccountType.SelectedValue.ToString() && ss.SELECTIONDATE.Value.Year == DateTime.Parse(dateP2).Year && ss.COMEFLAG == 89
                               orderby ss.SD16NO ascending
                               select new { ss, regist }).ToList();
 
@@ -69,8 +68,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                                 label8.Text = "";
                             }
 
-                            // label7 is set only when AGREEIN is 'Y', so for other people it keeps
-                            // whatever text it had.
+                            // label7 is cleared first and set only when AGREEIN is 'Y' and an
+                            // agree-in row is found.
+                            label7.Text = "";
                             if (regist.sel.AGREEIN == 'Y')
                             {
                                 // This matches the exact selection date parsed from dateP2, not
@@ -79,8 +79,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                                            where ss.IDENTIFICATION == selectedIdCardNo && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)
                                            select ss).FirstOrDefault();
 
-                                label7.Text = "ร้องขอ " + mCommon.GetNameSection(agr.SECTION_ID.ToString()) + mCommon.GetNameDuty(agr.UNIT_ID.ToString()) + "  " +
-                                              mCommon.GetNameSendHelp(agr.SENDHELP_ID.ToString());
+                                if (agr != null)
+                                {
+                                    label7.Text = "ร้องขอ " + mCommon.GetNameSection(agr.SECTION_ID.ToString()) + mCommon.GetNameDuty(agr.UNIT_ID.ToString()) + "  " +
+                                                  mCommon.GetNameSendHelp(agr.SENDHELP_ID.ToString());
+                                }
                             }
 
                             //รับทราบการตรวจเลือก
@@ -92,11 +95,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                                         where ss.IDENTIFICATION == regist.reg.IDENTIFICATIONNUMBER
                                         select ss.DATEMARK).FirstOrDefault().ToString();
 
-                            // This filters by typeAcc, not by cboAccountType, and by the exact
-                            // date. The two must agree, or chk may be null and the next line
-                            // throws.
+                            // This filters by the year of dateP2 and cboAccountType, matching
+                            // the row found above.
                             var chk = (from ss in clientApp.SELECTIONs
-                                       where ss.IDENTIFICATIONNUMBER == selectedIdCardNo && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2) && ss.PERSONTYPE == typeAcc
+                                       where ss.IDENTIFICATIONNUMBER == selectedIdCardNo && ss.SELECTIONDATE.Value.Year == DateTime.Parse(dateP2).Year && ss.PERSONTYPE == cboAccountType.SelectedValue.ToString()
                                        select ss).FirstOrDefault();
 
                             // PERSONTYPE "1" is checked before CLASSIFY, so for that type label6
@@ -142,10 +144,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                             {
                                 pSD4.Hide();
                                 pSD5.Show();
-                                // The test here is the reverse of classify "2". An empty
-                                // ORTHER_SICK is shown as empty, while any other value, including
-                                // null, is replaced by the disease name from CLASSIFYOPINION.
-                                if (chk.ORTHER_SICK == "")
+                                // A free-text ORTHER_SICK is shown; null or empty is replaced by
+                                // the disease name from CLASSIFYOPINION.
+                                if (!string.IsNullOrEmpty(chk.ORTHER_SICK))
                                 {
                                     label6.Text = chk.ORTHER_SICK;
                                 }
@@ -207,14 +208,18 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                                 label8.Text = "";
                             }
 
+                            label7.Text = "";
                             if (regist.sel.AGREEIN == 'Y')
                             {
                                 var agr = (from ss in clientApp.SELECTION_AGREEINs
                                            where ss.IDENTIFICATION == selectedIdCardNo && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)
                                            select ss).FirstOrDefault();
 
-                                label7.Text = "ร้องขอ " + mCommon.GetNameSection(agr.SECTION_ID.ToString()) + mCommon.GetNameDuty(agr.UNIT_ID.ToString()) + "  " +
-                                              mCommon.GetNameSendHelp(agr.SENDHELP_ID.ToString());
+                                if (agr != null)
+                                {
+                                    label7.Text = "ร้องขอ " + mCommon.GetNameSection(agr.SECTION_ID.ToString()) + mCommon.GetNameDuty(agr.UNIT_ID.ToString()) + "  " +
+                                                  mCommon.GetNameSendHelp(agr.SENDHELP_ID.ToString());
+                                }
                             }
 
                             //รับทราบการตรวจเลือก
@@ -223,10 +228,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                                         where ss.IDENTIFICATION == regist.reg.IDENTIFICATIONNUMBER
                                         select ss.DATEMARK).FirstOrDefault().ToString();
 
-                            // As in the first branch, chk depends on typeAcc and the exact dateP2
-                            // date. A null result throws on the next line.
+                            // As in the first branch, chk follows the year and cboAccountType.
                             var chk = (from ss in clientApp.SELECTIONs
-                                       where ss.IDENTIFICATIONNUMBER == selectedIdCardNo && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2) && ss.PERSONTYPE == typeAcc
+                                       where ss.IDENTIFICATIONNUMBER == selectedIdCardNo && ss.SELECTIONDATE.Value.Year == DateTime.Parse(dateP2).Year && ss.PERSONTYPE == cboAccountType.SelectedValue.ToString()
                                        select ss).FirstOrDefault();
 
                             if (chk.PERSONTYPE == "1")
@@ -256,9 +260,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                             }
                             else if (chk.CLASSIFY == "4")
                             {
-                                // An empty ORTHER_SICK is kept, while any other value is replaced
+                                // A free-text ORTHER_SICK is kept, while null or empty is replaced
                                 // by the looked-up disease name.
-                                if (chk.ORTHER_SICK == "")
+                                if (!string.IsNullOrEmpty(chk.ORTHER_SICK))
                                 {
                                     label6.Text = chk.ORTHER_SICK;
                                 }
@@ -279,9 +283,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
 
             // This runs after either branch, or directly when call is any other value. It uses
             // whatever selectedIdCardNo holds, which may be from an earlier call. It takes only
-            // rows with a CLASSIFY and ignores the year.
+            // rows with a CLASSIFY in the year of dateP2.
             var regs = (from ss in clientApp.SELECTIONs
-                        where ss.CLASSIFY != null && ss.IDENTIFICATIONNUMBER == selectedIdCardNo && ss.PERSONTYPE == typeAcc
+                        where ss.CLASSIFY != null && ss.IDENTIFICATIONNUMBER == selectedIdCardNo && ss.PERSONTYPE == typeAcc && ss.SELECTIONDATE.Value.Year == DateTime.Parse(dateP2).Year
                         select ss).FirstOrDefault();
             // When no classified row exists, the type buttons keep their previous visibility.
             if (regs == null)
