@@ -193,6 +193,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
 
         private void GridMain_RowFormatting(object sender, RowFormattingEventArgs e)
         {
+            e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
             // Colouring applies only when radComboBox2 shows something other than the entry
             // compared here.
             if (radComboBox2.Text != "ทั้งหมด")
