@@ -42,19 +42,21 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                     label8.Text = "สละสิทธิผ่อนผัน";
                 }
                 else { label8.Text = ""; }
+                label7.Text = "";
                 if (regist.sel.AGREEIN == 'Y') //ขอเหตุผล
                 {
-                    var all = clientApp.SELECTION_AGREEINs.Where(ss => ss.IDENTIFICATION == selectedIdCardNo && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2));
+                    var all = clientApp.SELECTION_AGREEINs.Where(ss => ss.IDENTIFICATION == regist.reg.IDENTIFICATIONNUMBER && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2));
 
                     var a = all.FirstOrDefault();
-                    label7.Text = "ร้องขอ " + mCommon.GetNameSection(a.SECTION_ID + "") + mCommon.GetNameDuty(a.UNIT_ID + "") + "  " + mCommon.GetNameSendHelp(a.SENDHELP_ID + "");
+                    if (a != null)
+                        label7.Text = "ร้องขอ " + mCommon.GetNameSection(a.SECTION_ID + "") + mCommon.GetNameDuty(a.UNIT_ID + "") + "  " + mCommon.GetNameSendHelp(a.SENDHELP_ID + "");
 
                 }
                 var tb = clientApp.MARKs.Where(ss => ss.IDENTIFICATION == regist.reg.IDENTIFICATIONNUMBER)
                                         .Select(ss => ss.DATEMARK).FirstOrDefault();
-                // This looks at every selection row for the ID, with no date or person type
-                // filter, so a classification from any round disables all four buttons.
-                var idcard = clientApp.SELECTIONs.Where(ss => ss.CLASSIFY != null && ss.IDENTIFICATIONNUMBER == regist.reg.IDENTIFICATIONNUMBER).FirstOrDefault();
+                // This looks at the selection rows for the ID in the year of dateP2, with no
+                // person type filter, so a classification of this year disables all four buttons.
+                var idcard = clientApp.SELECTIONs.Where(ss => ss.CLASSIFY != null && ss.IDENTIFICATIONNUMBER == regist.reg.IDENTIFICATIONNUMBER && ss.SELECTIONDATE.Value.Year == DateTime.Parse(dateP2).Year).FirstOrDefault();
                 if (idcard != null)
                 {
                     btnType1.Enabled = false;
