@@ -95,13 +95,20 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                 rpEntity.Province = Sysaza.Client.WinApp.General.Common.GetProvince(item.rg.CITY);
                 // With no free-text illness, the mark is built from the SELECTION_SICK row whose
                 // ID matches CLASSIFYOPINION as a string, citing the ministerial regulation
-                // clause. If no row matches, sel is null and the property access throws.
+                // clause. If no row matches, the mark is left empty.
                 if (item.ss.ORTHER_SICK == null || item.ss.ORTHER_SICK == "")
                 {
                     SELECTION_SICK sel = aa.SELECTION_SICKs.Where(ss => ss.ID.ToString() == item.ss.CLASSIFYOPINION).FirstOrDefault();
 
                     // The leading spaces indent the first line of the mark on the printed form.
-                    rpEntity.Mark = "                        " + sel.NAMEDISEASE + "\n" + "ตามกฏกระทรวงฉบับที่ 74/2554 ข้อ " + sel.NUM_HEAD + " (" + sel.NUM_TITLE + ") ";
+                    if (sel != null)
+                    {
+                        rpEntity.Mark = "                        " + sel.NAMEDISEASE + "\n" + "ตามกฏกระทรวงฉบับที่ 74/2554 ข้อ " + sel.NUM_HEAD + " (" + sel.NUM_TITLE + ") ";
+                    }
+                    else
+                    {
+                        rpEntity.Mark = "";
+                    }
                     
                 }
                 else 
