@@ -72,7 +72,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                      // with no row on that exact date leaves agreein null.
                      agreein = clientApp.SELECTION_AGREEINs.Where(s => s.IDENTIFICATION == selectedIdCardNo && s.SELECTIONDATE == DateTime.Parse(dateP2)).FirstOrDefault();
 
-                    label7.Text = "ร้องขอ " + mCommon.GetNameSection(agreein.SECTION_ID.ToString())+
+                    label7.Text = agreein == null ? "" : "ร้องขอ " + mCommon.GetNameSection(agreein.SECTION_ID.ToString())+
                     mCommon.GetNameDuty(agreein.UNIT_ID.ToString()) +"  "+ mCommon.GetNameSendHelp(agreein.SENDHELP_ID.ToString());
                 }
                 else
@@ -138,9 +138,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                     pSD4.Hide();
                     pSD5.Show();
 
-                    // Here an empty ORTHER_SICK is shown as is, and any other value, null
-                    // included, falls back to the disease lookup.
-                    if (regist.sel.ORTHER_SICK == "")
+                    // Here a free-text ORTHER_SICK is shown, and null or empty falls back
+                    // to the disease lookup.
+                    if (!string.IsNullOrEmpty(regist.sel.ORTHER_SICK))
                     {
                         label6.Text = regist.sel.ORTHER_SICK;
                     }
