@@ -113,7 +113,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
 
                     // Each id has "" appended, so it is passed on as a string and a null id
                     // becomes an empty string.
-                    label7.Text = "ร้องขอ " + mCommon.GetNameSection(data.SECTION_ID + "") + mCommon.GetNameDuty(data.UNIT_ID + "") + "  " + mCommon.GetNameSendHelp(data.SENDHELP_ID +"");
+                    if (data != null)
+                        label7.Text = "ร้องขอ " + mCommon.GetNameSection(data.SECTION_ID + "") + mCommon.GetNameDuty(data.UNIT_ID + "") + "  " + mCommon.GetNameSendHelp(data.SENDHELP_ID +"");
                 }
                 else
                 {
@@ -165,7 +166,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                 {
                     pSD4.Hide();
                     pSD5.Show();
-                    if (regist.sel.ORTHER_SICK == "")
+                    if (!string.IsNullOrEmpty(regist.sel.ORTHER_SICK))
                     {
                         label6.Text = regist.sel.ORTHER_SICK;
                     }
