@@ -44,7 +44,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                 var result2 = queryname.ToList();
 
                 // Both counters restart on every search. runno numbers only the rows that pass the
-                // attendance filters below. countNum numbers every row of the type "5" branch.
+                // attendance filters below. countNum numbers every row.
                 runno = 1;
                 countNum = 1;
                 foreach (var item in result2)
@@ -75,8 +75,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                         }
 
 
-                        // runningID and countNum are set only in this branch. Rows of other types
-                        // leave runningID at its default.
+                        // runningID takes countNum, which both branches advance per row.
                         user.runningID = countNum;
                         user.NoSD16 = item.ss.SD16NO.ToString();
                         user.ID = item.ss.IDENTIFICATIONNUMBER.ToString();
@@ -202,7 +201,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                                      sc.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER
                                   && sc.PERSONTYPE == typeAcc).FirstOrDefault();
 
-                        if (select.AGREEIN == 'Y')
+                        if (select != null && select.AGREEIN == 'Y')
                         {
                             user.Size = "ร้องขอเข้ากองประจำการ";
                         }
@@ -415,7 +414,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
 
 
                         userList.Add(user);
-
+                        countNum++;
 
                     }
 
