@@ -192,7 +192,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                         // status.
                         SELECTION cc = myConn.SELECTIONs.Where(sc => sc.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER && sc.PERSONTYPE == typeAcc).FirstOrDefault();
 
-                        if (cc.AGREEIN == 'Y')
+                        if (cc != null && cc.AGREEIN == 'Y')
                         {
                             selectAller.Size = "ร้องขอเข้ากองประจำการ";
                         }
@@ -279,8 +279,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                             }
                         }
                         userList.Add(selectAller);
-                        // countNum is advanced only in the type "5" branch. Rows of other types
-                        // all keep runningID 1.
+                        // countNum is advanced after each row is added, in both branches.
                         countNum++;
 
 
@@ -406,6 +405,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                                 break;
                         }
                         userList.Add(selectAller);
+                        countNum++;
                     }
 
                 }
