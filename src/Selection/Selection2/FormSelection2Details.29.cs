@@ -110,7 +110,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                     // This lookup uses this.typeAcc, not the person type chosen in the combo box,
                     // so it may read a different SELECTION row.
                     var agree = db.SELECTIONs.Where(sc => sc.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER && sc.PERSONTYPE == this.typeAcc).FirstOrDefault();
-                    if (agree.AGREEIN == 'Y')
+                    if (agree != null && agree.AGREEIN == 'Y')
                     {
                         num.Size = "ร้องขอเข้ากองประจำการ";
                     }
