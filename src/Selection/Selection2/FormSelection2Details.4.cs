@@ -197,15 +197,15 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                     userPopu.Flag = "ขาด";
                 }
                 // This second lookup filters on typeAcc and not on exxType, and it takes the first
-                // SELECTION for this person under that type. If none exists, selections is null
-                // and reading AGREEIN throws.
+                // SELECTION for this person under that type. If none exists, the request is not
+                // shown.
                 SELECTION selections =
                     db.SELECTIONs.Where(
                         sc =>
                             sc.IDENTIFICATIONNUMBER ==
                             item.ss.IDENTIFICATIONNUMBER && sc.PERSONTYPE == typeAcc)
                         .FirstOrDefault();
-                if(selections.AGREEIN=='Y')
+                if(selections != null && selections.AGREEIN=='Y')
                 { 
                     userPopu.Size = "ร้องขอเข้ากองประจำการ";
                 }
@@ -355,8 +355,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                         userPopu.NOsd43 = item.ss.SD43NO.ToString();
 
                     }
-                    // countNum is not incremented in this branch, so every non-type-5 row gets
-                    // runningID 1.
+                    // countNum is incremented after the row is added, so each row gets its own
+                    // runningID.
                     userPopu.runningID = countNum;
                     userPopu.NoSD16 = item.ss.SD16NO.ToString();
                     userPopu.ID = (item.ss.IDENTIFICATIONNUMBER).ToString();
@@ -418,6 +418,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                     }
 
                     userList.Add(userPopu);
+                    countNum++;
                 }
             }
 
