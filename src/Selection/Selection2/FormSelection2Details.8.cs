@@ -125,8 +125,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                                     select sc).FirstOrDefault();
 
                     // status16 is looked up by typeAcc rather than exxType. FirstOrDefault can
-                    // return null here, which would throw on AGREEIN.
-                    if (status16.AGREEIN == 'Y')
+                    // return null here, in which case the request to join is not shown.
+                    if (status16 != null && status16.AGREEIN == 'Y')
                     {
                         // Size is overwritten in order: NOTED first, then the request to join,
                         // then the 29(3) note, then the exceptional type. The last matching rule
