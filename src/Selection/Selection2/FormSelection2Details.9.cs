@@ -143,8 +143,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                         item.Flag = "";
                     }
                     // Looks up the SELECTION row for typeAcc, which may differ from the row being
-                    // listed; FirstOrDefault returning null would throw here.
-                    if (help.SELECTIONs.Where<SELECTION>(sc => (sc.IDENTIFICATIONNUMBER == row.ss.IDENTIFICATIONNUMBER) && (sc.PERSONTYPE == this.typeAcc)).FirstOrDefault<SELECTION>().AGREEIN == 'Y')
+                    // listed; when no such row exists the volunteer text is not set.
+                    SELECTION agreeRow = help.SELECTIONs.Where<SELECTION>(sc => (sc.IDENTIFICATIONNUMBER == row.ss.IDENTIFICATIONNUMBER) && (sc.PERSONTYPE == this.typeAcc)).FirstOrDefault<SELECTION>();
+                    if ((agreeRow != null) && (agreeRow.AGREEIN == 'Y'))
                     {
                         item.Size = "ร้องขอเข้ากองประจำการ";
                     }
