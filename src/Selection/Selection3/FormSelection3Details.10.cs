@@ -148,7 +148,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                         // the main query.
                         var ag = dc.SELECTIONs.FirstOrDefault(sc => sc.IDENTIFICATIONNUMBER == item.n.IDENTIFICATIONNUMBER &&
                                                                     sc.PERSONTYPE == accType);
-                        if (ag.AGREEIN == 'Y') {
+                        if (ag != null && ag.AGREEIN == 'Y') {
                         u.Size ="ร้องขอเข้ากองประจำการ";
                         }
                         // Assigned after the request text, so this wording replaces it.
