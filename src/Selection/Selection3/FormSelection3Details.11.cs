@@ -220,8 +220,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     }
                     else
                     {
-                        // Throws if the first MARK row has no DATEMARK.
-                        user.LastName = myConn.MARKs.Where(ss => (ss.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER)).Select(ss => ss.DATEMARK).FirstOrDefault().Value.ToString("d MMM yy");
+                        // An empty DATEMARK on the first MARK row gives "".
+                        user.LastName = myConn.MARKs.Where(ss => (ss.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER)).Select(ss => ss.DATEMARK).FirstOrDefault()?.ToString("d MMM yy") ?? "";
 
                     }
 
@@ -257,10 +257,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
 
                     SELECTION sc;
                     // Looked up by accType, not by the exxType used in the main query. A missing
-                    // row makes the AGREEIN test throw.
+                    // row skips the AGREEIN test.
                     sc = myConn.SELECTIONs.Where(ss => (ss.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER && ss.PERSONTYPE == accType)).FirstOrDefault();
 
-                    if ((sc.AGREEIN == 'Y'))
+                    if ((sc != null && sc.AGREEIN == 'Y'))
                     {
                         user.Size = "ร้องขอเข้ากองประจำการ";
                     }
