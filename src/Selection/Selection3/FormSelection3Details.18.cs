@@ -98,9 +98,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
 
         private void changHeight()
         {
-            if (txtChestOut.Text != "" && txtHeight.Text != "")
+            int chestOut, height;
+            if (txtChestOut.Text != "" && txtHeight.Text != "" && int.TryParse(txtChestOut.Text, out chestOut) && int.TryParse(txtHeight.Text, out height))
             {
-                Outt = Convert.ToInt32(txtChestOut.Text);
+                Outt = chestOut;
                 // Chest in is always chest out plus 3.
                 txtChestIn.Text = (Outt + 3).ToString();
 
@@ -157,13 +158,14 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                 if (selectedIdCardNo == null)
                 {
                     Dialogs.Error("กรุณาเลือกบุคคล เพื่อทำรายการ", "แจ้งเตือน");
+                    return;
                 }
                 else
                 {
                     SELECTION Add1, Add2;
                     if (txtHeight.Text != "" && txtChestOut.Text != "" && txtChestIn.Text != "")
                     {
-                        Add1 = (SELECTION)clientApp.SELECTIONs.Where(sta => sta.IDENTIFICATIONNUMBER == selectedIdCardNo && sta.PERSONTYPE == cboAccountType.SelectedValue.ToString()).FirstOrDefault();
+                        Add1 = (SELECTION)clientApp.SELECTIONs.Where(sta => sta.IDENTIFICATIONNUMBER == selectedIdCardNo && sta.PERSONTYPE == cboAccountType.SelectedValue.ToString() && sta.SELECTIONDATE.Value.Year == DateTime.Parse(this.dateP2).Year).FirstOrDefault();
                         // A volunteer request ('Y') is withdrawn when the grade is '2' or '3'. The
                         // request row is deleted first, then the flag and note are reset on the
                         // selection row.
@@ -197,16 +199,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                         {
                             nextPeopleAmphor();
                         }
-                        numberSD43++;
-                        search43 = false;
-                        databindColorAndNext();
                     }
                     else
                     {
                         // An incomplete measurement counts as absent. Any request is withdrawn,
                         // the measurements are nulled and MEASURERESULTFLAG is null, but the visit
                         // time is still stamped.
-                        Add2 = (SELECTION)clientApp.SELECTIONs.Where(sta => sta.IDENTIFICATIONNUMBER == selectedIdCardNo && sta.PERSONTYPE == cboAccountType.SelectedValue.ToString()).FirstOrDefault();
+                        Add2 = (SELECTION)clientApp.SELECTIONs.Where(sta => sta.IDENTIFICATIONNUMBER == selectedIdCardNo && sta.PERSONTYPE == cboAccountType.SelectedValue.ToString() && sta.SELECTIONDATE.Value.Year == DateTime.Parse(this.dateP2).Year).FirstOrDefault();
                         ClearAgreeIN();
                         Add2.AGREEIN = 'N';
                         Add2.NOTED = null;
@@ -228,9 +227,6 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                         {
                             nextPeopleAmphor();
                         }
-                        numberSD43++;
-                        search43 = false;
-                        databindColorAndNext();
                     }
                 }
 
