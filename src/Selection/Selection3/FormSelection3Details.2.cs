@@ -79,7 +79,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     var DTick = (from ss in clientApp.MARKs 
                                 where ss.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER
                                 select ss.DATEMARK.ToString()).FirstOrDefault();
-                    if (DTick == null)
+                    if (string.IsNullOrEmpty(DTick))
                         dt.LastName = "";
                     else
                         dt.LastName = (from ss in clientApp.MARKs where ss.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER select ss.DATEMARK).FirstOrDefault().Value.ToString("d MMM yy");
