@@ -104,6 +104,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                             {
                                 label17.Text = "ร้องขอเข้ากองประจำการ";
                             }
+                            else
+                            {
+                                label17.Text = "";
+                            }
                         }
                     }
                     i++;
@@ -186,6 +190,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                             if (regist.sel.AGREEIN == 'Y')
                             {
                                 label17.Text = "ร้องขอเข้ากองประจำการ";
+                            }
+                            else
+                            {
+                                label17.Text = "";
                             }
                         }
                     }
