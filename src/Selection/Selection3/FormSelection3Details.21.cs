@@ -38,12 +38,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     var data = (from ss in clientApp.SELECTIONs
                                 join regist in clientApp.REGISTRATIONs on ss.IDENTIFICATIONNUMBER equals regist.IDENTIFICATIONNUMBER
                                 where regist.DISTRICT == dDistrict
-                                      && ss.PERSONTYPE == cboAccountType.SelectedValue.ToString()
+                                      && (ss.PERSONTYPE == cboAccountType.SelectedValue.ToString()
                                       && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)
                                       && ss.CLASSIFY == "1"
                                       || ss.PERSONTYPE == cboAccountType.SelectedValue.ToString()
                                       && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)
-                                      && ss.CLASSIFY == "2"
+                                      && ss.CLASSIFY == "2")
                                 orderby ss.SD16NO
                                 select new
                                 {
@@ -130,6 +130,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                                 {
                                     label17.Text = "ร้องขอเข้ากองประจำการ";
                                 }
+                                else
+                                {
+                                    label17.Text = "";
+                                }
 
                             }
                         }
@@ -145,12 +149,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     var data = (from ss in clientApp.SELECTIONs
                                 join regist in clientApp.REGISTRATIONs on ss.IDENTIFICATIONNUMBER equals regist.IDENTIFICATIONNUMBER
                                 where regist.DISTRICT == dDistrict
-                                      && ss.PERSONTYPE == cboAccountType.SelectedValue.ToString()
+                                      && (ss.PERSONTYPE == cboAccountType.SelectedValue.ToString()
                                       && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)
                                       && ss.CLASSIFY == "1"
                                       || ss.PERSONTYPE == cboAccountType.SelectedValue.ToString()
                                       && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)
-                                      && ss.CLASSIFY == "2"
+                                      && ss.CLASSIFY == "2")
                                       && ss.CALLNAME.ToString() == call
                                 orderby ss.SD16NO
                                 select new
@@ -228,6 +232,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                                 if (r.sel.AGREEIN == 'Y' && r.sel.AGREEIN != null)
                                 {
                                     label17.Text = "ร้องขอเข้ากองประจำการ";
+                                }
+                                else
+                                {
+                                    label17.Text = "";
                                 }
 
                             }
@@ -320,6 +328,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                             {
                                 label17.Text = "ร้องขอเข้ากองประจำการ";
                             }
+                            else
+                            {
+                                label17.Text = "";
+                            }
 
                         }
                     }
@@ -411,6 +423,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                             if (r.sel.AGREEIN == 'Y' && r.sel.AGREEIN != null)
                             {
                                 label17.Text = "ร้องขอเข้ากองประจำการ";
+                            }
+                            else
+                            {
+                                label17.Text = "";
                             }
 
                         }
