@@ -229,11 +229,11 @@ namespace Sysaza.Client.WinApp.AfterSelection
                                || h.CENSUSDISTRICT == get.Key.Subdistrict
                                && h.BIRTHDATE.Value.Year.ToString() == yYear && h.REPORTTODATETIME != null
                                && ex.TYPE.Substring(0, 2) == "MO"
-                               select h).Count().ToString();
+                               select h).Distinct().Count().ToString();
 
                 // Balance1 is reported minus excepted. Example: 120 reported and 7 excepted gives
                 // 120 - 7 = 113. A registration with several matching EXCEPTIONAL rows is counted
-                // once per join row, so the figure can go below the true count.
+                // once.
                 item.Balance1 = (int.Parse(item.Amount1) - int.Parse(item.AmountEx)).ToString();
 
                 // SECTION_ID 1 to 4 split BEFORE_REGISTGONG into the ST_TB, ST_TR, ST_TO and ST_PL
@@ -284,7 +284,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
                                     where h.CENSUSCITY == district
                                     && h.BIRTHDATE.Value.Year.ToString() == yYear && h.REPORTTODATETIME != null
                                     && (ex.TYPE.Substring(0, 2) == "DE" || ex.TYPE.Substring(0, 2) == "ST" || ex.TYPE.Substring(0, 2) == "MO")
-                                    select h).Count().ToString();
+                                    select h).Distinct().Count().ToString();
 
                 item.TotalBalance1 = (int.Parse(item.TotalAmount1) - int.Parse(item.TotalAmountEx)).ToString();
 
