@@ -17,6 +17,12 @@ namespace Sysaza.Client.WinApp.AfterSelection
 
         private void button1_Click(object sender, EventArgs e)
         {
+            int y;
+            if (!int.TryParse(yYear, out y))
+            {
+                MessageBox.Show("กรุณากรอกปีพ.ศ.");
+                return;
+            }
             prindData();
 
         }
