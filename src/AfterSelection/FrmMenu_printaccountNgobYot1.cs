@@ -35,8 +35,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
             rptaccount.headYear = yYear;
             // The field yYear is overwritten here, not copied, so every later use in this method
             // sees the selected year plus one, until it is set back after the queries below.
-            // If yYear is not a plain integer string, int.Parse throws a FormatException before
-            // any query runs.
+            // The print button lets only a whole number through.
             yYear = (int.Parse(yYear) + 1).ToString();
             // With yYear now one higher, subtracting 10 through 1 gives the ten years ending at
             // the selected year. For example, "2560" becomes "2561", GongGenYear1 is "2551" and
