@@ -12,6 +12,12 @@ namespace Sysaza.Client.WinApp.AfterSelection
 
         private void button1_Click(object sender, EventArgs e)
         {
+            int y;
+            if (!int.TryParse(yYear, out y))
+            {
+                System.Windows.Forms.MessageBox.Show("กรุณากรอกปีพ.ศ.");
+                return;
+            }
             prindData();
         }
     }
