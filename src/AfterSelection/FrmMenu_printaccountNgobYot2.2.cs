@@ -27,9 +27,8 @@ namespace Sysaza.Client.WinApp.AfterSelection
             prindD.headYear = yYear;
             // From here on yYear holds the chosen year plus one, and every call-up filter below
             // compares against this new value less 543. headYear keeps the year as entered. The field
-            // itself is overwritten, and set back to the year as entered after the queries. A
-            // non-numeric yYear makes int.Parse throw a
-            // FormatException here, before any query runs.
+            // itself is overwritten, and set back to the year as entered after the queries. The
+            // print button lets only a whole number through.
             yYear = (int.Parse(yYear) + 1).ToString();
             // The twelve cohort years run from yYear minus 12 up to yYear minus 1, oldest first.
             // If yYear is entered as "2560", it becomes "2561" above, so GongGenYear1 is "2549"
