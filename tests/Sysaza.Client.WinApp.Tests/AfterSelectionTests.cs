@@ -110,6 +110,7 @@ namespace Sysaza.Client.WinApp.Tests
         {
             var dash = SignIn("1101700700700");
             var form = Open<FrmMenuSD22>(dash, "สด.22");
+            Assert.Contains(Ui.Run(() => Ui.Call(form, "button1_Click", null, null)), m => m.Contains("กรุณากรอกปีพ.ศ."));
             Ui.Get<TextBox>(form, "txtYear").Text = "2567";
             var messages = Ui.Run(() => Ui.Call(form, "button1_Click", null, null));
             form.Close();
@@ -124,6 +125,7 @@ namespace Sysaza.Client.WinApp.Tests
         {
             var dash = SignIn("1101700700700");
             var form = Open<FrmMenuSD23>(dash, "สด.23");
+            Assert.Contains(Ui.Run(() => Ui.Call(form, "button1_Click", null, null)), m => m.Contains("กรุณากรอกปีพ.ศ."));
             Ui.Get<TextBox>(form, "txtYear").Text = "2567";
             var messages = Ui.Run(() => Ui.Call(form, "button1_Click", null, null));
             form.Close();
@@ -138,6 +140,7 @@ namespace Sysaza.Client.WinApp.Tests
         {
             var dash = SignIn("1101700700700");
             var form = Open<FrmMenuTP4>(dash, "ตพ.4");
+            Assert.Contains(Ui.Run(() => Ui.Call(form, "button1_Click", null, null)), m => m.Contains("กรุณากรอกปีพ.ศ."));
             Ui.Get<TextBox>(form, "txtYear").Text = "2567";
             var messages = Ui.Run(() => Ui.Call(form, "button1_Click", null, null));
             form.Close();
@@ -175,6 +178,23 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Empty(messages);
             var row = Printed().Single();
             Assert.Equal(new[] { "ในเมือง", "2" }, new[] { "Subdistrict", "Amount1" }.Select(n => V(row, n)));
+        }
+
+        [Fact]
+        public void AccountOfActiveDutyCountsAManWithTwoExceptionsOnce()
+        {
+            var dash = SignIn("1101700700700");
+            var messages = Account(Menu(dash), 1, f =>
+            {
+                Ui.Get<RadComboBox>(f, "cboYear").SelectedValue = "1989";
+                Ui.Call(f, "button1_Click", null, null);
+            });
+            dash.Close();
+            Assert.Empty(messages);
+            // of the four men of 1989, 704 (moved, then stationed), 705 and 706 are taken out
+            var row = Printed().Single();
+            Assert.Equal(new[] { "4", "3", "1", "3", "1" },
+                new[] { "Amount1", "AmountEx", "Balanze1", "TotalAmountEx", "TotalBalanze1" }.Select(n => V(row, n)));
         }
 
         [Fact]
