@@ -54,7 +54,7 @@ namespace Sysaza.Client.WinApp.Selection
             if (cboProvince2.SelectedText != "")
             {
                  province = (from i in connection.SELECTION_TEAMs
-                            where i.SELECTIONYEAR.Value == DateTime.Parse(datee)
+                            where i.SELECTIONYEAR.Value == DateTime.Parse(datee) && i.PROVINCE_CID == Convert.ToInt64(cboProvince2.SelectedValue)
                             select i.PROVINCE_CID).FirstOrDefault().ToString();
                 mCommon.BindAmphorSearch(connection, cboAmphur2, province, datee);
             }
