@@ -161,7 +161,7 @@ namespace Sysaza.Client.WinApp.Selection
                         var Nameiii = connection.SELECTION_SICKs
                         .Where(sickk => sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString())
                         .Select(sickk => sickk.NAMEDISEASE)
-                        .FirstOrDefault();
+                        .FirstOrDefault() ?? "";
 
                         // Only the text after the first "-" is kept. "A-B" prints "B" and "A-B-C"
                         // prints "B-C". A name with no "-" prints unchanged.
@@ -320,8 +320,8 @@ namespace Sysaza.Client.WinApp.Selection
                     rpt.Rebel = mCommon.GetNameSection(getSd2.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(getSd2.ss.UNIT_ID.ToString());
 
 
-                    // Flag '3' marks an undersized person and turns the result columns into "-".
-                    // ResultLast is assigned twice, so it ends up as "-" and not the label text.
+                    // Flag '3' marks an undersized person and turns the other result columns into
+                    // "-".
                     if (getSd2.ss.MEASURERESULTFLAG == '3' &&
                         getSd2.ss.MEASURERESULTFLAG != null)
                     {
@@ -329,7 +329,6 @@ namespace Sysaza.Client.WinApp.Selection
                         rpt.ResultLast = "คนไม่ได้ขนาด"; rpt.ResultSick = "-"; rpt.Type = "-"; rpt.Height = "-";
                         rpt.Rebel = "-";
                         rpt.Weight = "-";
-                        rpt.ResultLast = "-";
                     }
                     else
                     {
@@ -388,9 +387,9 @@ namespace Sysaza.Client.WinApp.Selection
                                .Select(pp => pp.PROVINCE_SHORTNAME)
                                .FirstOrDefault();
                             // Characters 5 to 9 of NO_REGIST are taken, and int.Parse below drops
-                            // leading zeros, so "00123" prints as 123. NO_REGIST must be at least
-                            // 10 characters.
-                            var SUM = ST.NO_REGIST.ToString().Substring(5, 5);
+                            // leading zeros, so "00123" prints as 123. NO_REGIST is padded with
+                            // leading zeros to 10 characters.
+                            var SUM = ((long)ST.NO_REGIST).ToString("D10").Substring(5, 5);
 
                             var SD1F = connection.SD1
                                .Where(sd => sd.REGISTRATIONID == getSd2.ss.IDENTIFICATIONNUMBER)
