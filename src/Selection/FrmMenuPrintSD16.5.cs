@@ -179,7 +179,7 @@ namespace Sysaza.Client.WinApp.Selection
                             }
                             else
                             {
-                                string sickNameF = (from sickk in connection.SELECTION_SICKs where sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString() select sickk.NAMEDISEASE).FirstOrDefault();
+                                string sickNameF = (from sickk in connection.SELECTION_SICKs where sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString() select sickk.NAMEDISEASE).FirstOrDefault() ?? "";
                                 // Disease names may carry a prefix before "-"; only the text after
                                 // the first "-" is printed, e.g. "A-fever" gives "fever".
                                 if (sickNameF.IndexOf("-") == -1)
@@ -296,8 +296,7 @@ namespace Sysaza.Client.WinApp.Selection
                             else
                             {
                                 sd16New.Rebel = mCommon.GetNameSection(getSd2.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(getSd2.ss.UNIT_ID.ToString());
-                                // Result flag '3' blanks the measurement columns; ResultLast is
-                                // set twice and ends as "-".
+                                // Result flag '3' blanks the measurement columns.
                                 if (getSd2.ss.MEASURERESULTFLAG == '3' && getSd2.ss.MEASURERESULTFLAG != null)
                                 {
                                     sd16New.ResultLast = "คนไม่ได้ขนาด";
@@ -306,7 +305,6 @@ namespace Sysaza.Client.WinApp.Selection
                                     sd16New.Height = "-";
                                     sd16New.Rebel = "-";
                                     sd16New.Weight = "-";
-                                    sd16New.ResultLast = "-";
                                 }
                                 else
                                 {
@@ -351,10 +349,10 @@ namespace Sysaza.Client.WinApp.Selection
                             {
                                 section = mCommon.GetNameSection(ST.SECTION_ID.ToString()) + " " + ST.DATETIMEREGIST.Value.ToString("yyyy");
                                string pp = (from pOVINCE in connection.PROVINCEs where pOVINCE.PROVINCE_MID == ST.PROVINCE_ID select pOVINCE.PROVINCE_SHORTNAME).FirstOrDefault();
-                                // NO_REGIST must have at least ten characters; characters 5 to 9
-                                // are the running number, and int.Parse drops its leading zeros,
-                                // e.g. "0000500042" prints as 42.
-                                string no = ST.NO_REGIST.ToString().Substring(5, 5);
+                                // NO_REGIST is padded with leading zeros to ten characters;
+                                // characters 5 to 9 are the running number, and int.Parse drops
+                                // its leading zeros, e.g. "0000500042" prints as 42.
+                                string no = ((long)ST.NO_REGIST).ToString("D10").Substring(5, 5);
                                  Name = pp + " " + int.Parse(no);
                             }
                              sd16New.reMark = "เข้ากองประจำการ " + "\n" + section + "\n" + Name;
