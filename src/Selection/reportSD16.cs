@@ -203,7 +203,7 @@ namespace Sysaza.Client.WinApp.Selection
                             var sick = context.SELECTION_SICKs
                                 .Where(sickk => sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString())
                                 .Select(sickk => sickk.NAMEDISEASE)
-                                .FirstOrDefault();
+                                .FirstOrDefault() ?? "";
                             // Text after the first "-" is kept, e.g. "A-B-C" prints "B-C". Names
                             // without "-" print whole.
                             if (sick.IndexOf("-") == -1)
@@ -440,9 +440,9 @@ namespace Sysaza.Client.WinApp.Selection
                                                     .Where(pp => pp.PROVINCE_MID == ST1.PROVINCE_ID)
                                                     .Select(pp => pp.PROVINCE_SHORTNAME)
                                                     .FirstOrDefault();
-                                // Takes characters 6 to 10 of NO_REGIST and drops leading zeros
-                                // through Int32.Parse. A shorter value throws.
-                                var No = ST1.NO_REGIST.ToString().Substring(5, 5);
+                                // Takes characters 6 to 10 of NO_REGIST, padded with leading zeros
+                                // to ten, and drops leading zeros through Int32.Parse.
+                                var No = ((long)ST1.NO_REGIST).ToString("D10").Substring(5, 5);
                                 resultDate = group;
                                 resultDate2 = prArea + " " + Int32.Parse(No).ToString();
 
