@@ -203,7 +203,7 @@ namespace Sysaza.Client.WinApp.Selection
                        }
                         else
                         {
-                            var namedis = _context.SELECTION_SICKs.Where(sickk => sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString()).Select(sickk => sickk.NAMEDISEASE).FirstOrDefault();
+                            var namedis = _context.SELECTION_SICKs.Where(sickk => sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString()).Select(sickk => sickk.NAMEDISEASE).FirstOrDefault() ?? "";
                             // Disease names may carry a prefix before the first hyphen; only the
                             // text after it is printed, for example "A-Flu" prints "Flu".
                             if (namedis.IndexOf("-") == -1)
@@ -422,11 +422,11 @@ namespace Sysaza.Client.WinApp.Selection
                               provinceName = General.mCommon.GetNameSection(ST.SECTION_ID.ToString())+" "+ST.DATETIMEREGIST.Value.ToString("yyyy");
                                 provinceNoName = _context.PROVINCEs.Where(pp => pp.PROVINCE_MID == ST.PROVINCE_ID).Select(pp => pp.PROVINCE_SHORTNAME).FirstOrDefault();
 
-                                noRegistrationNo = ST.NO_REGIST.ToString();
-                                // Characters 6 to 10 of the registration number are read as the
-                                // running number, and the leading zeros are dropped by int.Parse,
-                                // for example "xxxxx00123" gives 123. A registration number
-                                // shorter than 10 characters makes Substring throw.
+                                noRegistrationNo = ((long)ST.NO_REGIST).ToString("D10");
+                                // Characters 6 to 10 of the registration number, padded with
+                                // leading zeros to 10 characters, are read as the running number,
+                                // and the leading zeros are dropped by int.Parse, for example
+                                // "xxxxx00123" gives 123.
                                 newNoRegistrationNo = noRegistrationNo.ToString().Substring(5,5);
                                 provinceNoName = provinceNoName + " " + int.Parse(newNoRegistrationNo ).ToString();
                             }
