@@ -172,7 +172,7 @@ namespace Sysaza.Client.WinApp.Selection
                             var result1 = dbPersonReport.SELECTION_SICKs.Where(sickk =>
                                 sickk.ID.ToString() == getSD2.ss.CLASSIFYOPINION.ToString())
                                 .Select(sickk => sickk.NAMEDISEASE)
-                                .FirstOrDefault();
+                                .FirstOrDefault() ?? "";
                             // A disease name containing a dash prints only the text after its
                             // first dash.
                             if ((result1.IndexOf("-") == -1))
@@ -419,8 +419,8 @@ namespace Sysaza.Client.WinApp.Selection
                                     dbPersonReport.PROVINCEs.Where(pp => pp.PROVINCE_MID == st.PROVINCE_ID).Select(pp => pp.PROVINCE_SHORTNAME).FirstOrDefault();
                                 // Characters 5 to 9 of NO_REGIST hold the running number.
                                 // int.Parse drops leading zeros, so "00042" prints as 42. The
-                                // number must be at least 10 characters long.
-                                string regis = st.NO_REGIST.ToString().Substring(5, 5);
+                                // number is padded with leading zeros to 10 characters.
+                                string regis = ((long)st.NO_REGIST).ToString("D10").Substring(5, 5);
                                 p1 = sname;
                                 p2 = First + " " + int.Parse(regis).ToString();
                             }
