@@ -143,7 +143,7 @@ namespace Sysaza.Client.WinApp.Selection
                         }
                         else
                         {
-                            var ansA = Conntect.SELECTION_SICKs.Where(sickk => sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString()).Select(sickk => sickk.NAMEDISEASE).FirstOrDefault();
+                            var ansA = Conntect.SELECTION_SICKs.Where(sickk => sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString()).Select(sickk => sickk.NAMEDISEASE).FirstOrDefault() ?? "";
                             if (ansA.IndexOf("-") == -1) { rpt.ResultSick = ansA; }
                             else
                             {
@@ -293,11 +293,11 @@ namespace Sysaza.Client.WinApp.Selection
                             {
                                 var byST = mCommon.GetNameSection(ST.SECTION_ID.ToString()) + " " + (ST.DATETIMEREGIST.Value.ToString("yyyy"));
                                 var xst = Conntect.PROVINCEs.Where(pp => pp.PROVINCE_MID == ST.PROVINCE_ID).Select(pp => pp.PROVINCE_SHORTNAME).FirstOrDefault();
-                                // Needs NO_REGIST to be at least ten characters. It takes the
+                                // Pads NO_REGIST with leading zeros to ten characters. It takes the
                                 // characters at positions 5 to 9, and int.Parse drops their
                                 // leading zeros. For example, "1234500045" gives "00045", which
                                 // prints as 45.
-                                var Snumber = ST.NO_REGIST.ToString().Substring(5, 5);
+                                var Snumber = ((long)ST.NO_REGIST).ToString("D10").Substring(5, 5);
                                 Ssst = byST;
                                 Sprovince = xst + " " + int.Parse(Snumber).ToString();
                                 //เหล่าที่ หมายเลขตรวจเลือก/สด1
