@@ -13,7 +13,7 @@ namespace Sysaza.Client.WinApp.Selection
     {
         private void radGridView2_CellClick(object sender, GridViewCellEventArgs e)
         {
-            Identification = e.Row.Cells[2].Value.ToString();
+            if (e.Row.Cells[2].Value != null) Identification = e.Row.Cells[2].Value.ToString();
         }
 
         private void radComboBox1_SelectedIndexChanged(object sender, EventArgs e)
