@@ -68,8 +68,8 @@ namespace Sysaza.Client.WinApp.Selection
         private void radGridView1_CellClick(object sender, GridViewCellEventArgs e)
         {
             // Column 2 holds the identification number. A cell click on a header or empty row
-            // would make Value.ToString() throw.
-            Identification = e.Row.Cells[2].Value.ToString();
+            // is ignored.
+            if (e.Row.Cells[2].Value != null) Identification = e.Row.Cells[2].Value.ToString();
         }
 
         private void saveBack()
@@ -141,7 +141,7 @@ namespace Sysaza.Client.WinApp.Selection
 
         private void radGridView2_CellClick(object sender, GridViewCellEventArgs e)
         {
-            Identification16 = e.Row.Cells[2].Value.ToString();
+            if (e.Row.Cells[2].Value != null) Identification16 = e.Row.Cells[2].Value.ToString();
         }
 
         void radButton2_Click(object sender, EventArgs e)
