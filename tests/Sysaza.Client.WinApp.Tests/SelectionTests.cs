@@ -449,6 +449,12 @@ namespace Sysaza.Client.WinApp.Tests
             Ui.Get<Control>(form, "radTextBox5").Text = "ร.7 พัน.1";
             Assert.NotEmpty(Ui.Printed(() => Ui.Call(form, "button2_Click", null, EventArgs.Empty)));
             Assert.NotEmpty(Ui.Printed(() => Ui.Call(form, "button3_Click", null, EventArgs.Empty)));
+            // the slip of SD43 5007, found by its number, is edited without a click on the grid
+            Ui.Get<Control>(form, "textBox1").Text = "5007";
+            Click(form, "button1_Click");
+            Ui.Get<Control>(form, "radTextBox5").Text = "ร.8";
+            Click(form, "radButton5_Click", answer: DialogResult.Yes);
+            Assert.Equal("ร.8", new MyConnection().SELECTION_RESULTs.Single(r => r.ID == 5001).PREMISE);
             // edit the slip of SD43 5007
             var row = grid.Rows.First(r => r.Cells[9].Value.ToString() == "5001");
             Ui.Run(() => Ui.Call(form, "radGridView1_CellClick", grid, new GridViewCellEventArgs(row, null)));
