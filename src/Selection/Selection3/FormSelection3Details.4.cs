@@ -87,7 +87,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                         {
                             // Uses the first MARK row's date, shown as day, short month and
                             // two-digit year, e.g. "5 Mar 24" in an English culture.
-                            _data.LastName = (from ss in db.MARKs where ss.IDENTIFICATION == items.ss.IDENTIFICATIONNUMBER select ss.DATEMARK).FirstOrDefault().Value.ToString("d MMM yy");
+                            _data.LastName = (from ss in db.MARKs where ss.IDENTIFICATION == items.ss.IDENTIFICATIONNUMBER select ss.DATEMARK).FirstOrDefault()?.ToString("d MMM yy") ?? "";
                         }
                         if (items.ss.NOTED == null)
                         {
