@@ -98,7 +98,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                             // No ordering is applied, so this takes the date from whichever
                             // matching MARK row is returned first.
                             DateTime? dbmk = mk.FirstOrDefault();
-                            uL.LastName = dbmk.Value.ToString("d MMM yy");
+                            uL.LastName = dbmk?.ToString("d MMM yy") ?? "";
                         }
                         else
                         {
