@@ -191,13 +191,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     else
                     {
 
-                        // Every MARK row read here needs a DATEMARK, because .Value throws on
-                        // null.
+                        // An empty DATEMARK on the first MARK row gives "".
                         var hhh = (from ss in DB.MARKs
                                    where ss.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER
                                    select ss.DATEMARK).FirstOrDefault();
 
-                        allclass.LastName = hhh.Value.ToString("d MMM yy");
+                        allclass.LastName = hhh?.ToString("d MMM yy") ?? "";
                     }
                     if(item.ss.NOTED==null)
                     {
