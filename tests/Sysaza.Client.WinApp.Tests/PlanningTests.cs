@@ -234,9 +234,12 @@ namespace Sysaza.Client.WinApp.Tests
             Tab(form, "radPageViewPage3");
             Pick(C<RadComboBox>(form, "cboSelectionDate"), day);
             ClickRow(form, "radGridView6", 8, "8003");
+            Assert.Equal("08.00", C<RadTextBox>(form, "txt_time").Text);
             C<RadTextBox>(form, "txtPlace").Text = "วัดในเมือง";
+            C<RadTextBox>(form, "txt_time").Text = "08.30";
             Ui.Run(() => C<RadToggleButton>(form, "radToggleButton4").ToggleState = Telerik.WinControls.ToggleState.On);
             Assert.Equal("วัดในเมือง", Db().SELECTIONDATa.Single(p => p.IDX == 8003).PLACE);
+            Assert.Equal("08.30", Db().SELECTIONDATa.Single(p => p.IDX == 8003).TIME);
             Assert.True(Shows(C<RadGridView>(form, "radGridView6"), "วัดในเมือง"));
 
             // the SD40 row keeps its duty, also when another row of another section was clicked first
