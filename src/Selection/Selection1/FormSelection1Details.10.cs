@@ -159,11 +159,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         label3.Text = (DateTime.Parse(dateP2).Year - regist.reg.BIRTHDATE.Value.Year).ToString();
                         lb_birthYear.Text = regist.reg.BIRTHDATE.Value.ToString("yyyy");
                         txtIdCardNo.Text = Common.format_id(regist.reg.IDENTIFICATIONNUMBER);
-                        label4.Text = sd1x.NOSD9.ToString();
+                        label4.Text = sd1x == null ? "" : sd1x.NOSD9.ToString();
                         label1.Text = regist.reg.REPORTTODATETIME.Value.ToString("d MMM yy");
                         txtSD16No.Text = regist.sel.SD16NO.ToString();
 
-                        if (sd1x.FLAW == null)
+                        if (sd1x == null || sd1x.FLAW == null)
                         {
                             cboScar.Text = "";
                         }
