@@ -95,7 +95,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         label3.Text = (DateTime.Parse(dateP2).Year - ((DateTime)sdJoin.sd.BIRTHDATE).Year).ToString();
                         txtIdCardNo.Text = Sysaza.Client.WinApp.General.Common.format_id(sdJoin.sd.IDENTIFICATIONNUMBER);
                         label1.Text = (sdJoin.sd.REPORTTODATETIME).Value.ToString("d MMM yy");
-                        label4.Text = sd.NOSD9.ToString();
+                        label4.Text = sd == null ? "" : sd.NOSD9.ToString();
                         txtSD16No.Text = (sdJoin.ss.SD16NO).ToString();
                         lb_birthYear.Text = sdJoin.sd.BIRTHDATE.Value.ToString("yyyy");
 
@@ -126,7 +126,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             lb_agreeIn.Hide();
                         }
 
-                        if (sd.FLAW == null)
+                        if (sd == null || sd.FLAW == null)
                         {
                             cboScar.Text = "";
                         }
