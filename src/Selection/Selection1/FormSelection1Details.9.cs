@@ -89,7 +89,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         label3.Text = (DateTime.Parse(dateP2).Year - regist.reg.BIRTHDATE.Value.Year).ToString();
                         txtIdCardNo.Text = Common.format_id(regist.reg.IDENTIFICATIONNUMBER);
                         label1.Text = regist.reg.REPORTTODATETIME.Value.ToString("d MMM yy");
-                        label4.Text = sd1x.NOSD9.ToString();
+                        label4.Text = sd1x == null ? "" : sd1x.NOSD9.ToString();
                         txtSD16No.Text = regist.sel.SD16NO.ToString();
                         lb_birthYear.Text = regist.reg.BIRTHDATE.Value.ToString("yyyy");
 
@@ -127,7 +127,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         //cbo Scar
                         var SM = new MyConnection();
                         // Scar codes are compared as strings.
-                        cboScar.Text = SM.SCARs
+                        cboScar.Text = sd1x == null ? "" : SM.SCARs
                             .Where(Scar => Scar.SCARCD.ToString() == sd1x.FLAW.ToString())
                             .Select(Scar => Scar.SCARNAME)
                             .FirstOrDefault();
