@@ -39,10 +39,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             string count = all.Count().ToString();
             countCome.Text = count.ToString();
 
-            // Only COMEFLAG 78 goes into countM27.
+            // Only COMEFLAG 78 without the section 25 remark goes into countM27.
             var all2 = conn2.REGISTRATIONs.Join(conn2.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss }).Where(h => h.rg.CENSUSDISTRICT == dDistrict &&
                 h.ss.SELECTIONDATE.Value == DateTime.Parse(date) &&
                 h.ss.COMEFLAG == 78 &&
+                (h.ss.SELECTIONREMARK == null || h.ss.SELECTIONREMARK != "ไม่มารับหมายตามม.25") &&
                 h.ss.PERSONTYPE == type &&
                 h.ss.MARKCHANGTYPEACC == null && h.ss.SD43NO != null).Select(h => h.ss);
             string count3 = all2.Count().ToString();
