@@ -235,6 +235,21 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         [Fact]
+        public void Desk1ShowsAManWithNoSd1Row()
+        {
+            var seen = new List<string>();
+            var desk = ListDesk(new FormSelection1Details(), new DateTime(2021, 3, 20), seen);
+            var grid = Ui.Get<RadGridView>(desk, "GridMain");
+            seen.AddRange(ClickCell(grid, 0, 3));
+            Assert.Contains("ร้อยยี่สิบเอ็ด", Ui.Get<Control>(desk, "txtFirstName").Text);
+            var view = Ui.Get<DataGridView>(grid, "view");
+            var twice = typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            seen.AddRange(Ui.Run(() => twice.Invoke(view, new object[] { new DataGridViewCellEventArgs(3, 0) })));
+            Assert.Contains("ร้อยยี่สิบเอ็ด", Ui.Get<Control>(desk, "txtFirstName").Text);
+            Assert.Empty(seen);
+        }
+
+        [Fact]
         public void Desk1ExemptionIsNamedInTheListAfterwards()
         {
             var seen = new List<string>();
