@@ -109,7 +109,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                     SELECTION sc = (from ss in db.SELECTIONs
                                     where ss.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER && ss.PERSONTYPE == this.typeAcc
                                     select ss).FirstOrDefault<SELECTION>();
-                    char? agreeIn = sc.AGREEIN;
+                    char? agreeIn = (sc == null) ? null : sc.AGREEIN;
                     if (agreeIn.GetValueOrDefault() == 'Y' && agreeIn != null)
                     {
                         chk.Size = "ร้องขอเข้ากองประจำการ";
