@@ -138,6 +138,31 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.NotNull(Row("1500000000001").RESULTDATETIME_T2);
         }
 
+        /// <summary>
+        /// Desk 2 with volunteers (tests/data/selection2.sql): one without a request row shows his illness as
+        /// written; one measured before his category is refused categories 2 and 3 and stays a volunteer.
+        /// </summary>
+        [Fact]
+        public void Desk2ShowsVolunteersAndKeepsOneWhoseCategoryIsRefused()
+        {
+            var desk = Show(new FormSelection2Details());
+            Ui.Run(() => Ui.Get<DateTimePicker>(desk, "dateTimePicker1").Value = Day);
+            Ui.Get<RadComboBox>(desk, "cboAccountType").SelectedValue = 1L;
+            var seen = new List<string>();
+            Ui.Get<RadTextBox>(desk, "radTextBox3").Text = "1500000000201";
+            Click(desk, "btnSearchPID_Click", seen: seen);
+            Assert.Equal("โรคลมชัก", Ui.Get<Control>(desk, "label6").Text);
+            Ui.Get<RadTextBox>(desk, "radTextBox3").Text = "1500000000202";
+            Click(desk, "btnSearchPID_Click", seen: seen);
+            Click(desk, "btnType2_Click", seen: seen);
+            Click(desk, "btnType3_Click", seen: seen);
+            desk.Close();
+            Assert.Equal(2, seen.Count(m => m.Contains("แก้ตามลำดับ")));
+            Assert.Equal('Y', Row("1500000000202").AGREEIN);
+            Assert.Null(Row("1500000000202").CLASSIFY);
+            Assert.Single(new MyConnection().SELECTION_AGREEINs.Where(a => a.IDENTIFICATION == "1500000000202").ToList());
+        }
+
         [Fact]
         public void Desk3RecordsHeightAndChestAndShowsTheGrade()
         {

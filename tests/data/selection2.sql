@@ -1,0 +1,15 @@
+-- Desk 2 on the selection day of selection.sql (issue 36): two account type 1 men of sub-district 500103 who
+-- asked to volunteer. 5201 is category 4 by an illness written out and has no request row; 5202 was measured
+-- before his category and has his request row. Ids 5200-5299, identification numbers 15000000002xx.
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
+  "CENSUSHOMENO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY", "REPORTTODATETIME") VALUES
+  ('S5201', '1500000000201', '2016-01-10', '1', 'สองร้อยเอ็ด', 'อาสา', '1998-01-05', '201', '500103', '5001', '50', '2016-01-10'),
+  ('S5202', '1500000000202', '2016-01-10', '1', 'สองร้อยสอง', 'อาสา', '1998-02-05', '202', '500103', '5001', '50', '2016-01-10');
+INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "RUNNINGNO", "NOSD9", "FLAW") VALUES
+  ('S5201', 'S5201', '1500000000201', 5201, 5201, '1'), ('S5202', 'S5202', '1500000000202', 5202, 5202, '1');
+INSERT INTO "SELECTION" ("ID", "IDENTIFICATIONNUMBER", "SELECTIONDATE", "SD16NO", "SD43NO", "COMEFLAG", "PERSONTYPE", "AGREEIN",
+  "CLASSIFY", "ORTHER_SICK", "HEIGHT", "TEAM_ID", "CREATEDATE") VALUES
+  ('S5201', '1500000000201', '2019-03-02', 1, 5201, 'Y', '1', 'Y', '4', 'โรคลมชัก', 165, 5001, '2019-01-15'),
+  ('S5202', '1500000000202', '2019-03-02', 2, 5202, 'Y', '1', 'Y', NULL, NULL, 170, 5001, '2019-01-15');
+INSERT INTO "SELECTION_AGREEIN" ("ID", "SELECTIONDATE", "IDENTIFICATION", "SECTION_ID", "UNIT_ID") VALUES
+  (5202, '2019-03-02', '1500000000202', 1, 1);
