@@ -72,7 +72,7 @@ namespace Sysaza.Client.WinApp.Registration
 
                 // Applied when the province box has text, but the comparison uses SelectedValue,
                 // not the displayed text.
-                if (!String.IsNullOrEmpty(this.cboProvince.Text))
+                if (!String.IsNullOrEmpty(this.cboProvince.Text) && this.cboProvince.SelectedValue != null)
                 {
                     whereCon = whereCon.Where(f => f.xx.CENSUSCITY == this.cboProvince.SelectedValue.ToString());
                 }
@@ -162,7 +162,7 @@ namespace Sysaza.Client.WinApp.Registration
                     whereCon = whereCon.Where(f => f.xx.LASTNAME.Contains(this.txtLastName.Text));
                 }
 
-                if (!string.IsNullOrEmpty(this.cboProvince.Text))
+                if (!string.IsNullOrEmpty(this.cboProvince.Text) && this.cboProvince.SelectedValue != null)
                 {
                     whereCon = whereCon.Where(f => f.xx.CENSUSCITY == this.cboProvince.SelectedValue.ToString());
                 }
@@ -253,7 +253,7 @@ namespace Sysaza.Client.WinApp.Registration
                     whereCon = whereCon.Where(f => f.xx.LASTNAME.Contains(this.txtLastName.Text));
                 }
 
-                if (!String.IsNullOrEmpty(this.cboProvince.Text))
+                if (!String.IsNullOrEmpty(this.cboProvince.Text) && this.cboProvince.SelectedValue != null)
                 {
                     whereCon = whereCon.Where(f => f.xx.CENSUSCITY == this.cboProvince.SelectedValue.ToString());
                 }
