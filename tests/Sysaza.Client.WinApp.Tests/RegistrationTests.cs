@@ -302,6 +302,16 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         [Fact]
+        public void ManWhoseSd1HoldsNoNationalitiesIsLoaded()
+        {
+            var d = OpenDetails(out var work);
+            Load(d, "3100000000152");
+            Assert.Equal(new object[] { "สมชาติ", 1L, 1L }, new[] { C<Control>(d, "txtFNameSd44").Text,
+                C<RadComboBox>(d, "cboFatherNationSd44").SelectedValue, C<RadComboBox>(d, "cboMotherNationSd44").SelectedValue });
+            work.Close();
+        }
+
+        [Fact]
         public void DocumentsOfAPersonArePrinted()
         {
             var d = OpenDetails(out var work);
@@ -627,6 +637,13 @@ namespace Sysaza.Client.WinApp.Tests
             Ui.Call(s, "radButton2_Click", null, null);
             Assert.Equal(5, grid.Rows.Count);
             Assert.Equal(new[] { true, false }, new[] { C<Control>(s, "radButton1").Enabled, C<Control>(s, "radButton2").Enabled });
+
+            // A province typed that is in no list entry filters nothing.
+            var province = C<RadComboBox>(s, "cboProvince");
+            province.SelectedIndex = -1;
+            province.Text = "ขอนแก่นใหม่";
+            Assert.Empty(Run(() => Ui.Call(s, "btnSearch_Click", null, null)));
+            Assert.Equal(100, grid.Rows.Count);
             s.Close();
             work.Close();
         }

@@ -136,3 +136,14 @@ INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENLOCATION", "WR
    '1', 'สมคาด', 'สูติบัตร', 'สมคาด', '1', '2', 'สมหมาย', 'สูติบัตร', 'สมหมาย', '1', '1234500006', 'อ.เมืองขอนแก่น',
    make_date(extract(year from now())::int - 2, 5, 1), '12/2550', 'อ.เมืองขอนแก่น', make_date(extract(year from now())::int - 17, 3, 15),
    '16', '0', make_date(extract(year from now())::int, 1, 6), '1');
+-- Issue 36. 3100000000152, born Y-17 and in SD1, whose SD1 row holds no parents' nationalities.
+INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENLOCATION", "WRITTENDATE", "CREATEDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
+  "HOMENO", "MOO", "SUBDISTRICT", "DISTRICT", "CITY", "CENSUSHOMENO", "CENSUSMOO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY",
+  "FATHERSALUTE", "FATHERFIRSTNAME", "FATHERLASTNAME", "FATHERNAME", "FATHERNATIONALITY", "MOTHERSALUTE", "MOTHERFIRSTNAME", "MOTHERLASTNAME",
+  "MOTHERNAME", "MOTHERNATIONALITY", "IDCARDNO", "IDCARDISSUEBY", "IDCARDISSUEDATE", "SECTION", "ISSECTION13_3", "REPORTTODATETIME", "RELIGIOUS") VALUES
+  ('R3007', '3100000000152', '4001', make_date(extract(year from now())::int, 1, 7), make_date(extract(year from now())::int, 1, 7), '96',
+   'สมชาติ', 'ไร้สัญชาติ', make_date(extract(year from now())::int - 17, 2, 10), '17', '3', '400101', '4001', '40', '17', '3', '400101', '4001', '40',
+   '1', 'สมทบ', 'ไร้สัญชาติ', 'สมทบ', '1', '2', 'สมทรง', 'ไร้สัญชาติ', 'สมทรง', '1', '1234500007', 'อ.เมืองขอนแก่น',
+   make_date(extract(year from now())::int - 2, 5, 1), '16', '0', make_date(extract(year from now())::int, 1, 7), '1');
+INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "EDUCATION", "SKILL", "OCCUPATION", "FLAW", "RUNNINGNO", "RELIGIOUS", "CREATEDATE", "NOSD9", "BOOKSD9") VALUES
+  ('S3007', 'R3007', '3100000000152', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', 7, '1', make_date(extract(year from now())::int, 1, 7), 7, 1);
