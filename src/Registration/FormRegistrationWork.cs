@@ -943,9 +943,11 @@ namespace Sysaza.Client.WinApp.Registration
                     }
                     itemPrint.Moo = itemSD1.sd44.CENSUSMOO;
                     itemPrint.Road = General.Common.GetRoad(itemSD1.sd44.CENSUSROAD);
-                    // A null moo converts to 0, and a non-numeric moo throws.
-                    itemPrint.MooNow = Convert.ToInt32(itemSD1.sd44.CENSUSMOO);
-                    itemPrint.mooNum = Convert.ToInt32(itemSD1.sd44.CENSUSMOO);
+                    // A null, dash or other non-numeric moo reads as 0.
+                    int mooValue;
+                    int.TryParse(itemSD1.sd44.CENSUSMOO, out mooValue);
+                    itemPrint.MooNow = mooValue;
+                    itemPrint.mooNum = mooValue;
                     // MooNow maps 0 to 65530, while mooNum keeps 0. The ordering below keys on
                     // mooNum.
                     if (itemPrint.MooNow == 0)
