@@ -943,10 +943,8 @@ namespace Sysaza.Client.WinApp
                     _fblk = connection.SELECTION_BLACKLABELs.Where(xdata => xdata.DATETIME.Value == DateTime.Parse(DateS) && xdata.TEAM_ID.ToString() == idTeam).FirstOrDefault();
                     if (_fblk == null)
                     {
-                        // Max over an empty table throws InvalidOperationException, because ID is
-                        // a non-nullable long. The zero test only covers a table whose largest ID
-                        // is 0.
-                        idm = connection.SELECTION_BLACKLABELs.Select(ss => ss.ID).Max();
+                        // An empty table gives 0, and the zero test then starts the IDs at 1.
+                        idm = connection.SELECTION_BLACKLABELs.Select(ss => (long?)ss.ID).Max() ?? 0;
                         if (idm == 0)
                         {
                             idn = 1;
@@ -1155,8 +1153,8 @@ namespace Sysaza.Client.WinApp
                 {
                     // The maximum is read again for every element after the previous commit, so
                     // new rows get consecutive IDs: with a stored maximum of 7, three elements get
-                    // 8, 9 and 10. An empty table makes Max throw.
-                    idr = connection.SELECTION_REDLABELs.Select(ss => ss.ID).Max();
+                    // 8, 9 and 10. An empty table gives 0, so the first ID is 1.
+                    idr = connection.SELECTION_REDLABELs.Select(ss => (long?)ss.ID).Max() ?? 0;
                     if (idr == 0)
                     {
                         idm = 1;
@@ -1353,7 +1351,7 @@ namespace Sysaza.Client.WinApp
                 {
                     // Same next-ID rule as red labels. Overflow past int.MaxValue throws in
                     // int.Parse.
-                    xp = connection.SELECTION_TEAMs.Select(ss => ss.ID).Max();
+                    xp = connection.SELECTION_TEAMs.Select(ss => (long?)ss.ID).Max() ?? 0;
                     if (xp == 0)
                     {
                         sp = 1;
@@ -1434,9 +1432,9 @@ namespace Sysaza.Client.WinApp
                     st = connection.SELECTION_TIMEs.Where(xdata => xdata.SELECTIONDATE.Value == DateTime.Parse(DateS)).FirstOrDefault();
                     if (st == null)
                     {
-                        // Max throws on an empty table. Otherwise the new ID is the maximum plus
-                        // one.
-                        ids = connection.SELECTION_TIMEs.Select(ss => ss.ID).Max();
+                        // An empty table gives 0, so the first ID is 1. Otherwise the new ID is
+                        // the maximum plus one.
+                        ids = connection.SELECTION_TIMEs.Select(ss => (long?)ss.ID).Max() ?? 0;
                         if (ids == 0)
                         {
                             n = 1;
@@ -1599,9 +1597,9 @@ namespace Sysaza.Client.WinApp
                     asd = getsds.FirstOrDefault();
                     if (asd == null)
                     {
-                        // IDX is generated from the stored maximum. The same empty-table and
-                        // overflow limits apply as for the other generated IDs.
-                        idx = connection.SELECTIONDATa.Select(ss => ss.IDX).Max();
+                        // IDX is generated from the stored maximum, with the same empty-table
+                        // start and overflow limit as the other generated IDs.
+                        idx = connection.SELECTIONDATa.Select(ss => (long?)ss.IDX).Max() ?? 0;
                         if (idx == 0)
                         {
                             idx = 1;
@@ -1804,9 +1802,9 @@ namespace Sysaza.Client.WinApp
                     pe = connection.PERSONALSELECTIONs.Where(xdata => xdata.SELECTIONYEAR == DateTime.Parse(DateS).Year.ToString() && xdata.IDENTIFICATION == IDENTIFICATIONNUMBER && xdata.TEAM_ID.ToString() == idTeam).FirstOrDefault();
                     if (pe == null)
                     {
-                        // Max throws on an empty table. A maximum of 0 gives 1, and anything else
-                        // gives the maximum plus one.
-                        idp = connection.PERSONALSELECTIONs.Select(ss => ss.ID).Max();
+                        // An empty table counts as a maximum of 0. A maximum of 0 gives 1, and
+                        // anything else gives the maximum plus one.
+                        idp = connection.PERSONALSELECTIONs.Select(ss => (long?)ss.ID).Max() ?? 0;
                         if (idp == 0)
                         {
                             idp = 1;
