@@ -76,5 +76,16 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Contains(messages, m => m.Contains("กรุณากรอกรหัสผ่าน"));
             login.Hide();
         }
+
+        [Fact]
+        public void AccountWithoutAPersonalRecordIsRefused()
+        {
+            var login = Login("1101700999998", "secret");
+            var before = Application.OpenForms.OfType<FormDashboard>().ToList();
+            var messages = Ui.Run(() => Ui.Call(login, "ButtonLogin_Click", null, null));
+            Assert.Contains(messages, m => m.Contains("ไม่มีผู้ใช้งานนี้"));
+            Assert.Empty(Application.OpenForms.OfType<FormDashboard>().Except(before));
+            login.Hide();
+        }
     }
 }

@@ -402,6 +402,11 @@ namespace Sysaza.Client.WinApp.Tests
             var sorted = C<RadGridView>(sort, "radGridView1").Rows.Select(r => r.Cells["FirstName"].Value).ToList();
             Assert.Contains("สมศักดิ์", sorted);
             sort.Close();
+            // Another year: men of 17 registered last year.
+            sort = new FormRegistrationSortNoSD1((Y - 1).ToString());
+            sort.Show();
+            Assert.Contains("สมชาย", C<RadGridView>(sort, "radGridView1").Rows.Select(r => r.Cells["FirstName"].Value).ToList());
+            sort.Close();
 
             // The SD9 book list of men born Y-18.
             Assert.Empty(Run(() => Ui.Call(work, "radButtonElement4_Click", null, null)));

@@ -11,3 +11,5 @@ INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "SALUTATION", "FIRSTNA
   ('C2201', '3400100022015', '1', 'มีนา', 'อำเภอนี้', '1987-01-01', '4001', '40', '2004-03-10', '1'),
   ('C2202', '3400100022023', '1', 'มีนา', 'อำเภออื่น', '1987-02-02', '5001', '50', '2004-03-11', '1'),
   ('C2203', '3400100022031', '1', 'เมษา', 'อำเภอนี้', '1987-03-03', '4001', '40', '2004-04-10', '1');
+-- An account (password "secret") with no personal record.
+INSERT INTO "MS_USER" ("IDX", "USERNAME", "USERPASSWORD") VALUES (4, '1101700999998', '5ebe2294ecd0e0f08eab7690d2a6ee69');
