@@ -833,13 +833,11 @@ namespace Sysaza.Client.WinApp
             clsDataAllXml clsData = new clsDataAllXml();
             Dictionary<string, string> values = (Dictionary<string, string>)e.Argument;
             MyConnection connection = new MyConnection();
+            // A bad "year" or "idTeam" string throws a FormatException here, and the worker passes
+            // it to RunWorkerCompleted in e.Error.
             long year = long.Parse(values["year"]), idTeams = long.Parse(values["idTeam"]);
             if (radioButton1.Checked == true)
             {
-                // The parse results are discarded. A bad "year" or "idTeam" string has already
-                // thrown a FormatException above, and the worker passes it to RunWorkerCompleted in e.Error.
-                long.Parse(values["year"].ToString());
-                long.Parse(values["idTeam"].ToString());
                 // Single-day mode compares the date part only, so a team row stored with any time
                 // of day on the chosen date still matches.
                 List<SELECTION_TEAM> selecton_team = connection.SELECTION_TEAMs.Where(data => data.SELECTIONYEAR.Value.Date == dateTimePicker1.Value.Date && data.IDTEAMSELECTION == idTeams).ToList();
@@ -871,8 +869,6 @@ namespace Sysaza.Client.WinApp
 
             else if (radioButton2.Checked == true)
             {
-                long.Parse(values["year"].ToString());
-                long.Parse(values["idTeam"].ToString());
                 // Whole-year mode matches on the calendar year of SELECTIONYEAR. For example, year
                 // 2012 takes every team row dated any day in 2012 whose IDTEAMSELECTION equals
                 // idTeams.

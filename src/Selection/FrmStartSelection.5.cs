@@ -286,13 +286,9 @@ namespace Sysaza.Client.WinApp.Selection
             {
                 basicData.SELECTION_DATE = DateTime.Parse(radComboBox10.Text);
                 basicData.SECTION_ID = int.Parse(sdSection.SelectedValue.ToString());
-                if (sdDuty.SelectedValue == null)
-                {
-                    // With no duty selected, the record keeps the duty id it had when the row was
-                    // loaded.
-                    basicData.DUTY_ID = basicData.DUTY_ID;
-                }
-                else
+                // With no duty selected, the record keeps the duty id it had when the row was
+                // loaded.
+                if (sdDuty.SelectedValue != null)
                 {
                     basicData.DUTY_ID = int.Parse(sdDuty.SelectedValue.ToString());
                 }
