@@ -229,9 +229,15 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                         label17.Text = "";
                     }
                 }
-                // The exam number must parse as an int. This handler has no catch, so a
-                // non-numeric entry throws FormatException out of it.
-                numberSD43 = Convert.ToInt32(this.txtSD43.Text);
+                // The exam number must parse as an int. A non-numeric entry shows the generic
+                // error dialog and leaves the list as it is.
+                int parsedSD43;
+                if (!int.TryParse(this.txtSD43.Text, out parsedSD43))
+                {
+                    General.Dialogs.Error("ผิดพลาด", "แจ้งเตือน");
+                    return;
+                }
+                numberSD43 = parsedSD43;
                 // search43 true makes GridMain_RowFormatting highlight by exam number instead of
                 // by runno1.
                 search43 = true;
@@ -333,6 +339,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
         //graid color
         private void GridMain_RowFormatting(object sender, RowFormattingEventArgs e)
         {
+            e.RowElement.ResetValue(LightVisualElement.DrawFillProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.NumberOfColorsProperty, Telerik.WinControls.ValueResetFlags.Local);
+            e.RowElement.ResetValue(LightVisualElement.BackColorProperty, Telerik.WinControls.ValueResetFlags.Local);
             // A row whose column 10 is "0" is drawn grey on Gainsboro, whatever the highlight
             // mode.
             for (int i = 0; i < GridMain.Rows.Count; i++)
