@@ -132,8 +132,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                 data.Police = oSelection.SELECTION_REDLABELs.Where(rg => rg.DATETIME.Value == DateTime.Parse(get.Key.Remark)
                             && rg.SECTION_ID.ToString() == "4" && rg.DISTRICT_ID.ToString() == get.Key.District).Select(rg => rg.AMOUNT).Sum().ToString();
 
-                // The sum of the four sections 1 to 4, e.g. 10 + 8 + 5 + 2 = "25".
-                data.AllLabel = (int.Parse(data.TB) + int.Parse(data.TR) + int.Parse(data.TO) + int.Parse(data.Police)).ToString();
+                // The sum of the four sections 1 to 4, e.g. 10 + 8 + 5 + 2 = "25"; an empty sum counts as 0.
+                data.AllLabel = new[] { data.TB, data.TR, data.TO, data.Police }.Sum(s => string.IsNullOrEmpty(s) ? 0 : int.Parse(s)).ToString();
 
                 // The yearly totals depend only on the year and the profile province, not on the
                 // district. They are recomputed for every row and repeat the same values across
@@ -264,7 +264,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
 
 
                 // The times are looked up for dateP2, not for the row's own day, so every row
-                // shows the same start and end time.
+                // shows the same start and end time. With no record getTT is null, the next line
+                // throws, and the caller asks for the time data to be entered.
                 var getTT = oSelection.SELECTION_TIMEs.Where(tt => tt.SELECTIONDATE.Value == DateTime.Parse(dateP2)).FirstOrDefault();
 
                 // A null time prints as empty. A 5-character value such as "08:30" loses its
