@@ -147,12 +147,17 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                         BindGridMainCall();
                 }
                 // Colouring and row selection run after the rebind because the rebind replaces
-                // every grid row.
-                databindColorAndNext();
+                // every grid row. With nobody shown yet (radTextBox1 empty) there is no page to
+                // turn to.
+                if (radTextBox1.Text != "")
+                {
+                    databindColorAndNext();
+                }
                 selectrow();
             }
             catch
             {
+                Sysaza.Client.WinApp.General.Dialogs.Error("ผิดพลาด", "แจ้งเตือน");
             }
 
 
