@@ -27,8 +27,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
 
             // A new row gets the current highest ID plus one; with a highest ID of 41 the new row
             // gets 42.
-            Int64? idTest = clientApp.SELECTION_AGREEINs.Select(ss => ss.ID).Max();
-            int idmaxAgree = int.Parse(idTest.ToString()) + 1;
+            Int64? idTest = clientApp.SELECTION_AGREEINs.Select(ss => (Int64?)ss.ID).Max();
+            int idmaxAgree = int.Parse((idTest ?? 0).ToString()) + 1;
 
             string idmaxAgree_s = idmaxAgree.ToString();
 
