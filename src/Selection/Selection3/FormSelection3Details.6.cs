@@ -178,7 +178,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     // being listed.
                     var exist = db.SELECTIONs.Where(sc => sc.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER
                         && sc.PERSONTYPE == accType).FirstOrDefault();
-                    if (exist.AGREEIN == 'Y' && exist.AGREEIN != null)
+                    if (exist != null && exist.AGREEIN == 'Y' && exist.AGREEIN != null)
                     {
                         tr.Size = "ร้องขอเข้ากองประจำการ";
                     }
