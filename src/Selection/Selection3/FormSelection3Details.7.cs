@@ -197,9 +197,9 @@ if (exxType != "0")
                     else if (F == "T") { sel.Flag = "ขาด"; }
 
                     // This matches on accType, not exxType, on any date. When nothing matches, exs
-                    // is null, the next line throws, and the catch shows the message.
+                    // is null and the request text is not applied.
                     var exs = context.SELECTIONs.Where(sc => sc.IDENTIFICATIONNUMBER == item.spl.IDENTIFICATIONNUMBER && sc.PERSONTYPE == accType).FirstOrDefault();
-                    if (exs.AGREEIN == 'Y') { sel.Size = "ร้องขอเข้ากองประจำการ"; }
+                    if (exs != null && exs.AGREEIN == 'Y') { sel.Size = "ร้องขอเข้ากองประจำการ"; }
          
                     // This is checked after AGREEIN, so this deferment note wins over the request
                     // text.
