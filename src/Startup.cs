@@ -157,7 +157,26 @@ namespace Sysaza.Client.WinApp
             
             // Validation below stops at the first empty or unselected field, shows one error, and
             // saves nothing.
-            if(cboUnit.SelectedValue.ToString() != "71" ||cboUnit.SelectedValue.ToString() != "72" ||cboUnit.SelectedValue.ToString() != "73" )
+            if (cboProvince.SelectedValue == null)
+            {
+                Sysaza.Client.WinApp.General.Dialogs.Error("กรุณาเลือกจังหวัด", "ผิดพลาด");
+                return;
+
+            }
+            if (cboAmphur.SelectedValue == null)
+            {
+                Sysaza.Client.WinApp.General.Dialogs.Error("กรุณาเลือกอำเภอ", "ผิดพลาด");
+                return;
+
+            }
+            if (cboTambon.SelectedValue == null)
+            {
+                Sysaza.Client.WinApp.General.Dialogs.Error("กรุณาเลือกตำบล", "ผิดพลาด");
+                return;
+
+            }
+            // Units 71, 72 and 73 skip the fields below, not the lists above, which the save reads.
+            if(cboUnit.SelectedValue.ToString() != "71" && cboUnit.SelectedValue.ToString() != "72" && cboUnit.SelectedValue.ToString() != "73" )
             {
             if (txtNameUnit.Text == "")
             {
@@ -186,24 +205,6 @@ namespace Sysaza.Client.WinApp
             if (txtBookNumber1.Text == "")
             {
                 Sysaza.Client.WinApp.General.Dialogs.Error("กรุณากรอกที่ส่วนราชการ(กห.)", "ผิดพลาด");
-                return;
-
-            }
-            if (cboProvince.SelectedValue == null)
-            {
-                Sysaza.Client.WinApp.General.Dialogs.Error("กรุณาเลือกจังหวัด", "ผิดพลาด");
-                return;
-
-            }
-            if (cboAmphur.SelectedValue == null)
-            {
-                Sysaza.Client.WinApp.General.Dialogs.Error("กรุณาเลือกอำเภอ", "ผิดพลาด");
-                return;
-
-            }
-            if (cboTambon.SelectedValue == null)
-            {
-                Sysaza.Client.WinApp.General.Dialogs.Error("กรุณาเลือกตำบล", "ผิดพลาด");
                 return;
 
             }
