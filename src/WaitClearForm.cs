@@ -48,6 +48,10 @@ namespace Sysaza.Client.WinApp
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             radWaitingBar1.EndWaiting();
+            if (e.Error != null)
+            {
+                MessageBox.Show("เกิดข้อผิดพลาดในการล้างข้อมูล");
+            }
             // Disposing the form closes it, which ends the wait for whoever opened it.
             this.Dispose();
         }
