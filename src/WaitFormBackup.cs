@@ -126,6 +126,10 @@ namespace Sysaza.Client.WinApp
         /// </summary>
         private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("เกิดข้อผิดพลาดในการสำรองข้อมูล");
+            }
             this.Dispose();
         }
 
