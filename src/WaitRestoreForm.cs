@@ -337,6 +337,10 @@ namespace Sysaza.Client.WinApp
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             radWaitingBar2.EndWaiting();
+            if (e.Error != null)
+            {
+                MessageBox.Show("เกิดข้อผิดพลาดในการเรียกคืนข้อมูล");
+            }
             // The form closes itself as soon as the worker has finished.
             this.Dispose();
         }
