@@ -271,6 +271,7 @@ namespace Sysaza.Client.WinApp
             }
             catch
             {
+                Dialogs.ErrorSave("กำลังพล");
             }
         }
         private void radPageView1_SelectedPageChanged(object sender, EventArgs e)
@@ -290,7 +291,7 @@ namespace Sysaza.Client.WinApp
                     foreach (var row in Data)
                     {
                         long maxidx = 0;
-                        maxidx = (from ck in connection.SUB_USERPERMISSIONs select ck.ID).Max();
+                        maxidx = (from ck in connection.SUB_USERPERMISSIONs orderby ck.ID descending select ck.ID).FirstOrDefault();
                         if (maxidx == 0)
                         {
                             IDX = 1;
