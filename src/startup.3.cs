@@ -129,8 +129,8 @@ namespace Sysaza.Client.WinApp
                 // against the home province.
                 General.Common.GetAmpho(connection, position_at, (long)radComboBox1.SelectedValue);
                 // Values are compared as strings. A province other than the home province shows
-                // the represented-location fields. cboProvince must already have a selection here.
-                if (radComboBox1.SelectedValue.ToString() != cboProvince.SelectedValue.ToString())
+                // the represented-location fields. Without a selection in cboProvince or cboAmphur they stay hidden.
+                if (cboProvince.SelectedValue != null && cboAmphur.SelectedValue != null && radComboBox1.SelectedValue.ToString() != cboProvince.SelectedValue.ToString())
                 {
                     this.radLabel41.Enabled = true;
                     this.radLabel46.Enabled = true;
@@ -197,7 +197,7 @@ namespace Sysaza.Client.WinApp
             {
                 // Same rule at district level: a district other than the home district in
                 // cboAmphur shows the represented-location fields.
-                if (position_at.SelectedValue.ToString() != cboAmphur.SelectedValue.ToString())
+                if (cboAmphur.SelectedValue != null && cboProvince.SelectedValue != null && position_at.SelectedValue.ToString() != cboAmphur.SelectedValue.ToString())
                 {
                     this.radLabel41.Enabled = true;
                     this.radLabel46.Enabled = true;
