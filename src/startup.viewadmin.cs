@@ -160,7 +160,7 @@ namespace Sysaza.Client.WinApp
                     loadGrid();
                     if (cboUnit.SelectedValue.ToString() == "67" && radComboBox2.SelectedValue != null)
                     {
-                        long a = connection.SELECTION_USERs.Select(ss => ss.ID).Max();
+                        long a = connection.SELECTION_USERs.Select(ss => (long?)ss.ID).Max() ?? 0;
                         SELECTION_USER AddData = connection.SELECTION_USERs.Where(ss => ss.IDENTIFICATION == id_cardno).FirstOrDefault();
                         int Id = int.Parse(a.ToString()) + 1;
                         if (AddData == null)
@@ -195,6 +195,7 @@ namespace Sysaza.Client.WinApp
                 }
                 catch
                 {
+                    Dialogs.ErrorSave("ไม่สามารถบันทึกข้อมูลผู้ใช้งาน");
                 }
             }
         }
@@ -226,6 +227,11 @@ namespace Sysaza.Client.WinApp
                         if (txtNewpass2.Text == "")
                         {
                             Dialogs.Error("กรุณากรอกรหัสผ่านอีกครั้ง", "ผิดพลาด");
+                            return;
+                        }
+                        if (txtNewpass.Text != txtNewpass2.Text)
+                        {
+                            Dialogs.Error("รหัสผ่านไม่ตรงกัน", "ผิดพลาด");
                             return;
                         }
                         regist.USERPASSWORD = GetMD5Hash(txtNewpass.Text);
