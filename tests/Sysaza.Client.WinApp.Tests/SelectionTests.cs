@@ -274,6 +274,25 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Empty(seen);
         }
 
+        /// <summary>
+        /// Issue 38, desk 3: its show button keeps quiet while nobody is chosen, and an exam number that is no
+        /// number (the "-" a cleared desk shows) is answered with a message.
+        /// </summary>
+        [Fact]
+        public void Desk3ShowsItsListQuietlyAndAnswersAnExamNumberThatIsNoNumber()
+        {
+            var seen = new List<string>();
+            var desk = ListDesk(new FormSelection3Details(), ListDay, seen);
+            var grid = Ui.Get<RadGridView>(desk, "GridMain");
+            Click(desk, "button16_Click", seen: seen);
+            Assert.Equal(7, grid.Rows.Count);
+            Ui.Get<Control>(desk, "txtSD43").Text = "-";
+            Click(desk, "button10_Click", seen: seen);
+            Assert.Equal(7, grid.Rows.Count);
+            desk.Close();
+            Assert.Equal(new[] { "แจ้งเตือน: ผิดพลาด" }, seen.Select(m => m.TrimEnd()));
+        }
+
         [Fact]
         public void Desk1ExemptionIsNamedInTheListAfterwards()
         {
