@@ -199,7 +199,7 @@ namespace Sysaza.Client.WinApp.Selection
                         }
                         else
                         {
-                            // If no disease row matches, sick is null and IndexOf throws.
+                            // If no disease row matches, sick is empty and the column stays blank.
                             var sick = context.SELECTION_SICKs
                                 .Where(sickk => sickk.ID.ToString() == getSd2.ss.CLASSIFYOPINION.ToString())
                                 .Select(sickk => sickk.NAMEDISEASE)
