@@ -130,7 +130,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                         // The order of the status assignments sets their precedence. Each later
                         // match overwrites Size, so the ranking is exceptional status, then the
                         // ม.29(3) note, then the enlistment request, then the plain NOTED text.
-                        if (C1.AGREEIN == 'Y')
+                        if (C1 != null && C1.AGREEIN == 'Y')
                         {
                             uL.Size = "ร้องขอเข้ากองประจำการ";
                         }
