@@ -438,28 +438,51 @@ namespace Sysaza.Client.WinApp.Tests
             int[] before = counts();
             var one = Db().REGISTRATIONs.OrderBy(r => r.ID).First();
             string file = Temp("BackupSYSAZA.aidata");
-            Ui.Run(() =>
+            var msgs = Ui.Run(() =>
             {
                 Button(dash, "BackupData").PerformClick();
                 Wait(() => !Application.OpenForms.OfType<WaitFormBackup>().Any());
             }, f => Pick(f, file));
+            Assert.Empty(msgs);
             Assert.Contains(one.IDENTIFICATIONNUMBER, File.ReadAllText(file));
 
-            Ui.Run(() =>
+            msgs = Ui.Run(() =>
             {
                 Button(dash, "ClearData").PerformClick();
                 Wait(() => !Application.OpenForms.OfType<WaitClearForm>().Any());
             });
+            Assert.Empty(msgs);
             Assert.Equal(0, Db().REGISTRATIONs.Count());
             Assert.Equal(0, Db().SELECTION_TEAMs.Count());
 
-            Ui.Run(() =>
+            msgs = Ui.Run(() =>
             {
                 Button(dash, "RestoreData").PerformClick();
                 Wait(() => !Application.OpenForms.OfType<WaitRestoreForm>().Any());
             }, f => Pick(f, file));
+            Assert.Empty(msgs);
             Assert.Equal(before, counts());
             Assert.Equal(one.FIRSTNAME, Db().REGISTRATIONs.Single(r => r.ID == one.ID).FIRSTNAME);
+
+            // A file that is not a backup: the restore says so, and the data stay as they were.
+            string other = Temp("notes.aidata");
+            File.WriteAllText(other, "not a backup");
+            msgs = Ui.Run(() =>
+            {
+                Button(dash, "RestoreData").PerformClick();
+                Wait(() => !Application.OpenForms.OfType<WaitRestoreForm>().Any());
+            }, f => Pick(f, other));
+            Assert.Contains(msgs, s => s.Contains("เกิดข้อผิดพลาดในการเรียกคืนข้อมูล"));
+            Assert.Equal(before, counts());
+
+            // A backup into a folder that does not exist: it says it failed.
+            string nowhere = Path.Combine(Path.GetDirectoryName(other), "missing", "BackupSYSAZA.aidata");
+            msgs = Ui.Run(() =>
+            {
+                Button(dash, "BackupData").PerformClick();
+                Wait(() => !Application.OpenForms.OfType<WaitFormBackup>().Any());
+            }, f => Pick(f, nowhere));
+            Assert.Contains(msgs, s => s.Contains("เกิดข้อผิดพลาดในการสำรองข้อมูล"));
             dash.Close();
         }
 
