@@ -139,7 +139,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
 
                     var agree = entity.SELECTIONs.Where(ss => ss.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER
                             && ss.PERSONTYPE == accType).FirstOrDefault();
-                    if (agree.AGREEIN == 'Y')
+                    if (agree != null && agree.AGREEIN == 'Y')
                     {
                         class1.Size = "ร้องขอเข้ากองประจำการ";
                     }
