@@ -140,7 +140,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     // This lookup filters on accType rather than exxType. A 'Y' in AGREEIN
                     // overwrites the NOTED text placed in Size.
                     var warn = dc.SELECTIONs.Where(sc => sc.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER && sc.PERSONTYPE == this.accType).FirstOrDefault();
-                    if (warn.AGREEIN == 'Y')
+                    if (warn != null && warn.AGREEIN == 'Y')
                     {
                         list.Size = "ร้องขอเข้ากองประจำการ";
 
