@@ -157,7 +157,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     // This lookup uses accType, not the exxType used by the main query. A request
                     // to enlist replaces the text set from NOTED just before.
                     SELECTION sel = ctx.SELECTIONs.Where(sc => sc.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER && sc.PERSONTYPE == accType).FirstOrDefault();
-                    if (sel.AGREEIN == 'Y')
+                    if (sel != null && sel.AGREEIN == 'Y')
                     {
                         userData.Size = "ร้องขอเข้ากองประจำการ";
                     }
