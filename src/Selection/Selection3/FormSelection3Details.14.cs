@@ -187,7 +187,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                                 select sc;
 
                     var data7 = agree.FirstOrDefault();
-                    if (data7.AGREEIN == 'Y')
+                    if (data7 != null && data7.AGREEIN == 'Y')
                     {
                         tem.Size = ("ร้องขอเข้ากองประจำการ");
                     }
