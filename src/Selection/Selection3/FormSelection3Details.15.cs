@@ -220,14 +220,14 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                            break;
                    
                    }
-                    // Matched on accType, not exxType; a missing row makes agree null and the next
-                    // line throws.
+                    // Matched on accType, not exxType; a missing row makes agree null and skips the
+                    // request text.
                     var agree = (from sc in DB.SELECTIONs
                                 where sc.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER && sc.PERSONTYPE==accType
                                 select sc).FirstOrDefault();
                     // Size is overwritten in order: NOTED, AGREEIN, the 29(3) note, then the
                     // exception text below, so the last match wins.
-                    if(agree.AGREEIN=='Y' && agree.AGREEIN!=null)
+                    if(agree != null && agree.AGREEIN=='Y' && agree.AGREEIN!=null)
                     {
                         allclass.Size = "ร้องขอเข้ากองประจำการ";
                     }
