@@ -141,7 +141,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     // section 29(3) note, then the exceptional text further down. The last
                     // assignment wins.
                     SELECTION dataS = dcGetData.SELECTIONs.Where(sc => sc.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER && sc.PERSONTYPE == accType).FirstOrDefault();
-                    if (dataS.AGREEIN == 'Y')
+                    if (dataS != null && dataS.AGREEIN == 'Y')
                     {
                         obj.Size = "ร้องขอเข้ากองประจำการ";
                     }
