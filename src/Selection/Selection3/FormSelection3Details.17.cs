@@ -170,7 +170,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                                  select sc).FirstOrDefault();
                     // Later assignments to Size win: the NOTED text overrides the AGREEIN text,
                     // and an exceptional record below overrides both.
-                    if (aggre.AGREEIN == 'Y')
+                    if (aggre != null && aggre.AGREEIN == 'Y')
                     {
                         classall.Size = "ร้องขอเข้ากองประจำการ";
                     }
