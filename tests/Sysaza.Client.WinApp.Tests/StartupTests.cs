@@ -204,5 +204,61 @@ namespace Sysaza.Client.WinApp.Tests
                 Restore(dash, null, "1700000000037");
             }
         }
+
+        [Fact]
+        public void ExemptUnitSavesTheOfficeWithoutItsNamesButNotWithoutItsDistrict()
+        {
+            var db = new MyConnection();
+            var office = db.BASICDATa.ToList();
+            db.Delete(office);
+            db.SaveChanges();
+            var dash = new FormDashboard("start");
+            try
+            {
+                var setup = Open(dash);
+                Pick(setup, "cboUnit", 71);
+                var messages = Ui.Run(() => Ui.Call(setup, "radToggleButton8_ToggleStateChanged", null, null));
+                Assert.Single(messages, m => m.Contains("กรุณาเลือกอำเภอ"));
+                Assert.Empty(new MyConnection().BASICDATa);
+
+                Pick(setup, "cboProvince", 40);
+                Pick(setup, "cboAmphur", 4001);
+                Pick(setup, "cboTambon", 400101);
+                messages = Ui.Run(() => Ui.Call(setup, "radToggleButton8_ToggleStateChanged", null, null));
+                Assert.Single(messages, m => m.Contains("บันทึกข้อมูลตั้งต้นเสร็จเรียบร้อย"));
+                var saved = new MyConnection().BASICDATa.Single();
+                Assert.Equal(new object[] { 71L, "40", "4001", "400101" }, new object[] { saved.UNIT_ID, saved.PROVINCE, saved.AMPHUR, saved.DISTRICT });
+            }
+            finally
+            {
+                Restore(dash, office);
+            }
+        }
+
+        [Fact]
+        public void AnAccountKeepsItsPasswordWhenTheNewOneIsNotConfirmed()
+        {
+            var dash = new FormDashboard("start");
+            try
+            {
+                var setup = Open(dash);
+                FillStaff(setup, "1700000000053");
+                Pick(setup, "radComboBox3", 2);
+                Text(setup, "txtNewpass", "pass7000");
+                Text(setup, "txtNewpass2", "pass7000");
+                Assert.Single(Ui.Run(() => Ui.Call(setup, "radToggleButton2_ToggleStateChanged", null, null)), m => m.Contains("บันทึกข้อมูลกำลังพลเสร็จเรียบร้อย"));
+
+                Ui.Call(setup, "radGridView1_CellDoubleClick", null, new GridViewCellEventArgs(Row(setup, "1-7000-00000-05-3"), null));
+                Text(setup, "txtNewpass", "new7000");
+                Text(setup, "txtNewpass2", "new7001");
+                var messages = Ui.Run(() => Ui.Call(setup, "radToggleButton6_ToggleStateChanged", null, null));
+                Assert.Contains(messages, m => m.Contains("รหัสผ่านไม่ตรงกัน"));
+                Assert.Equal(setup.GetMD5Hash("pass7000"), new MyConnection().MS_USERs.Single(u => u.USERNAME == "1700000000053").USERPASSWORD);
+            }
+            finally
+            {
+                Restore(dash, null, "1700000000053");
+            }
+        }
     }
 }
