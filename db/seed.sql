@@ -160,12 +160,12 @@ INSERT INTO "ROAD" ("ROAD_ID", "ROAD_NAME") VALUES
   (3, 'มิตรภาพ'),
   (4, 'ห้วยแก้ว');
 
--- Domicile movement (issue 9). MS_MOVEIN: the status names the move lists show (codes of Constants:
+-- Domicile movement. MS_MOVEIN: the status names the move lists show (codes of Constants:
 -- 0 processing, 1 approve, 2 deny, 3 log; the move-in list tests for the text 'ปฎิเสธ').
 INSERT INTO "MS_MOVEIN" ("ID", "DESCRIPTION") VALUES
   ('0', 'รอดำเนินการ'), ('1', 'อนุมัติ'), ('2', 'ปฎิเสธ'), ('3', 'ประวัติ');
 
--- Personnel history (issue 9): the pick lists of FormPersonalBoardDetail (religion, race and nationality,
+-- Personnel history: the pick lists of FormPersonalBoardDetail (religion, race and nationality,
 -- positions held, salary level and step, decorations with their number of classes).
 INSERT INTO "RELIGION" ("RELIGIONCD", "RELIGIONNAME") VALUES (1, 'พุทธ'), (2, 'อิสลาม'), (3, 'คริสต์');
 INSERT INTO "NATIONALITY" ("ID", "NATIONALITY_NAME", "ID_NATIONALITY") VALUES (1, 'ไทย', '99'), (2, 'ลาว', '56');
@@ -174,7 +174,7 @@ INSERT INTO "DB_SALARY" ("ID", "SALARYLEVEL", "SALARYCLASS", "SALARY") VALUES
   (1, '1', '1', '15000'), (2, '1', '2', '16000'), (3, '2', '1', '20000'), (4, '2', '2', '21500');
 INSERT INTO "TBL_INSIGNIum" ("ID", "INSIGNIA_NAME", "INSIGNIA_LEVEL") VALUES (1, 'ช้างเผือก', '3'), (2, 'มงกุฎไทย', '3');
 
--- Registration (issue 8): the pick lists of the SD1 page (scar, schooling, skill, occupation); a text typed
+-- Registration: the pick lists of the SD1 page (scar, schooling, skill, occupation); a text typed
 -- there that is not listed is added as the next code.
 INSERT INTO "SCAR" ("SCARCD", "SCARNAME") VALUES (1, 'ไม่มี');
 INSERT INTO "GRADUATE" ("GRADUATECD", "GRADUATENAME") VALUES (1, 'ม.3');

@@ -13,7 +13,7 @@ using Xunit;
 namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>
-    /// Users, permissions and data exchange (issue 7), each screen opened from the main window's button, on
+    /// Users, permissions and data exchange, each screen opened from the main window's button, on
     /// the rows of tests/data/admin.sql. A file dialog is answered as a user would: the path typed into its
     /// name box and its Open/Save button pressed (a folder dialog: its path set and OK).
     /// </summary>

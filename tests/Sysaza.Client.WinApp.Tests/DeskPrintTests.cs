@@ -13,7 +13,7 @@ using Xunit;
 namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>
-    /// Prints of the three selection-day desks (issue 12) on the day of tests/data/deskprint.sql: team 21001 of
+    /// Prints of the three selection-day desks on the day of tests/data/deskprint.sql: team 21001 of
     /// Chom Thong district 5002 on 2022-03-05. Desks are opened with the constructors the main window uses.
     /// </summary>
     [Collection("ui"), CloseForms]

@@ -8,7 +8,7 @@ using Xunit;
 namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>
-    /// The lottery desk (FrmWorkLabel, issue 13) on the day of tests/data/lottery.sql: team 20001 of Chiang Mai
+    /// The lottery desk (FrmWorkLabel) on the day of tests/data/lottery.sql: team 20001 of Chiang Mai
     /// district 5001 on 2019-04-06. The screen is made as the main window makes it, its day chosen before it loads.
     /// </summary>
     [Collection("ui"), CloseForms]

@@ -10,10 +10,10 @@ using Xunit;
 namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>
-    /// Issue 9. Domicile movement (menu 02, FormMovementMain) on tests/data/movement.sql: move-in requests 901
+    /// Domicile movement (menu 02, FormMovementMain) on tests/data/movement.sql: move-in requests 901
     /// (to approve), 902 (to deny), 904 (to print); move-out 903. Prints end in report viewers, read and closed
     /// here. Personnel history (FormPersonalBoardDetail, opened by the main window) of a new staff member.
-    /// Issue 19: 1100100000906 asks again after a refused request; staff member 1100100000921 has a saved history.
+    /// 1100100000906 asks again after a refused request; staff member 1100100000921 has a saved history.
     /// </summary>
     [Collection("ui"), CloseForms]
     public class MovementTests
@@ -243,7 +243,7 @@ namespace Sysaza.Client.WinApp.Tests
                         Click(seen, f, b, handle);
                 f.Close();
             };
-            // Issue 28: the transfer letters, printed after saving, for an office with no road.
+            // The transfer letters, printed after saving, for an office with no road.
             var db = new MyConnection();
             var office = db.BASICDATa.First();
             string road = office.ROAD;

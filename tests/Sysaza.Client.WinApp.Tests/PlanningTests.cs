@@ -11,7 +11,7 @@ using Xunit;
 namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>
-    /// Selection setup (issue 13, FrmStartSelection as the main window opens it) on tests/data/planning.sql:
+    /// Selection setup (FrmStartSelection as the main window opens it) on tests/data/planning.sql:
     /// province 8001, its teams 'ชุด 81' (2018-08-08) and 'ชุด 82' (2018-09-09).
     /// </summary>
     [Collection("ui"), CloseForms]

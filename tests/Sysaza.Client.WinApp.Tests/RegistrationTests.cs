@@ -10,7 +10,7 @@ using Xunit;
 namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>
-    /// Registration module (issue 8): the registration menu (01) and SD35 (03) of the main window, signed in as the
+    /// Registration module: the registration menu (01) and SD35 (03) of the main window, signed in as the
     /// registrar of Mueang Khon Kaen (tests/data/registration.sql).
     /// </summary>
     [Collection("ui"), CloseForms]
@@ -485,7 +485,7 @@ namespace Sysaza.Client.WinApp.Tests
             f.Close();
         }
 
-        // Issue 24: the Thai-male report, the disposal of SD9 forms and the clearing of SD1 numbers.
+        // The Thai-male report, the disposal of SD9 forms and the clearing of SD1 numbers.
 
         [Fact]
         public void ThaiMaleReportCountsEachDistrictOfTheProvince()
@@ -542,7 +542,7 @@ namespace Sysaza.Client.WinApp.Tests
         [Fact]
         public void Sd1NumbersOfAYearAreClearedAndSortedAgain()
         {
-            General.Common.Profiles.DistrictId = 4002; // Ban Fang (tests/data/registration.sql, issue 24)
+            General.Common.Profiles.DistrictId = 4002; // Ban Fang (tests/data/registration.sql)
             try
             {
                 OpenDetails(out var work);
@@ -566,7 +566,7 @@ namespace Sysaza.Client.WinApp.Tests
             finally { General.Common.Profiles.DistrictId = 4001; }
         }
 
-        // Issue 23: a registered man updated again, the SD35 print, search, group counts, SD35 page 2 and SD27,
+        // A registered man updated again, the SD35 print, search, group counts, SD35 page 2 and SD27,
         // the print helpers and Data0 nationalities.
 
         [Fact]
@@ -668,7 +668,7 @@ namespace Sysaza.Client.WinApp.Tests
                 string header = "อำเภอ เมืองขอนแก่น จำนวน: " + men + " คน";
                 Assert.Contains(header, shown);
 
-                // Issue 28: the header is painted whole across its row (where the paint varies from top to bottom: text, not grid
+                // The header is painted whole across its row (where the paint varies from top to bottom: text, not grid
                 // lines), not cut at the first column's edge.
                 int row = Enumerable.Range(0, view.RowCount).First(i => Enumerable.Range(0, view.ColumnCount).Any(c => view[c, i].Value as string == header));
                 view.FirstDisplayedScrollingRowIndex = row;
@@ -747,7 +747,7 @@ namespace Sysaza.Client.WinApp.Tests
             work.Close();
         }
 
-        // Issue 28: a card with a full address, and the documents' birth-certificate date of a registered man.
+        // A card with a full address, and the documents' birth-certificate date of a registered man.
 
         [Fact]
         public void CardWithLaneSoiAndRoadRegistersTheManAndTheIdCardScreenShowsItAll()

@@ -9,7 +9,7 @@ using Xunit;
 namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>
-    /// The SD16 lists of a day (issue 13, job 3) on tests/data/sd16.sql: teams 'ชุด 91' and 'ชุด 92' select
+    /// The SD16 lists of a day on tests/data/sd16.sql: teams 'ชุด 91' and 'ชุด 92' select
     /// sub-district 500201 of Chom Thong on 2023-03-07 and 2023-03-09 (one list per day, account type and
     /// sub-district: each test keeps to its own). The screens are opened as the main window opens them.
     /// </summary>

@@ -15,14 +15,14 @@ using Xunit;
 namespace Sysaza.Client.WinApp.Tests
 {
     /// <summary>
-    /// Selection day and its planning (issues 12 and 13) on the day of tests/data/selection.sql: team 5001 of
+    /// Selection day and its planning on the day of tests/data/selection.sql: team 5001 of
     /// Chiang Mai district 5001 on 2019-03-02. Screens are opened with the constructors the main window uses.
     /// </summary>
     [Collection("ui"), CloseForms]
     public class SelectionTests
     {
         static readonly DateTime Day = new DateTime(2019, 3, 2);
-        // Desk lists (issue 25): ten account type 3 men of sub-district 500102, and a day with one man to exempt. Desks 2
+        // Desk lists: ten account type 3 men of sub-district 500102, and a day with one man to exempt. Desks 2
         // and 3 read their day back from its text (d MMMM yyyy): where the culture has no month names, 1 January alone survives.
         static readonly DateTime ListDay = new DateTime(2021, 1, 1), ExemptionDay = new DateTime(2021, 3, 13);
 
@@ -275,7 +275,7 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         /// <summary>
-        /// Issue 38, desk 3: its show button keeps quiet while nobody is chosen, and an exam number that is no
+        /// Desk 3: its show button keeps quiet while nobody is chosen, and an exam number that is no
         /// number (the "-" a cleared desk shows) is answered with a message.
         /// </summary>
         [Fact]

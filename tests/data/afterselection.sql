@@ -1,4 +1,4 @@
--- Post-selection reports (issue 11). A staff member of unit "2" (his own rights, SUB_USERPERMISSION)
+-- Post-selection reports. A staff member of unit "2" (his own rights, SUB_USERPERMISSION)
 -- who holds the whole post-selection menu (07, 0701-0709).
 INSERT INTO "SUB_USERPERMISSION" ("ID", "IDENTIFICATION", "MENUID") VALUES
   (701, '1101700700700', '07'), (702, '1101700700700', '0701'), (703, '1101700700700', '0702'),

@@ -1,4 +1,4 @@
--- Pre-selection and exceptions (issue 10): men of Dusit, Bangkok (province 10, district 1002, sub-district
+-- Pre-selection and exceptions: men of Dusit, Bangkok (province 10, district 1002, sub-district
 -- 100201). Ids 6000-6999, identification numbers 16000000000xx. SALUTATION holds a RANK_ID: the 27(4) screen lists 96 only.
 -- Staff of unit "2": 1600000000900 holds the whole pre-selection menu, 1600000000901 only the exceptions.
 INSERT INTO "SUB_USERPERMISSION" ("ID", "IDENTIFICATION", "MENUID") VALUES

@@ -1,4 +1,4 @@
--- Prints of the selection-day desks (issue 12): team 'ชุด 210' of Chom Thong (province 50, district 5002)
+-- Prints of the selection-day desks: team 'ชุด 210' of Chom Thong (province 50, district 5002)
 -- selects on 2022-03-05. Ids 21000-21999, identification numbers 16000210000xx.
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
   (21001, 21001, 'ชุด 210', '3', 50, 5002, 500201, '2022-03-05');

@@ -1,4 +1,4 @@
--- Lottery day (issue 13, FrmWorkLabel): team 20001 of Chiang Mai district 5001 draws on 2019-04-06 for
+-- Lottery day (FrmWorkLabel): team 20001 of Chiang Mai district 5001 draws on 2019-04-06 for
 -- sub-district 500101. Ids 20000-20999, identification numbers 17002000000xx.
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
   (20001, 20001, 'ชุด 201', '3', 50, 5001, 500101, '2019-04-06');

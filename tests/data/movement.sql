@@ -31,7 +31,7 @@ UPDATE "BASICDATum" SET "ROAD" = '3', "DISTRICT" = '400101', "GOVNUMBER_MOI" = '
 -- A registrar of unit "2" (his own rights) with both movement buttons (0201 move-in, 0202 move-out).
 INSERT INTO "SUB_USERPERMISSION" ("ID", "IDENTIFICATION", "MENUID") VALUES
   (901, '1100100000999', '02'), (902, '1100100000999', '0201'), (903, '1100100000999', '0202');
--- Issue 19. A man whose move-in request (to No. 31, Phra Nakhon) was refused; he asks again to Dusit.
+-- A man whose move-in request (to No. 31, Phra Nakhon) was refused; he asks again to Dusit.
 INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
   "HOMENO", "SUBDISTRICT", "DISTRICT", "CITY", "CENSUSHOMENO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY",
   "FATHERSALUTE", "FATHERFIRSTNAME", "FATHERLASTNAME", "MOTHERSALUTE", "MOTHERFIRSTNAME", "MOTHERLASTNAME", "MOTHERNAME") VALUES
@@ -42,7 +42,7 @@ INSERT INTO "MOVEIN" ("IDX", "INDENTIFICATIONNUMBER", "NAME", "LASTNAME", "BIRTH
   "NEWPOSTALCODE", "STATUS", "REQUESTDATE", "PK14_IN") VALUES
   (906, '1100100000906', 'สมหวัง', 'ขอใหม่', '1991-09-10', '6', '', '', '', '400101', '4001', '40', '40000', '31', '', '', '', '',
    '100102', '1001', '10', '10200', '2', '2024-04-01', '130/2567');
--- Issue 19. A staff member's personnel history saved earlier: one row on each list of FormPersonalBoardDetail.
+-- A staff member's personnel history saved earlier: one row on each list of FormPersonalBoardDetail.
 INSERT INTO "H_CHILD" ("ID", "IDENTIFICATION", "NAME", "LASTNAME", "BIRTHDATE", "SEX") VALUES (921, '1100100000921', 'ลูก', 'เก่า', '2010-01-01', 'M');
 INSERT INTO "H_SIBLING" ("ID", "IDENTIFICATION", "NAME", "LASTNAME", "BIRTHDATE", "SEX") VALUES (921, '1100100000921', 'พี่', 'เก่า', '1980-01-01', 'F');
 INSERT INTO "H_EDUCATION" ("ID", "IDENTIFICATION", "COURSE", "SCHOOL", "STARTCOURSE", "ENDCOURSE", "SECTION") VALUES

@@ -1,4 +1,4 @@
--- Selection setup (issue 13, FrmStartSelection): province 8001 of its own with army region 3, its MTB, JTB
+-- Selection setup (FrmStartSelection): province 8001 of its own with army region 3, its MTB, JTB
 -- and one district (8001, sub-districts 800101 and 800102). A JTB id has five digits: the team id takes
 -- two of them from the fourth on. Ids 8000-8999, identification numbers 18000000080xx.
 INSERT INTO "MTB" ("IDX", "MTB_ID", "MTB_NAME", "MTB_SHORTNAME", "MILITARY_ID") VALUES (8001, 8101, 'มณฑลทหารบกที่ 81', 'มทบ.81', 3);

@@ -1,4 +1,4 @@
--- Registration module (issue 8): ids 3000-3999, identification numbers 31000000000xx (valid check digits).
+-- Registration module: ids 3000-3999, identification numbers 31000000000xx (valid check digits).
 -- Dates follow the current year Y: the screens count ages and list this year's entries.
 -- A district registrar of Mueang Khon Kaen (group 2, rights per user) with the registration (01xx) and SD35 (03xx) rights.
 INSERT INTO "PERSONAL" ("IDX", "RANK_ID", "NAME", "LASTNAME", "IDNUMBER", "POSITION_ID", "POSITION_AT", "POSITION_AT2", "USERPERMISSION_ID")
@@ -54,7 +54,7 @@ INSERT INTO "MIA_DATA0" ("PID", "TITLE", "FNAME", "LNAME", "SEX", "DOB_D", "DOB_
   "CC", "AA", "TT", "MM", "THANON", "SOI", "TROK", "ADDR") VALUES
   ('3100000000063', 'นาย', 'ประชา', 'ทะเบียน', '1', '05', '01', (extract(year from now())::int - 17 + 543)::text, 'ประสิทธิ์', 'ประไพ', '000', '000',
    '40', '01', '01', '05', '0000', '0000', '0000', '9');
--- Issue 24 (ids R39xx/S39xx, identification numbers 31000000900xx-31000000902xx).
+-- Ids R39xx/S39xx, identification numbers 31000000900xx-31000000902xx.
 -- Thai-male report for birth year 1985 (2528): Mueang Khon Kaen has three men in the population file, two registered
 -- (January and March) and one of them in SD1 (March); Ban Fang has one in the population file, registered in May.
 INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "CREATEDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
@@ -93,7 +93,7 @@ INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "EDUCATION", "SKILL", "OCCUPAT
   ('S3911', 'R3911', '3100000090119', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 5, '1', make_date(extract(year from now())::int, 1, 10), 1, 2),
   ('S3912', 'R3912', '3100000090127', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 6, '1', make_date(extract(year from now())::int, 1, 11), 2, 2),
   ('S3913', 'R3913', '3100000090135', 'ม.3', 'ขับรถ', 'รับจ้าง', 'ไม่มี', '1', '1', 0, '1', make_date(extract(year from now())::int - 1, 1, 12), 3, 2);
--- Issue 23. 3100000000128, born Y-17 and registered, SD1 entry no. 5: his census address
+-- 3100000000128, born Y-17 and registered, SD1 entry no. 5: his census address
 -- (house 40, no หมู่, road 3, the father's) is not where he lives now (house 15, หมู่ 2); PK14 and no birth certificate.
 INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENLOCATION", "WRITTENDATE", "CREATEDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
   "HOMENO", "MOO", "SUBDISTRICT", "DISTRICT", "CITY", "CENSUSHOMENO", "CENSUSROAD", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY",
@@ -125,7 +125,7 @@ INSERT INTO "MIA_DATA0" ("PID", "TITLE", "FNAME", "LNAME", "SEX", "DOB_D", "DOB_
   "CC", "AA", "TT", "MM", "THANON", "SOI", "TROK", "ADDR") VALUES
   ('3100000000136', 'นาย', 'สองชาติ', 'ทะเบียน', '1', '05', '01', (extract(year from now())::int - 17 + 543)::text, 'สมพงษ์', 'คำแพง', '099', '056',
    '40', '01', '01', '05', '0000', '0000', '0000', '9');
--- Issue 28. 3100000000144, born Y-17 and registered, has his birth certificate of 15 March Y-17.
+-- 3100000000144, born Y-17 and registered, has his birth certificate of 15 March Y-17.
 INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENLOCATION", "WRITTENDATE", "CREATEDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
   "HOMENO", "MOO", "SUBDISTRICT", "DISTRICT", "CITY", "CENSUSHOMENO", "CENSUSMOO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY",
   "FATHERSALUTE", "FATHERFIRSTNAME", "FATHERLASTNAME", "FATHERNAME", "FATHERNATIONALITY", "MOTHERSALUTE", "MOTHERFIRSTNAME", "MOTHERLASTNAME",
@@ -136,7 +136,7 @@ INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENLOCATION", "WR
    '1', 'สมคาด', 'สูติบัตร', 'สมคาด', '1', '2', 'สมหมาย', 'สูติบัตร', 'สมหมาย', '1', '1234500006', 'อ.เมืองขอนแก่น',
    make_date(extract(year from now())::int - 2, 5, 1), '12/2550', 'อ.เมืองขอนแก่น', make_date(extract(year from now())::int - 17, 3, 15),
    '16', '0', make_date(extract(year from now())::int, 1, 6), '1');
--- Issue 36. 3100000000152, born Y-17 and in SD1, whose SD1 row holds no parents' nationalities.
+-- 3100000000152, born Y-17 and in SD1, whose SD1 row holds no parents' nationalities.
 INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENLOCATION", "WRITTENDATE", "CREATEDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
   "HOMENO", "MOO", "SUBDISTRICT", "DISTRICT", "CITY", "CENSUSHOMENO", "CENSUSMOO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY",
   "FATHERSALUTE", "FATHERFIRSTNAME", "FATHERLASTNAME", "FATHERNAME", "FATHERNATIONALITY", "MOTHERSALUTE", "MOTHERFIRSTNAME", "MOTHERLASTNAME",

@@ -1,4 +1,4 @@
--- SD16 lists (issue 13, job 3): teams 'ชุด 91' and 'ชุด 92' of Chom Thong (province 50, district 5002) select
+-- SD16 lists: teams 'ชุด 91' and 'ชุด 92' of Chom Thong (province 50, district 5002) select
 -- the men of sub-district 500201 on 2023-03-07 and 2023-03-09. Ids 9100-9999, identification numbers 19091000000xx.
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
   (9101, 9101, 'ชุด 91', '3', 50, 5002, 500201, '2023-03-07'), (9102, 9102, 'ชุด 92', '3', 50, 5002, 500201, '2023-03-09');
@@ -21,7 +21,7 @@ INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "RUNNINGNO") VALUES
   ('P9105', 'P9105', '1909100000005', 9105), ('P9106', 'P9106', '1909100000006', 9106);
 INSERT INTO "EXCEPTIONAL" ("IDX", "IDENTIFICATIONNUMBER", "TYPE", "CREATEDATE", "ENDDATE") VALUES
   (9103, '1909100000003', 'EX-29-3', '2018-05-01', '2022-05-01'), (9104, '1909100000004', 'EX-29-3', '2018-05-02', '2022-05-01');
--- SD16 prints without summons and the headcount (issue 21): team 'ชุด 93' selects sub-district 500201 on
+-- SD16 prints without summons and the headcount: team 'ชุด 93' selects sub-district 500201 on
 -- 2024-03-05. 9201 (type 1) and 9202 (type 3, volunteered) are placed in section 2 duty 3 without an
 -- assignment slip; 9203 is a type 3 man not placed.
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
@@ -38,7 +38,7 @@ INSERT INTO "SELECTION" ("ID", "IDENTIFICATIONNUMBER", "SELECTIONDATE", "SD16NO"
   ('P9201', '1909200000001', '2024-03-05', 1, 9201, 'Y', '1', 'N', '1', 170, 2, 3, 9201, '2024-01-15'),
   ('P9202', '1909200000002', '2024-03-05', 1, 9202, 'Y', '3', 'Y', '1', 170, 2, 3, 9201, '2024-01-15'),
   ('P9203', '1909200000003', '2024-03-05', 2, 9203, 'Y', '3', 'N', '1', 170, NULL, NULL, 9201, '2024-01-15');
--- A list long enough to scroll (issue 33): team 'ชุด 94' selects sub-district 500201 on 2023-03-14; 07-12 are its
+-- A list long enough to scroll: team 'ชุด 94' selects sub-district 500201 on 2023-03-14; 07-12 are its
 -- type 3 men, SD16 numbers 1-6.
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
   (9103, 9103, 'ชุด 94', '3', 50, 5002, 500201, '2023-03-14');

@@ -1,4 +1,4 @@
--- Selection day (issues 12 and 13): team 'ชุด 51' of Chiang Mai (province 50, district 5001) selects on
+-- Selection day: team 'ชุด 51' of Chiang Mai (province 50, district 5001) selects on
 -- 2019-03-02 at the district office. Ids 5000-5999, identification numbers 15000000000xx.
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
   (5001, 5001, 'ชุด 51', '3', 50, 5001, 500101, '2019-03-02');
@@ -58,7 +58,7 @@ INSERT INTO "SELECTION_NODISTRICT" ("ID", "SUBDISTRICT_ID", "NO_SELECTION", "DAT
 INSERT INTO "SELECTION_RESULT" ("ID", "IDENTIFICATION", "QUALIFICATION", "LENGTHTIME", "PREMISE", "DATETIME", "SELECTIONDATE", "SD43NO", "MARK_LODYON") VALUES
   (5001, '1500000000007', '5001', '1 ปี', 'ร.7', '2019-03-05', '2019-03-02', 5007, 'Y');
 
--- Desk lists (issue 25): ten account type 3 men of sub-district 500102 at the desks on 2021-01-01 (team 5101), all
+-- Desk lists: ten account type 3 men of sub-district 500102 at the desks on 2021-01-01 (team 5101), all
 -- came in the first call; all but 5102 are class 1 (5102 waits at desk 2); 5103's summons has no receipt date. 5111
 -- comes to desk 1 on 2021-03-13 (team 5102). Ids 5101-5111, identification numbers 1500000000101-111.
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
@@ -98,7 +98,7 @@ INSERT INTO "SELECTION" ("ID", "IDENTIFICATIONNUMBER", "SELECTIONDATE", "SD16NO"
   ('S5109', '1500000000109', '2021-01-01', 9, 5109, 'Y', '3', 'N', '1', 1, 5101, '2021-01-15'),
   ('S5110', '1500000000110', '2021-01-01', 10, 5110, 'Y', '3', 'N', '1', 1, 5101, '2021-01-15'),
   ('S5111', '1500000000111', '2021-03-13', 1, 5111, NULL, '3', NULL, NULL, 1, 5102, '2021-01-15');
--- Issue 36: 5121 comes to desk 1 on 2021-03-20 (team 5103) and has no SD1 row.
+-- 5121 comes to desk 1 on 2021-03-20 (team 5103) and has no SD1 row.
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
   (5103, 5001, 'ชุด 51', '3', 50, 5001, 500102, '2021-03-20');
 INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID") VALUES

@@ -1,4 +1,4 @@
--- Desk 2 on the selection day of selection.sql (issue 36): two account type 1 men of sub-district 500103 who
+-- Desk 2 on the selection day of selection.sql: two account type 1 men of sub-district 500103 who
 -- asked to volunteer. 5201 is category 4 by an illness written out and has no request row; 5202 was measured
 -- before his category and has his request row. Ids 5200-5299, identification numbers 15000000002xx.
 INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
