@@ -17,7 +17,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
         {
             MyConnection entity = new MyConnection();
             userList.Clear();
-            exxType = ((object)this.cboAccountType.SelectedValue).ToString();
+            exxType = this.cboAccountType.SelectedValue.ToString();
             // The type value "0" counts as no selection; userList is already cleared by then, but
             // the grid keeps its old rows.
             if (exxType != "0")

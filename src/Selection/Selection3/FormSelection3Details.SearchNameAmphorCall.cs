@@ -21,7 +21,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
             int j;
             // A type of "0" leaves userList cleared and does not touch the grid or the paging
             // buttons.
-            exxType = ((object)cboAccountType.SelectedValue).ToString();
+            exxType = cboAccountType.SelectedValue.ToString();
             if ((exxType != "0"))
             {
                 var query = from ss in myConn.SELECTIONs
