@@ -165,7 +165,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     SELECTION Add1, Add2;
                     if (txtHeight.Text != "" && txtChestOut.Text != "" && txtChestIn.Text != "")
                     {
-                        Add1 = (SELECTION)clientApp.SELECTIONs.Where(sta => sta.IDENTIFICATIONNUMBER == selectedIdCardNo && sta.PERSONTYPE == cboAccountType.SelectedValue.ToString() && sta.SELECTIONDATE.Value.Year == DateTime.Parse(this.dateP2).Year).FirstOrDefault();
+                        Add1 = clientApp.SELECTIONs.Where(sta => sta.IDENTIFICATIONNUMBER == selectedIdCardNo && sta.PERSONTYPE == cboAccountType.SelectedValue.ToString() && sta.SELECTIONDATE.Value.Year == DateTime.Parse(this.dateP2).Year).FirstOrDefault();
                         // A volunteer request ('Y') is withdrawn when the grade is '2' or '3'. The
                         // request row is deleted first, then the flag and note are reset on the
                         // selection row.
@@ -205,7 +205,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                         // An incomplete measurement counts as absent. Any request is withdrawn,
                         // the measurements are nulled and MEASURERESULTFLAG is null, but the visit
                         // time is still stamped.
-                        Add2 = (SELECTION)clientApp.SELECTIONs.Where(sta => sta.IDENTIFICATIONNUMBER == selectedIdCardNo && sta.PERSONTYPE == cboAccountType.SelectedValue.ToString() && sta.SELECTIONDATE.Value.Year == DateTime.Parse(this.dateP2).Year).FirstOrDefault();
+                        Add2 = clientApp.SELECTIONs.Where(sta => sta.IDENTIFICATIONNUMBER == selectedIdCardNo && sta.PERSONTYPE == cboAccountType.SelectedValue.ToString() && sta.SELECTIONDATE.Value.Year == DateTime.Parse(this.dateP2).Year).FirstOrDefault();
                         ClearAgreeIN();
                         Add2.AGREEIN = 'N';
                         Add2.NOTED = null;
