@@ -38,9 +38,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
 
 			// Count() runs the join on the database, so each of the four counts is a separate
 			// query.
-			int i = (temp.Count());
-			string count = i.ToString();
-			classify1All.Text = count.ToString();
+			classify1All.Text = temp.Count().ToString();
 
 			var temps = from acc in mycon.REGISTRATIONs
 						join add in mycon.SELECTIONs
@@ -50,9 +48,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
 						&&add.MEASURERESULTFLAG==49
 						&& add.PERSONTYPE == type
 						select add;
-			int ii = (temps.Count());
-			string count1 = ii.ToString();
-			countMeaSult1.Text = count1.ToString();
+			countMeaSult1.Text = temps.Count().ToString();
 
 
 			var temps1 = from acc in mycon.REGISTRATIONs
@@ -63,9 +59,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
 						&&add.MEASURERESULTFLAG==50
 						&& add.PERSONTYPE == type
 						select add;
-			int ii1 = (temps1.Count());
-			string count2 = ii1.ToString();
-			countMeaSult2.Text = count2.ToString();
+			countMeaSult2.Text = temps1.Count().ToString();
 
 
 			var temps2 = from acc in mycon.REGISTRATIONs
@@ -76,9 +70,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
 						&&add.MEASURERESULTFLAG==51
 						&& add.PERSONTYPE == type
 						select add;
-			int ii2 = (temps2.Count());
-			string count3 = ii2.ToString();
-			countMeaSult3.Text = count3.ToString();
+			countMeaSult3.Text = temps2.Count().ToString();
 
 			// Reparses the three labels set just above, so it must stay after them. The total
 			// covers only the three result groups and leaves out the classification count.
