@@ -12,7 +12,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
         /// Fills the classification and measurement-flag counts for one district, date and person
         /// type.
         /// </summary>
-        private void count2()
+        private void countByAmphor()
         {
             tambon = cboTamBom;
             type = accType;

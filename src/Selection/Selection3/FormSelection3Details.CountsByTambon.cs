@@ -13,7 +13,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
 	{
 		#region Methods
 
-		private void count()
+		private void countByTambon()
 		{
 			panel5.Hide();
 			tambon = cboTamBom;

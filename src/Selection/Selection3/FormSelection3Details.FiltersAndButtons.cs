@@ -115,16 +115,16 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
             try
             {
                 // The same account types 1, 2 and 5 lock the sub-district box and count with
-                // count2 instead of count.
+                // countByAmphor instead of countByTambon.
                 if (accType == "1" || accType == "2" || accType == "5")
                 {
                     cboTamboon.Enabled = false;
-                    count2();
+                    countByAmphor();
                 }
                 else
                 {
                     cboTamboon.Enabled = true;
-                    count();
+                    countByTambon();
                 }
                 if (cboAccountType.SelectedValue.ToString() == "1" || cboAccountType.SelectedValue.ToString() == "2" || cboAccountType.SelectedValue.ToString() == "5")
                 {

@@ -106,11 +106,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                 // count nomal
                 if (accType == "1" || accType == "2" || accType == "5")
                 {
-                    count2();                  
+                    countByAmphor();                  
                 }
                 else
                 {
-                    count();
+                    countByTambon();
                 }
                 // Account types "3" and "4" use the main grids. All other types use the Amphor
                 // grids.

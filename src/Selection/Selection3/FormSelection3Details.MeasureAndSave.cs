@@ -260,11 +260,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
 
                 if (accType == "1" || accType == "2" || accType == "5")
                 {
-                    count2();
+                    countByAmphor();
                 }
                 else
                 {
-                    count();
+                    countByTambon();
                 }
 
                 numberSD43++;

@@ -249,21 +249,21 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
             cleardata();
             // accType is set before the count and bind calls, and the name search reads it later.
             accType = cboAccountType.SelectedValue.ToString();
-            // Types 1, 2 and 5 hide checkBox1, disable the subdistrict box and use count2 with the
-            // Amphor bindings.
+            // Types 1, 2 and 5 hide checkBox1, disable the subdistrict box and use countByAmphor
+            // with the Amphor bindings.
             if (accType == "1" || accType == "2" || accType == "5")
             {
                 checkBox1.Hide();
                 cboTamboon.Enabled = false;
 
-                count2();
+                countByAmphor();
             }
             else
             {
                 checkBox1.Show();
                 cboTamboon.Enabled = true;
 
-                count();
+                countByTambon();
             }
             if (cboAccountType.SelectedValue.ToString() == "1" || cboAccountType.SelectedValue.ToString() == "2" || cboAccountType.SelectedValue.ToString() == "5")
             {
