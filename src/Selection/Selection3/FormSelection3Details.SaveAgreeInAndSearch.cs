@@ -116,7 +116,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
             {
                 if (data != null)
                 {
-                    var abc1465 = clientApp.SD1.Where(sd => sd.ID == data.reg.ID).FirstOrDefault();
+                    var sd1Row = clientApp.SD1.Where(sd => sd.ID == data.reg.ID).FirstOrDefault();
                     txtSD43.Text = data.sel.SD43NO.ToString();
                     txtFirstName.Text = data.reg.FIRSTNAME + "  " + data.reg.LASTNAME;
                     txtIdCardNo.Text = Common.format_id(data.reg.IDENTIFICATIONNUMBER);
@@ -190,7 +190,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
                     // The ID card number comes from the match, so a later save uses the person
                     // found by name.
                     selectedIdCardNo = data.reg.IDENTIFICATIONNUMBER;
-                    var abc1465 = clientApp.SD1.Where(sd => sd.ID == data.reg.ID).FirstOrDefault();
+                    var sd1Row = clientApp.SD1.Where(sd => sd.ID == data.reg.ID).FirstOrDefault();
                     txtSD43.Text = data.sel.SD43NO.ToString();
                     txtFirstName.Text = data.reg.FIRSTNAME + "  " + data.reg.LASTNAME;
                     txtIdCardNo.Text = Common.format_id(data.reg.IDENTIFICATIONNUMBER);
