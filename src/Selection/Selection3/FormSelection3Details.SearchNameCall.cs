@@ -19,12 +19,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
             // The value "0" means no type is chosen, and nothing is loaded.
             if (exxType != "0")
             {
-                IQueryable<SELECTION> test1 = ctx.SELECTIONs;
-                IQueryable<REGISTRATION> test2 = ctx.REGISTRATIONs;
+                IQueryable<SELECTION> selections = ctx.SELECTIONs;
+                IQueryable<REGISTRATION> registrations = ctx.REGISTRATIONs;
 
                 // The sort by SD16NO sets the order in which Age and Index are handed out. The
                 // date filter parses dateP2 with the current culture.
-                var Join = test1.Join(test2, ss => ss.IDENTIFICATIONNUMBER, regist => regist.IDENTIFICATIONNUMBER, (ss, regist) => new { ss = ss, regist = regist }).Where(data => data.regist.FIRSTNAME.Contains("" + sName + "") && data.regist.CENSUSSUBDISTRICT == cboTamBom && data.ss.PERSONTYPE == exxType && data.ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)).OrderBy(s => s.ss.SD16NO).Select(data => new { data.ss, data.regist});
+                var Join = selections.Join(registrations, ss => ss.IDENTIFICATIONNUMBER, regist => regist.IDENTIFICATIONNUMBER, (ss, regist) => new { ss = ss, regist = regist }).Where(data => data.regist.FIRSTNAME.Contains("" + sName + "") && data.regist.CENSUSSUBDISTRICT == cboTamBom && data.ss.PERSONTYPE == exxType && data.ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)).OrderBy(s => s.ss.SD16NO).Select(data => new { data.ss, data.regist});
 
                 var setdata = Join.ToList();
 
