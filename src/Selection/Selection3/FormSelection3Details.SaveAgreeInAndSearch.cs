@@ -41,7 +41,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection3
             if (dupSel == null)
             {
                 objSel.SELECTIONDATE = DateSelec;
-                objSel.ID = int.Parse(idmaxAgree_s.ToString());
+                objSel.ID = int.Parse(idmaxAgree_s);
                 objSel.IDENTIFICATION = idCardNo;
                 objSel.SECTION_ID = sectionID;
                 objSel.UNIT_ID = valueBt;
