@@ -61,7 +61,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             // Index 0 is skipped, so the first subdistrict entry never rebinds the category list.
             if (cboTamboon.SelectedIndex > 0)
             {
-                cboTamBom = ((System.Object)cboTamboon.SelectedValue).ToString();
+                cboTamBom = cboTamboon.SelectedValue.ToString();
                 bindACCCC();
             }
         }
@@ -73,13 +73,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             userList.Clear();
             if (cboTamboon.SelectedText != "")
             {
-                cboTamBom = ((System.Object)cboTamboon.SelectedValue).ToString();
+                cboTamBom = cboTamboon.SelectedValue.ToString();
                 // The filter text is set to the "all" value just before it is tested, so the "all"
                 // grid binder is the branch taken here.
                 radComboBox2.Text = "ทั้งหมด";
                 // Categories 3 and 4 use the per-subdistrict grid binders, while the others use
                 // the Amphor binders.
-                if (((System.Object)cboAccountType.SelectedValue).ToString() == "3" || ((System.Object)cboAccountType.SelectedValue).ToString() == "4")
+                if (cboAccountType.SelectedValue.ToString() == "3" || cboAccountType.SelectedValue.ToString() == "4")
                 {
                     if (radComboBox2.Text == "ทั้งหมด")
                     {
@@ -121,7 +121,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             {
                 // Any failure in this handler, such as a null SelectedValue while the list is
                 // rebinding, is caught and shown as one generic error dialog.
-                typeAcc = ((System.Object)cboAccountType.SelectedValue).ToString();
+                typeAcc = cboAccountType.SelectedValue.ToString();
                 cleardata();
                 // The request checkbox is shown only for categories 3, 4 and 5; other values leave
                 // its visibility unchanged.
@@ -152,7 +152,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                     count();
                 }
                 radComboBox2.Text = "ทั้งหมด";
-                if (((System.Object)cboAccountType.SelectedValue).ToString() == "1" || ((System.Object)cboAccountType.SelectedValue).ToString() == "2" || ((System.Object)cboAccountType.SelectedValue).ToString() == "5")
+                if (cboAccountType.SelectedValue.ToString() == "1" || cboAccountType.SelectedValue.ToString() == "2" || cboAccountType.SelectedValue.ToString() == "5")
                 {
                     if (radComboBox2.Text == "ทั้งหมด")
                     {
