@@ -122,11 +122,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             }
             
            
-            rptSD5 rptSD4 = new rptSD5();
-            rptSD4.SetDataSource(rpLsit);
+            rptSD5 sd5Report = new rptSD5();
+            sd5Report.SetDataSource(rpLsit);
 
             var frm = new frmReportViewer();
-            frm.cryReportViewer.ReportSource = rptSD4;
+            frm.cryReportViewer.ReportSource = sd5Report;
             frm.ShowDialog();
             // The form closes only after the report viewer dialog is dismissed.
             this.Close();
