@@ -24,11 +24,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             // The next number is the highest SD5NO among classification "4" selections on this
             // date plus one, so numbering restarts at 1 for each selection date. A stored 0 or no
             // rows gives 1; for example a maximum of 7 gives 8.
-            long? selections = aa.SELECTIONs.Where(ss => ss.SELECTIONDATE.Value == DateTime.Parse(dateP2) && ss.CLASSIFY == "4").Select(ss => ss.SD5NO).Max();
+            long? maxSd5No = aa.SELECTIONs.Where(ss => ss.SELECTIONDATE.Value == DateTime.Parse(dateP2) && ss.CLASSIFY == "4").Select(ss => ss.SD5NO).Max();
             int sd5No = 0;
-            if (selections != null && selections != 0)
+            if (maxSd5No != null && maxSd5No != 0)
             {
-                sd5No = int.Parse(selections.ToString()) + 1;
+                sd5No = int.Parse(maxSd5No.ToString()) + 1;
             }
             else 
             {
@@ -41,7 +41,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             // and person type, so normally at most one row feeds the certificate.
             var ccc = acc.Join(add, ss => ss.IDENTIFICATIONNUMBER, rg => rg.IDENTIFICATIONNUMBER, (ss, rg) => new { ss, rg }).Where(trans => trans.ss.SELECTIONDATE.Value == DateTime.Parse(dateP2) && trans.ss.IDENTIFICATIONNUMBER == selectedIdCardNo && trans.ss.PERSONTYPE == typeAcc).Select(trans => new { ss = trans.ss, rg = trans.rg }).ToList();
            
-            List<rptSD4Entity> rpLsit = new List<rptSD4Entity>();
+            List<rptSD4Entity> rpList = new List<rptSD4Entity>();
            
             // A single entity is created outside the loop, so if more than one row matched, every
             // list entry would be the same object holding the last row's values.
@@ -118,12 +118,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                 // The place is taken from the first SELECTIONDATa row for the same date, or null
                 // if there is none.
                 rpEntity.SelectionPlace = aa.SELECTIONDATa.Where(bd => bd.DATETIME.Value == DateTime.Parse(dateP2)).Select(bd => bd.PLACE).FirstOrDefault();
-                rpLsit.Add(rpEntity);
+                rpList.Add(rpEntity);
             }
             
            
             rptSD5 sd5Report = new rptSD5();
-            sd5Report.SetDataSource(rpLsit);
+            sd5Report.SetDataSource(rpList);
 
             var frm = new frmReportViewer();
             frm.cryReportViewer.ReportSource = sd5Report;
