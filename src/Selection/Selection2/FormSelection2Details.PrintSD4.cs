@@ -27,16 +27,16 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             // The running number is counted only over classify "3" rows of the day, while the
             // number is written to the matched person's row whatever its classify value.
             var data = clientApp.SELECTIONs.Where(ss => ss.SELECTIONDATE.Value == DateTime.Parse(dateP2) && ss.CLASSIFY == "3");
-            long? ff = data.Select(ss => ss.SD5NO).Max();
+            long? maxSd5No = data.Select(ss => ss.SD5NO).Max();
             // With no numbered row yet the maximum is null or 0, so numbering starts at 1;
             // otherwise, for example, a maximum of 41 gives 42.
-            if (ff == null || ff == 0)
+            if (maxSd5No == null || maxSd5No == 0)
             {
                 no = 1;
             }
             else
             {
-                no = int.Parse(ff.ToString()) + 1;
+                no = int.Parse(maxSd5No.ToString()) + 1;
             }
 
 
