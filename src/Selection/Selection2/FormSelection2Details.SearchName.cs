@@ -262,7 +262,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                     }
                     else
                     {
-                        searhName_NameCall();
+                        searchName_NameCall();
                     }
                 }
                 else if (cboAccountType.SelectedValue.ToString() == "5")
@@ -292,7 +292,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                     }
                     else
                     {
-                        searhName_LastNameCall();
+                        searchName_LastNameCall();
                     }
                 }
                 else if (cboAccountType.SelectedValue.ToString() == "5")

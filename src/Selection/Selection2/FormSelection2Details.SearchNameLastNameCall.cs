@@ -23,7 +23,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
         /// Loads candidates matching the entered first and last name, subdistrict, person type and
         /// selection date into userList, then shows the first page of seven.
         /// </summary>
-        private void searhName_LastNameCall()
+        private void searchName_LastNameCall()
         {
             MyConnection sysaza = new MyConnection();
 

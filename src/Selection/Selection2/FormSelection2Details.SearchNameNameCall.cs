@@ -22,7 +22,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2 {
         /// Rebuilds userList from the selected date, subdistrict, person type and name fragment,
         /// then shows only the first page of seven rows.
         /// </summary>
-        void searhName_NameCall()
+        void searchName_NameCall()
         {
             MyConnection db = new MyConnection();
 
