@@ -194,9 +194,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             {
                 // When no amphur name matches, the default id is turned into a string and used as
                 // the district.
-                var vResCho = clientApp.AMPHURs.Where(ss => ss.AMPHUR_NAME == this.cboAmphor.Text).Select(ss => ss.AMPHUR_ID).FirstOrDefault().ToString();
-
-                dDistrict = vResCho;
+                dDistrict = clientApp.AMPHURs.Where(ss => ss.AMPHUR_NAME == this.cboAmphor.Text).Select(ss => ss.AMPHUR_ID).FirstOrDefault().ToString();
                 bindTambon();
 
 
