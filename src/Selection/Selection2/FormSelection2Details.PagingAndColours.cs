@@ -115,18 +115,18 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                 // The last visible row's cell 9 holds a running number that picks the page. For
                 // example, 14 gives 14 / 7 = 2 with remainder 0, so Skip(7) and page 2; 15 gives 2
                 // remainder 1, so Skip(14) and page 3.
-                int runnumberline = int.Parse(GridMain.Rows[GridMain.Rows.Count - 1].Cells[9].Value.ToString()) / 7;
-                int runmnumberline2 = int.Parse(GridMain.Rows[GridMain.Rows.Count - 1].Cells[9].Value.ToString()) % 7;
+                int fullPages = int.Parse(GridMain.Rows[GridMain.Rows.Count - 1].Cells[9].Value.ToString()) / 7;
+                int remainder = int.Parse(GridMain.Rows[GridMain.Rows.Count - 1].Cells[9].Value.ToString()) % 7;
 
-                if (runmnumberline2 == 0)
+                if (remainder == 0)
                 {
-                    GridMain.DataSource = userList.Skip(7 * runnumberline - 7).Take(7).ToList();
-                    radLabel14.Text = runnumberline.ToString();
+                    GridMain.DataSource = userList.Skip(7 * fullPages - 7).Take(7).ToList();
+                    radLabel14.Text = fullPages.ToString();
                 }
-                else if (runmnumberline2 > 0)
+                else if (remainder > 0)
                 {
-                    GridMain.DataSource = userList.Skip(7 * (runnumberline + 1) - 7).Take(7).ToList();
-                    radLabel14.Text = (runnumberline + 1).ToString();
+                    GridMain.DataSource = userList.Skip(7 * (fullPages + 1) - 7).Take(7).ToList();
+                    radLabel14.Text = (fullPages + 1).ToString();
                 }
             }
         }
@@ -136,18 +136,18 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             // Same page rule as the other binders, based on the number in radTextBox1. For
             // example, 21 gives 3 remainder 0, so Skip(14) and page 3. If radTextBox1 is not an
             // integer, int.Parse throws.
-            int runnumberline = int.Parse(radTextBox1.Text) / 7;
-            int runmnumberline2 = int.Parse(radTextBox1.Text) % 7;
+            int fullPages = int.Parse(radTextBox1.Text) / 7;
+            int remainder = int.Parse(radTextBox1.Text) % 7;
 
-            if (runmnumberline2 == 0)
+            if (remainder == 0)
             {
-                GridMain.DataSource = userList.Skip(7 * runnumberline - 7).Take(7).ToList();
-                radLabel14.Text = runnumberline.ToString();
+                GridMain.DataSource = userList.Skip(7 * fullPages - 7).Take(7).ToList();
+                radLabel14.Text = fullPages.ToString();
             }
-            else if (runmnumberline2 > 0)
+            else if (remainder > 0)
             {
-                GridMain.DataSource = userList.Skip(7 * (runnumberline + 1) - 7).Take(7).ToList();
-                radLabel14.Text = (runnumberline + 1).ToString();
+                GridMain.DataSource = userList.Skip(7 * (fullPages + 1) - 7).Take(7).ToList();
+                radLabel14.Text = (fullPages + 1).ToString();
             }
         }
 
@@ -156,18 +156,18 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             // This steps back one position from radTextBox1 before computing the page. For
             // example, 8 becomes 7, which is 7 / 7 = 1 remainder 0, so Skip(0) and page 1. If
             // radTextBox1 is not an integer, int.Parse throws here.
-            int runnumberlineprev = (int.Parse(radTextBox1.Text) - 1) / 7;
-            int runmnumberline2prev = (int.Parse(radTextBox1.Text) - 1) % 7;
+            int fullPages = (int.Parse(radTextBox1.Text) - 1) / 7;
+            int remainder = (int.Parse(radTextBox1.Text) - 1) % 7;
 
-            if (runmnumberline2prev == 0)
+            if (remainder == 0)
             {
-                GridMain.DataSource = userList.Skip(7 * runnumberlineprev - 7).Take(7).ToList();
-                radLabel14.Text = runnumberlineprev.ToString();
+                GridMain.DataSource = userList.Skip(7 * fullPages - 7).Take(7).ToList();
+                radLabel14.Text = fullPages.ToString();
             }
-            else if (runmnumberline2prev > 0)
+            else if (remainder > 0)
             {
-                GridMain.DataSource = userList.Skip(7 * (runnumberlineprev + 1) - 7).Take(7).ToList();
-                radLabel14.Text = (runnumberlineprev + 1).ToString();
+                GridMain.DataSource = userList.Skip(7 * (fullPages + 1) - 7).Take(7).ToList();
+                radLabel14.Text = (fullPages + 1).ToString();
             }
         }
 
@@ -176,18 +176,18 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             // The page count is rounded up. For example, 15 people give 15 / 7 = 2 remainder 1, so
             // page 3 starts at Skip(14). An empty userList gives 0 remainder 0, so Skip(-7) acts
             // as Skip(0), the grid comes out empty and the label reads 0.
-            int runnumberline = (userList.Count) / 7;
-            int runmnumberline2 = userList.Count % 7;
+            int fullPages = (userList.Count) / 7;
+            int remainder = userList.Count % 7;
 
-            if (runmnumberline2 == 0)
+            if (remainder == 0)
             {
-                GridMain.DataSource = userList.Skip(7 * runnumberline - 7).Take(7).ToList();
-                radLabel14.Text = runnumberline.ToString();
+                GridMain.DataSource = userList.Skip(7 * fullPages - 7).Take(7).ToList();
+                radLabel14.Text = fullPages.ToString();
             }
-            else if (runmnumberline2 > 0)
+            else if (remainder > 0)
             {
-                GridMain.DataSource = userList.Skip(7 * (runnumberline + 1) - 7).Take(7).ToList();
-                radLabel14.Text = (runnumberline + 1).ToString();
+                GridMain.DataSource = userList.Skip(7 * (fullPages + 1) - 7).Take(7).ToList();
+                radLabel14.Text = (fullPages + 1).ToString();
             }
         }
 

@@ -76,23 +76,23 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
                 numberSD43 = int.Parse(txtSD43.Text);
                 search43 = true;
                 // Page size is seven and pages count from one, so this finds the page holding the
-                // draw number: 14 gives rown 2 and remainder 0, so skip 7 and show page 2; 15
-                // gives rown 2 and remainder 1, so skip 14 and show page 3.
-                int rown = int.Parse(txtSD43.Text) / 7;
-                int moooo = int.Parse(txtSD43.Text) % 7;
+                // draw number: 14 gives fullPages 2 and remainder 0, so skip 7 and show page 2; 15
+                // gives fullPages 2 and remainder 1, so skip 14 and show page 3.
+                int fullPages = int.Parse(txtSD43.Text) / 7;
+                int remainder = int.Parse(txtSD43.Text) % 7;
                 // The remainder of a non-negative number is never below zero, so one of these two
                 // branches always runs once a registrant is found.
-                if (moooo == 0)
+                if (remainder == 0)
                 {
-                    var select = userList.Skip(7 * rown - 7).Take(7).ToList();
+                    var select = userList.Skip(7 * fullPages - 7).Take(7).ToList();
                     GridMain.DataSource = select;
-                    radLabel14.Text = rown.ToString();
+                    radLabel14.Text = fullPages.ToString();
                 }
-                else if (moooo > 0)
+                else if (remainder > 0)
                 {
-                    var select = userList.Skip(7 * (rown + 1) - 7).Take(7).ToList();
+                    var select = userList.Skip(7 * (fullPages + 1) - 7).Take(7).ToList();
                     GridMain.DataSource = select;
-                    radLabel14.Text = (rown + 1).ToString();
+                    radLabel14.Text = (fullPages + 1).ToString();
                 }
             }
             // Runs whether or not a registrant was found, so a failed search still refreshes the
