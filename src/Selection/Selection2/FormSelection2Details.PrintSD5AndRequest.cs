@@ -241,28 +241,28 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
 
             if (cboAgreeIn.SelectedText != "")
             {
-                string aft;
+                string agreeInValue;
 
 
 
-                aft = this.cboAgreeIn.SelectedValue.ToString();
+                agreeInValue = this.cboAgreeIn.SelectedValue.ToString();
 
                 // The value encodes the section as its first digit and the button value as its
                 // second digit. Longer values also carry a five-digit send id at positions 2 to 6,
                 // so for example "1200042" gives section 1, value 2 and send id 42.
-                if (aft.Length == 2)
+                if (agreeInValue.Length == 2)
                 {
-                    sectionID = int.Parse(aft.Substring(0, 1));
-                    valueBt = int.Parse(aft.Substring(1, 1));
+                    sectionID = int.Parse(agreeInValue.Substring(0, 1));
+                    valueBt = int.Parse(agreeInValue.Substring(1, 1));
 
 
                     countChk();
                 }
                 else
                 {
-                    sectionID = int.Parse(aft.Substring(0, 1));
-                    valueBt = int.Parse(aft.Substring(1, 1));
-                    sendId = int.Parse(aft.Substring(2, 5));
+                    sectionID = int.Parse(agreeInValue.Substring(0, 1));
+                    valueBt = int.Parse(agreeInValue.Substring(1, 1));
+                    sendId = int.Parse(agreeInValue.Substring(2, 5));
                     countChk();
                 }
 
