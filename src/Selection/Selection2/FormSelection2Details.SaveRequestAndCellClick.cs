@@ -37,7 +37,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection2
             if (ForSave == null)
             {
                 arr.SELECTIONDATE = DateSelec;
-                arr.ID = int.Parse(id.ToString());
+                arr.ID = int.Parse(id);
                 arr.IDENTIFICATION = idcard;
                 arr.SECTION_ID = sectionID;
                 arr.UNIT_ID = valueBt;
