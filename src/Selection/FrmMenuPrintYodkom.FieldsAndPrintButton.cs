@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Sysaza.Client.WinApp.Selection
 {
     // The constructor, state and print button of the headcount summary (ยอดคุม); printYodkom is in
-    // FrmMenuPrintYodkom.cs, the filters in .2.cs.
+    // FrmMenuPrintYodkom.cs, the filters in FrmMenuPrintYodkom.Filters.cs.
     public partial class FrmMenuPrintYodkom : Form
     {
         MyConnection connection = new MyConnection();
