@@ -10,7 +10,7 @@ namespace Sysaza.Client.WinApp.Selection
         MyConnection connection = new MyConnection();
         private string datee;
         private string amphor;
-        private string amphor2;
+        private string provinceId;
         private int PersontType1count, PersontType2count, PersontType3count, PersontType4count, PersontType5count;
         private int PersontType1Paper, PersontType2Paper, PersontType3Paper, PersontType4Paper, PersontType5Paper;
         private int allCount1, allCount2, allCount3, allCount4, allCount5;

@@ -34,9 +34,9 @@ namespace Sysaza.Client.WinApp.Selection
                 // Takes the PROVINCE_CID of the first selection team whose year equals the stored
                 // date, then loads districts for that value and date.
                 var ooo = connection.SELECTION_TEAMs.Where(M => M.SELECTIONYEAR.Value == DateTime.Parse(datee)).Select(M => M.PROVINCE_CID).FirstOrDefault();
-                amphor2 = ooo.ToString();
+                provinceId = ooo.ToString();
 
-                General.mCommon.BindAmphorSearch(connection, scboAmphur, amphor2, datee);
+                General.mCommon.BindAmphorSearch(connection, scboAmphur, provinceId, datee);
             }
         }
 

@@ -38,7 +38,7 @@ namespace Sysaza.Client.WinApp.Selection
                     rpt.No = No.ToString();
                     rpt.District = General.Common.GetDistrict(amphor);
                     rpt.subDistrict = mCommon.GetNameTypeAcc(i.ToString());
-                    rpt.Province = General.Common.GetProvince(amphor2);
+                    rpt.Province = General.Common.GetProvince(provinceId);
                     if (i == 1)
                     {
                         // Category 1 counts every selection joined to a registration in the
@@ -127,14 +127,14 @@ namespace Sysaza.Client.WinApp.Selection
                     var FamilyName = ((from rg in Cont.REGISTRATIONs
                                     join ss in Cont.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                                     where rg.CENSUSDISTRICT == amphor && ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year
-                                    && rg.CENSUSCITY == amphor2
+                                    && rg.CENSUSCITY == provinceId
                                     select ss).Count()).ToString();
                     double Count1 = double.Parse(FamilyName) / 14;
                     rpt.totalAll1 = Math.Ceiling(Count1).ToString();
                     var FamilyName2 = ((from rg in Cont.REGISTRATIONs
                                      join ss in Cont.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                                      where rg.CENSUSDISTRICT == amphor && ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year
-                                     && rg.CENSUSCITY == amphor2
+                                     && rg.CENSUSCITY == provinceId
                                      select ss).Count()).ToString();
                     // countP is a running sum across rows. totalAll2 therefore shows the
                     // cumulative person count up to and including this row, not a per-row value.
@@ -168,7 +168,7 @@ namespace Sysaza.Client.WinApp.Selection
                     var List = (from rg in Cont.SELECTION_TEAMs
                                 where rg.SELECTIONYEAR.Value.Year == DateTime.Parse(datee).Year
                                 && rg.DISTRICT_ID.ToString() == amphor
-                                && rg.PROVINCE_CID.ToString() == amphor2
+                                && rg.PROVINCE_CID.ToString() == provinceId
                                 orderby rg.SUBDISTRICT_ID
                                 select new { rg })
                               .ToList();
@@ -301,14 +301,14 @@ namespace Sysaza.Client.WinApp.Selection
                         var FamilyName = ((from rg in Cont.REGISTRATIONs
                                            join ss in Cont.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                                            where rg.CENSUSDISTRICT == amphor && ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year
-                                           && rg.CENSUSCITY == amphor2
+                                           && rg.CENSUSCITY == provinceId
                                            select ss).Count()).ToString();
                         double Count1 = double.Parse(FamilyName) / 14;
                         rpt.totalAll1 = Math.Ceiling(Count1).ToString();
                         var FamilyName2h = ((from rg in Cont.REGISTRATIONs
                                              join ss in Cont.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                                              where rg.CENSUSDISTRICT == amphor && ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year
-                                             && rg.CENSUSCITY == amphor2
+                                             && rg.CENSUSCITY == provinceId
                                              select ss).Count()).ToString();
                         double Count2h = double.Parse(FamilyName2h) / 14;
                         // The subdistrict rows add to the same running total as the category rows,

@@ -15,7 +15,7 @@ namespace Sysaza.Client.WinApp.Selection
     {
         /// <summary>
         /// Builds one report row per subdistrict that has a selection team in the chosen year,
-        /// district (amphor) and province (amphor2), then opens the viewer. When no team matches,
+        /// district (amphor) and province (provinceId), then opens the viewer. When no team matches,
         /// nothing is shown.
         /// </summary>
         private void printYodkom()
@@ -24,10 +24,10 @@ namespace Sysaza.Client.WinApp.Selection
             List<rptYodkomEntity> rptYodkomE = new List<rptYodkomEntity>();
 
 
-            // IDs are compared as strings, so amphor and amphor2 must hold the IDs in the same
+            // IDs are compared as strings, so amphor and provinceId must hold the IDs in the same
             // text form that ToString produces.
             var query = context.SELECTION_TEAMs
-                .Where(rg => rg.SELECTIONYEAR.Value.Year == DateTime.Parse(datee).Year && rg.DISTRICT_ID.ToString() == amphor && rg.PROVINCE_CID.ToString() == amphor2)
+                .Where(rg => rg.SELECTIONYEAR.Value.Year == DateTime.Parse(datee).Year && rg.DISTRICT_ID.ToString() == amphor && rg.PROVINCE_CID.ToString() == provinceId)
                 .OrderBy(rg => rg.SUBDISTRICT_ID)
                .Select(rg => new { rg })
                .ToList();
@@ -63,7 +63,7 @@ namespace Sysaza.Client.WinApp.Selection
                 i.No =           i1.ToString();
                 i.District =     Common.GetDistrict(amphor);
                 i.subDistrict =  Common.GetSubDistrict(get.Key.subDistrict);
-                i.Province =     Common.GetProvince(amphor2);
+                i.Province =     Common.GetProvince(provinceId);
                 // Type 1 people are loaded as a list rather than counted, because each one has to
                 // be checked against EXCEPTIONALs.
                 var regitrations = context.REGISTRATIONs
@@ -131,35 +131,35 @@ namespace Sysaza.Client.WinApp.Selection
                 // subdistrict. The same values are therefore recomputed and repeated on every row.
                 i.totalPersontType1count = context.REGISTRATIONs
                                .Join(context.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss })
-                               .Where(h => (h.rg.CENSUSCITY == amphor2) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year) && (h.ss.PERSONTYPE == "1"))
+                               .Where(h => (h.rg.CENSUSCITY == provinceId) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year) && (h.ss.PERSONTYPE == "1"))
                                .Select(h => h.ss).Count().ToString();
 
                 double p11 = double.Parse(i.totalPersontType1count) / 14;
                 i.totalPersontType1Paper =Math.Ceiling(p11).ToString();
                 i.totalPersontType2count = context.REGISTRATIONs
                                                .Join(context.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss })
-                                               .Where(h => (h.rg.CENSUSCITY == amphor2) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year) && (h.ss.PERSONTYPE == "2"))
+                                               .Where(h => (h.rg.CENSUSCITY == provinceId) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year) && (h.ss.PERSONTYPE == "2"))
                                                .Select(h => h.ss).Count().ToString();
 
                 double p22 = double.Parse(i.totalPersontType2count) / 14;
                 i.totalPersontType2Paper = Math.Ceiling(p22).ToString();
                 i.totalPersontType3count = context.REGISTRATIONs
                                               .Join(context.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss })
-                                              .Where(h => (h.rg.CENSUSCITY == amphor2) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year) && (h.ss.PERSONTYPE == "3"))
+                                              .Where(h => (h.rg.CENSUSCITY == provinceId) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year) && (h.ss.PERSONTYPE == "3"))
                                               .Select(h => h.ss).Count().ToString();
 
                 double p33 = double.Parse(i.totalPersontType3count) / 14;
                 i.totalPersontType3Paper = Math.Ceiling(p33).ToString();
                 i.totalPersontType4count = context.REGISTRATIONs
                                               .Join(context.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss })
-                                              .Where(h => (h.rg.CENSUSCITY == amphor2) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year) && (h.ss.PERSONTYPE == "4"))
+                                              .Where(h => (h.rg.CENSUSCITY == provinceId) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year) && (h.ss.PERSONTYPE == "4"))
                                               .Select(h => h.ss).Count().ToString();
 
                 double p44 = double.Parse(i.totalPersontType4count) / 14;
                 i.totalPersontType4Paper = Math.Ceiling(p44).ToString();
                 i.totalPersontType5count = context.REGISTRATIONs
                                               .Join(context.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss })
-                                              .Where(h => (h.rg.CENSUSCITY == amphor2) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year) && (h.ss.PERSONTYPE == "5"))
+                                              .Where(h => (h.rg.CENSUSCITY == provinceId) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year) && (h.ss.PERSONTYPE == "5"))
                                               .Select(h => h.ss).Count().ToString();
 
                 double p55 = double.Parse(i.totalPersontType5count) / 14;
@@ -169,7 +169,7 @@ namespace Sysaza.Client.WinApp.Selection
                 // totalAll1 is the sheet count for that total.
                 var countPT = context.REGISTRATIONs
                                             .Join(context.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss })
-                                            .Where(h => (h.rg.CENSUSCITY == amphor2) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year))
+                                            .Where(h => (h.rg.CENSUSCITY == provinceId) && (h.rg.CENSUSDISTRICT == amphor) && (h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year))
                                             .Select(h => h.ss).Count().ToString();
                 double p555 = double.Parse(countPT) / 14;
                 i.totalAll1 = Math.Ceiling(p555).ToString();
@@ -177,7 +177,7 @@ namespace Sysaza.Client.WinApp.Selection
                 //No of count Title Rg
                 var query_all2 = context.REGISTRATIONs
                            .Join(context.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss })
-                           .Where(h => h.rg.CENSUSCITY == amphor2 && h.rg.CENSUSDISTRICT == amphor && h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)
+                           .Where(h => h.rg.CENSUSCITY == provinceId && h.rg.CENSUSDISTRICT == amphor && h.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)
                            .Select(h => h.ss)
                            .ToList();
 
