@@ -33,8 +33,8 @@ namespace Sysaza.Client.WinApp.Selection
             {
                 // Takes the PROVINCE_CID of the first selection team whose year equals the stored
                 // date, then loads districts for that value and date.
-                var ooo = connection.SELECTION_TEAMs.Where(M => M.SELECTIONYEAR.Value == DateTime.Parse(datee)).Select(M => M.PROVINCE_CID).FirstOrDefault();
-                provinceId = ooo.ToString();
+                var provinceCid = connection.SELECTION_TEAMs.Where(M => M.SELECTIONYEAR.Value == DateTime.Parse(datee)).Select(M => M.PROVINCE_CID).FirstOrDefault();
+                provinceId = provinceCid.ToString();
 
                 General.mCommon.BindAmphorSearch(connection, scboAmphur, provinceId, datee);
             }
@@ -45,8 +45,8 @@ namespace Sysaza.Client.WinApp.Selection
             if (scboAmphur.SelectedText != "")
             {
                 // Looks up by name, so duplicate district names resolve to the first match.
-                var ooo = connection.AMPHURs.Where(M => M.AMPHUR_NAME == scboAmphur.SelectedText).Select(M => M.AMPHUR_ID).FirstOrDefault();
-                amphor = ooo.ToString();
+                var amphurId = connection.AMPHURs.Where(M => M.AMPHUR_NAME == scboAmphur.SelectedText).Select(M => M.AMPHUR_ID).FirstOrDefault();
+                amphor = amphurId.ToString();
             }
         }
     }
