@@ -122,7 +122,7 @@ namespace Sysaza.Client.WinApp.Selection
             // keeps its previous value.
             if ((this.radComboBox1.Text.Length <= 7) && (this.radComboBox1.Text.Length != 0))
             {
-                var idTeamd = (long?)connection.SELECTION_TEAMs.Where(ss => ss.NAMETEAMSELECTION == this.radComboBox1.Text && ss.SELECTIONYEAR == DateTime.Parse(datee)).Select(ss => ss.IDTEAMSELECTION).FirstOrDefault();
+                var idTeamd = connection.SELECTION_TEAMs.Where(ss => ss.NAMETEAMSELECTION == this.radComboBox1.Text && ss.SELECTIONYEAR == DateTime.Parse(datee)).Select(ss => ss.IDTEAMSELECTION).FirstOrDefault();
                 idTeam = idTeamd.ToString();
             }
             if (this.cboAmphur.SelectedIndex > 0)
