@@ -69,9 +69,9 @@ namespace Sysaza.Client.WinApp.Selection
                                 // Non-MOVE types are read by fixed position: characters 3-4 become
                                 // the section number and character 6 the clause, so TYPE must be
                                 // at least seven characters long.
-                                var adddd = ad.Substring(3, 2);
-                                var stor = ad.Substring(6, 1);
-                                userObj.PersonType = clientApp.MS_EXCEPTIONTYPEs.Where(ee => ee.EXCEPTIONTYPEID == ex).Select(ee => ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + " ตามม. " + adddd + "(" + stor + ")" + "\n";
+                                var section = ad.Substring(3, 2);
+                                var clause = ad.Substring(6, 1);
+                                userObj.PersonType = clientApp.MS_EXCEPTIONTYPEs.Where(ee => ee.EXCEPTIONTYPEID == ex).Select(ee => ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + " ตามม. " + section + "(" + clause + ")" + "\n";
                             }
                         }
                     }
