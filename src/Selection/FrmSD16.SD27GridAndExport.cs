@@ -122,8 +122,8 @@ namespace Sysaza.Client.WinApp.Selection
             // keeps its previous value.
             if ((this.radComboBox1.Text.Length <= 7) && (this.radComboBox1.Text.Length != 0))
             {
-                var idTeamd = connection.SELECTION_TEAMs.Where(ss => ss.NAMETEAMSELECTION == this.radComboBox1.Text && ss.SELECTIONYEAR == DateTime.Parse(datee)).Select(ss => ss.IDTEAMSELECTION).FirstOrDefault();
-                idTeam = idTeamd.ToString();
+                var teamId = connection.SELECTION_TEAMs.Where(ss => ss.NAMETEAMSELECTION == this.radComboBox1.Text && ss.SELECTIONYEAR == DateTime.Parse(datee)).Select(ss => ss.IDTEAMSELECTION).FirstOrDefault();
+                idTeam = teamId.ToString();
             }
             if (this.cboAmphur.SelectedIndex > 0)
             {
