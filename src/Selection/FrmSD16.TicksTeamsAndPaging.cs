@@ -122,20 +122,20 @@ namespace Sysaza.Client.WinApp.Selection
             // Teams that share a name are merged into one drop-down entry. The entry keeps the
             // highest ID, since the teams arrive ordered by ID and each one overwrites NoInt.
             var groups = DataTeam.GroupBy(f => new { f.WrittenDate });
-            List<rptSD2Entity> ccccc = new List<rptSD2Entity>();
+            List<rptSD2Entity> mergedTeams = new List<rptSD2Entity>();
             foreach (var g in groups)
             {
-                rptSD2Entity ccc = new rptSD2Entity();
+                rptSD2Entity merged = new rptSD2Entity();
 
-                ccc.WrittenDate = g.Key.WrittenDate.ToString();
+                merged.WrittenDate = g.Key.WrittenDate.ToString();
                 foreach (var f in g)
                 {
-                    ccc.NoInt = f.NoInt;
+                    merged.NoInt = f.NoInt;
                 }
-                ccccc.Add(ccc);
+                mergedTeams.Add(merged);
             }
 
-            radComboBox1.DataSource = ccccc;
+            radComboBox1.DataSource = mergedTeams;
            
             // Clears the shown text so that no team looks selected after a new date is picked.
             radComboBox1.Text = "";
