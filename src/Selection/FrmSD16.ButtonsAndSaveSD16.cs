@@ -18,7 +18,7 @@ namespace Sysaza.Client.WinApp.Selection
         }
         private void button1_Click(object sender, EventArgs e)
         {
-            seveallselect();
+            MoveTickedToSD16Grid();
         }
 
         private void SaveSD16()

@@ -27,7 +27,7 @@ namespace Sysaza.Client.WinApp.Selection
         }
 
 
-        private void seveallselect()
+        private void MoveTickedToSD16Grid()
         {
             List<SelectionAllClass> qq = new List<SelectionAllClass>();
 
