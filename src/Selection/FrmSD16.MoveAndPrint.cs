@@ -52,7 +52,7 @@ namespace Sysaza.Client.WinApp.Selection
             // format or this throws FormatException.
             sd.SELECTIONDATE = DateTime.Parse(datee);
             sd.CREATEDATE = System.DateTime.Now.Date;
-            // prindSD16 prints only rows with PERSONTYPE "3", so a different value here would keep
+            // printSD16 prints only rows with PERSONTYPE "3", so a different value here would keep
             // the entry off the printed register.
             sd.PERSONTYPE = "3";
             clientApp.Add(sd);
@@ -153,7 +153,7 @@ namespace Sysaza.Client.WinApp.Selection
             this.Close();
 
         }
-        private void prindSD16()
+        private void printSD16()
         {
 
             var province = Common.Profiles.ProvinceId;
