@@ -156,9 +156,6 @@ namespace Sysaza.Client.WinApp.Selection
         private void printSD16()
         {
 
-            var province = Common.Profiles.ProvinceId;
-            province.ToString();
-
             // Rows are sorted by SD16NO, so entries still numbered 0 print first.
             var basicData1 = (from rg in clientApp.REGISTRATIONs
                               join ss in clientApp.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
