@@ -21,8 +21,6 @@ namespace Sysaza.Client.WinApp.Selection
         {
             var Conntect = new MyConnection();
             var typeACC = type;
-            var pro = Common.Profiles.ProvinceId;
-            var pro2 = pro.ToString();
             var datee = dateP2;
             // Inner join on identification number, so a selection with no registration row is left
             // out. Ordering by SD16NO sets the row order that the final sort keeps within each
