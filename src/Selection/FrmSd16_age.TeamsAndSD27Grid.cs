@@ -110,7 +110,7 @@ namespace Sysaza.Client.WinApp.Selection
             
             var ReaderData = (from ss in clientApp.REGISTRATIONs
                               join sd1 in clientApp.SD1 on ss.IDENTIFICATIONNUMBER equals sd1.REGISTRATIONID
-                              where (ss.CENSUSSUBDISTRICT == (string)cboTamboon.SelectedValue.ToString()) 
+                              where (ss.CENSUSSUBDISTRICT == cboTamboon.SelectedValue.ToString()) 
                               && (ss.BIRTHDATE.Value.Year.ToString() == n)
                               orderby sd1.RUNNINGNO
                               select new { ss, sd1 }).ToList();
