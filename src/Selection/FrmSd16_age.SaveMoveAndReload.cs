@@ -74,9 +74,7 @@ namespace Sysaza.Client.WinApp.Selection
                 }
                 else
                 {
-                    int sc1 = int.Parse(sIDX.ToString());
-                    int sc = sc1 + 1;
-                    sidx_ = sc.ToString();
+                    sidx_ = (int.Parse(sIDX.ToString()) + 1).ToString();
                 }
 
                 re.ID = Guid.NewGuid().ToString();
