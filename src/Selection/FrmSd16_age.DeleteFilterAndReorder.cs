@@ -24,7 +24,7 @@ namespace Sysaza.Client.WinApp.Selection
             {
                 clientApp.Delete(delete);
                 clientApp.SaveChanges();
-                LoadGird();
+                RenumberAndLoadGrid();
             }
             // Runs whether or not a record was found, so the grid state is refreshed even when the
             // delete did nothing.

@@ -13,7 +13,7 @@ namespace Sysaza.Client.WinApp.Selection
         /// <summary>
         /// โหลดรายชื่อตามประเภทและวันที่คัดเลือก
         /// </summary>
-        private void LoadGird()
+        private void RenumberAndLoadGrid()
         {
             #region det
 
