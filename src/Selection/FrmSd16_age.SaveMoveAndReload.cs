@@ -136,7 +136,7 @@ namespace Sysaza.Client.WinApp.Selection
             saveData();
 
             // Both grids are reloaded after saving so the new sequence number shows up.
-            RenumberAndLoadGrid();//sd27 grid
+            RenumberAndLoadGrid();
             chkLoadGrid2();
         }
         #endregion
