@@ -7,7 +7,8 @@ namespace Sysaza.Client.WinApp.Selection
 {
     // The members of FrmMenuPrintSD16.cs that run on this program's model (its fields, constructor and
     // filter handlers). FrmMenuPrintSD16.cs stays out of the build: its print handlers repeat those of
-    // .2.cs, .8.cs, .11.cs and .13.cs and read tables that MyConnection does not have.
+    // the MarkedPrintButton, AccountTypeChoice, UnmarkedAndYodkomButtons and SubdistrictAndTeamChoice
+    // pieces and read tables that MyConnection does not have.
     public partial class FrmMenuPrintSD16 : RadForm
     {
         MyConnection connection = new MyConnection();
