@@ -242,7 +242,7 @@ namespace Sysaza.Client.WinApp.Selection
                     int id;
                     if (mm == null || mm == "0")
                     {
-                        id = (int)(1);
+                        id = 1;
                     }
                     else
                     {
@@ -254,10 +254,10 @@ namespace Sysaza.Client.WinApp.Selection
                     teams.ID = id;
                     teams.IDTEAMSELECTION =int.Parse(txt_idTeamselection.Text);
                     teams.NAMETEAMSELECTION = txt_nameTeamselection.Text;
-                    teams.ARMY = (string)cboArmy.SelectedValue.ToString();
-                    teams.JTB_ID = Convert.ToInt32((string)cboJTB.SelectedValue.ToString());
-                    teams.PROVINCE_CID = Convert.ToInt32((string)cboProvince.SelectedValue.ToString());
-                    teams.DISTRICT_ID = Convert.ToInt32((string)radComboBox1.SelectedValue.ToString());
+                    teams.ARMY = cboArmy.SelectedValue.ToString();
+                    teams.JTB_ID = Convert.ToInt32(cboJTB.SelectedValue.ToString());
+                    teams.PROVINCE_CID = Convert.ToInt32(cboProvince.SelectedValue.ToString());
+                    teams.DISTRICT_ID = Convert.ToInt32(radComboBox1.SelectedValue.ToString());
                     string getitem = item.ToString().Substring(1, item.ToString().IndexOf(",") - 1);
                     teams.SUBDISTRICT_ID = int.Parse(getitem);
                     connection.Add(teams);
