@@ -27,8 +27,6 @@ namespace Sysaza.Client.WinApp.Selection
             List<rptSD16Entity> items = new List<rptSD16Entity>();
 
             string typeACC = this.cboAcc.SelectedValue.ToString();
-            DateTime dt = dateTimePicker6.Value;
-            dt.ToShortDateString();
             // Picks men who turn 21 in the selected year by birth year alone. For a 2020 date,
             // year is 1999, and the birth month is ignored.
             year = dateTimePicker6.Value.Year - 21;

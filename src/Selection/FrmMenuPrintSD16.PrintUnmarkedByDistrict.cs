@@ -18,10 +18,9 @@ namespace Sysaza.Client.WinApp.Selection
         private void prindSD16NoHaveAmphor2()
         {
             string typeACC = cboAcc.SelectedValue.ToString();
-            string Dates = dateTimePicker6.Value.ToShortDateString();
             // Rows are matched to registrations by identification number, limited to this district
             // and the chosen person category, and kept only when the selection year equals the
-            // year of datee; the year comes from datee, not from the date picker read above.
+            // year of datee; the year comes from datee, not from the date picker.
             var selections = (from rg in connection.REGISTRATIONs
                      join ss in connection.SELECTIONs
                      on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER

@@ -17,11 +17,9 @@ namespace Sysaza.Client.WinApp.Selection
         private void testPrintNoMark()
         {
             var typeACC = cboAcc.SelectedValue.ToString();
-            var datee = dateTimePicker6.Value;//แสดงช่อง จัดเก็บข้อมูลทีเลือก
-            datee.ToShortDateString();
 
             // The date compared here is the field this.datee parsed with DateTime.Parse, not the
-            // picker value read above. Rows must match the district in this.Amphor, the chosen
+            // picker value. Rows must match the district in this.Amphor, the chosen
             // person type and that selection date, and they come back ordered by SD16NO.
             var SD2 = connection.REGISTRATIONs
                        .Join(
