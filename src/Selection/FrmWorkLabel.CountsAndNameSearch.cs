@@ -27,8 +27,7 @@ namespace Sysaza.Client.WinApp.Selection
                       && ss.RABEL!=null && ss.WORKLABEL == 89 
                       && ss.TEAM_ID.ToString()==Common.Profiles.selectionTeam select ss).Count();
 
-            string sw = tr.ToString();
-            label19.Text = sw;
+            label19.Text = tr.ToString();
 
             // Same filter without the RABEL test, giving the team's total for the date; for
             // example 12 total and 9 labelled leaves 3.
@@ -52,8 +51,7 @@ namespace Sysaza.Client.WinApp.Selection
                       && ss.WORKLABEL == 89 
                       && ss.TEAM_ID.ToString() == Common.Profiles.selectionTeam select ss).Count();
 
-            string sw = tr.ToString();
-            workAll.Text = sw.ToString();
+            workAll.Text = tr.ToString();
 
         }
        
