@@ -497,7 +497,7 @@ namespace Sysaza.Client.WinApp.Selection
             }
             else
             {
-                label37.Text = sumred.ToString();
+                label37.Text = sumred;
             }
         }
 
