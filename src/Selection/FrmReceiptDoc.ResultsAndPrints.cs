@@ -30,10 +30,10 @@ namespace Sysaza.Client.WinApp.Selection
         private string Agree;
        
         /// <summary>
-        /// id43 mirrors textBox1 on every keystroke. aaa holds the result ID read from grid cell 9
+        /// id43 mirrors textBox1 on every keystroke. resultId holds the result ID read from grid cell 9
         /// or found by the lookup; edit and delete use it to find the row.
         /// </summary>
-        private string id43,aaa;
+        private string id43,resultId;
         /// <summary>
         /// chkA is the qualification ID that the edit button saves. type is the PERSONTYPE text of
         /// the selection row; "1" forces the no-request service length.
@@ -144,7 +144,7 @@ namespace Sysaza.Client.WinApp.Selection
                                         radTextBox5.Text = selectUser.personal.PREMISE;
                                         //-------------------------------------วันเกิด------------------------
                                         dateTimePicker1.Value = DateTime.Parse(selectUser.personal.DATETIME.Value.ToShortDateString());
-                                        aaa = result.ID.ToString();
+                                        resultId = result.ID.ToString();
                                         // Edit mode: adding is disabled so a second result cannot
                                         // be created for the same person.
                                         radButton6.Enabled = false;
@@ -243,7 +243,7 @@ namespace Sysaza.Client.WinApp.Selection
                                     radTextBox5.Text = selectUser.personal.PREMISE;
                                     //-------------------------------------วันเกิด------------------------
                                     dateTimePicker1.Value = DateTime.Parse(selectUser.personal.DATETIME.Value.ToShortDateString());
-                                    aaa = result.ID.ToString();
+                                    resultId = result.ID.ToString();
                                     // Edit mode: the existing result is edited instead of added
                                     // again.
                                     radButton6.Enabled = false;
@@ -586,14 +586,14 @@ namespace Sysaza.Client.WinApp.Selection
                 return;
             radButton5.Enabled = true;
             radButton6.Enabled = false;
-            aaa = e.Row.Cells[9].Value.ToString();
+            resultId = e.Row.Cells[9].Value.ToString();
             var selectUser = (from personal in connection.SELECTION_RESULTs
                               join rg in connection.REGISTRATIONs on personal.IDENTIFICATION equals rg.IDENTIFICATIONNUMBER
                               select new
                               {
                                   personal,
                                   rg
-                              }).Where(ss => ss.personal.ID.ToString() == aaa).Select(t => new
+                              }).Where(ss => ss.personal.ID.ToString() == resultId).Select(t => new
                               {
                                   t.personal,
                                   t.rg
@@ -706,7 +706,7 @@ namespace Sysaza.Client.WinApp.Selection
 
         /// <summary>
         /// Saves the edited fields onto the result selected in the grid or found by the lookup
-        /// (aaa). The draftee number and identification are not changed.
+        /// (resultId). The draftee number and identification are not changed.
         /// </summary>
         private void radButton5_Click(object sender, EventArgs e)
         {
@@ -714,7 +714,7 @@ namespace Sysaza.Client.WinApp.Selection
             {
                 return;
             }
-            SELECTION_RESULT newA = connection.SELECTION_RESULTs.Where(basicData => basicData.ID.ToString() == aaa).FirstOrDefault();
+            SELECTION_RESULT newA = connection.SELECTION_RESULTs.Where(basicData => basicData.ID.ToString() == resultId).FirstOrDefault();
             if (newA != null)
             {
                 // The saved qualification comes from chkA, which is set by the grid click or the
