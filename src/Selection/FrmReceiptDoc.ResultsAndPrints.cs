@@ -35,10 +35,10 @@ namespace Sysaza.Client.WinApp.Selection
         /// </summary>
         private string id43,resultId;
         /// <summary>
-        /// chkA is the qualification ID that the edit button saves. type is the PERSONTYPE text of
+        /// qualificationId is the qualification ID that the edit button saves. type is the PERSONTYPE text of
         /// the selection row; "1" forces the no-request service length.
         /// </summary>
-        int chkA;string type;
+        int qualificationId;string type;
         private int countc;
         /// <summary>
         /// Looks up the draftee by number and selection date. If a result already exists, it fills
@@ -136,8 +136,8 @@ namespace Sysaza.Client.WinApp.Selection
                                             Agree = "N";
                                         }
                                         //-------------------------วุฒิปลดพิเศษ-------------------------
-                                        chkA = int.Parse(selectUser.personal.QUALIFICATION.ToString());
-                                        radComboBox4.Text = connection.SELECTION_KNOWLEDGEs.Where(md => md.ID.ToString() == chkA.ToString()).Select(md => md.DESCRIPTION).FirstOrDefault();
+                                        qualificationId = int.Parse(selectUser.personal.QUALIFICATION.ToString());
+                                        radComboBox4.Text = connection.SELECTION_KNOWLEDGEs.Where(md => md.ID.ToString() == qualificationId.ToString()).Select(md => md.DESCRIPTION).FirstOrDefault();
                                         //--------------------------------ระยะเวลาเข้าย.--------------------------------
                                         radTextBox4.Text = selectUser.personal.LENGTHTIME;
                                         //--------------------------------ที่ตั้งบ้านเกิก--------------------------------
@@ -235,8 +235,8 @@ namespace Sysaza.Client.WinApp.Selection
                                         Agree = "N";
                                     }
                                     //-------------------------วุฒิปลดพิเศษ-------------------------
-                                    chkA = int.Parse(selectUser.personal.QUALIFICATION.ToString());
-                                    radComboBox4.Text = connection.SELECTION_KNOWLEDGEs.Where(md => md.ID.ToString() == chkA.ToString()).Select(md => md.DESCRIPTION).FirstOrDefault();
+                                    qualificationId = int.Parse(selectUser.personal.QUALIFICATION.ToString());
+                                    radComboBox4.Text = connection.SELECTION_KNOWLEDGEs.Where(md => md.ID.ToString() == qualificationId.ToString()).Select(md => md.DESCRIPTION).FirstOrDefault();
                                     //--------------------------------ระยะเวลาเข้าย.--------------------------------
                                     radTextBox4.Text = selectUser.personal.LENGTHTIME;
                                     //--------------------------------ที่ตั้งบ้านเกิก--------------------------------
@@ -640,14 +640,14 @@ namespace Sysaza.Client.WinApp.Selection
                     Agree = "N";
                 }
                 //-------------------------วุฒิปลดพิเศษ-------------------------
-                chkA = int.Parse(selectUser.personal.QUALIFICATION.ToString());
+                qualificationId = int.Parse(selectUser.personal.QUALIFICATION.ToString());
                 // BindModulate runs here while radComboBox4 still holds the previous selection,
                 // then the combo is set to this result's qualification.
                 BindModulate();
                 // This writes to a shared static on Common, so other forms that read sAmphur see
                 // this value.
                 Common.bindCombobox.sAmphur = int.Parse(selectUser.personal.QUALIFICATION.ToString());
-                // Setting SelectedValue can raise SelectedIndexChanged, which sets chkA again and
+                // Setting SelectedValue can raise SelectedIndexChanged, which sets qualificationId again and
                 // reruns BindModulate.
                 radComboBox4.SelectedValue = Common.bindCombobox.sAmphur;
                 radTextBox5.Text = selectUser.personal.PREMISE;
@@ -717,9 +717,9 @@ namespace Sysaza.Client.WinApp.Selection
             SELECTION_RESULT newA = connection.SELECTION_RESULTs.Where(basicData => basicData.ID.ToString() == resultId).FirstOrDefault();
             if (newA != null)
             {
-                // The saved qualification comes from chkA, which is set by the grid click or the
+                // The saved qualification comes from qualificationId, which is set by the grid click or the
                 // combo change, not read from the combo here.
-                newA.QUALIFICATION = chkA.ToString();
+                newA.QUALIFICATION = qualificationId.ToString();
                 newA.LENGTHTIME = radTextBox4.Text;
                 newA.PREMISE = radTextBox5.Text;
                 newA.DATETIME = DateTime.Parse(dateTimePicker1.Value.ToShortDateString());
@@ -935,13 +935,13 @@ namespace Sysaza.Client.WinApp.Selection
         private void radComboBox4_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            // Index 0 is the placeholder item, so choosing it neither changes chkA nor refreshes
+            // Index 0 is the placeholder item, so choosing it neither changes qualificationId nor refreshes
             // the criteria.
             if (radComboBox4.SelectedIndex > 0)
             {
                 // The selected value must be integer text or a boxed integer, otherwise int.Parse
                 // throws.
-                chkA = int.Parse(radComboBox4.SelectedValue.ToString());
+                qualificationId = int.Parse(radComboBox4.SelectedValue.ToString());
                 BindModulate();
             }
         }
