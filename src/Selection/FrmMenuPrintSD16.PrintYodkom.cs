@@ -31,33 +31,33 @@ namespace Sysaza.Client.WinApp.Selection
         private void printYodkom()
         { 
             MyConnection appProt = new MyConnection();
-            List<rptYodkomEntity> testlist = new List<rptYodkomEntity>();
-            var yodkomtest = appProt.SELECTION_TEAMs;
+            List<rptYodkomEntity> areas = new List<rptYodkomEntity>();
+            var teams = appProt.SELECTION_TEAMs;
 
             // The year comes from parsing datee and the province from cboProvince2, so both must
             // hold usable values before this runs. A null SELECTIONYEAR throws when .Value is
             // read.
-            yodkomtest = yodkomtest.Where(rg => rg.SELECTIONYEAR.Value.Year == DateTime.Parse(datee).Year && rg.PROVINCE_CID.ToString() == cboProvince2.SelectedValue.ToString()).OrderBy(rg => rg.SUBDISTRICT_ID);
+            teams = teams.Where(rg => rg.SELECTIONYEAR.Value.Year == DateTime.Parse(datee).Year && rg.PROVINCE_CID.ToString() == cboProvince2.SelectedValue.ToString()).OrderBy(rg => rg.SUBDISTRICT_ID);
 
-            var testlist3 = yodkomtest.Select(rg => new { rg = rg }).ToList();
+            var teamRows = teams.Select(rg => new { rg = rg }).ToList();
 
             // With no teams there are no rows to print, so the viewer is never opened.
-            if(testlist3.Count == 0)
+            if(teamRows.Count == 0)
             {
                 return;
             }
-            foreach (var v in testlist3)
+            foreach (var v in teamRows)
             {
                 rptYodkomEntity w = new rptYodkomEntity();
                 w.District = v.rg.DISTRICT_ID.ToString();
                 w.subDistrict = v.rg.SUBDISTRICT_ID.ToString();
-                testlist.Add(w); //add to list
+                areas.Add(w); //add to list
 
             }
 
             // Several teams can share one subdistrict, and grouping collapses them so each
             // district/subdistrict pair gets exactly one row.
-            var groups = testlist.GroupBy(f => new { f.District, f.subDistrict });
+            var groups = areas.GroupBy(f => new { f.District, f.subDistrict });
             var groupList = groups.ToList();
             // Row numbers start at 1 and follow group order, which follows the SUBDISTRICT_ID
             // ordering of the team query.
@@ -76,8 +76,8 @@ namespace Sysaza.Client.WinApp.Selection
                     // Counts type "1" selections in this subdistrict and year. The subdistrict is
                     // matched on the registration's CENSUSSUBDISTRICT, not on the team record. The
                     // four blocks that follow differ only in the PERSONTYPE value.
-                    var test = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => ((rs.rg.CENSUSSUBDISTRICT.ToString() == g.Key.subDistrict) && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "1")).Select(rs => rs.ss).Count();
-                    x.PersontType1count = (test).ToString();
+                    var count = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => ((rs.rg.CENSUSSUBDISTRICT.ToString() == g.Key.subDistrict) && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "1")).Select(rs => rs.ss).Count();
+                    x.PersontType1count = (count).ToString();
                     double temp = 0;
                     // Seven people fit on one sheet, so a partial sheet still counts as a whole
                     // one: 15 people gives 15 / 7 = 2.14, rounded up to 3 sheets, and 0 people
@@ -86,29 +86,29 @@ namespace Sysaza.Client.WinApp.Selection
                     x.PersontType1Paper = Math.Ceiling(temp).ToString();
                 }
                 {
-                    var test = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSSUBDISTRICT.ToString() == g.Key.subDistrict) && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "2"))).Select(rs => rs.ss).Count();
-                    x.PersontType2count = (test).ToString();
+                    var count = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSSUBDISTRICT.ToString() == g.Key.subDistrict) && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "2"))).Select(rs => rs.ss).Count();
+                    x.PersontType2count = (count).ToString();
                     double temp = 0;
                     temp = Double.Parse(x.PersontType2count) / 7d;
                     x.PersontType2Paper = Math.Ceiling(temp).ToString();
                 }
                 {
-                    var test = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSSUBDISTRICT.ToString() == g.Key.subDistrict) && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "3"))).Select(rs => rs.ss).Count();
-                    x.PersontType3count = (test).ToString();
+                    var count = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSSUBDISTRICT.ToString() == g.Key.subDistrict) && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "3"))).Select(rs => rs.ss).Count();
+                    x.PersontType3count = (count).ToString();
                     double temp = 0;
                     temp = Double.Parse(x.PersontType3count) / 7d;
                     x.PersontType3Paper = Math.Ceiling(temp).ToString();
                 }
                 {
-                    var test = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSSUBDISTRICT.ToString() == g.Key.subDistrict) && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "4"))).Select(rs => rs.ss).Count();
-                    x.PersontType4count = (test).ToString();
+                    var count = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSSUBDISTRICT.ToString() == g.Key.subDistrict) && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "4"))).Select(rs => rs.ss).Count();
+                    x.PersontType4count = (count).ToString();
                     double temp = 0;
                     temp = Double.Parse(x.PersontType4count) / 7d;
                     x.PersontType4Paper = Math.Ceiling(temp).ToString();
                 }
                 {
-                    var test = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSSUBDISTRICT.ToString() == g.Key.subDistrict) && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "5"))).Select(rs => rs.ss).Count();
-                    x.PersontType5count = (test).ToString();
+                    var count = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSSUBDISTRICT.ToString() == g.Key.subDistrict) && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "5"))).Select(rs => rs.ss).Count();
+                    x.PersontType5count = (count).ToString();
                     double temp = 0;
                     temp = Double.Parse(x.PersontType5count) / 7d;
                     x.PersontType5Paper = Math.Ceiling(temp).ToString();
@@ -126,10 +126,10 @@ namespace Sysaza.Client.WinApp.Selection
                     // Province-wide totals match CENSUSCITY against the selected province value
                     // and do not depend on the group. They are recomputed and stored on every row,
                     // so each row carries the same figures.
-                    var test = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSCITY == cboProvince2.SelectedValue.ToString())
+                    var count = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSCITY == cboProvince2.SelectedValue.ToString())
                       && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "1"))).Select(rs => rs.ss).Count();
 
-                    x.totalPersontType1count = (test).ToString();
+                    x.totalPersontType1count = (count).ToString();
                     double temp = 0;
                     // Uses the same seven-per-sheet rounding as the subdistrict counts, applied to
                     // the province total for this type.
@@ -137,34 +137,34 @@ namespace Sysaza.Client.WinApp.Selection
                     x.totalPersontType1Paper = Math.Ceiling(temp).ToString();
                 }
                 {
-                    var test = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSCITY == cboProvince2.SelectedValue.ToString())
+                    var count = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSCITY == cboProvince2.SelectedValue.ToString())
                      && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "2"))).Select(rs => rs.ss).Count();
-                    x.totalPersontType2count = (test).ToString();
+                    x.totalPersontType2count = (count).ToString();
                     double temp = 0;
                     temp = Double.Parse(x.totalPersontType2count) / 7d;
                     x.totalPersontType2Paper = Math.Ceiling(temp).ToString();
                 }
                 {
-                    var test = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSCITY == cboProvince2.SelectedValue.ToString())
+                    var count = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSCITY == cboProvince2.SelectedValue.ToString())
                        && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "3"))).Select(rs => rs.ss).Count();
 
-                    x.totalPersontType3count = (test).ToString();
+                    x.totalPersontType3count = (count).ToString();
                     double temp = 0;
                     temp = Double.Parse(x.totalPersontType3count) / 7d;
                     x.totalPersontType3Paper = Math.Ceiling(temp).ToString();
                 }
                 {
-                    var test = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSCITY == cboProvince2.SelectedValue.ToString())
+                    var count = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSCITY == cboProvince2.SelectedValue.ToString())
                        && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "4"))).Select(rs => rs.ss).Count();
-                    x.totalPersontType4count = (test).ToString();
+                    x.totalPersontType4count = (count).ToString();
                     double temp = 0;
                     temp = Double.Parse(x.totalPersontType4count) / 7d;
                     x.totalPersontType4Paper = Math.Ceiling(temp).ToString();
                 }
                 {
-                    var test = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSCITY == cboProvince2.SelectedValue.ToString())
+                    var count = appProt.REGISTRATIONs.Join(appProt.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg = rg, ss = ss }).Where(rs => (((rs.rg.CENSUSCITY == cboProvince2.SelectedValue.ToString())
                        && (rs.ss.SELECTIONDATE.Value.Year == DateTime.Parse(datee).Year)) && (rs.ss.PERSONTYPE == "5"))).Select(rs => rs.ss).Count();
-                    x.totalPersontType5count = (test).ToString();
+                    x.totalPersontType5count = (count).ToString();
                     double temp = 0;
                     temp = Double.Parse(x.totalPersontType5count) / 7d;
                     x.totalPersontType5Paper = Math.Ceiling(temp).ToString();
