@@ -18,7 +18,7 @@ namespace Sysaza.Client.WinApp.Selection
         private void testPrintMark()
         {
             string typeACC = cboAcc.SelectedValue.ToString();
-            var aa = (from   rg in connection.REGISTRATIONs
+            var rows = (from   rg in connection.REGISTRATIONs
                       join   ss in connection.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                       where  rg.CENSUSDISTRICT == this.Amphor
                       && ss.PERSONTYPE == typeACC
@@ -31,110 +31,110 @@ namespace Sysaza.Client.WinApp.Selection
 
             // With no matching rows the method returns before a viewer is created, so nothing
             // opens on screen.
-            if (aa.Count() == 0)
+            if (rows.Count() == 0)
             {
                 return;
             }
-            List<rptSD16Entity> bs = new List<rptSD16Entity>();
-            foreach (var a2 in aa)
+            List<rptSD16Entity> entries = new List<rptSD16Entity>();
+            foreach (var row in rows)
             {
-                rptSD16Entity aa2 = new rptSD16Entity();
+                rptSD16Entity entry = new rptSD16Entity();
 
                 // Types 1, 2 and 5 put the type name in TypeName125, and all other types put it in
                 // TypeName34, so the report shows it in one of two places.
                 if (typeACC == "1" || typeACC == "2" || typeACC == "5")
                 {
-                    aa2.TypeName125 = cboAcc.Text;
-                    aa2.TypeName34 = "";
+                    entry.TypeName125 = cboAcc.Text;
+                    entry.TypeName34 = "";
                 }
                 else
                 {
-                    aa2.TypeName125 = "";
-                    aa2.TypeName34 = cboAcc.Text;
+                    entry.TypeName125 = "";
+                    entry.TypeName34 = cboAcc.Text;
                 }
-                aa2.IDENTIFICATIONNUMBER = Common.ArabicToThai(Common.format_id(a2.rg.IDENTIFICATIONNUMBER));
-                aa2.SelectYear = a2.ss.SELECTIONDATE.Value.ToString("yyyy");
-                aa2.SelectAmphor = Common.GetDistrict(Common.Profiles.DistrictId.ToString());
-                aa2.SelectProvince = Common.GetProvince(Common.Profiles.ProvinceId.ToString());
-                aa2.Firstname = a2.rg.FIRSTNAME;
-                aa2.Lastname = a2.rg.LASTNAME;
-                aa2.MotherName = a2.rg.MOTHERFIRSTNAME+"\n" +a2.rg.MOTHERLASTNAME;
-                aa2.FatherName = a2.rg.FATHERFIRSTNAME +" \n"+ a2.rg.FATHERLASTNAME;
+                entry.IDENTIFICATIONNUMBER = Common.ArabicToThai(Common.format_id(row.rg.IDENTIFICATIONNUMBER));
+                entry.SelectYear = row.ss.SELECTIONDATE.Value.ToString("yyyy");
+                entry.SelectAmphor = Common.GetDistrict(Common.Profiles.DistrictId.ToString());
+                entry.SelectProvince = Common.GetProvince(Common.Profiles.ProvinceId.ToString());
+                entry.Firstname = row.rg.FIRSTNAME;
+                entry.Lastname = row.rg.LASTNAME;
+                entry.MotherName = row.rg.MOTHERFIRSTNAME+"\n" +row.rg.MOTHERLASTNAME;
+                entry.FatherName = row.rg.FATHERFIRSTNAME +" \n"+ row.rg.FATHERLASTNAME;
                 // Age is the difference in calendar years only, so someone born late in the year
                 // counts a year older. For example, a 2025 selection with a 2004 birth gives 21.
-                aa2.Age = (a2.ss.SELECTIONDATE.Value.Year - a2.rg.BIRTHDATE.Value.Year).ToString();
-                aa2.BirthYear = a2.rg.BIRTHDATE.Value.ToString("yyyy");
+                entry.Age = (row.ss.SELECTIONDATE.Value.Year - row.rg.BIRTHDATE.Value.Year).ToString();
+                entry.BirthYear = row.rg.BIRTHDATE.Value.ToString("yyyy");
 
-                if (a2.ss.SD43NO == null)
+                if (row.ss.SD43NO == null)
                 {
-                    aa2.SD43NO = "";
+                    entry.SD43NO = "";
                 }
                 else
                 {
-                   aa2.SD43NO = a2.ss.SD43NO.ToString();
+                   entry.SD43NO = row.ss.SD43NO.ToString();
                 }
-                if (a2.ss.REPFIRSTNAME == null)
+                if (row.ss.REPFIRSTNAME == null)
                 {
-                    aa2.Noted = "";
+                    entry.Noted = "";
                 }
                 else
                 {
-                    aa2.Noted = "แจ้งแทน\n" + a2.ss.REPFIRSTNAME + "  " + a2.ss.REPLASTNAME;
+                    entry.Noted = "แจ้งแทน\n" + row.ss.REPFIRSTNAME + "  " + row.ss.REPLASTNAME;
                 }
              
-                aa2.CENSUSSUBDISTRICT = Common.GetSubDistrict(a2.rg.CENSUSSUBDISTRICT);
-                aa2.CENSUSHOMENO = Common.ArabicToThai(a2.rg.CENSUSHOMENO);
-                aa2.CENSUSCITY = Common.GetProvince(a2.rg.CENSUSCITY);
-                aa2.CENSUSDISTRICT = Common.f_noKat(Common.GetDistrict(a2.rg.CENSUSDISTRICT));
-                aa2.CENSUSPOSTALCODE = Common.ArabicToThai(a2.rg.CENSUSPOSTALCODE);
+                entry.CENSUSSUBDISTRICT = Common.GetSubDistrict(row.rg.CENSUSSUBDISTRICT);
+                entry.CENSUSHOMENO = Common.ArabicToThai(row.rg.CENSUSHOMENO);
+                entry.CENSUSCITY = Common.GetProvince(row.rg.CENSUSCITY);
+                entry.CENSUSDISTRICT = Common.f_noKat(Common.GetDistrict(row.rg.CENSUSDISTRICT));
+                entry.CENSUSPOSTALCODE = Common.ArabicToThai(row.rg.CENSUSPOSTALCODE);
                 // Address starts out null, so it collects only the road, lane and soi parts, each
                 // with a leading space.
-                if (!string.IsNullOrEmpty(a2.rg.CENSUSROAD))
+                if (!string.IsNullOrEmpty(row.rg.CENSUSROAD))
                 {
-                    aa2.Address = aa2.Address + " ถนน" + Common.ArabicToThai(Common.GetRoad(a2.rg.CENSUSROAD));
+                    entry.Address = entry.Address + " ถนน" + Common.ArabicToThai(Common.GetRoad(row.rg.CENSUSROAD));
                 }
-                if (!string.IsNullOrEmpty(a2.rg.CENSUSTROK))
+                if (!string.IsNullOrEmpty(row.rg.CENSUSTROK))
                 {
-                    aa2.Address = aa2.Address + " ตรอก" + Common.ArabicToThai(a2.rg.CENSUSTROK);
+                    entry.Address = entry.Address + " ตรอก" + Common.ArabicToThai(row.rg.CENSUSTROK);
                 }
-                if (!string.IsNullOrEmpty(a2.rg.CENSUSSOI))
+                if (!string.IsNullOrEmpty(row.rg.CENSUSSOI))
                 {
-                    aa2.Address = aa2.Address + " ซอย" + Common.ArabicToThai(a2.rg.CENSUSSOI);
+                    entry.Address = entry.Address + " ซอย" + Common.ArabicToThai(row.rg.CENSUSSOI);
                 }
                 // This overwrites the Thai-digit house number set above with the raw value, and
                 // appends the village number on a new line when present.
-                if (a2.rg.CENSUSMOO == null)
+                if (row.rg.CENSUSMOO == null)
                 {
-                    aa2.CENSUSHOMENO = a2.rg.CENSUSHOMENO;
+                    entry.CENSUSHOMENO = row.rg.CENSUSHOMENO;
                 }
-                else if (a2.rg.CENSUSMOO != null)
+                else if (row.rg.CENSUSMOO != null)
                 {
-                    aa2.CENSUSHOMENO = a2.rg.CENSUSHOMENO + "\n ม." + a2.rg.CENSUSMOO;
+                    entry.CENSUSHOMENO = row.rg.CENSUSHOMENO + "\n ม." + row.rg.CENSUSMOO;
                     
                 }
 
-                aa2.No = a2.ss.SD16NO.ToString();
+                entry.No = row.ss.SD16NO.ToString();
                
                 // With no SD1 row, FirstOrDefault returns the default RUNNINGNO, and how that
                 // renders depends on its type.
-                aa2.NoSD1 = connection.SD1.Where(sd1 => sd1.REGISTRATIONID == a2.ss.IDENTIFICATIONNUMBER).Select(sd1 => sd1.RUNNINGNO).FirstOrDefault().ToString();
+                entry.NoSD1 = connection.SD1.Where(sd1 => sd1.REGISTRATIONID == row.ss.IDENTIFICATIONNUMBER).Select(sd1 => sd1.RUNNINGNO).FirstOrDefault().ToString();
 
                 // yYear is the birth year plus 18. For example, a 2004 birth gives 2022.
-                aa2.yYear =(int.Parse(a2.rg.BIRTHDATE.Value.ToString("yyyy"))+18).ToString();
+                entry.yYear =(int.Parse(row.rg.BIRTHDATE.Value.ToString("yyyy"))+18).ToString();
               
                 // A person with this remark, meaning they did not come to collect the summons,
                 // gets "-" in every result column. The mark, measurement, placement and exception
                 // lookups in the else branch are then skipped entirely.
-                if (a2.ss.SELECTIONREMARK == "ไม่มารับหมายตามม.25")
+                if (row.ss.SELECTIONREMARK == "ไม่มารับหมายตามม.25")
                 {
-                    aa2.Mark = "ไม่มารับหมายตามม.25";
-                    aa2.ResultCome = "-";
-                    aa2.ResultSick = "-";
-                    aa2.Type = "-";
-                    aa2.Height = "-";
-                    aa2.Weight = "-";
-                    aa2.Rebel = "-";
-                    aa2.ResultLast = "-";
+                    entry.Mark = "ไม่มารับหมายตามม.25";
+                    entry.ResultCome = "-";
+                    entry.ResultSick = "-";
+                    entry.Type = "-";
+                    entry.Height = "-";
+                    entry.Weight = "-";
+                    entry.Rebel = "-";
+                    entry.ResultLast = "-";
                     
                 }
               else
@@ -142,80 +142,80 @@ namespace Sysaza.Client.WinApp.Selection
                     // Only the first MARK row for the person is used, and that row is not tied to
                     // this selection date. The value is read back with DateTime.Parse, so its text
                     // must parse in the current culture.
-                    string dateTimeMark = connection.MARKs.Where(m => m.IDENTIFICATION == a2.ss.IDENTIFICATIONNUMBER).Select(m => m.DATEMARK).FirstOrDefault().ToString();
+                    string dateTimeMark = connection.MARKs.Where(m => m.IDENTIFICATION == row.ss.IDENTIFICATIONNUMBER).Select(m => m.DATEMARK).FirstOrDefault().ToString();
                     if (dateTimeMark == null || dateTimeMark == "")
                     {
-                        aa2.Mark = "";
+                        entry.Mark = "";
                     }
                     else
                     {
                         DateTime dateTimeMark2 = DateTime.Parse(dateTimeMark);
-                        aa2.Mark = "รับหมาย\n" + dateTimeMark2.ToString("d MMMyy");
+                        entry.Mark = "รับหมาย\n" + dateTimeMark2.ToString("d MMMyy");
                     }
-                    if (a2.ss.CLASSIFY == null)
+                    if (row.ss.CLASSIFY == null)
                     {
-                        aa2.Type = "";
+                        entry.Type = "";
                     }else{
-                    aa2.Type = a2.ss.CLASSIFY.ToString();
+                    entry.Type = row.ss.CLASSIFY.ToString();
                    }
 
                     // Free-text ORTHER_SICK wins over the coded result. Classification "1" prints
                     // as "ดี"; otherwise the disease name is looked up by CLASSIFYOPINION.
-                    if (a2.ss.ORTHER_SICK == null || a2.ss.ORTHER_SICK == "")
+                    if (row.ss.ORTHER_SICK == null || row.ss.ORTHER_SICK == "")
                     {
                         
-                        if (a2.ss.CLASSIFY == "1")
+                        if (row.ss.CLASSIFY == "1")
                         {
-                            aa2.ResultSick = "ดี";
+                            entry.ResultSick = "ดี";
                         }
-                        else if (a2.ss.CLASSIFYOPINION == null)
+                        else if (row.ss.CLASSIFYOPINION == null)
                         {
-                            aa2.ResultSick = "";
+                            entry.ResultSick = "";
                         }
 
                         else
                         {
                             // A disease name that is not found prints as an empty string.
                             // Text after the first "-" is kept, so "A-B" shows "B".
-                            string sick = connection.SELECTION_SICKs.Where(sickk => sickk.ID.ToString() == a2.ss.CLASSIFYOPINION.ToString()).Select(sickk => sickk.NAMEDISEASE).FirstOrDefault() ?? "";
+                            string sick = connection.SELECTION_SICKs.Where(sickk => sickk.ID.ToString() == row.ss.CLASSIFYOPINION.ToString()).Select(sickk => sickk.NAMEDISEASE).FirstOrDefault() ?? "";
 
                             if (sick.IndexOf("-") == -1)
                             {
-                                aa2.ResultSick = sick;
+                                entry.ResultSick = sick;
                                 
                             }
                             else
                             {
 
                                 string tt = sick.Substring(sick.IndexOf("-") + 1);
-                                aa2.ResultSick = tt;
+                                entry.ResultSick = tt;
                             }
                         }
 
                     }
-                    else if (a2.ss.ORTHER_SICK != null || a2.ss.ORTHER_SICK != "")
+                    else if (row.ss.ORTHER_SICK != null || row.ss.ORTHER_SICK != "")
                     {
-                        aa2.ResultSick = a2.ss.ORTHER_SICK.ToString();
+                        entry.ResultSick = row.ss.ORTHER_SICK.ToString();
                     }
                    
-                    if (a2.ss.CHESTBREATHOUT == null)
+                    if (row.ss.CHESTBREATHOUT == null)
                     {
-                        aa2.Weight = "";
+                        entry.Weight = "";
                     }
                     else
                     {
-                        aa2.Weight = a2.ss.CHESTBREATHOUT.ToString()+ "/" + a2.ss.CHESTBREATHIN.ToString();
+                        entry.Weight = row.ss.CHESTBREATHOUT.ToString()+ "/" + row.ss.CHESTBREATHIN.ToString();
                     }
-                    if (a2.ss.HEIGHT == null)
+                    if (row.ss.HEIGHT == null)
                     {
-                        aa2.Height = "";
+                        entry.Height = "";
                     }
                     else
                     {
-                        aa2.Height = a2.ss.HEIGHT.ToString();
+                        entry.Height = row.ss.HEIGHT.ToString();
                     }
 
-                    char? aaa = a2.ss.COMEFLAG;
+                    char? aaa = row.ss.COMEFLAG;
 
                     // Attendance priority is: no COMEFLAG leaves the cell blank; a representative
                     // name means illness reported through that person; otherwise 'Y' or 'N'.
@@ -223,51 +223,51 @@ namespace Sysaza.Client.WinApp.Selection
                     // placement and exception steps below can still overwrite them.
                     if (aaa == null)
                     {
-                        aa2.ResultCome = "";
+                        entry.ResultCome = "";
                     }
-                    else if (a2.ss.REPFIRSTNAME == null)
+                    else if (row.ss.REPFIRSTNAME == null)
                     {
                         
                         if (aaa.ToString() == "Y")
                         {
-                            aa2.ResultCome = "มา";
+                            entry.ResultCome = "มา";
                         }
                         else if (aaa.ToString() == "N")
                         {
-                            aa2.ResultCome = "ขาด";
-                            aa2.ResultSick = "-";
-                            aa2.Type = "-";
-                            aa2.Height = "-";
-                            aa2.Weight = "-";
-                            aa2.Rebel = "-";
-                            aa2.ResultLast = "-";
+                            entry.ResultCome = "ขาด";
+                            entry.ResultSick = "-";
+                            entry.Type = "-";
+                            entry.Height = "-";
+                            entry.Weight = "-";
+                            entry.Rebel = "-";
+                            entry.ResultLast = "-";
                         }
                         else
                         {
-                            aa2.ResultCome = "";
+                            entry.ResultCome = "";
                         }
                     }
                     else
                     {
-                        aa2.ResultCome = "ป่วย โดยให้ " + Common.GETRANK_2(a2.ss.REPSALUTE) + a2.ss.REPFIRSTNAME + "  " + a2.ss.REPLASTNAME + " มาชี้แจงแทน";
-                        aa2.ResultSick = "-";
-                        aa2.Type = "-";
-                        aa2.Weight = "-";
-                        aa2.Height = "-";
-                        aa2.Rebel = "-";
-                        aa2.ResultLast = "-";
+                        entry.ResultCome = "ป่วย โดยให้ " + Common.GETRANK_2(row.ss.REPSALUTE) + row.ss.REPFIRSTNAME + "  " + row.ss.REPLASTNAME + " มาชี้แจงแทน";
+                        entry.ResultSick = "-";
+                        entry.Type = "-";
+                        entry.Weight = "-";
+                        entry.Height = "-";
+                        entry.Rebel = "-";
+                        entry.ResultLast = "-";
                     }
 
                    
                     // For person type "1", the placement prints whenever SECTION_ID is set, with
                     // no check of AGREEIN.
-                    if (a2.ss.PERSONTYPE == "1")
+                    if (row.ss.PERSONTYPE == "1")
                     {
-                        if (a2.ss.SECTION_ID != null)
+                        if (row.ss.SECTION_ID != null)
                         {
-                            aa2.ResultLast = "ส่ง" + mCommon.GetNameSection(a2.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(a2.ss.UNIT_ID.ToString());
+                            entry.ResultLast = "ส่ง" + mCommon.GetNameSection(row.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(row.ss.UNIT_ID.ToString());
 
-                            SELECTION_RESULT idKn = connection.SELECTION_RESULTs.Where(rs => rs.IDENTIFICATION == a2.ss.IDENTIFICATIONNUMBER && rs.SELECTIONDATE.Value == DateTime.Parse(datee)).FirstOrDefault();
+                            SELECTION_RESULT idKn = connection.SELECTION_RESULTs.Where(rs => rs.IDENTIFICATION == row.ss.IDENTIFICATIONNUMBER && rs.SELECTIONDATE.Value == DateTime.Parse(datee)).FirstOrDefault();
 
                             if (idKn != null)
                             {
@@ -284,7 +284,7 @@ namespace Sysaza.Client.WinApp.Selection
                                 {
                                     reasonSearch = "ไม่ขอสิทธิลด";
                                 }
-                                aa2.reMark = "วุฒิ" + (from md in connection.SELECTION_MODULATEs
+                                entry.reMark = "วุฒิ" + (from md in connection.SELECTION_MODULATEs
                                                      join kn in connection.SELECTION_KNOWLEDGEs on (long?)md.ID equals kn.MODULATE_ID
                                                      where md.ID.ToString() == idKn.QUALIFICATION
                                                      select kn.DESCRIPTION).FirstOrDefault() +"\n"+ reasonSearch;
@@ -298,13 +298,13 @@ namespace Sysaza.Client.WinApp.Selection
                         // For person types other than "1", a placement and remark are shown only
                         // when the person agreed (AGREEIN 'Y') and has a unit. The remark adds
                         // "ร้องขอ" between the qualification and the rights choice.
-                        if (a2.ss.AGREEIN == 'Y' && a2.ss.AGREEIN != null && a2.ss.UNIT_ID != null)
+                        if (row.ss.AGREEIN == 'Y' && row.ss.AGREEIN != null && row.ss.UNIT_ID != null)
                         {
 
-                            if (a2.ss.SECTION_ID != null)
+                            if (row.ss.SECTION_ID != null)
                             {
-                                aa2.ResultLast = "ส่ง" + mCommon.GetNameSection(a2.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(a2.ss.UNIT_ID.ToString());
-                                SELECTION_RESULT idKn = connection.SELECTION_RESULTs.Where(rs => rs.IDENTIFICATION == a2.ss.IDENTIFICATIONNUMBER && rs.SELECTIONDATE.Value == DateTime.Parse(datee)).FirstOrDefault();
+                                entry.ResultLast = "ส่ง" + mCommon.GetNameSection(row.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(row.ss.UNIT_ID.ToString());
+                                SELECTION_RESULT idKn = connection.SELECTION_RESULTs.Where(rs => rs.IDENTIFICATION == row.ss.IDENTIFICATIONNUMBER && rs.SELECTIONDATE.Value == DateTime.Parse(datee)).FirstOrDefault();
 
                                 if (idKn != null)
                                 {
@@ -317,11 +317,11 @@ namespace Sysaza.Client.WinApp.Selection
                                     {
                                         reasonSearch = "ไม่ขอสิทธิลด";
                                     }
-                                    aa2.reMark = "วุฒิ" + (from md in connection.SELECTION_MODULATEs
+                                    entry.reMark = "วุฒิ" + (from md in connection.SELECTION_MODULATEs
                                                             join kn in connection.SELECTION_KNOWLEDGEs on (long?)md.ID equals kn.MODULATE_ID
                                                             where md.ID.ToString() == idKn.QUALIFICATION
                                                             select kn.DESCRIPTION).FirstOrDefault() + "\nร้องขอ\n" + reasonSearch;
-                                    aa2.Rebel = "";
+                                    entry.Rebel = "";
                                 }
                             }
 
@@ -330,21 +330,21 @@ namespace Sysaza.Client.WinApp.Selection
                         {
                             // This line is reached when AGREEIN is not 'Y' or UNIT_ID is null. It
                             // calls ToString on SECTION_ID and UNIT_ID before any null check.
-                            aa2.Rebel = mCommon.GetNameSection(a2.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(a2.ss.UNIT_ID.ToString());
+                            entry.Rebel = mCommon.GetNameSection(row.ss.SECTION_ID.ToString()) + mCommon.GetNameDuty(row.ss.UNIT_ID.ToString());
                             // A measurement flag of '3' blanks every other health and placement
                             // column with "-".
-                            if (a2.ss.MEASURERESULTFLAG == '3' && a2.ss.MEASURERESULTFLAG != null)
+                            if (row.ss.MEASURERESULTFLAG == '3' && row.ss.MEASURERESULTFLAG != null)
                             {
-                                aa2.ResultLast = "คนไม่ได้ขนาด";
-                                aa2.ResultSick = "-";
-                                aa2.Type = "-";
-                                aa2.Height = "-";
-                                aa2.Rebel = "-";
-                                aa2.Weight = "-";
+                                entry.ResultLast = "คนไม่ได้ขนาด";
+                                entry.ResultSick = "-";
+                                entry.Type = "-";
+                                entry.Height = "-";
+                                entry.Rebel = "-";
+                                entry.Weight = "-";
                             }
                             else
                             {
-                                aa2.ResultLast = "";
+                                entry.ResultLast = "";
                             }
                         }
                     }
@@ -352,25 +352,25 @@ namespace Sysaza.Client.WinApp.Selection
                     // Only the first two characters of the exception TYPE are read here: "DE" and
                     // "ST" each get a fixed remark, and every other prefix falls through to the
                     // branch that reads the full TYPE.
-                    String ex = connection.EXCEPTIONALs.Where(ee => ee.IDENTIFICATIONNUMBER == a2.ss.IDENTIFICATIONNUMBER).Select(ee => ee.TYPE.Substring(0, 2)).FirstOrDefault();
+                    String ex = connection.EXCEPTIONALs.Where(ee => ee.IDENTIFICATIONNUMBER == row.ss.IDENTIFICATIONNUMBER).Select(ee => ee.TYPE.Substring(0, 2)).FirstOrDefault();
 
                     if (ex != null)
                     {
                         if (ex == "DE")
                         {
-                            aa2.reMark = "ตาย";
-                            aa2.ResultCome = "-";
-                            aa2.ResultSick = "-";
-                            aa2.Type = "-";
-                            aa2.Height = "-";
-                            aa2.Rebel = "-";
-                            aa2.Weight = "-";
-                            aa2.ResultLast = "-";
+                            entry.reMark = "ตาย";
+                            entry.ResultCome = "-";
+                            entry.ResultSick = "-";
+                            entry.Type = "-";
+                            entry.Height = "-";
+                            entry.Rebel = "-";
+                            entry.Weight = "-";
+                            entry.ResultLast = "-";
                         }
 
                         else if (ex == "ST")
                         {
-                            BEFORE_REGISTGONG st = connection.BEFORE_REGISTGONGs.Where(ee => ee.IDENTIFICATIONNUMBER == a2.ss.IDENTIFICATIONNUMBER).FirstOrDefault();
+                            BEFORE_REGISTGONG st = connection.BEFORE_REGISTGONGs.Where(ee => ee.IDENTIFICATIONNUMBER == row.ss.IDENTIFICATIONNUMBER).FirstOrDefault();
                             string STRegist;
                             string NumberST;
                             if (st == null)
@@ -390,14 +390,14 @@ namespace Sysaza.Client.WinApp.Selection
                                 NumberST = bbb + " " + int.Parse(cccc).ToString();
                             }
 
-                            aa2.reMark = "เข้ากองประจำการ " + "\n" + STRegist + "\n" + NumberST;
-                            aa2.ResultCome = "-";
-                            aa2.ResultSick = "-";
-                            aa2.Type = "-";
-                            aa2.Height = "-";
-                            aa2.Rebel = "-";
-                            aa2.Weight = "-";
-                            aa2.ResultLast = "-";
+                            entry.reMark = "เข้ากองประจำการ " + "\n" + STRegist + "\n" + NumberST;
+                            entry.ResultCome = "-";
+                            entry.ResultSick = "-";
+                            entry.Type = "-";
+                            entry.Height = "-";
+                            entry.Rebel = "-";
+                            entry.Weight = "-";
+                            entry.ResultLast = "-";
                         }
 
                         else
@@ -407,47 +407,47 @@ namespace Sysaza.Client.WinApp.Selection
                             // value makes Substring throw. For example, with characters 3-4 equal
                             // to "29" and character 6 equal to "3", the person is listed as moved
                             // to the deferment list.
-                            String ex3 = connection.EXCEPTIONALs.Where(ee => ee.IDENTIFICATIONNUMBER == a2.ss.IDENTIFICATIONNUMBER).Select(ee => ee.TYPE).FirstOrDefault().ToString();
+                            String ex3 = connection.EXCEPTIONALs.Where(ee => ee.IDENTIFICATIONNUMBER == row.ss.IDENTIFICATIONNUMBER).Select(ee => ee.TYPE).FirstOrDefault().ToString();
                             var ee3 = ex3.Substring(3, 2);
                             var eee3 = ex3.Substring(6, 1);
                             if (ee3 == "29" && eee3 == "3")
                             {
-                                String ex4 = connection.EXCEPTIONALs.Where(ee => ee.IDENTIFICATIONNUMBER == a2.ss.IDENTIFICATIONNUMBER).Select(ee => ee.BOOKNUMBER).FirstOrDefault().ToString();
+                                String ex4 = connection.EXCEPTIONALs.Where(ee => ee.IDENTIFICATIONNUMBER == row.ss.IDENTIFICATIONNUMBER).Select(ee => ee.BOOKNUMBER).FirstOrDefault().ToString();
 
                                 // The deferment list number is the SD16NO of the same person's
                                 // selection row with person type "5" on the same date. With no
                                 // such row, FirstOrDefault gives null and ToString throws.
                                 String sd16 = connection.SELECTIONs.Where(ss => ss.SELECTIONDATE.Value == DateTime.Parse(datee)
-                                && ss.IDENTIFICATIONNUMBER == a2.rg.IDENTIFICATIONNUMBER
+                                && ss.IDENTIFICATIONNUMBER == row.rg.IDENTIFICATIONNUMBER
                                 && ss.PERSONTYPE == "5").Select(ss => ss.SD16NO).FirstOrDefault().ToString();
 
-                                aa2.reMark = "ยกรายชื่อไปเพิ่มในบัญชีคนผ่อนผัน" + "\nลำดับที่ " + sd16 + "\nตามฉบับที่ " + ex4;
-                                aa2.ResultCome = "-";
-                                aa2.ResultSick = "-";
-                                aa2.Weight = "-";
-                                aa2.Type = "-";
-                                aa2.Height = "-";
-                                aa2.Rebel = "-";
-                                aa2.ResultLast = "-";
+                                entry.reMark = "ยกรายชื่อไปเพิ่มในบัญชีคนผ่อนผัน" + "\nลำดับที่ " + sd16 + "\nตามฉบับที่ " + ex4;
+                                entry.ResultCome = "-";
+                                entry.ResultSick = "-";
+                                entry.Weight = "-";
+                                entry.Type = "-";
+                                entry.Height = "-";
+                                entry.Rebel = "-";
+                                entry.ResultLast = "-";
 
 
                             }
                             else
                             {
-                                aa2.reMark = connection.MS_EXCEPTIONTYPEs.Where(ee => ee.EXCEPTIONTYPEID == ex).Select(ee => ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + " ตามม. " + ee3 + "(" + eee3 + ")" + "\n";
+                                entry.reMark = connection.MS_EXCEPTIONTYPEs.Where(ee => ee.EXCEPTIONTYPEID == ex).Select(ee => ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + " ตามม. " + ee3 + "(" + eee3 + ")" + "\n";
                             }
 
                         }
                     }
 
                 }
-                bs.Add(aa2);
+                entries.Add(entry);
             }
             // The rows are copied field by field after grouping by sub-district and then sorted
             // again by it. Any new field added to rptSD16Entity must be copied here too, or it
             // prints empty.
             List<rptSD16Entity> dd = new List<rptSD16Entity>();
-            var ddd = from f in bs
+            var ddd = from f in entries
                       group f by f.CENSUSSUBDISTRICT;
             foreach (var ff in ddd)
             {
