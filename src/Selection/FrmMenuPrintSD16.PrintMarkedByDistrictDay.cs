@@ -380,14 +380,14 @@ namespace Sysaza.Client.WinApp.Selection
                             }
                             else
                             {
-                                var aa3 = mCommon.GetNameSection(st.SECTION_ID.ToString()) + " " + st.DATETIMEREGIST.Value.ToString("yyyy");
-                                var bbb = connection.PROVINCEs.Where(pp => pp.PROVINCE_MID == st.PROVINCE_ID).Select(pp => pp.PROVINCE_SHORTNAME).FirstOrDefault();
+                                var sectionYear = mCommon.GetNameSection(st.SECTION_ID.ToString()) + " " + st.DATETIMEREGIST.Value.ToString("yyyy");
+                                var provinceShort = connection.PROVINCEs.Where(pp => pp.PROVINCE_MID == st.PROVINCE_ID).Select(pp => pp.PROVINCE_SHORTNAME).FirstOrDefault();
                                 // NO_REGIST is padded with leading zeros to 10 characters;
                                 // characters 5-9 are parsed as an int, so leading zeros drop, as
                                 // "00123" prints as "123".
-                                var cccc = ((long)st.NO_REGIST).ToString("D10").Substring(5, 5);
-                                STRegist = aa3;
-                                NumberST = bbb + " " + int.Parse(cccc).ToString();
+                                var registNo = ((long)st.NO_REGIST).ToString("D10").Substring(5, 5);
+                                STRegist = sectionYear;
+                                NumberST = provinceShort + " " + int.Parse(registNo).ToString();
                             }
 
                             entry.reMark = "เข้ากองประจำการ " + "\n" + STRegist + "\n" + NumberST;
