@@ -308,8 +308,8 @@ namespace Sysaza.Client.WinApp.Selection
                             // Characters 5 to 9 of NO_REGIST are parsed as a number, so any
                             // leading zeros drop out of the printed registration number; a value
                             // shorter than ten characters is padded with leading zeros.
-                            string dddd2 = ((long)ST.NO_REGIST).ToString("D10").Substring(5, 5);
-                            report = sss + " " + int.Parse(dddd2);
+                            string registNo = ((long)ST.NO_REGIST).ToString("D10").Substring(5, 5);
+                            report = sss + " " + int.Parse(registNo);
                             // The result of this query is not used and nothing is assigned from
                             // it.
                             connection.SD1.Where(sd => sd.REGISTRATIONID == getSd2.ss.IDENTIFICATIONNUMBER).FirstOrDefault();

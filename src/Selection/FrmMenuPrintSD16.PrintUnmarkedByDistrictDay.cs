@@ -387,14 +387,14 @@ namespace Sysaza.Client.WinApp.Selection
                             // Characters 5 to 9 of NO_REGIST are taken, and int.Parse below drops
                             // leading zeros, so "00123" prints as 123. NO_REGIST is padded with
                             // leading zeros to 10 characters.
-                            var SUM = ((long)ST.NO_REGIST).ToString("D10").Substring(5, 5);
+                            var registNo = ((long)ST.NO_REGIST).ToString("D10").Substring(5, 5);
 
                             var SD1F = connection.SD1
                                .Where(sd => sd.REGISTRATIONID == getSd2.ss.IDENTIFICATIONNUMBER)
                                .FirstOrDefault();
 
                             p = ptoc;
-                            r = PROVINCE + " " + int.Parse(SUM);
+                            r = PROVINCE + " " + int.Parse(registNo);
                         }
 
                         // Entry into service replaces reMark and blanks every result column,
