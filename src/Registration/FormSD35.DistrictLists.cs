@@ -18,7 +18,7 @@ namespace Sysaza.Client.WinApp.Registration
         /// Fills radGridView3 with people of district Amphor, the chosen person type and the year
         /// of date, in SD16NO order, and saves a MARK for each person who has none.
         /// </summary>
-        private void prindSD16HaveAmphor2()
+        private void ListSd16ByDistrict()
         {
             int cout = 0;
             List<rptSD16Entity> list = new List<rptSD16Entity>();
@@ -108,10 +108,10 @@ namespace Sysaza.Client.WinApp.Registration
             radGridView3.DataSource = list;
         }
         /// <summary>
-        /// Same as prindSD16HaveAmphor2, except a new MARK stores the year after dateTimePicker4's
+        /// Same as ListSd16ByDistrict, except a new MARK stores the year after dateTimePicker4's
         /// year.
         /// </summary>
-        private void prindSD16HaveAmphor2Type5()
+        private void ListSd16ByDistrictType5()
         {
             int cout = 0;
             List<rptSD16Entity> list = new List<rptSD16Entity>();

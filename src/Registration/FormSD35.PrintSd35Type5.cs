@@ -196,7 +196,7 @@ namespace Sysaza.Client.WinApp.Registration
                 frmReportViewer view = new frmReportViewer();
                 view.cryReportViewer.ReportSource = cryDoc;
                 view.Show();
-                loadGrid2();
+                ReloadSd16List();
             }
         }
     }

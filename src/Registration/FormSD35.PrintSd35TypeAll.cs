@@ -215,14 +215,14 @@ namespace Sysaza.Client.WinApp.Registration
                 frmReportViewer frmviewer = new frmReportViewer();
                 frmviewer.cryReportViewer.ReportSource = oRpt;
                 frmviewer.Show();
-                loadGrid2();
+                ReloadSd16List();
             }
         }
         /// <summary>
         /// Types "3" and "4" load by sub-district and need one chosen. Every other type loads the
         /// whole district.
         /// </summary>
-        private void loadGrid2()
+        private void ReloadSd16List()
         {
             if (cboTypeAcc.SelectedValue.ToString() == "3" || cboTypeAcc.SelectedValue.ToString() == "4")
             {
@@ -231,11 +231,11 @@ namespace Sysaza.Client.WinApp.Registration
                     Dialogs.Error("กรุณาเลือกตำบล", "แจ้งเตือน");
                     return;
                 }
-                prindSD16Have2();
+                ListSd16BySubdistrict();
             }
             else
             {
-                prindSD16HaveAmphor2();
+                ListSd16ByDistrict();
             }
         }
 

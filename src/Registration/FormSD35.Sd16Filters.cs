@@ -26,7 +26,7 @@ namespace Sysaza.Client.WinApp.Registration
                 {
                     if (cboAmphur.Text != "" && cboProvince.Text != "" && cboTamboon.Text != "")
                     {
-                        prindSD16Have2();
+                        ListSd16BySubdistrict();
                     }
                 }
                 else
@@ -35,11 +35,11 @@ namespace Sysaza.Client.WinApp.Registration
                     {
                         if (cboTypeAcc.SelectedValue.ToString() == "5")
                         {
-                            prindSD16HaveAmphor2Type5();
+                            ListSd16ByDistrictType5();
                         }
                         else
                         {
-                            prindSD16HaveAmphor2();
+                            ListSd16ByDistrict();
                         }
                     }
                 }
@@ -78,15 +78,15 @@ namespace Sysaza.Client.WinApp.Registration
 
                 if (cboTypeAcc.SelectedValue.ToString() == "3" || cboTypeAcc.SelectedValue.ToString() == "4")
                 {
-                    prindSD16Have2();
+                    ListSd16BySubdistrict();
                 }
                 else if(cboTypeAcc.SelectedValue.ToString() == "5")
                 {
-                    prindSD16HaveAmphor2Type5();
+                    ListSd16ByDistrictType5();
                 }
                 else
                 {
-                    prindSD16HaveAmphor2();
+                    ListSd16ByDistrict();
                 }
             }
         }
@@ -107,16 +107,16 @@ namespace Sysaza.Client.WinApp.Registration
                     Dialogs.Error("กรุณาเลือกตำบล", "แจ้งเตือน");
                     return;
                 }
-                prindSD16Have2();
+                ListSd16BySubdistrict();
             }
             else if(cboTypeAcc.SelectedValue.ToString() == "5")
             {
-                prindSD16HaveAmphor2Type5();
+                ListSd16ByDistrictType5();
             }
             else
             {
 
-                prindSD16HaveAmphor2();
+                ListSd16ByDistrict();
             }
         }
         private void button8_Click(object sender, EventArgs e)

@@ -90,7 +90,7 @@ namespace Sysaza.Client.WinApp.Registration
             
         }
         
-        private void prindSD16Have2()
+        private void ListSd16BySubdistrict()
         {
             MyConnection db = new MyConnection();
             List<rptSD16Entity> lisrptSD16 = new List<rptSD16Entity>();
