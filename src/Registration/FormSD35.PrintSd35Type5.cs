@@ -18,7 +18,7 @@ namespace Sysaza.Client.WinApp.Registration
         /// MARK record is set to "print" and saved. Their notice is then built, and the report
         /// opens before the grid reloads.
         /// </summary>
-        private void type5()
+        private void PrintSd35Type5()
         {
             dtTable2 = new DataTable();
             dtTable2.Columns.Add("IDEN", typeof(string));

@@ -19,7 +19,7 @@ namespace Sysaza.Client.WinApp.Registration
         /// Prints the summons form for every ticked row in radGridView3, marks each as printed,
         /// then shows the report and reloads the list. It stops with an error if no row is ticked.
         /// </summary>
-        private void typeAll()
+        private void PrintSd35TypeAll()
         {
             dtTable2 = new DataTable();
             dtTable2.Columns.Add("IDEN", typeof(string));

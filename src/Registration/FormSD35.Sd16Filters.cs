@@ -124,11 +124,11 @@ namespace Sysaza.Client.WinApp.Registration
             // With no account type chosen, the general report runs.
             if (cboTypeAcc.SelectedValue != null && cboTypeAcc.SelectedValue.ToString() == "5")
             {
-                type5();
+                PrintSd35Type5();
             }
             else
             {
-                typeAll();
+                PrintSd35TypeAll();
             }
 
         }
