@@ -107,7 +107,7 @@ namespace Sysaza.Client.WinApp.Registration
                         rptsd35entity.people = "นายอำเภอ";
                     }
 
-                    int borthyear = res.rptsd.rpt.BIRTHDATE.Value.Year;
+                    int birthYear = res.rptsd.rpt.BIRTHDATE.Value.Year;
 
                     // The notice number comes from the MARK row for this person, with the
                     // selection year matched as a string.
@@ -118,7 +118,7 @@ namespace Sysaza.Client.WinApp.Registration
                     rptsd35entity.sd35no = _sd35 != null ? Common.ArabicToThai(_sd35.NOSD35.ToString()) : "";
                     // Age counts calendar years only and ignores month and day. For example, 2024
                     // minus 2003 gives 21 whether or not the birthday has passed.
-                    rptsd35entity.Age = Common.ArabicToThai((dtCreateSd35.Value.Year - borthyear).ToString());
+                    rptsd35entity.Age = Common.ArabicToThai((dtCreateSd35.Value.Year - birthYear).ToString());
                     rptsd35entity.Year2 = Common.ArabicToThai(DateTime.Now.ToString("yy"));
                     rptsd35entity.Day = Common.ArabicToThai(Common.checkDateday(dtCreateSd35.Value.Day.ToString()));
                     rptsd35entity.Month = dtCreateSd35.Value.ToString("MMMM");
