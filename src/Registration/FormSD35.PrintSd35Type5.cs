@@ -112,14 +112,14 @@ namespace Sysaza.Client.WinApp.Registration
 
                     // Age is the difference in calendar years only. Someone born in year Y is
                     // printed as 21 throughout year Y+21, even before their birthday.
-                    int olds = rptsd.rpt.BIRTHDATE.Value.Year;
-                    int today = DateTime.Now.Year;
+                    int birthYear = rptsd.rpt.BIRTHDATE.Value.Year;
+                    int thisYear = DateTime.Now.Year;
                     var datesd35 = (from sd35_ in connection.MARKs
                                     join regis in connection.REGISTRATIONs on sd35_.IDENTIFICATION equals regis.IDENTIFICATIONNUMBER
                                     where sd35_.IDENTIFICATION == rptsd.rpt.IDENTIFICATIONNUMBER
                                     select sd35_).FirstOrDefault();
                     result.sd35no = Common.ArabicToThai(datesd35.NOSD35.ToString());
-                    result.Age = Common.ArabicToThai((today - olds).ToString());
+                    result.Age = Common.ArabicToThai((thisYear - birthYear).ToString());
                     result.Year2 = Common.ArabicToThai(DateTime.Now.ToString("yy"));
                     result.Day = Common.ArabicToThai(Common.checkDateday(DateTime.Now.ToString("dd")));
                     result.Month = Common.ArabicToThai(DateTime.Now.ToString("MMMM"));
