@@ -21,7 +21,7 @@ namespace Sysaza.Client.WinApp.Registration
             // radComboBox5 holds a Buddhist Era year; subtracting 543 gives the Gregorian year
             // stored in SELECTIONYEAR, e.g. 2560 becomes "2017".
             string sselect = (int.Parse(radComboBox5.Text) - 543).ToString();
-            List<rptSD35Entity> gran = new List<rptSD35Entity>();
+            List<rptSD35Entity> notices = new List<rptSD35Entity>();
 
             
             var rptsd = connection.REGISTRATIONs.Where(rpt => rpt.IDENTIFICATIONNUMBER == idcard_).Select(rpt => new { rpt }).FirstOrDefault();
@@ -159,11 +159,11 @@ namespace Sysaza.Client.WinApp.Registration
                 rSD35Entity.nMonth = Common.ArabicToThai(DateTime.Now.ToString("MMMM"));
                 rSD35Entity.nYear = Common.ArabicToThai(DateTime.Now.ToString("yyyy"));
 
-                gran.Add(rSD35Entity);
+                notices.Add(rSD35Entity);
             }
 
             rptSD35 repo= new rptSD35();
-            repo.SetDataSource(gran);
+            repo.SetDataSource(notices);
 
             frmReportViewer rptView = new Sysaza.Client.WinApp.Registration.frmReportViewer();
             rptView.cryReportViewer.ReportSource = repo;
