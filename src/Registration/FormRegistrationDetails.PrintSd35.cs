@@ -26,10 +26,10 @@ namespace Sysaza.Client.WinApp.Registration {
 
             getSelection = Sysaza.Client.WinApp.General.Common.getSelectionYear(dtBirthSD1.Value, dtRegisterSD1.Value).ToString();
             int getSelectionYear = int.Parse(getSelection);
-            var getDD = connection.REGISTRATIONs.Where(dis => dis.IDENTIFICATIONNUMBER == id_CardNumber).Select(ca => ca.CENSUSSUBDISTRICT).FirstOrDefault();
+            var censusSubdistrictCode = connection.REGISTRATIONs.Where(dis => dis.IDENTIFICATIONNUMBER == id_CardNumber).Select(ca => ca.CENSUSSUBDISTRICT).FirstOrDefault();
             // CENSUSSUBDISTRICT is stored as text, but SUBDISTRICT_ID is numeric, so it must parse
             // as a long or this throws.
-            long subdistrictId = long.Parse(getDD);
+            long subdistrictId = long.Parse(censusSubdistrictCode);
             // Printing stops here unless a selection team exists for this subdistrict in the
             // computed selection year.
             var chkyear = connection.SELECTION_TEAMs.Where(x => x.SELECTIONYEAR.Value.Year == getSelectionYear && x.SUBDISTRICT_ID == subdistrictId).FirstOrDefault();
@@ -196,12 +196,12 @@ namespace Sysaza.Client.WinApp.Registration {
                 lstSD35.Add(SD35Entity);
             }
 
-            Report.rptSD35 rpt503 = new Report.rptSD35();
+            Report.rptSD35 sd35Report = new Report.rptSD35();
             // The report is bound to the entity list only after every record is processed. Any
             // exception above stops printing entirely.
-            rpt503.SetDataSource(lstSD35);
+            sd35Report.SetDataSource(lstSD35);
             var viewer = new frmReportViewer();
-            viewer.cryReportViewer.ReportSource = rpt503;
+            viewer.cryReportViewer.ReportSource = sd35Report;
             viewer.Show();
         }
 
