@@ -50,7 +50,7 @@ namespace Sysaza.Client.WinApp.Registration {
                 if (district.Substring(0, 3) != "เขต") { SD35Entity.placeAdd = "ที่ว่าการอำเภอ" + district; SD35Entity.people = "นายอำเภอ"; }
                 else { SD35Entity.placeAdd = "สำนักงาน" + district; SD35Entity.people = "ผู้อำนวยการเขต"; }
 
-                var year1 = item.BIRTHDATE.Value.Year;
+                var birthYear = item.BIRTHDATE.Value.Year;
                 var year2 = System.DateTime.Now.Year;
                 // Takes the first MARK row for this person. NOSD35 is read directly, so a person
                 // with no MARK row cannot be printed.
@@ -59,7 +59,7 @@ namespace Sysaza.Client.WinApp.Registration {
                 SD35Entity.sd35no = Sysaza.Client.WinApp.General.Common.ArabicToThai(sd35.NOSD35.ToString());
                 // Age is counted in whole calendar years, registration year minus birth year, with
                 // no adjustment for month or day.
-                SD35Entity.Age = Sysaza.Client.WinApp.General.Common.ArabicToThai((dtRegisterSD1.Value.Year - year1).ToString());
+                SD35Entity.Age = Sysaza.Client.WinApp.General.Common.ArabicToThai((dtRegisterSD1.Value.Year - birthYear).ToString());
                 SD35Entity.Year2 = Sysaza.Client.WinApp.General.Common.ArabicToThai(DateTime.Now.ToString("yy"));
                 SD35Entity.Day = Sysaza.Client.WinApp.General.Common.ArabicToThai(Sysaza.Client.WinApp.General.Common.checkDateday(dtRegisterSD1.Value.Day.ToString()));
                 SD35Entity.Month = dtRegisterSD1.Value.ToString("MMMM");
