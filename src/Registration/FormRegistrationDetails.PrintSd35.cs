@@ -51,7 +51,6 @@ namespace Sysaza.Client.WinApp.Registration {
                 else { SD35Entity.placeAdd = "สำนักงาน" + district; SD35Entity.people = "ผู้อำนวยการเขต"; }
 
                 var birthYear = item.BIRTHDATE.Value.Year;
-                var year2 = System.DateTime.Now.Year;
                 // Takes the first MARK row for this person. NOSD35 is read directly, so a person
                 // with no MARK row cannot be printed.
                 var sd35 = connection.MARKs.Join(connection.REGISTRATIONs, sd35_ => sd35_.IDENTIFICATION, regis => regis.IDENTIFICATIONNUMBER, (sd35_, regis) => new { sd35_, regis }).Where(x => x.sd35_.IDENTIFICATION == item.IDENTIFICATIONNUMBER).Select(x => x.sd35_).FirstOrDefault();
