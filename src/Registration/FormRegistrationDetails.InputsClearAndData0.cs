@@ -157,8 +157,6 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void txtPostCode_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Int32 chkNumber = Convert.ToInt32(e.KeyChar);
-
             // Only digits, Backspace, LineFeed and Return get through; any other key rejects the
             // input and clears the whole field.
             if ((e.KeyChar >= '0' && e.KeyChar <= '9') || ((Keys)e.KeyChar == Keys.Back) || ((Keys)e.KeyChar == Keys.LineFeed) || ((Keys)e.KeyChar == Keys.Return))
@@ -176,8 +174,6 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void SD1txtPhone_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Int32 chkNumber = Convert.ToInt32(e.KeyChar);
-
             if ((e.KeyChar >= '0' && e.KeyChar <= '9') || ((Keys)e.KeyChar == Keys.Back) || ((Keys)e.KeyChar == Keys.LineFeed) || ((Keys)e.KeyChar == Keys.Return))
             {
                 e.Handled = false;
@@ -193,8 +189,6 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void SD1txtPhoneMobile_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Int32 chkNumber = Convert.ToInt32(e.KeyChar);
-
             if ((e.KeyChar >= '0' && e.KeyChar <= '9') || ((Keys)e.KeyChar == Keys.Back) || ((Keys)e.KeyChar == Keys.LineFeed) || ((Keys)e.KeyChar == Keys.Return))
             {
                 e.Handled = false;
@@ -210,8 +204,6 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void SD1txtIDM18_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Int32 chkNumber = Convert.ToInt32(e.KeyChar);
-
             // The range '/' to '9' also admits the slash, so this field takes numbers in a form
             // such as 12/2545.
             if ((e.KeyChar >= '/' && e.KeyChar <= '9') || ((Keys)e.KeyChar == Keys.Back) || ((Keys)e.KeyChar == Keys.LineFeed) || ((Keys)e.KeyChar == Keys.Return))
