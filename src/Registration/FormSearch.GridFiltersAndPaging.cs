@@ -93,8 +93,6 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void txtIdCardNo_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int i = Convert.ToInt32(e.KeyChar);
-
             // Only digits, backspace and Enter pass. Any other key clears the whole field.
             if ((e.KeyChar >= 48 && e.KeyChar <= 57) || (e.KeyChar == 8) || (e.KeyChar == '\n' || e.KeyChar == '\r'))
             {
