@@ -267,11 +267,11 @@ namespace Sysaza.Client.WinApp.Registration
 
             if (retval[1] != "")
             {
-                txtFNameSd44.Text = retval[1].ToString().Trim();
+                txtFNameSd44.Text = retval[1].Trim();
             }
             if (retval[3] != "")
             {
-                txtLNameSd44.Text = retval[3].ToString().Trim();
+                txtLNameSd44.Text = retval[3].Trim();
             }
 
             int iOffset4 = 0;
@@ -383,7 +383,7 @@ namespace Sysaza.Client.WinApp.Registration
 
                 // The road is looked up by name and the result is parsed as int. A name with no
                 // match makes int.Parse throw, and the handler then stops partway through.
-                Common.bindCombobox.dRoad = int.Parse(Common.GetValueByNameRoad(buffer_address_split[4].Substring(3, buffer_address_split[4].ToString().Length - 3)));
+                Common.bindCombobox.dRoad = int.Parse(Common.GetValueByNameRoad(buffer_address_split[4].Substring(3, buffer_address_split[4].Length - 3)));
                 cboThanon.SelectedValue = Common.bindCombobox.dRoad;
             }
             // The province is resolved before district and subdistrict even though it sits later
@@ -392,7 +392,7 @@ namespace Sysaza.Client.WinApp.Registration
             {
                 if (buffer_address_split[7].IndexOf("จังหวัด") != -1)
                 {
-                    Common.bindCombobox.dProvince = int.Parse(Common.GetValueByNameProvince(buffer_address_split[7].Substring(7, buffer_address_split[7].Trim().Length - 7).ToString()));
+                    Common.bindCombobox.dProvince = int.Parse(Common.GetValueByNameProvince(buffer_address_split[7].Substring(7, buffer_address_split[7].Trim().Length - 7)));
                     cboProvince.SelectedValue = Common.bindCombobox.dProvince;
                 }
                 if (buffer_address_split[7].IndexOf("กรุงเทพมหานคร") != -1)
@@ -408,12 +408,12 @@ namespace Sysaza.Client.WinApp.Registration
                 // found.
                 if (buffer_address_split[6].IndexOf("เขต") != -1)
                 {
-                    Common.bindCombobox.dAmphur = int.Parse(Common.GetValueByNameAmphur(buffer_address_split[6].Substring(3, buffer_address_split[6].Trim().Length - 3).ToString(), int.Parse(Common.bindCombobox.dProvince.ToString())));
+                    Common.bindCombobox.dAmphur = int.Parse(Common.GetValueByNameAmphur(buffer_address_split[6].Substring(3, buffer_address_split[6].Trim().Length - 3), int.Parse(Common.bindCombobox.dProvince.ToString())));
                     cboAmphoe.SelectedValue = Common.bindCombobox.dAmphur;
                 }
                 if (buffer_address_split[6].IndexOf("อำเภอ") != -1)
                 {
-                    Common.bindCombobox.dAmphur = int.Parse(Common.GetValueByNameAmphur(buffer_address_split[6].Substring(5, buffer_address_split[6].Trim().Length - 5).ToString(), int.Parse(Common.bindCombobox.dProvince.ToString())));
+                    Common.bindCombobox.dAmphur = int.Parse(Common.GetValueByNameAmphur(buffer_address_split[6].Substring(5, buffer_address_split[6].Trim().Length - 5), int.Parse(Common.bindCombobox.dProvince.ToString())));
                     cboAmphoe.SelectedValue = Common.bindCombobox.dAmphur;
                 }
             }
@@ -421,13 +421,13 @@ namespace Sysaza.Client.WinApp.Registration
             {
                 if (buffer_address_split[5].IndexOf("แขวง") != -1)
                 {
-                    Common.bindCombobox.dTambon = int.Parse(Common.GetValueByNameDistrict(buffer_address_split[5].Substring(4, buffer_address_split[5].Trim().Length - 4).ToString(), int.Parse(Common.bindCombobox.dAmphur.ToString())));
+                    Common.bindCombobox.dTambon = int.Parse(Common.GetValueByNameDistrict(buffer_address_split[5].Substring(4, buffer_address_split[5].Trim().Length - 4), int.Parse(Common.bindCombobox.dAmphur.ToString())));
                     cboTambol.SelectedValue = Common.bindCombobox.dTambon;
 
                 }
                 if (buffer_address_split[5].IndexOf("ตำบล") != -1)
                 {
-                    Common.bindCombobox.dTambon = int.Parse(Common.GetValueByNameDistrict(buffer_address_split[5].Substring(4, buffer_address_split[5].Trim().Length - 4).ToString(), int.Parse(Common.bindCombobox.dAmphur.ToString())));
+                    Common.bindCombobox.dTambon = int.Parse(Common.GetValueByNameDistrict(buffer_address_split[5].Substring(4, buffer_address_split[5].Trim().Length - 4), int.Parse(Common.bindCombobox.dAmphur.ToString())));
                     cboTambol.SelectedValue = Common.bindCombobox.dTambon;
                 }
             }
@@ -451,11 +451,11 @@ namespace Sysaza.Client.WinApp.Registration
                 string[] retvalD = System.Text.RegularExpressions.Regex.Split(bufReadD, "#");
                 if (retvalD[1] != "")
                 {
-                    txtFatherFNameSd44.Text = retvalD[1].ToString().Trim();
+                    txtFatherFNameSd44.Text = retvalD[1].Trim();
                 }
                 if (retvalD[2] != "")
                 {
-                    txtFatherLNameSd44.Text = retvalD[2].ToString().Trim();
+                    txtFatherLNameSd44.Text = retvalD[2].Trim();
                 }
 
                 int iOffsetE = 1;
@@ -475,11 +475,11 @@ namespace Sysaza.Client.WinApp.Registration
 
                 if (retvalE[1] != "")
                 {
-                    txtMotherFNameSd44.Text = retvalE[1].ToString().Trim();
+                    txtMotherFNameSd44.Text = retvalE[1].Trim();
                 }
                 if (retvalE[2] != "")
                 {
-                    txtMotherLNameSd44.Text = retvalE[2].ToString().Trim();
+                    txtMotherLNameSd44.Text = retvalE[2].Trim();
                 }
 
             }
