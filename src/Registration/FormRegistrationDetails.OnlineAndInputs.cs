@@ -109,7 +109,7 @@ namespace Sysaza.Client.WinApp.Registration
 
                 // The first three characters of the road field are dropped before the name lookup.
                 // The looked-up value must parse as int.
-                Common.bindCombobox.dRoad = int.Parse(Common.GetValueByNameRoad(strArray2[4].Substring(3, strArray2[4].ToString().Length - 3)));
+                Common.bindCombobox.dRoad = int.Parse(Common.GetValueByNameRoad(strArray2[4].Substring(3, strArray2[4].Length - 3)));
                 this.cboThanon.SelectedValue = Common.bindCombobox.dRoad;
             }
 
