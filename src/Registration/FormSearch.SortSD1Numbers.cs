@@ -97,7 +97,7 @@ namespace Sysaza.Client.WinApp.Registration
                                 string homeno1 = i.sd44.CENSUSHOMENO.Substring(0, ipos);
                                 u.homeNo_first = Convert.ToInt32(homeno1);
 
-                                u.homeNo_first_str = " " + homeno1.ToString() + i.sd44.CENSUSHOMENO.Substring(ipos) + "\n";
+                                u.homeNo_first_str = " " + homeno1 + i.sd44.CENSUSHOMENO.Substring(ipos) + "\n";
 
                                 houseno1 = i.sd44.CENSUSHOMENO.Substring(ipos + 1);
                                 // The dash is searched in the whole house number, not only in the
