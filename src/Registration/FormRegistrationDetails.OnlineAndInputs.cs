@@ -50,7 +50,7 @@ namespace Sysaza.Client.WinApp.Registration
                     @string[10] = " ";
                     // The year comes straight from ToString("yyyy"), so it is formatted by the
                     // current culture's calendar.
-                    string str = @string[11] = mm2.REPORTTODATETIME.Value.ToString("yyyy");
+                    @string[11] = mm2.REPORTTODATETIME.Value.ToString("yyyy");
 
                     Dialogs.Error(@string[0] + @string[1] + @string[2] + @string[3] + @string[4] + @string[5] + @string[6] + @string[7] + @string[8] + @string[9] + @string[10] + @string[11], "แจ้งเตือน");
                     return;
@@ -70,7 +70,7 @@ namespace Sysaza.Client.WinApp.Registration
                 int num4 = mm2.WRITTENDATE.Value.Month;
                 @string2[9] = Common.GetMonthName(int.Parse(num4.ToString()));
                 @string2[10] = " ";
-                string str2 = @string2[11] = mm2.WRITTENDATE.Value.ToString("yyyy");
+                @string2[11] = mm2.WRITTENDATE.Value.ToString("yyyy");
 
                 Dialogs.Error(@string2[0] + @string2[1] + @string2[2] + @string2[3] + @string2[4] + @string2[5] + @string2[6] + @string2[7] + @string2[8] + @string2[9] + @string2[10] + @string2[11], "แจ้งเตือน");
                 return;
