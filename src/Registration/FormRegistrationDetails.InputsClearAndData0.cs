@@ -97,14 +97,12 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void radButton4_Click(object sender, EventArgs e)
         {
-            string txt = "ขอใช้ภูมิลำเนาผู้ปกครองเป็นภูมิลำเนาทหาร";
-            General.rptSD.pk14_2(id_CardNumber, txt);
+            General.rptSD.pk14_2(id_CardNumber, "ขอใช้ภูมิลำเนาผู้ปกครองเป็นภูมิลำเนาทหาร");
         }
 
         private void radButton2_Click(object sender, EventArgs e)
         {
-            string txt = "ขอใช้ภูมิลำเนาผู้ปกครองเป็นภูมิลำเนาทหาร";
-            General.rptSD.pk14_2(id_CardNumber, txt);
+            General.rptSD.pk14_2(id_CardNumber, "ขอใช้ภูมิลำเนาผู้ปกครองเป็นภูมิลำเนาทหาร");
         }
 
         private void radButton2_Click_2(object sender, EventArgs e)
