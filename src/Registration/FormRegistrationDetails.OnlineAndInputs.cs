@@ -18,10 +18,10 @@ namespace Sysaza.Client.WinApp.Registration
         {
             // An existing REGISTRATION row for this ID stops the load with a warning, and none of
             // the card data reaches the form.
-            REGISTRATION mm2 = (from chk in this.connection.REGISTRATIONs
+            REGISTRATION registered = (from chk in this.connection.REGISTRATIONs
                                 where chk.IDENTIFICATIONNUMBER == PData.PID
                                 select chk).FirstOrDefault<REGISTRATION>();
-            if (mm2 != null)
+            if (registered != null)
             {
                 this.idforsearch = PData.PID;
                // The SD1 lookup matches REGISTRATIONID against the ID number. A row here selects
@@ -34,43 +34,43 @@ namespace Sysaza.Client.WinApp.Registration
                 {
                     string[] @string = new string[12];
                     @string[0] = "นาย";
-                    @string[1] = mm2.FIRSTNAME;
+                    @string[1] = registered.FIRSTNAME;
                     @string[2] = " นามสกุล ";
-                    @string[3] = mm2.LASTNAME;
+                    @string[3] = registered.LASTNAME;
                     @string[4] = " <br/>ลงบัญชีทหารกองเกินแล้ว อยู่ในตำบล";
-                    @string[5] = Common.GetSubDistrict(mm2.CENSUSSUBDISTRICT);
+                    @string[5] = Common.GetSubDistrict(registered.CENSUSSUBDISTRICT);
                     @string[6] = "<br/>เมื่อ ";
                     // REPORTTODATETIME is read through .Value, so a null here throws instead of
                     // producing a message.
-                    int num1 = mm2.REPORTTODATETIME.Value.Day;
+                    int num1 = registered.REPORTTODATETIME.Value.Day;
                     @string[7] = Common.checkDateday(num1.ToString());
                     @string[8] = " ";
-                    int num2 = mm2.REPORTTODATETIME.Value.Month;
+                    int num2 = registered.REPORTTODATETIME.Value.Month;
                     @string[9] = Common.GetMonthName(int.Parse(num2.ToString()));
                     @string[10] = " ";
                     // The year comes straight from ToString("yyyy"), so it is formatted by the
                     // current culture's calendar.
-                    @string[11] = mm2.REPORTTODATETIME.Value.ToString("yyyy");
+                    @string[11] = registered.REPORTTODATETIME.Value.ToString("yyyy");
 
                     Dialogs.Error(@string[0] + @string[1] + @string[2] + @string[3] + @string[4] + @string[5] + @string[6] + @string[7] + @string[8] + @string[9] + @string[10] + @string[11], "แจ้งเตือน");
                     return;
                 }
                 string[] @string2 = new string[12];
                 @string2[0] = "นาย";
-                @string2[1] = mm2.FIRSTNAME;
+                @string2[1] = registered.FIRSTNAME;
                 @string2[2] = " นามสกุล ";
-                @string2[3] = mm2.LASTNAME;
+                @string2[3] = registered.LASTNAME;
                 @string2[4] = " <br/>แสดงตนทหารกองเกินแล้ว อยู่ในตำบล";
-                @string2[5] = Common.GetSubDistrict(mm2.CENSUSSUBDISTRICT);
+                @string2[5] = Common.GetSubDistrict(registered.CENSUSSUBDISTRICT);
                 @string2[6] = "<br/>เมื่อ ";
                 // WRITTENDATE is also read through .Value, so this message needs it set.
-                int num3 = mm2.WRITTENDATE.Value.Day;
+                int num3 = registered.WRITTENDATE.Value.Day;
                 @string2[7] = Common.checkDateday(num3.ToString());
                 @string2[8] = " ";
-                int num4 = mm2.WRITTENDATE.Value.Month;
+                int num4 = registered.WRITTENDATE.Value.Month;
                 @string2[9] = Common.GetMonthName(int.Parse(num4.ToString()));
                 @string2[10] = " ";
-                @string2[11] = mm2.WRITTENDATE.Value.ToString("yyyy");
+                @string2[11] = registered.WRITTENDATE.Value.ToString("yyyy");
 
                 Dialogs.Error(@string2[0] + @string2[1] + @string2[2] + @string2[3] + @string2[4] + @string2[5] + @string2[6] + @string2[7] + @string2[8] + @string2[9] + @string2[10] + @string2[11], "แจ้งเตือน");
                 return;
