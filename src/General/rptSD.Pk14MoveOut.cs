@@ -8,8 +8,6 @@ using Telerik.WinControls.UI;
 
 namespace Sysaza.Client.WinApp.General
 {
-    #region #001
-
     public partial class rptSD
     {
         /// <summary>
@@ -117,6 +115,4 @@ namespace Sysaza.Client.WinApp.General
 
       
     }
-
-    #endregion
 }
