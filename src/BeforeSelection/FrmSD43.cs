@@ -73,7 +73,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                     {
                         acc.Mark = "จำหน่ายตาย";
                     }
-                    else if (rs.ss.TYPE == "CL-27-2")
+                    else if (rs.ss.TYPE == Constant.Constants.CL_27_2)
                     {
                         acc.Mark = "ผ่อนผัน นักเรียนต่างประเทศ";
                     }

@@ -826,7 +826,7 @@ namespace Sysaza.Client.WinApp.General
         public static void GetTypeCLM20(MyConnection connection, RadComboBox comboBox)
         {
             // Lists only the single code "CL-29-3", after the blank entry.
-            List<MS_EXCEPTIONPARTIAL> cl = (from excep in connection.MS_EXCEPTIONPARTIALs.Where(excep => excep.EXCEPTIONPARTIALID == "CL-29-3")
+            List<MS_EXCEPTIONPARTIAL> cl = (from excep in connection.MS_EXCEPTIONPARTIALs.Where(excep => excep.EXCEPTIONPARTIALID == Constants.CL_29_3)
                                             select excep).ToList<MS_EXCEPTIONPARTIAL>();
 
             if (cl.Count > 0)
