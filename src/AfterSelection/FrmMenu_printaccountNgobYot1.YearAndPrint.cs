@@ -23,7 +23,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
                 MessageBox.Show("กรุณากรอกปีพ.ศ.");
                 return;
             }
-            prindData();
+            printData();
 
         }
     }

@@ -21,7 +21,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
         /// viewer. It depends on the form fields connection, district and yYear, and it changes
         /// yYear.
         /// </summary>
-        private void prindData()
+        private void printData()
         {
             // The Crystal report takes an enumerable data source, so the one entity row is placed
             // in a list even though there is never more than one.
