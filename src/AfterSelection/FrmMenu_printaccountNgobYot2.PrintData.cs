@@ -18,7 +18,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
         /// viewer. It runs 35 separate count queries on connection, one per cell of the report:
         /// twelve for all registrations by cohort and 23 for call-ups across the three classes.
         /// </summary>
-        private void prindData()
+        private void printData()
         {
             List<rptaccountNgobyot2Entity> printList = new List<rptaccountNgobyot2Entity>();
             rptaccountNgobyot2Entity prindD = new rptaccountNgobyot2Entity();

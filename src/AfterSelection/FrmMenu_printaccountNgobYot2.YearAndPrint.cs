@@ -18,7 +18,7 @@ namespace Sysaza.Client.WinApp.AfterSelection
                 System.Windows.Forms.MessageBox.Show("กรุณากรอกปีพ.ศ.");
                 return;
             }
-            prindData();
+            printData();
         }
     }
 }
