@@ -12,7 +12,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 {
     public partial class FrmChangAccPerson : RadForm
     {
-        private void changBack()
+        private void changeBack()
         {
             // The match is on the year of SELECTIONDATE only, and FirstOrDefault removes at most
             // one record.

@@ -79,7 +79,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 return;
             }
 
-            changBack();
+            changeBack();
 
 
         }
