@@ -84,7 +84,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
         }
 
-        private void checkBing2()
+        private void reloadChangeGrid()
         {
             // Only person types 1, 2 and 5 reload the grid here, and only once a district other
             // than "0" is chosen.

@@ -34,8 +34,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                          select basicData).FirstOrDefault() != null)
                     {
                         MessageBox.Show("มีข้อมูลของบุคคลนี้ในประเภทบัญชีนี้แล้ว");
-                        // This return also skips the checkBing1/checkBing2 calls below, so they
-                        // only run after a save.
+                        // This return also skips the setTamboonEnabled/reloadChangeGrid calls below, so
+                        // they only run after a save.
                         return;
                     }
                     else
@@ -153,8 +153,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
 
                     }
-                    checkBing1();
-                    checkBing2();
+                    setTamboonEnabled();
+                    reloadChangeGrid();
                 }
             }
             else

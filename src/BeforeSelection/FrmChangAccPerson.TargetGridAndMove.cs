@@ -203,8 +203,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                     }
                     // These refreshes also run after FormException29_3 closes, even though no save
                     // happened.
-                    checkBing1();
-                    checkBing2();
+                    setTamboonEnabled();
+                    reloadChangeGrid();
                     chkLoadGrid2();
                 }
             }
@@ -242,8 +242,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
 
                 }
                 #region Bind
-                checkBing1();
-                checkBing2();
+                setTamboonEnabled();
+                reloadChangeGrid();
                 chkLoadGrid2();
                 #endregion
             }

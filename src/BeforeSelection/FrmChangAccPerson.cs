@@ -186,7 +186,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
         /// Types 1, 2 and 5 are filtered by district, so the subdistrict combo is not needed for
         /// them. The blank entry leaves the combo's state as it is.
         /// </summary>
-        private void checkBing1()
+        private void setTamboonEnabled()
         {
             if (radComboBox1.SelectedIndex > 0)
             {
