@@ -82,8 +82,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
          /// </summary>
          private void radButton8_Click_1(object sender, EventArgs e)
          {
-             FormRegistrationResultReport frmh59 = new FormRegistrationResultReport();
-             frmh59.ShowDialog();
+             FormRegistrationResultReport frmResultReport = new FormRegistrationResultReport();
+             frmResultReport.ShowDialog();
              this.Close();
          }
 
@@ -93,8 +93,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
          /// </summary>
          private void radButton10_Click(object sender, EventArgs e)
          {
-             FrmMenu_SD43 frmh59 = new FrmMenu_SD43();
-             frmh59.ShowDialog();
+             FrmMenu_SD43 frmMenuSD43 = new FrmMenu_SD43();
+             frmMenuSD43.ShowDialog();
              this.Close();
          }
 
