@@ -213,7 +213,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
             {
                 sd43No = int.Parse(max.ToString()) + 1 + "";
             }
-            chckLem();
+            checkNewBook();
         }
 
         private void button13_Click(object sender, EventArgs e)
@@ -230,7 +230,7 @@ namespace Sysaza.Client.WinApp.BeforeSelection
             }
 
         }
-        private void chckLem()
+        private void checkNewBook()
         {
             // no43 keeps the number newID computed.
             no43 = int.Parse(sd43No);
@@ -239,73 +239,73 @@ namespace Sysaza.Client.WinApp.BeforeSelection
             // book number that was just stored.
             if (int.Parse(sd43No) == 101)
             {
-                FrmBookNoSD43 opn91 = new FrmBookNoSD43(dateeF);
-                opn91.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
-                opn91.ShowDialog();
+                FrmBookNoSD43 selectBookNo = new FrmBookNoSD43(dateeF);
+                selectBookNo.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
+                selectBookNo.ShowDialog();
                 bookNo = lem;
 
             }
             if (int.Parse(sd43No) == 201)
             {
-                FrmBookNoSD43 opn91 = new FrmBookNoSD43(dateeF);
-                opn91.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
-                opn91.ShowDialog();
+                FrmBookNoSD43 selectBookNo = new FrmBookNoSD43(dateeF);
+                selectBookNo.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
+                selectBookNo.ShowDialog();
                 bookNo = lem;
 
             }
             if (int.Parse(sd43No) == 301)
             {
-                FrmBookNoSD43 opn91 = new FrmBookNoSD43(dateeF);
-                opn91.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
-                opn91.ShowDialog();
+                FrmBookNoSD43 selectBookNo = new FrmBookNoSD43(dateeF);
+                selectBookNo.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
+                selectBookNo.ShowDialog();
                 bookNo = lem;
 
             }
             if (int.Parse(sd43No) == 401)
             {
-                FrmBookNoSD43 opn91 = new FrmBookNoSD43(dateeF);
-                opn91.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
-                opn91.ShowDialog();
+                FrmBookNoSD43 selectBookNo = new FrmBookNoSD43(dateeF);
+                selectBookNo.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
+                selectBookNo.ShowDialog();
                 bookNo = lem;
 
             }
             if (int.Parse(sd43No) == 501)
             {
-                FrmBookNoSD43 opn91 = new FrmBookNoSD43(dateeF);
-                opn91.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
-                opn91.ShowDialog();
+                FrmBookNoSD43 selectBookNo = new FrmBookNoSD43(dateeF);
+                selectBookNo.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
+                selectBookNo.ShowDialog();
                 bookNo = lem;
 
             }
             if (int.Parse(sd43No) == 601)
             {
-                FrmBookNoSD43 opn91 = new FrmBookNoSD43(dateeF);
-                opn91.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
-                opn91.ShowDialog();
+                FrmBookNoSD43 selectBookNo = new FrmBookNoSD43(dateeF);
+                selectBookNo.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
+                selectBookNo.ShowDialog();
                 bookNo = lem;
 
             }
             if (int.Parse(sd43No) == 701)
             {
-                FrmBookNoSD43 opn91 = new FrmBookNoSD43(dateeF);
-                opn91.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
-                opn91.ShowDialog();
+                FrmBookNoSD43 selectBookNo = new FrmBookNoSD43(dateeF);
+                selectBookNo.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
+                selectBookNo.ShowDialog();
                 bookNo = lem;
 
             }
             if (int.Parse(sd43No) == 801)
             {
-                FrmBookNoSD43 opn91 = new FrmBookNoSD43(dateeF);
-                opn91.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
-                opn91.ShowDialog();
+                FrmBookNoSD43 selectBookNo = new FrmBookNoSD43(dateeF);
+                selectBookNo.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
+                selectBookNo.ShowDialog();
                 bookNo = lem;
 
             }
             if (int.Parse(sd43No) == 901)
             {
-                FrmBookNoSD43 opn91 = new FrmBookNoSD43(dateeF);
-                opn91.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
-                opn91.ShowDialog();
+                FrmBookNoSD43 selectBookNo = new FrmBookNoSD43(dateeF);
+                selectBookNo.FormClosed += new FormClosedEventHandler(opn11_FormClosed);
+                selectBookNo.ShowDialog();
                 bookNo = lem;
 
             }
