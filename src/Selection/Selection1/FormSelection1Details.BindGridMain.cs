@@ -100,8 +100,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         var COMEFLAG = item.ss.COMEFLAG;
 
                         // An empty flag clears the column, and Y and N map to the two attendance
-                        // labels. Any other value leaves Flag unset. Line 165 may later overwrite
-                        // it.
+                        // labels. Any other value leaves Flag unset. The representative name
+                        // below may later overwrite it.
                         if (COMEFLAG.ToString() == null || COMEFLAG.ToString() == "")
                         {
                             user.Flag = "";
