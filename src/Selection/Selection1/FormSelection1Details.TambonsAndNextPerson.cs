@@ -17,7 +17,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
         {
             var usersql5 = from ss in clientApp.SELECTION_TEAMs
                            where
-                               ss.DISTRICT_ID.ToString() == dDistrict && ss.SELECTIONYEAR.Value >= DateTime.Parse((string)cboDate.Text)
+                               ss.DISTRICT_ID.ToString() == dDistrict && ss.SELECTIONYEAR.Value >= DateTime.Parse(cboDate.Text)
                            select ss;
 
             List<SELECTION_TEAM> exper = usersql5.ToList();
