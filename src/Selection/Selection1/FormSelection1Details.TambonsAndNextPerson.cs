@@ -115,7 +115,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     // Pages hold 7 rows. When the number in txtSD16No is a multiple of 7, the grid
                     // moves to the next page, e.g. 14 skips items 0–13 and shows items 14–20. An
                     // empty or non-numeric value throws here and ends in the error dialog.
-                    if ((int.Parse(txtSD16No.Text) % int.Parse(7.ToString())) == 0)
+                    if ((int.Parse(txtSD16No.Text) % 7) == 0)
                     {
                         GridMain.DataSource = userList.Skip(int.Parse(txtSD16No.Text)).Take(7).ToList();
                     }
