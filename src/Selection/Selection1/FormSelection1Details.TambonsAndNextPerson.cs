@@ -169,9 +169,6 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                 if (GridMain.Rows[i].Cells[1].Value != null)
                     if (GridMain.Rows[i].Cells[1].Value.ToString() == txtSD43No.Text)
                     {
-                        var rowSelect = GridMain.CurrentRow;
-                        var cellSelect = GridMain.CurrentCell;
-
                         GridMain.Rows[i].IsCurrent = true;
                     }
             }
