@@ -27,8 +27,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                   h.ss.PERSONTYPE == type &&
                   h.ss.MARKCHANGTYPEACC == null && h.ss.SD43NO != null).Select(h => h.ss);
 
-            string count2 = acc.Count().ToString();
-            countAll.Text = count2.ToString();
+            countAll.Text = acc.Count().ToString();
 
             // Only COMEFLAG 89 counts as came.
             var all = conn2.REGISTRATIONs.Join(conn2.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss }).Where(h => h.rg.CENSUSDISTRICT == dDistrict &&
@@ -36,8 +35,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                 h.ss.COMEFLAG == 89 &&
                 h.ss.PERSONTYPE == type &&
                 h.ss.MARKCHANGTYPEACC == null && h.ss.SD43NO != null).Select(h => h.ss);
-            string count = all.Count().ToString();
-            countCome.Text = count.ToString();
+            countCome.Text = all.Count().ToString();
 
             // Only COMEFLAG 78 without the section 25 remark goes into countM27.
             var all2 = conn2.REGISTRATIONs.Join(conn2.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss }).Where(h => h.rg.CENSUSDISTRICT == dDistrict &&
@@ -46,8 +44,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                 (h.ss.SELECTIONREMARK == null || h.ss.SELECTIONREMARK != "ไม่มารับหมายตามม.25") &&
                 h.ss.PERSONTYPE == type &&
                 h.ss.MARKCHANGTYPEACC == null && h.ss.SD43NO != null).Select(h => h.ss);
-            string count3 = all2.Count().ToString();
-            countM27.Text = count3.ToString();
+            countM27.Text = all2.Count().ToString();
 
             // The sick count is any row with a REPFIRSTNAME, whatever its COMEFLAG.
             var all3 = conn2.REGISTRATIONs.Join(conn2.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss }).Where(h => h.rg.CENSUSDISTRICT == dDistrict &&
@@ -55,8 +52,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                h.ss.PERSONTYPE == type &&
                h.ss.REPFIRSTNAME != null &&
                h.ss.MARKCHANGTYPEACC == null && h.ss.SD43NO != null).Select(h => h.ss);
-            string count4 = all3.Count().ToString();
-            countSick.Text = count4.ToString();
+            countSick.Text = all3.Count().ToString();
 
             // Matches the exact remark text, so a spelling change drops rows.
             var all4 = conn2.REGISTRATIONs.Join(conn2.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss }).Where(h => h.rg.CENSUSDISTRICT == dDistrict &&
@@ -64,16 +60,14 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                h.ss.PERSONTYPE == type &&
                h.ss.SELECTIONREMARK == "ไม่มารับหมายตามม.25" &&
                h.ss.MARKCHANGTYPEACC == null && h.ss.SD43NO != null).Select(h => h.ss);
-            string count5 = all4.Count().ToString();
-            countM25.Text = count5.ToString();
+            countM25.Text = all4.Count().ToString();
 
             var all5 = conn2.REGISTRATIONs.Join(conn2.SELECTIONs, rg => rg.IDENTIFICATIONNUMBER, ss => ss.IDENTIFICATIONNUMBER, (rg, ss) => new { rg, ss }).Where(h => h.rg.CENSUSDISTRICT == dDistrict &&
               h.ss.SELECTIONDATE.Value == DateTime.Parse(date) &&
               h.ss.PERSONTYPE == type &&
               h.ss.NOTED == "ขอผ่อนผันตาม ม.29(3)" &&
               h.ss.MARKCHANGTYPEACC == null && h.ss.SD43NO != null).Select(h => h.ss);
-            string count6 = all5.Count().ToString();
-            countPonpan.Text = count6.ToString();
+            countPonpan.Text = all5.Count().ToString();
 
             // Reads back the four labels set above, so it must stay after them. A row that meets
             // several filters is counted once for each.
