@@ -34,17 +34,15 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                          where rg.CENSUSSUBDISTRICT == tambon && ss.SELECTIONDATE.Value == DateTime.Parse(date) && ss.PERSONTYPE == type && ss.MARKEXCEPTION != null && ss.MARKCHANGTYPEACC == null && ss.SD43NO != null
                             || rg.CENSUSSUBDISTRICT == tambon && ss.SELECTIONDATE.Value == DateTime.Parse(date) && ss.PERSONTYPE == type && ss.NOTED == "ยกเว้นตามมาตรา 14(1)" && ss.MARKCHANGTYPEACC == null && ss.SD43NO != null
                          select ss;
-            int a = query1.Count();
-            string ponpan = a.ToString();
-            this.countPonpan.Text = ponpan.ToString();
+            string ponpan = query1.Count().ToString();
+            this.countPonpan.Text = ponpan;
 
             // This count is never shown. It is only subtracted from countAll below.
             var query2 = from rg in db.REGISTRATIONs
                          join ss in db.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                          where rg.CENSUSSUBDISTRICT == tambon && ss.SELECTIONDATE.Value == DateTime.Parse(date) && ss.PERSONTYPE == type && ss.NOTED == "ขอผ่อนผันตาม ม.29(3)" && ss.MARKCHANGTYPEACC == null && ss.SD43NO != null
                          select ss;
-            int c2 = query2.Count();
-            string seven = c2.ToString();
+            string seven = query2.Count().ToString();
 
             var query = from rg in db.REGISTRATIONs
                         join ss in db.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
@@ -69,7 +67,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                 
             }
             // For example, 40 rows without a record and 3 rows with the 29(3) note show 40.
-            countAll.Text = (int.Parse(x.ToString()) - int.Parse(seven.ToString())).ToString();
+            countAll.Text = (x - int.Parse(seven)).ToString();
 
             // When run as SQL, NOTED != ... is not true for a null NOTED, so the second branch
             // adds the rows that have no note.
@@ -81,42 +79,32 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     && ss.SELECTIONDATE.Value == DateTime.Parse(date) && ss.COMEFLAG == 89 && ss.PERSONTYPE == type && ss.MARKCHANGTYPEACC == null && ss.MARKEXCEPTION == null && ss.NOTED == null && ss.SD43NO != null
                     select ss;
 
-            int b = c.Count();
-            string o = b.ToString();
+            string o = c.Count().ToString();
             // For example, 50 examined plus 4 from the first query shows 54, while countCheckBody
             // shows 50.
-            countCome.Text = (int.Parse(o.ToString()) + int.Parse(ponpan.ToString())).ToString();
-            this.countCheckBody.Text = o.ToString();
+            countCome.Text = (int.Parse(o) + int.Parse(ponpan)).ToString();
+            this.countCheckBody.Text = o;
 
             var q = from rg in db.REGISTRATIONs
                     join ss in db.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                     where rg.CENSUSSUBDISTRICT == tambon && ss.SELECTIONDATE.Value == DateTime.Parse(date) && ss.COMEFLAG == 78 && ss.PERSONTYPE == type && ss.MARKCHANGTYPEACC == null && ss.SD43NO != null
                     && (ss.SELECTIONREMARK == null || ss.SELECTIONREMARK != "ไม่มารับหมายตามม.25")
                     select ss;
-            int b2 = q.Count();
-            string p = b2.ToString();
-
-            this.countM27.Text = p.ToString();
+            this.countM27.Text = q.Count().ToString();
 
             var query5 = from rg in db.REGISTRATIONs
                          join ss in db.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                          where rg.CENSUSSUBDISTRICT == tambon && ss.SELECTIONDATE.Value == DateTime.Parse(date) && ss.PERSONTYPE == type && ss.REPFIRSTNAME != null && ss.MARKCHANGTYPEACC == null && ss.SD43NO != null
                          select ss;
 
-            int b5 = query5.Count();
-            string r = b5.ToString();
-
-            this.countSick.Text = r.ToString();
+            this.countSick.Text = query5.Count().ToString();
 
             var query7 = from rg in db.REGISTRATIONs
                          join ss in db.SELECTIONs on rg.IDENTIFICATIONNUMBER equals ss.IDENTIFICATIONNUMBER
                          where rg.CENSUSSUBDISTRICT == tambon && ss.SELECTIONDATE.Value == DateTime.Parse(date) && ss.PERSONTYPE == type && ss.SELECTIONREMARK == "ไม่มารับหมายตามม.25" && ss.MARKCHANGTYPEACC == null && ss.SD43NO != null
                          select ss;
 
-            int b7 = query7.Count();
-            string s = b7.ToString();
-
-            this.countM25.Text = s.ToString();
+            this.countM25.Text = query7.Count().ToString();
 
             // This adds the three label texts set just above, so those assignments must stay
             // before it. For example, 5, 2 and 1 show 8.
