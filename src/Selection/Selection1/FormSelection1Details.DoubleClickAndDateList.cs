@@ -66,8 +66,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                 {
                     // Unlike the lookup above, the request row must match the exact selection
                     // date, not just the year.
-                    var str = clientApp.SELECTION_AGREEINs.Where(ss => ss.IDENTIFICATION == selectedIdCardNo && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2));
-                    var res = str.FirstOrDefault();
+                    var res = clientApp.SELECTION_AGREEINs.Where(ss => ss.IDENTIFICATION == selectedIdCardNo && ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)).FirstOrDefault();
                     if (res == null)
                     {
                         lb_agreeIn.Hide();
@@ -99,8 +98,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                 long lgCount = clientApp.MARKs.Where(ss => ss.IDENTIFICATION == regist.reg.IDENTIFICATIONNUMBER).Select(ss => ss.NOSD35).FirstOrDefault();
                 this.lblSD35No.Text = lgCount.ToString();
 
-                var dMark = clientApp.MARKs.Where(ss => ss.IDENTIFICATION == regist.reg.IDENTIFICATIONNUMBER).Select(ss => ss.DATEMARK).FirstOrDefault();
-                var tmMark = dMark.ToString();
+                var tmMark = clientApp.MARKs.Where(ss => ss.IDENTIFICATION == regist.reg.IDENTIFICATIONNUMBER).Select(ss => ss.DATEMARK).FirstOrDefault().ToString();
 
                 // DATEMARK is nullable, and a nullable with no value gives "" from ToString. So ""
                 // covers both "no MARK row" and "row with no date". In that case the person can
