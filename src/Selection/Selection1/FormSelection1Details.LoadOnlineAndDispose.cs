@@ -197,9 +197,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                            where ss.IDENTIFICATION == regist.reg.IDENTIFICATIONNUMBER
                                            select ss.DATEMARK;
 
-                        var hhh = ListMarkdate.FirstOrDefault().Value;
-
-                        lblAcceptSd35Date.Text = hhh.ToString("d MMM yy");
+                        lblAcceptSd35Date.Text = ListMarkdate.FirstOrDefault().Value.ToString("d MMM yy");
 
                         Nomark = "N";
 
