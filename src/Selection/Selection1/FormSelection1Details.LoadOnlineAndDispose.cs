@@ -47,16 +47,16 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             if (address[3] != "") { Soi = address[3]; }
             // The first three characters of the road field are dropped; a road field of 1 or 2
             // characters throws.
-            if (address[4] != "") { Thanon = address[4].Substring(3, address[4].ToString().Length - 3).ToString(); }
-            if (address[7].ToString().Length > 0)
+            if (address[4] != "") { Thanon = address[4].Substring(3, address[4].Length - 3); }
+            if (address[7].Length > 0)
             {
                 Province = address[7];
             }
-            if (address[6].ToString().Length > 0)
+            if (address[6].Length > 0)
             {
                 if (address[7].IndexOf("กรุงเทพมหานคร") > 0) { Ampher = "เขต" + address[6]; } else { Ampher = address[6]; }
             }
-            if (address[5].ToString().Length > 0)
+            if (address[5].Length > 0)
             {
                 if (address[7].IndexOf("กรุงเทพมหานคร") > 0) { Tumbon = "แขวง" + address[5]; } else { Tumbon = address[5]; }
             }
