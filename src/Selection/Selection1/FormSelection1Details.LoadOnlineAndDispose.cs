@@ -128,7 +128,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                              ss.SELECTIONDATE.Value == DateTime.Parse(dateP2)
                                              select ss;
 
-                        SELECTION_AGREEIN ApproveAgreeIn_ = ApproveAgreeIn.FirstOrDefault(); ;
+                        SELECTION_AGREEIN ApproveAgreeIn_ = ApproveAgreeIn.FirstOrDefault();
                         if (ApproveAgreeIn_ == null)
                         {
                             lb_agreeIn.Hide();
