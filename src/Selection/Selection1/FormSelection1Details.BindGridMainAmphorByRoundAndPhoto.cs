@@ -331,8 +331,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             var query = clientApp.PICTUREs.Where(reg => reg.IDCARDNO == selectedIdCardNo).FirstOrDefault();
             if (query != null)
             {
-                var arr = new byte[0];
-                arr = query.PICTURE_BYTE;
+                var arr = query.PICTURE_BYTE;
                 // The stream stays open because GDI+ needs it for the whole life of the image. A
                 // null PICTURE_BYTE makes this constructor throw.
                 MemoryStream mStream = new MemoryStream(arr);
