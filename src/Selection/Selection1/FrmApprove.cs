@@ -319,9 +319,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             SELECTION_AGREEIN callSelectionAGREEIN = new SELECTION_AGREEIN();
             // Each person has at most one agree-in row per selection date. A later choice updates
             // that row instead of adding a second one.
-            SELECTION_AGREEIN thachiSdElectionGreenChain = clientApp.SELECTION_AGREEINs.Where(ss => (ss.SELECTIONDATE.Value == DateSelec) && (ss.IDENTIFICATION == idCardNo)).FirstOrDefault();
+            SELECTION_AGREEIN existingAgreeIn = clientApp.SELECTION_AGREEINs.Where(ss => (ss.SELECTIONDATE.Value == DateSelec) && (ss.IDENTIFICATION == idCardNo)).FirstOrDefault();
 
-            if (thachiSdElectionGreenChain == null)
+            if (existingAgreeIn == null)
             {
                 callSelectionAGREEIN.SELECTIONDATE = DateSelec;
                 callSelectionAGREEIN.ID = int.Parse(idGenNext);
@@ -340,15 +340,15 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
             else
             {
 
-                thachiSdElectionGreenChain.IDENTIFICATION = idCardNo;
-                thachiSdElectionGreenChain.SELECTIONDATE = DateSelec;
-                thachiSdElectionGreenChain.SECTION_ID = sectionID;
-                thachiSdElectionGreenChain.UNIT_ID = valueBt;
+                existingAgreeIn.IDENTIFICATION = idCardNo;
+                existingAgreeIn.SELECTIONDATE = DateSelec;
+                existingAgreeIn.SECTION_ID = sectionID;
+                existingAgreeIn.UNIT_ID = valueBt;
                 if (sendId != 0)
                 {
-                    thachiSdElectionGreenChain.SENDHELP_ID = sendId;
+                    existingAgreeIn.SENDHELP_ID = sendId;
                 }
-                clientApp.Add(thachiSdElectionGreenChain);
+                clientApp.Add(existingAgreeIn);
                 clientApp.SaveChanges();
             }
 
