@@ -488,13 +488,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
         private void addDateMark()
         {
-            MARK masstmark = clientApp.MARKs.Where(aa => aa.IDENTIFICATION == idCardNo).FirstOrDefault();
+            MARK mark = clientApp.MARKs.Where(aa => aa.IDENTIFICATION == idCardNo).FirstOrDefault();
             // Only the first received date is recorded, and an existing date is never overwritten.
-            if (masstmark.DATEMARK == null)
+            if (mark.DATEMARK == null)
             {
                 // The round trip through a short date string drops the time part of the picker
                 // value.
-                masstmark.DATEMARK = DateTime.Parse(this.dateTimePicker1.Value.ToShortDateString());
+                mark.DATEMARK = DateTime.Parse(this.dateTimePicker1.Value.ToShortDateString());
                 var caStaff = (from aa in clientApp.SELECTIONs
                              select aa).Where(aa => aa.IDENTIFICATIONNUMBER == idCardNo).FirstOrDefault();
                 if (caStaff != null)
@@ -505,7 +505,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     clientApp.Add(caStaff);
                     clientApp.SaveChanges();
                 }
-                clientApp.Add(masstmark);
+                clientApp.Add(mark);
                 clientApp.SaveChanges();               
                 
                 Dialogs.SaveComplete("เพิ่มข้อมูลวันรับหมายเสร็จสิ้น");
