@@ -62,22 +62,22 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     // below are separate queries.
                     foreach (var item in accounts.ToList())
 	                {
-                        SelectionAllClass alL = new SelectionAllClass();
-                        alL.runningID = (int)item.SELECTION.SD16NO;
-                        alL.ID = item.SELECTION.IDENTIFICATIONNUMBER.ToString();
-                        alL.FirstName = item.REGISTRATION.FIRSTNAME + "  " + item.REGISTRATION.LASTNAME;
-                        alL.PersonType = item.SELECTION.PERSONTYPE;
-                        alL.IdCardNo = item.SELECTION.CLASSIFY;
-                        alL.BirthYear = item.REGISTRATION.BIRTHDATE.Value.ToString("yyyy");
+                        SelectionAllClass user = new SelectionAllClass();
+                        user.runningID = (int)item.SELECTION.SD16NO;
+                        user.ID = item.SELECTION.IDENTIFICATIONNUMBER.ToString();
+                        user.FirstName = item.REGISTRATION.FIRSTNAME + "  " + item.REGISTRATION.LASTNAME;
+                        user.PersonType = item.SELECTION.PERSONTYPE;
+                        user.IdCardNo = item.SELECTION.CLASSIFY;
+                        user.BirthYear = item.REGISTRATION.BIRTHDATE.Value.ToString("yyyy");
 
                         if (item.SELECTION.SD43NO == null)
                         {
-                            alL.NOsd43 = "";
+                            user.NOsd43 = "";
 
                         }
                         else
                         {
-                            alL.NOsd43 = item.SELECTION.SD43NO.ToString();
+                            user.NOsd43 = item.SELECTION.SD43NO.ToString();
                         }
 
 
@@ -101,18 +101,18 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                             if (testRec != null)
                             {
-                                alL.LastName = testRec.ToString();
+                                user.LastName = testRec.ToString();
                             }
                             else
                             {
-                                alL.LastName = "";
+                                user.LastName = "";
                             }
 
 
                         }
                         else
                         {
-                            alL.LastName = (from ss in db.MARKs
+                            user.LastName = (from ss in db.MARKs
                                            where ss.IDENTIFICATION == item.SELECTION.IDENTIFICATIONNUMBER
                                            select ss.DATEMARK).FirstOrDefault().Value.ToString("d MMM yy");
                         }
@@ -129,15 +129,15 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                         if (flag == null || flag == "")
                         {
-                            alL.Flag = "";
+                            user.Flag = "";
                         }
                         else if (flag == "Y")
                         {
-                            alL.Flag = "มา";
+                            user.Flag = "มา";
                         }
                         else if (flag == "N")
                         {
-                            alL.Flag = "ขาด";
+                            user.Flag = "ขาด";
                         }
 
                          
@@ -152,17 +152,17 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                             if(exc == null)
                             {
-                                alL.Age = null;
+                                user.Age = null;
                             }
                             else if(exc.ex.TYPE == "ST")
                             {
-                                alL.Size = "เข้ากองประจำการ";
-                                alL.Age = null;
+                                user.Size = "เข้ากองประจำการ";
+                                user.Age = null;
                             }
                             else if (exc.ex.TYPE.Substring(0, 2) == "DE")
                             {
-                                alL.Size = "ตาย";
-                                alL.Age = null;
+                                user.Size = "ตาย";
+                                user.Age = null;
                             }
                             else
                             {
@@ -174,13 +174,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 string num = exc.ex.TYPE.Substring(3, 2);
                                 string rr = exc.ex.TYPE.Substring(6, 1);
 
-                                alL.Size = (from ee in db.MS_EXCEPTIONTYPEs
+                                user.Size = (from ee in db.MS_EXCEPTIONTYPEs
                                                     where ee.EXCEPTIONTYPEID == ex
                                                     select ee.EXCEPTIONDESCRIPTION).FirstOrDefault()
                                                         + "ตาม ม. " + num + "(" + rr + ")";
                                                  
 
-                                alL.Age = null;
+                                user.Age = null;
                                 
 
                             }
@@ -202,17 +202,17 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             // numbered. With any other call value, every row is numbered.
                             if (g.AGREEIN == 'Y' && g.AGREEIN != null)
                             {
-                                alL.Size = "ร้องขอเข้ากองประจำการ";
+                                user.Size = "ร้องขอเข้ากองประจำการ";
                                 if (call == "1")
                                 {
                                     if (item.SELECTION.CALLNAME == 1 && item.SELECTION.CALLNAME != null)
                                     {
-                                        alL.Age = intAge;
+                                        user.Age = intAge;
                                         intAge++;
                                     }
                                     else
                                     {
-                                        alL.Age = null;
+                                        user.Age = null;
                                     }
                                 }
                                 else if (call == "2")
@@ -221,24 +221,24 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     {
                                         if (item.SELECTION.CALLNAME == 1 && item.SELECTION.CALLNAME != null)
                                         {
-                                            alL.Age = null;
+                                            user.Age = null;
                                         }
                                         else
                                         {
-                                            alL.Age = intAge;
+                                            user.Age = intAge;
                                             intAge++;
                                         }
 
                                     }
                                     else
                                     {
-                                        alL.Age = intAge;
+                                        user.Age = intAge;
                                         intAge++;
                                     }
                                 }
                                 else
                                 {
-                                    alL.Age = intAge;
+                                    user.Age = intAge;
                                     intAge++;
                                 }
                             }
@@ -252,12 +252,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     {
                                         if (item.SELECTION.CALLNAME == 1 && item.SELECTION.CALLNAME != null)
                                         {
-                                            alL.Age = intAge;
+                                            user.Age = intAge;
                                             intAge++;
                                         }
                                         else
                                         {
-                                            alL.Age = null;
+                                            user.Age = null;
                                         }
                                     }
                                     else if (call == "2")
@@ -266,24 +266,24 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                         {
                                             if (item.SELECTION.CALLNAME == 1 && item.SELECTION.CALLNAME != null)
                                             {
-                                                alL.Age = null;
+                                                user.Age = null;
                                             }
                                             else
                                             {
-                                                alL.Age = intAge;
+                                                user.Age = intAge;
                                                 intAge++;
                                             }
                                         }
                                         else
                                         {
-                                            alL.Age = intAge;
+                                            user.Age = intAge;
                                             intAge++;
                                         }
                                         
                                     }
                                     else
                                     {
-                                        alL.Age = intAge;
+                                        user.Age = intAge;
                                         intAge++;
                                     }
 
@@ -292,23 +292,23 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     // it wins when both are present.
                                     if (item.SELECTION.AGREEIN == 'Y' && item.SELECTION.AGREEIN != null)
                                     {
-                                        alL.Size = "ร้องขอเข้ากองประจำการ";
+                                        user.Size = "ร้องขอเข้ากองประจำการ";
                                     }
                                     else if (item.SELECTION.NOTED == "ขอผ่อนผันตาม ม.29(3)")
                                     {
                                         // intAge has already been incremented for this row, so
                                         // it is stepped back when the number is withdrawn.
-                                        alL.Size = "ขอผ่อนผันตาม ม.29(3)";
-                                        if (alL.Age != null) intAge--;
-                                        alL.Age = null;
+                                        user.Size = "ขอผ่อนผันตาม ม.29(3)";
+                                        if (user.Age != null) intAge--;
+                                        user.Age = null;
                                     }
                                     else if (item.SELECTION.MARKEXCEPTION != null)
                                     {
-                                        alL.Size = "ขอผ่อนผันตาม ม.29(" + item.SELECTION.MARKEXCEPTION + ")";
+                                        user.Size = "ขอผ่อนผันตาม ม.29(" + item.SELECTION.MARKEXCEPTION + ")";
                                     }
                                     else
                                     {
-                                        alL.Size = item.SELECTION.NOTED;
+                                        user.Size = item.SELECTION.NOTED;
                                     }
 
 
@@ -318,13 +318,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     // clears the call number.
                                     if (item.SELECTION.REPFIRSTNAME != null)
                                     {
-                                        alL.Flag = "ป่วยโดยให้ " + Common.GETRANK_2(item.SELECTION.REPSALUTE) + item.SELECTION.REPFIRSTNAME + "  " + item.SELECTION.REPLASTNAME;
+                                        user.Flag = "ป่วยโดยให้ " + Common.GETRANK_2(item.SELECTION.REPSALUTE) + item.SELECTION.REPFIRSTNAME + "  " + item.SELECTION.REPLASTNAME;
                                     }
                                     else if (item.SELECTION.MARKCHANGTYPEACC != null)
                                     {
-                                        if (alL.Age != null) intAge--;
-                                        alL.Age = null;
-                                        alL.Size = item.SELECTION.NOTED;
+                                        if (user.Age != null) intAge--;
+                                        user.Age = null;
+                                        user.Size = item.SELECTION.NOTED;
                                         
                                        }
                                 }
@@ -341,32 +341,32 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     // ID, as a string, equals CLASSIFYOPINION.
                     if (item.SELECTION.CLASSIFY != null)
                     {
-                        alL.cheat = item.SELECTION.CLASSIFY.ToString();
+                        user.cheat = item.SELECTION.CLASSIFY.ToString();
                         if (item.SELECTION.CLASSIFY == "1")
                         {
-                            alL.Height = "สมบูรณ์ดี";
+                            user.Height = "สมบูรณ์ดี";
                         }
                         else if (item.SELECTION.ORTHER_SICK == null)
                         {
-                            alL.Height = (from sta2 in db.SELECTION_SICKs
+                            user.Height = (from sta2 in db.SELECTION_SICKs
                                                where sta2.ID.ToString() == item.SELECTION.CLASSIFYOPINION
                                                select sta2.NAMEDISEASE).FirstOrDefault();
                         }
                         else
                         {
-                            alL.Height = item.SELECTION.ORTHER_SICK;
+                            user.Height = item.SELECTION.ORTHER_SICK;
                         }
 
                     }
                     else
                     {
-                        alL.cheat = "";
-                        alL.Height = "";
+                        user.cheat = "";
+                        user.Height = "";
                     }
 
                        
 
-                        userList.Add(alL);
+                        userList.Add(user);
 
 	                }
 
