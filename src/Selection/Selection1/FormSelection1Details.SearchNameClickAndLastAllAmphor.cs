@@ -131,33 +131,33 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     int number = 1;
                     foreach (var item in cheat)
                     {
-                        SelectionAllClass certificate = new SelectionAllClass();
+                        SelectionAllClass user = new SelectionAllClass();
 
                         if (item.ss.MARKCHANGTYPEACC == null)
                         {
-                            certificate.Age = number;
+                            user.Age = number;
                         }
                         else
                         {
-                            certificate.Age = null;
+                            user.Age = null;
                         }
 
                         // A null SD16NO, or a null BIRTHDATE below, throws and sends the whole
                         // search to the catch.
-                        certificate.runningID = (int)item.ss.SD16NO;
-                        certificate.ID = item.ss.IDENTIFICATIONNUMBER;
-                        certificate.FirstName = item.regist.FIRSTNAME + "  " + item.regist.LASTNAME;
-                        certificate.PersonType = item.ss.PERSONTYPE;
-                        certificate.IdCardNo = item.ss.CLASSIFY;
-                        certificate.Size = item.ss.NOTED;
-                        certificate.BirthYear = item.regist.BIRTHDATE.Value.ToString("yyyy");
+                        user.runningID = (int)item.ss.SD16NO;
+                        user.ID = item.ss.IDENTIFICATIONNUMBER;
+                        user.FirstName = item.regist.FIRSTNAME + "  " + item.regist.LASTNAME;
+                        user.PersonType = item.ss.PERSONTYPE;
+                        user.IdCardNo = item.ss.CLASSIFY;
+                        user.Size = item.ss.NOTED;
+                        user.BirthYear = item.regist.BIRTHDATE.Value.ToString("yyyy");
                         if (item.ss.SD43NO == null)
                         {
-                            certificate.NOsd43 = "";
+                            user.NOsd43 = "";
                         }
                         else
                         {
-                            certificate.NOsd43 = item.ss.SD43NO + "";
+                            user.NOsd43 = item.ss.SD43NO + "";
                         }
 
                         // One query runs per row. When a MARK row has a DATEMARK, that date
@@ -168,7 +168,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         {
                             if (item.ss.SELECTIONREMARK != null)
                             {
-                                certificate.LastName = item.ss.SELECTIONREMARK;
+                                user.LastName = item.ss.SELECTIONREMARK;
                             }
                         }
                         else
@@ -177,21 +177,21 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             {
                                 if (item.ss.SELECTIONREMARK != null)
                                 {
-                                    certificate.LastName = item.ss.SELECTIONREMARK;
+                                    user.LastName = item.ss.SELECTIONREMARK;
                                 }
                             }
                             else
                             {
-                                certificate.LastName = markcheck.DATEMARK.Value.ToString("d MMMyy");
+                                user.LastName = markcheck.DATEMARK.Value.ToString("d MMMyy");
                             }
                         }
                         if (item.ss.NOTED == null)
                         {
-                            certificate.Noted = "";
+                            user.Noted = "";
                         }
                         else
                         {
-                            certificate.Noted = item.ss.NOTED;
+                            user.Noted = item.ss.NOTED;
                         }
 
 
@@ -201,25 +201,25 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         string j = item.ss.COMEFLAG + "";
                         if (j == null)
                         {
-                            certificate.Flag = "";
+                            user.Flag = "";
                         }
                         else if (j == "Y")
                         {
-                            certificate.Flag = "มา";
+                            user.Flag = "มา";
                         }
                         else if (j == "N")
                         {
-                            certificate.Flag = "ขาด";
+                            user.Flag = "ขาด";
                         }
 
                         if (item.ss.CLASSIFY == null)
                         {
-                            certificate.cheat = "";
-                            certificate.Height = "";
+                            user.cheat = "";
+                            user.Height = "";
                         }
                         else
                         {
-                            certificate.cheat = item.ss.CLASSIFY + "";
+                            user.cheat = item.ss.CLASSIFY + "";
 
 
                             // CLASSIFY "1" shows fixed text. Otherwise, free text in ORTHER_SICK
@@ -227,15 +227,15 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             // no ID matches CLASSIFYOPINION.
                             if (item.ss.CLASSIFY == "1")
                             {
-                                certificate.Height = "สมบูรณ์ดี";
+                                user.Height = "สมบูรณ์ดี";
                             }
                             else if (item.ss.ORTHER_SICK == null)
                             {
-                                certificate.Height = cs.SELECTION_SICKs.Where(sta2 => sta2.ID + "" == item.ss.CLASSIFYOPINION).Select(sta2 => sta2.NAMEDISEASE).FirstOrDefault();
+                                user.Height = cs.SELECTION_SICKs.Where(sta2 => sta2.ID + "" == item.ss.CLASSIFYOPINION).Select(sta2 => sta2.NAMEDISEASE).FirstOrDefault();
                             }
                             else
                             {
-                                certificate.Height = item.ss.ORTHER_SICK;
+                                user.Height = item.ss.ORTHER_SICK;
                             }
                         }
 
@@ -249,17 +249,17 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             var exceptional = cs.EXCEPTIONALs.FirstOrDefault(ex => ex.IDENTIFICATIONNUMBER == item.ss.IDENTIFICATIONNUMBER);
                             if (exceptional == null)
                             {
-                                certificate.Age = null;
+                                user.Age = null;
                             }
                             else if (exceptional.TYPE == "ST")
                             {
-                                certificate.Size = "เข้ากองประจำการ";
-                                certificate.Age = null;
+                                user.Size = "เข้ากองประจำการ";
+                                user.Age = null;
                             }
                             else if (exceptional.TYPE.Substring(0, 2) == "DE")
                             {
-                                certificate.Size = "ตาย";
-                                certificate.Age = null;
+                                user.Size = "ตาย";
+                                user.Age = null;
                             }
                             else
                             {
@@ -270,14 +270,14 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 string tm = exceptional.TYPE.Substring(3, 2);
                                 string tk = exceptional.TYPE.Substring(6, 1);
 
-                                certificate.Size = cs.MS_EXCEPTIONTYPEs.Where(ee => ee.EXCEPTIONTYPEID == tn)
+                                user.Size = cs.MS_EXCEPTIONTYPEs.Where(ee => ee.EXCEPTIONTYPEID == tn)
                                     .Select(ee => ee.EXCEPTIONDESCRIPTION)
                                     .FirstOrDefault() + "ตาม ม. " + tm + "(" + tk + ")";
-                                certificate.Age = null;
+                                user.Age = null;
                             }
                         }
 
-                        userList.Add(certificate);
+                        userList.Add(user);
                         number++;
                     }
                     GridMain.DataSource = userList;
