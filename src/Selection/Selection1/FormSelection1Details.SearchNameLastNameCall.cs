@@ -43,22 +43,22 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                 foreach (var item in dataQuery.ToList())
                 {
 
-                    SelectionAllClass age = new SelectionAllClass();
-                    age.runningID = (int)item.ss.SD16NO;
-                    age.ID = item.ss.IDENTIFICATIONNUMBER.ToString();
+                    SelectionAllClass user = new SelectionAllClass();
+                    user.runningID = (int)item.ss.SD16NO;
+                    user.ID = item.ss.IDENTIFICATIONNUMBER.ToString();
                     // The first and last names are joined with two spaces.
-                    age.FirstName = item.regist.FIRSTNAME + "  " + item.regist.LASTNAME;//ชื่อ2
-                    age.PersonType = item.ss.PERSONTYPE;//ประเภทตรวจเลือก
-                    age.IdCardNo = item.ss.CLASSIFY;
-                    age.BirthYear = item.regist.BIRTHDATE.Value.ToString("yyyy");//วันเกิด
+                    user.FirstName = item.regist.FIRSTNAME + "  " + item.regist.LASTNAME;//ชื่อ2
+                    user.PersonType = item.ss.PERSONTYPE;//ประเภทตรวจเลือก
+                    user.IdCardNo = item.ss.CLASSIFY;
+                    user.BirthYear = item.regist.BIRTHDATE.Value.ToString("yyyy");//วันเกิด
                     if (item.ss.SD43NO == null)
                     {
-                        age.NOsd43 = "";
+                        user.NOsd43 = "";
                     }
                     else
                     {
 
-                        age.NOsd43 = item.ss.SD43NO.ToString(); //เลขประจำตัว
+                        user.NOsd43 = item.ss.SD43NO.ToString(); //เลขประจำตัว
                     }
 
                     var wew = from ss in em.MARKs
@@ -75,18 +75,18 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                         if (pk1 != null)
                         {
-                            age.LastName = pk1.ToString();
+                            user.LastName = pk1.ToString();
                         }
                         else
                         {
-                            age.LastName = "";
+                            user.LastName = "";
                         }
                     }
                     else
                     {
                         var sdfr = from ss in em.MARKs where ss.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER select ss.DATEMARK; //วันที่ลดหย่อน
                         // The "d MMM yy" format uses the current culture's month names.
-                        age.LastName = sdfr.FirstOrDefault().Value.ToString("d MMM yy");
+                        user.LastName = sdfr.FirstOrDefault().Value.ToString("d MMM yy");
                     }
 
                     var rrr = item.ss.COMEFLAG.ToString();
@@ -94,15 +94,15 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     // Values other than Y, N or blank leave Flag unset.
                     if (rrr == null || rrr == "")
                     {
-                        age.Flag = "";
+                        user.Flag = "";
                     }
                     else if (rrr == "Y")
                     {
-                        age.Flag = "มา";
+                        user.Flag = "มา";
                     }
                     else if (rrr == "N")
                     {
-                        age.Flag = "ขาด";
+                        user.Flag = "ขาด";
                     }
 
 
@@ -114,17 +114,17 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         var capture2 = capture.FirstOrDefault();
                         if (capture2 == null) //ไม่ใช่คนพิเศษ
                         {
-                            age.Age = null;  //อายุ
+                            user.Age = null;  //อายุ
                         }
                         else if (capture2.TYPE == "ST") //เข้าแล้ว
                         {
-                            age.Size = "เข้ากองประจำการ";
-                            age.Age = null;  //อายุ
+                            user.Size = "เข้ากองประจำการ";
+                            user.Age = null;  //อายุ
                         }
                         else if (capture2.TYPE.Substring(0, 2) == "DE") //ตาย
                         {
-                            age.Size = "ตาย";
-                            age.Age = null;  //อายุ
+                            user.Size = "ตาย";
+                            user.Age = null;  //อายุ
                         }
 
                         else //เป็น M29
@@ -139,8 +139,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                             // The result reads as the type description, then "ตาม ม. ", the
                             // section and the subsection in brackets.
-                            age.Size = (from ee in em.MS_EXCEPTIONTYPEs where ee.EXCEPTIONTYPEID == ex select ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + "ตาม ม. " + p + "(" + r + ")";
-                            age.Age = null;  //อายุ
+                            user.Size = (from ee in em.MS_EXCEPTIONTYPEs where ee.EXCEPTIONTYPEID == ex select ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + "ตาม ม. " + p + "(" + r + ")";
+                            user.Age = null;  //อายุ
 
                         }
                     }
@@ -156,7 +156,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                         if (cap.AGREEIN == 'Y' && cap.AGREEIN != null)
                         {
-                            age.Size = "ร้องขอเข้ากองประจำการ";
+                            user.Size = "ร้องขอเข้ากองประจำการ";
                             // With call "1", only rows already called (CALLNAME 1) get a number.
                             // With call "2", rows that both came and were called get none and
                             // every other row is numbered. With any other value, every row is
@@ -165,30 +165,30 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             { //เรียกพร้อมกัน
                                 if (item.ss.CALLNAME == 1 && item.ss.CALLNAME != null)
                                 { //เรียกแล้ว
-                                    age.Age = numOrder;
+                                    user.Age = numOrder;
                                     numOrder++;
                                 }
                                 else
                                 {
-                                    age.Age = null;  //อายุ
+                                    user.Age = null;  //อายุ
                                 }
                             }
                             else if (call == "2")
                             {
                                 if (item.ss.COMEFLAG == 'Y' && item.ss.COMEFLAG != null && item.ss.CALLNAME == 1 && item.ss.CALLNAME != null)
                                 {
-                                    age.Age = null;
+                                    user.Age = null;
                                 }
                                 else
                                 {
-                                    age.Age = numOrder;
+                                    user.Age = numOrder;
                                     numOrder++;
                                 }
 
                             }
                             else
                             {
-                                age.Age = numOrder;
+                                user.Age = numOrder;
                                 numOrder++;
 
                             }
@@ -199,30 +199,30 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             { //เรียกพร้อมกัน
                                 if (item.ss.CALLNAME == 1 && item.ss.CALLNAME != null)
                                 { //เรียกแล้ว
-                                    age.Age = numOrder;
+                                    user.Age = numOrder;
                                     numOrder++;
                                 }
                                 else
                                 {
-                                    age.Age = null;  //อายุ
+                                    user.Age = null;  //อายุ
                                 }
                             }
                             else if (call == "2")
                             {
                                 if (item.ss.COMEFLAG == 'Y' && item.ss.COMEFLAG != null && item.ss.CALLNAME == 1 && item.ss.CALLNAME != null)
                                 {
-                                    age.Age = null;
+                                    user.Age = null;
                                 }
                                 else
                                 {
-                                    age.Age = numOrder;
+                                    user.Age = numOrder;
                                     numOrder++;
                                 }
 
                             }
                             else
                             {
-                                age.Age = numOrder;
+                                user.Age = numOrder;
                                 numOrder++;
 
                             }
@@ -231,30 +231,30 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             // 29(3) deferment, MARKEXCEPTION, then NOTED.
                             if (item.ss.AGREEIN == 'Y' && item.ss.AGREEIN != null)
                             {
-                                age.Size = "ร้องขอเข้ากองประจำการ";  //ร้องขอเข้ากองประจำการ    
+                                user.Size = "ร้องขอเข้ากองประจำการ";  //ร้องขอเข้ากองประจำการ    
                             }
                             else if (item.ss.NOTED == "ขอผ่อนผันตาม ม.29(3)")
                             {
 
                                 // numOrder has already advanced for this row, so it is stepped
                                 // back when the number is withdrawn.
-                                age.Size = "ขอผ่อนผันตาม ม.29(3)";
-                                if (age.Age != null) numOrder--;
-                                age.Age = null;  //อายุ
+                                user.Size = "ขอผ่อนผันตาม ม.29(3)";
+                                if (user.Age != null) numOrder--;
+                                user.Age = null;  //อายุ
                             }
                             else if (item.ss.MARKEXCEPTION != null)
                             {
-                                age.Size = "ขอผ่อนผันตาม ม.29(" + item.ss.MARKEXCEPTION + ")";
+                                user.Size = "ขอผ่อนผันตาม ม.29(" + item.ss.MARKEXCEPTION + ")";
                             }
                             else
                             {
-                                age.Size = item.ss.NOTED;
+                                user.Size = item.ss.NOTED;
                             }
                             // A representative's name replaces the attendance text set from
                             // COMEFLAG.
                             if (item.ss.REPFIRSTNAME != null)
                             {
-                                age.Flag = "ป่วยโดยให้ " + Common.GETRANK_2(item.ss.REPSALUTE) + item.ss.REPFIRSTNAME + "  " + item.ss.REPLASTNAME;
+                                user.Flag = "ป่วยโดยให้ " + Common.GETRANK_2(item.ss.REPSALUTE) + item.ss.REPFIRSTNAME + "  " + item.ss.REPLASTNAME;
                             }
                             else
                             {
@@ -262,9 +262,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 // number and shows NOTED.
                                 if (item.ss.MARKCHANGTYPEACC != null)
                                 {
-                                    if (age.Age != null) numOrder--;
-                                    age.Age = null;  //อายุ
-                                    age.Size = item.ss.NOTED;
+                                    if (user.Age != null) numOrder--;
+                                    user.Age = null;  //อายุ
+                                    user.Size = item.ss.NOTED;
                                 }
                             }
                         }
@@ -272,13 +272,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                     if (item.ss.CLASSIFY != null)
                     {
-                        age.cheat = item.ss.CLASSIFY.ToString();//การสอบตกเกณฑ์
+                        user.cheat = item.ss.CLASSIFY.ToString();//การสอบตกเกณฑ์
 
                         // CLASSIFY "1" means the person is fully fit. Any other value shows the
                         // illness.
                         if (item.ss.CLASSIFY == "1")
                         {
-                            age.Height = "สมบูรณ์ดี";
+                            user.Height = "สมบูรณ์ดี";
                         }
                         else
                         {
@@ -286,23 +286,23 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             // the CLASSIFYOPINION id.
                             if (item.ss.ORTHER_SICK == null)
                             {
-                                age.Height = (from sta2 in em.SELECTION_SICKs where sta2.ID.ToString() == item.ss.CLASSIFYOPINION select sta2.NAMEDISEASE).FirstOrDefault();
+                                user.Height = (from sta2 in em.SELECTION_SICKs where sta2.ID.ToString() == item.ss.CLASSIFYOPINION select sta2.NAMEDISEASE).FirstOrDefault();
                             }
                             else
                             {
-                                age.Height = item.ss.ORTHER_SICK;
+                                user.Height = item.ss.ORTHER_SICK;
                             }
 
                         }
                     }
                     else
                     {
-                        age.cheat = "";
+                        user.cheat = "";
 
-                        age.Height = "";
+                        user.Height = "";
                     }
 
-                    userList.Add(age);
+                    userList.Add(user);
                 }
                 GridMain.DataSource = userList;
                 // The grid ends up bound to the first seven rows only, so the assignment above is
