@@ -58,7 +58,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                         // A null SD16NO makes this cast throw, which ends the load in the error
                         // dialog. Rows are ordered by this value.
-                        var grp = new SelectionAllClass { runningID = (int)item.ss.SD16NO, ID = item.ss.IDENTIFICATIONNUMBER.ToString(),
+                        var user = new SelectionAllClass { runningID = (int)item.ss.SD16NO, ID = item.ss.IDENTIFICATIONNUMBER.ToString(),
                             FirstName = item.regist.FIRSTNAME + "  " + item.regist.LASTNAME, 
                             PersonType = item.ss.PERSONTYPE, IdCardNo = item.ss.CLASSIFY, Size = item.ss.NOTED, 
                             BirthYear = item.regist.BIRTHDATE.Value.ToString("yyyy")
@@ -66,11 +66,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                         if (item.ss.SD43NO == null)
                         {
-                            grp.NOsd43 = "";
+                            user.NOsd43 = "";
                         }
                         else
                         {
-                            grp.NOsd43 = item.ss.SD43NO.ToString();
+                            user.NOsd43 = item.ss.SD43NO.ToString();
                         }
                         
 
@@ -81,7 +81,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         {
                             if (item.ss.SELECTIONREMARK != null)
                             {
-                                grp.LastName = item.ss.SELECTIONREMARK;
+                                user.LastName = item.ss.SELECTIONREMARK;
                             }
                         }
                         else
@@ -90,37 +90,37 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             {
                                 if (item.ss.SELECTIONREMARK != null)
                                 {
-                                    grp.LastName = item.ss.SELECTIONREMARK;
+                                    user.LastName = item.ss.SELECTIONREMARK;
                                 }
                             }
                             else
                             {
-                                grp.LastName = query2.DATEMARK.Value.ToString("d MMMyy");
+                                user.LastName = query2.DATEMARK.Value.ToString("d MMMyy");
 
                             }
                         }
                         if (item.ss.NOTED == null)
                         {
-                            grp.Noted = "";
+                            user.Noted = "";
                         }
                         else
                         {
-                            grp.Noted = item.ss.NOTED;
+                            user.Noted = item.ss.NOTED;
                         }
                         // Y and N map to present and absent. Any other value leaves Flag unset.
                         string tlgsw = item.ss.COMEFLAG.ToString();
                         switch (tlgsw)
                         {
                             case null:
-                                grp.Flag = "";
+                                user.Flag = "";
                                 break;
 
                             case "Y":
-                                grp.Flag = "มา";
+                                user.Flag = "มา";
                                 break;
 
                             case "N":
-                                grp.Flag = "ขาด";
+                                user.Flag = "ขาด";
                                 break;
 
                             default:
@@ -130,18 +130,18 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                         if (item.ss.CLASSIFY != null)
                         {
-                            grp.cheat = item.ss.CLASSIFY;
+                            user.cheat = item.ss.CLASSIFY;
                             if (item.ss.CLASSIFY == "1")
                             {
                                 // Person types 1 and 2 show the recorded illness text even in
                                 // class 1. Other types in class 1 show "in good health".
                                 if (item.ss.PERSONTYPE == "1" || item.ss.PERSONTYPE == "2")
                                 {
-                                    grp.Height = item.ss.ORTHER_SICK;
+                                    user.Height = item.ss.ORTHER_SICK;
                                 }
                                 else
                                 {
-                                    grp.Height = "สมบูรณ์ดี";
+                                    user.Height = "สมบูรณ์ดี";
                                 }
                             }
                             else
@@ -150,18 +150,18 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 {
                                     // The disease is matched by comparing its ID, as text, with
                                     // CLASSIFYOPINION. If nothing matches, Height becomes null.
-                                    grp.Height = (from sta2 in myConnection.SELECTION_SICKs where sta2.ID.ToString() == item.ss.CLASSIFYOPINION select sta2.NAMEDISEASE).FirstOrDefault();
+                                    user.Height = (from sta2 in myConnection.SELECTION_SICKs where sta2.ID.ToString() == item.ss.CLASSIFYOPINION select sta2.NAMEDISEASE).FirstOrDefault();
                                 }
                                 else
                                 {
-                                    grp.Height = item.ss.ORTHER_SICK;
+                                    user.Height = item.ss.ORTHER_SICK;
                                 }
                             }
                         }
                         else
                         {
-                            grp.cheat = "";
-                            grp.Height = "";
+                            user.cheat = "";
+                            user.Height = "";
                         }
 
                        
@@ -173,12 +173,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         {
                             if (item.ss.CALLNAME == 1 && item.ss.CALLNAME != null)
                             {
-                                grp.Age = i;
+                                user.Age = i;
                                 i++;
                             }
                             else
                             {
-                                grp.Age = null;
+                                user.Age = null;
                             }
                         }
                         else if (call == "2")
@@ -186,24 +186,24 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             if (item.ss.COMEFLAG == 'Y' && item.ss.COMEFLAG != null) {
                                 if (item.ss.CALLNAME == 1 && item.ss.CALLNAME != null)
                                 {
-                                    grp.Age = null;
+                                    user.Age = null;
                                 }
                                 else
                                 {
-                                    grp.Age = i;
+                                    user.Age = i;
                                     i++;
                                 }
                             }
                             else
                             {
-                                grp.Age = i;
+                                user.Age = i;
                                 i++;                               
                             }
                           
                         }
                         else
                         {
-                            grp.Age =i;
+                            user.Age =i;
                             i++;
                         }
 
@@ -218,19 +218,19 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                             if (qExc == null)
                             {
-                                grp.Age = null;
+                                user.Age = null;
                             }
                             else
                             {
                                 if (qExc.TYPE == "ST")
                                 {
-                                    grp.Size = "เข้ากองประจำการ";
-                                    grp.Age = null;
+                                    user.Size = "เข้ากองประจำการ";
+                                    user.Age = null;
                                 }
                                 else if (qExc.TYPE.Substring(0, 2) == "DE")
                                 {
-                                    grp.Size = "ตาย";
-                                    grp.Age = null;
+                                    user.Size = "ตาย";
+                                    user.Age = null;
                                 }
                                 else
                                 {
@@ -242,12 +242,12 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     var moo = qExc.TYPE.Substring(3, 2);
                                     var baht = qExc.TYPE.Substring(6, 1);
 
-                                    grp.Size = ((from ee in myConnection.MS_EXCEPTIONTYPEs where ee.EXCEPTIONTYPEID == ex select ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + "ตาม ม. " + moo + "(" + baht + ")");
-                                    grp.Age = null;
+                                    user.Size = ((from ee in myConnection.MS_EXCEPTIONTYPEs where ee.EXCEPTIONTYPEID == ex select ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + "ตาม ม. " + moo + "(" + baht + ")");
+                                    user.Age = null;
                                 }
                             }
                         } 
-                        userList.Add(grp);
+                        userList.Add(user);
                     }
 
 
