@@ -48,32 +48,32 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     var dd = 1;
                     foreach (var item in pp)
                     {
-                        var dtos = new SelectionAllClass();
+                        var user = new SelectionAllClass();
                         if (item.ss.MARKCHANGTYPEACC == null)
                         {
                             // Age carries the running number. dd still counts rows shown with no
                             // number, so the visible numbers can skip values.
-                            dtos.Age = dd;
+                            user.Age = dd;
                         }
                         else
                         {
-                            dtos.Age = null;
+                            user.Age = null;
                         }
                         // A null SD16NO or BIRTHDATE throws on .Value and ends the load.
-                        dtos.runningID = (int)item.ss.SD16NO.Value;
-                        dtos.ID = item.ss.IDENTIFICATIONNUMBER.ToString();
-                        dtos.FirstName = "" + item.regist.FIRSTNAME + "  " + item.regist.LASTNAME + "";
-                        dtos.PersonType = item.ss.PERSONTYPE;
-                        dtos.IdCardNo = item.ss.CLASSIFY;
-                        dtos.Size = item.ss.NOTED;
-                        dtos.BirthYear = item.regist.BIRTHDATE.Value.ToString("yyyy");
+                        user.runningID = (int)item.ss.SD16NO.Value;
+                        user.ID = item.ss.IDENTIFICATIONNUMBER.ToString();
+                        user.FirstName = "" + item.regist.FIRSTNAME + "  " + item.regist.LASTNAME + "";
+                        user.PersonType = item.ss.PERSONTYPE;
+                        user.IdCardNo = item.ss.CLASSIFY;
+                        user.Size = item.ss.NOTED;
+                        user.BirthYear = item.regist.BIRTHDATE.Value.ToString("yyyy");
                         if (item.ss.SD43NO == null)
                         {
-                            dtos.NOsd43 = "";
+                            user.NOsd43 = "";
                         }
                         else
                         {
-                            dtos.NOsd43 = item.ss.SD43NO.ToString();
+                            user.NOsd43 = item.ss.SD43NO.ToString();
                         }
                         var mmm =
                             db.MARKs.Where(ss => ss.IDENTIFICATION == item.ss.IDENTIFICATIONNUMBER)
@@ -82,7 +82,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         {
                             if (item.ss.SELECTIONREMARK != null)
                             {
-                                dtos.LastName = item.ss.SELECTIONREMARK;
+                                user.LastName = item.ss.SELECTIONREMARK;
                             }
                         }
                         else
@@ -91,23 +91,23 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             {
                                 if (item.ss.SELECTIONREMARK != null)
                                 {
-                                    dtos.LastName = item.ss.SELECTIONREMARK;
+                                    user.LastName = item.ss.SELECTIONREMARK;
                                 }
                             }
                             else
                             {
                                 // A mark date takes priority over the selection remark. The remark
                                 // is used only when there is no MARK row or its date is null.
-                                dtos.LastName = mmm.DATEMARK.Value.ToString("d MMMyy");
+                                user.LastName = mmm.DATEMARK.Value.ToString("d MMMyy");
                             }
                         }
                         if (item.ss.NOTED == null)
                         {
-                            dtos.Noted = "";
+                            user.Noted = "";
                         }
                         else
                         {
-                            dtos.Noted = item.ss.NOTED;
+                            user.Noted = item.ss.NOTED;
                         }
 
                         var hh = item.ss.COMEFLAG.ToString();
@@ -115,28 +115,28 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         switch (hh)
                         {
                             case null:
-                                dtos.Flag = "";
+                                user.Flag = "";
                                 break;
                             case "Y":
-                                dtos.Flag = "มา";
+                                user.Flag = "มา";
                                 break;
                             case "N":
-                                dtos.Flag = "ขาด";
+                                user.Flag = "ขาด";
                                 break;
                         }
 
                         if (item.ss.CLASSIFY != null)
                         {
-                            dtos.cheat = item.ss.CLASSIFY.ToString();
+                            user.cheat = item.ss.CLASSIFY.ToString();
                             if (item.ss.CLASSIFY == "1")
                             {
-                                dtos.Height = "สมบูรณ์ดี";
+                                user.Height = "สมบูรณ์ดี";
                             }
                             else if (item.ss.ORTHER_SICK == null)
                             {
                                 // CLASSIFYOPINION is matched against the disease ID as text.
                                 // Height is null when no disease matches.
-                                dtos.Height =
+                                user.Height =
                                     db.SELECTION_SICKs.Where(
                                         sta2 => sta2.ID.ToString() == item.ss.CLASSIFYOPINION).Select(
                                             sta2 => sta2.NAMEDISEASE).
@@ -144,13 +144,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             }
                             else
                             {
-                                dtos.Height = item.ss.ORTHER_SICK;
+                                user.Height = item.ss.ORTHER_SICK;
                             }
                         }
                         else
                         {
-                            dtos.cheat = "";
-                            dtos.Height = "";
+                            user.cheat = "";
+                            user.Height = "";
                         }
 
                         // Without an SD43NO, every branch below clears Age. A number therefore
@@ -163,19 +163,19 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     .FirstOrDefault();
                             if (exceptionNo == null)
                             {
-                                dtos.Age = null;
+                                user.Age = null;
                             }
                             else
                             {
                                 if (exceptionNo.TYPE == "ST")
                                 {
-                                    dtos.Size = "เข้ากองประจำการ";
-                                    dtos.Age = null;
+                                    user.Size = "เข้ากองประจำการ";
+                                    user.Age = null;
                                 }
                                 else if (exceptionNo.TYPE.Substring(0, 2) == "DE")
                                 {
-                                    dtos.Size = "ตาย";
-                                    dtos.Age = null;
+                                    user.Size = "ตาย";
+                                    user.Age = null;
                                 }
                                 else
                                 {
@@ -186,16 +186,16 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     var ex = exceptionNo.TYPE.Substring(0, 2);
                                     var lw = exceptionNo.TYPE.Substring(3, 2);
                                     var ac = exceptionNo.TYPE.Substring(6, 1);
-                                    dtos.Size = db.MS_EXCEPTIONTYPEs
+                                    user.Size = db.MS_EXCEPTIONTYPEs
                                         .Where(ee => ee.EXCEPTIONTYPEID == ex)
                                         .Select(ee => ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + "ตาม ม. " +
                                                 lw + "(" + ac + ")";
-                                    dtos.Age = null;
+                                    user.Age = null;
                                 }
                             }
                         }
 
-                        userList.Add(dtos);
+                        userList.Add(user);
                         dd++;
                     }
 
