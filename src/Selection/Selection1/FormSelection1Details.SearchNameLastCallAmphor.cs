@@ -239,10 +239,10 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     // shorter than 7 characters throws here, and the whole load
                                     // ends in the error dialog.
                                     var ex = qExc.TYPE.Substring(0, 2);
-                                    var moo = qExc.TYPE.Substring(3, 2);
-                                    var baht = qExc.TYPE.Substring(6, 1);
+                                    var section = qExc.TYPE.Substring(3, 2);
+                                    var subsection = qExc.TYPE.Substring(6, 1);
 
-                                    user.Size = ((from ee in myConnection.MS_EXCEPTIONTYPEs where ee.EXCEPTIONTYPEID == ex select ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + "ตาม ม. " + moo + "(" + baht + ")");
+                                    user.Size = ((from ee in myConnection.MS_EXCEPTIONTYPEs where ee.EXCEPTIONTYPEID == ex select ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + "ตาม ม. " + section + "(" + subsection + ")");
                                     user.Age = null;
                                 }
                             }
