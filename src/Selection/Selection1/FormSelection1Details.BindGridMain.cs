@@ -47,15 +47,15 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                  orderby (ss.SD16NO)
                                  select new { ss, regist }).ToList();
 
-                    // iiii numbers every row. ggg advances only when a row is given a sequence
+                    // rowNo numbers every row. callNo advances only when a row is given a sequence
                     // number in Age. For example, rows A (requested), B (has a representative) and
                     // C (no representative) get Age 1, empty and 2.
-                    int ggg = 1;
-                    int iiii = 0;
+                    int callNo = 1;
+                    int rowNo = 0;
 
                     foreach (var item in user2)
                     {
-                        iiii = iiii + 1;
+                        rowNo = rowNo + 1;
 
                         var user = new SelectionAllClass();
                         user.runningID = (int)item.ss.SD16NO;
@@ -64,7 +64,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         user.PersonType = item.ss.PERSONTYPE;
                         user.IdCardNo = item.ss.CLASSIFY;
                         user.BirthYear = item.regist.BIRTHDATE.Value.ToString("yyyy");
-                        user.IndexID = iiii;
+                        user.IndexID = rowNo;
 
                         if (item.ss.SD43NO == null)
                         {
@@ -156,8 +156,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             if (user1 != null && user1.AGREEIN == 'Y' && user1.AGREEIN != null)
                             {
                                 user.Size = "ร้องขอเข้ากองประจำการ";
-                                user.Age = ggg;
-                                ggg = ggg + 1;
+                                user.Age = callNo;
+                                callNo = callNo + 1;
                             }
                             else if (user1 == null || (user1.AGREEIN == 'N' && user1.AGREEIN != null) || user1.AGREEIN == null)
                             {
@@ -185,8 +185,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 else
                                 {
                                     user.Size = "";
-                                    user.Age = ggg;
-                                    ggg = ggg + 1;
+                                    user.Age = callNo;
+                                    callNo = callNo + 1;
                                 }  
                             }
                         }
