@@ -33,7 +33,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                                                     orderby ss.SD16NO
                                                     select new { ss, regist }).ToList();
-                int bidn = 0;
+                int counted = 0;
 
                 foreach (var item in runningno)
                 {
@@ -45,22 +45,22 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                         if (s.AGREEIN == 'Y')
                         {
-                            bidn++;
-                            if (runningNo == bidn)
+                            counted++;
+                            if (runningNo == counted)
                             {
                                 idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne();
                             }
                         }
                         else if ((s.AGREEIN == 'N' || s.AGREEIN == null) && (item.ss.NOTED == "ขอผ่อนผันตาม ม.29(3)" || item.ss.REPFIRSTNAME == null))
                         {
-                            bidn++;
-                            if (runningNo == bidn)
+                            counted++;
+                            if (runningNo == counted)
                             {
                                 idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne();
                             }
                         }
                     }
-                    if (runningNo == bidn) { idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne(); break; }
+                    if (runningNo == counted) { idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne(); break; }
                 }
             }
             else
@@ -77,7 +77,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
                 // The count is raised before it is compared, so running numbers start at 1.
                 // Example: for A counted, B exempt, C counted, runningNo 2 binds C.
-                int ggd = 0;
+                int counted = 0;
                 foreach (var item in nextPerson)
                 {
                     var recallC = new SelectionAllClass();
@@ -104,8 +104,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 {
                                     if (item.ss.CALLNAME == 1)
                                     {
-                                        ggd++;
-                                        if (runningNo == ggd)
+                                        counted++;
+                                        if (runningNo == counted)
                                         {
                                             idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne();
                                          
@@ -118,8 +118,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     if (item.ss.COMEFLAG == 'Y' && item.ss.CALLNAME == 1)  {
                                     } else
                                     {
-                                         ggd++;
-                                         if (runningNo == ggd)
+                                         counted++;
+                                         if (runningNo == counted)
                                          {
                                              idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne();
                                          }
@@ -128,8 +128,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 }
                                 else
                                 {
-                                    ggd++;
-                                    if (runningNo == ggd)
+                                    counted++;
+                                    if (runningNo == counted)
                                     {
                                         idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne();
                                     }
@@ -141,8 +141,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 {
                                     if (item.ss.CALLNAME == 1)
                                     {
-                                        ggd++;
-                                        if (runningNo == ggd)
+                                        counted++;
+                                        if (runningNo == counted)
                                         {
                                             idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne();
                                         }
@@ -159,8 +159,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                         // CALLNAME to be set. Volunteers are counted without it.
                                         if (item.ss.CALLNAME != null)
                                         {
-                                            ggd++;
-                                            if (runningNo == ggd)
+                                            counted++;
+                                            if (runningNo == counted)
                                             {
                                                 idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne();
                                             }
@@ -169,8 +169,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 }
                                 else
                                 {
-                                    ggd++;
-                                    if (runningNo == ggd)
+                                    counted++;
+                                    if (runningNo == counted)
                                     {
                                         idCno = item.regist.IDENTIFICATIONNUMBER; bindDataOne();
                                     }
