@@ -575,7 +575,7 @@ namespace Sysaza.Client.WinApp.Tests
             var d = OpenDetails(out var work);
             const string id = "3100000000128";
             Load(d, id);
-            var card = Path.Combine(Path.GetTempPath(), "registration-card-23.txt");
+            var card = Path.Combine(Path.GetTempPath(), "registration-card-saved-again.txt");
             File.WriteAllText(card, "ID=" + id + "\nNAME_TH=นาย#บัตร##ประชาชน\n");
             Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", card);
             try { Assert.Empty(Run(() => Ui.Call(d, "btnSmartcard_Click", null, null))); }
@@ -754,7 +754,7 @@ namespace Sysaza.Client.WinApp.Tests
         {
             var d = OpenDetails(out var work);
             const string id = "3100000000969", address = "99/1#หมู่ที่ 7#ตรอกวัดกลาง#ซอยศรีจันทร์ 5#ถนนมิตรภาพ#ตำบลในเมือง#อำเภอเมืองขอนแก่น#จังหวัดขอนแก่น";
-            var card = Path.Combine(Path.GetTempPath(), "registration-card-28.txt");
+            var card = Path.Combine(Path.GetTempPath(), "registration-card-full-address.txt");
             File.WriteAllText(card, "ID=" + id + "\nNAME_TH=นาย#ครบ##ที่อยู่\nNAME_EN=Mr.#Khrop##Thiyu\nBIRTH=" + (Y - 17 + 543) + "0105\nISSUE=25650101\n" +
                 "EXPIRE=25740104\nCARD_NO=1234567890123\nADDRESS=" + address + "\nFATHER=นาย#สมบัติ#ที่อยู่\nMOTHER=นาง#สมใจ#ที่อยู่\nPIN=1234\n");
             Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", card);
