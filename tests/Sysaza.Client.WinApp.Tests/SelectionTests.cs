@@ -353,7 +353,7 @@ namespace Sysaza.Client.WinApp.Tests
         {
             var desk = new FrmWorkLabel();
             // the day is chosen before the screen loads: changing it later leaves the province list of
-            // the load day, and on a day without teams the empty list fails (reported)
+            // the load day, and on a day without teams the empty list fails
             try { Ui.Get<DateTimePicker>(desk, "dateTimePicker6").Value = Day; } catch (ArgumentOutOfRangeException) { }
             Show(desk);
             int drawn = int.Parse(Ui.Get<Control>(desk, "label19").Text);
