@@ -300,21 +300,21 @@ namespace Sysaza.Client.WinApp.Tests
             // the district office sends its places and SD40 data back; the MTB office takes them
             Ui.Run(() => Ui.Call(form, "radToggleButton11_ToggleStateChanged", null, null), f => File(f, Path.Combine(dir, "district.xml")));
             form.Close();
-            long place0 = db.SELECTIONDATa.Max(p => p.IDX), sd400 = db.SD40DATa.Max(s => s.ID);
+            long place0 = db.SELECTIONDATa.Max(p => p.IDX), sd40_0 = db.SD40DATa.Max(s => s.ID);
             form = Show(typeUnit: "70");
             seen = Ui.Run(() => Ui.Call(form, "radToggleButton7_ToggleStateChanged", null, null), f => File(f, Path.Combine(dir, "district.xml")));
             Assert.Contains(seen, s => s.Contains("นำเข้าข้อมูลสำเร็จ"));
             form.Close();
             db = Db();
             var places = db.SELECTIONDATa.Where(p => p.IDX > place0).ToList();
-            var sd40s = db.SD40DATa.Where(s => s.ID > sd400).ToList();
+            var sd40s = db.SD40DATa.Where(s => s.ID > sd40_0).ToList();
             Assert.Contains(places, p => p.PLACE == "โรงเรียนริมน้ำ" && p.TEAM_ID == 8002 && p.DATETIME == new DateTime(2018, 9, 9));
             Assert.Contains(sd40s, s => s.PLACE == "โรงเรียนริมน้ำ" && s.SELECTION_DATE == new DateTime(2018, 9, 9));
 
             // the other offices' copies go, so that the other tests find the rows of their own data once
             db = Db();
             foreach (object row in db.SELECTION_TEAMs.Where(t => t.ID > team0).Cast<object>().Concat(db.SELECTION_REDLABELs.Where(r => r.ID > red0))
-                .Concat(db.PERSONALSELECTIONs.Where(p => p.ID > man0)).Concat(db.SELECTIONDATa.Where(p => p.IDX > place0)).Concat(db.SD40DATa.Where(s => s.ID > sd400)).ToList())
+                .Concat(db.PERSONALSELECTIONs.Where(p => p.ID > man0)).Concat(db.SELECTIONDATa.Where(p => p.IDX > place0)).Concat(db.SD40DATa.Where(s => s.ID > sd40_0)).ToList())
                 db.Delete(row);
             db.SaveChanges();
         }
