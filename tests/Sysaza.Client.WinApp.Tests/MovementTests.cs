@@ -306,7 +306,7 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("กล้าแกร่ง", db.H_FAMILies.Single(h => h.IDENTIFICATION == id).FATHERFIRSTNAME);
 
             // Each list: add a row, edit it (double-click, change, save), tick and delete it.
-            Func<string, string, string, string, string, Func<MyConnection, IEnumerable<string>>, object[]> L = (a, g, sv, d, t, r) => new object[] { a, g, sv, d, t, r };
+            Func<string, string, string, string, string, Func<MyConnection, IEnumerable<string>>, object[]> L = (add, grid, save, delete, text, read) => new object[] { add, grid, save, delete, text, read };
             var lists = new object[][]
             {
                 L("p2ChildAdd", "radGridView1", "p2ChildSave", "p2ChildDel", "p2ChidName", c => c.H_Children.Where(h => h.IDENTIFICATION == id).Select(h => h.NAME)),
