@@ -100,12 +100,9 @@ namespace Telerik.OpenAccess.RT
 {
     public static class PersistentClassesRegistry
     {
-        // Kept only so that a class's managed fields can be asked for; the mapping itself goes by property.
-        static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, FieldInfo[]> types =
-            new System.Collections.Concurrent.ConcurrentDictionary<Type, FieldInfo[]>();
+        // The mapping goes by property name, so the fields a class registers are not needed.
         public static void RegisterType(Type type, FieldInfo[] fields, Type superClass, SPI.dataobjects.PersistenceCapable prototype)
         {
-            types[type] = fields;
         }
     }
 }

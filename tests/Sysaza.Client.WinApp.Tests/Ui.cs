@@ -16,11 +16,6 @@ namespace Sysaza.Client.WinApp.Tests
             return (T)Field(o.GetType(), name).GetValue(o);
         }
 
-        public static void Set(object o, string name, object value)
-        {
-            Field(o.GetType(), name).SetValue(o, value);
-        }
-
         static FieldInfo Field(Type t, string name)
         {
             for (; t != null; t = t.BaseType)
