@@ -98,7 +98,7 @@ namespace Sysaza.Client.WinApp.Selection
             }
 
             SCAPI_COM.m_share_data = 0;
-            SCAPI_COM.m_share_data = SCAPI_COM.m_share_data + 32768;
+            SCAPI_COM.m_share_data = SCAPI_COM.m_share_data + SCAPI_OPE.SHARE_DATA_MOI;
             rc = SCAPI_COM.Select_Applet("A000000084060002", ref err_code);
             if (rc != 0)
             {
