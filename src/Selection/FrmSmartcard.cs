@@ -152,7 +152,7 @@ namespace Sysaza.Client.WinApp.Selection
             string[] ThaiName = System.Text.RegularExpressions.Regex.Split(Out_buffer, "#");
 
             if (ThaiName[0] != "" && ThaiName[1] != "" && ThaiName[3] != "")           
-                lblName.Text = ThaiName[0].ToString().Trim() + " " + ThaiName[1].ToString().Trim() + " " + ThaiName[3].ToString().Trim();
+                lblName.Text = ThaiName[0].Trim() + " " + ThaiName[1].Trim() + " " + ThaiName[3].Trim();
 
             Loffset = 0;
             Llength = 117;
@@ -170,9 +170,9 @@ namespace Sysaza.Client.WinApp.Selection
             string[] EnName = System.Text.RegularExpressions.Regex.Split(Out_buffer1, "#");
 
             if (EnName[0] != "" && EnName[1] != "")
-                lblNameEN.Text = EnName[0].ToString().Trim() + " " + EnName[1].ToString().Trim();
+                lblNameEN.Text = EnName[0].Trim() + " " + EnName[1].Trim();
             if (EnName[3] != "")
-                lblLastnameEN.Text = EnName[3].ToString().Trim();
+                lblLastnameEN.Text = EnName[3].Trim();
 
             //******************* Read ID *************
             Loffset = 0;
@@ -187,7 +187,7 @@ namespace Sysaza.Client.WinApp.Selection
             }
             // The ID is trimmed before padding, so the space fill of Outid never reaches
             // IdPadding.
-            lblIDCard.Text = Common.IdPadding(Outid.ToString().Trim());
+            lblIDCard.Text = Common.IdPadding(Outid.Trim());
 
             //******************* Read Birth Day*************
             Loffset = 0;
@@ -292,7 +292,7 @@ namespace Sysaza.Client.WinApp.Selection
                 return;
             }
 
-            var tbufCard = photoIssue.ToString().Trim();
+            var tbufCard = photoIssue.Trim();
             // cSrY6 takes characters 6-7 and cSrD6 the first four. The labels below print cSrY6
             // first and cSrD6 last, so the order on screen is day, month, year.
             var cSrY6 = tbufCard.Substring(6, 2);
@@ -321,7 +321,7 @@ namespace Sysaza.Client.WinApp.Selection
             }
             // The date is trimmed before Substring, so any leading spaces would shift every field
             // position.
-            Out7 = Out7.ToString().Trim();
+            Out7 = Out7.Trim();
 
             var cSrY7 = Out7.Substring(6, 2);
             var cSrM7 = Out7.Substring(4, 2);
