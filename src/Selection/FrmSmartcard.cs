@@ -293,20 +293,20 @@ namespace Sysaza.Client.WinApp.Selection
             }
 
             var tbufCard = photoIssue.Trim();
-            // cSrY6 takes characters 6-7 and cSrD6 the first four. The labels below print cSrY6
-            // first and cSrD6 last, so the order on screen is day, month, year.
-            var cSrY6 = tbufCard.Substring(6, 2);
-            var cSrM6 = tbufCard.Substring(4, 2);
-            var cSrD6 = tbufCard.Substring(0, 4);
+            // The card holds the date as year (first four characters), month, day. The labels below
+            // print it day, month, year.
+            var issueDay = tbufCard.Substring(6, 2);
+            var issueMonth = tbufCard.Substring(4, 2);
+            var issueYear = tbufCard.Substring(0, 4);
 
             // This string is built year/month/day, unlike the birth date, which is built
             // day/month/year.
-            var cardStartYMD = cSrD6 + "/" + cSrM6 + "/" + cSrY6;
+            var cardStartYMD = issueYear + "/" + issueMonth + "/" + issueDay;
 
-            StartDateTH.Text = Common.checkDateday(cSrY6) + " " + Common.GetShortMonthName(int.Parse(Common.checkDateday(cSrM6))) + " " + cSrD6;
+            StartDateTH.Text = Common.checkDateday(issueDay) + " " + Common.GetShortMonthName(int.Parse(Common.checkDateday(issueMonth))) + " " + issueYear;
             // The year read from the card is reduced by 543 for the English label. For example,
             // 2560 becomes 2017.
-            lblStartDateEN.Text = Common.checkDateday(cSrY6) + " " + DateTime.Parse(cardStartYMD).ToString("MMMM") + " " + (int.Parse(cSrD6) - 543);
+            lblStartDateEN.Text = Common.checkDateday(issueDay) + " " + DateTime.Parse(cardStartYMD).ToString("MMMM") + " " + (int.Parse(issueYear) - 543);
 
             //******************* Read Card Expire Date*************
             int Loffset7dt = 0;
@@ -323,12 +323,12 @@ namespace Sysaza.Client.WinApp.Selection
             // position.
             Out7 = Out7.Trim();
 
-            var cSrY7 = Out7.Substring(6, 2);
-            var cSrM7 = Out7.Substring(4, 2);
-            var cSrD7 = Out7.Substring(0, 4);
+            var expiryDay = Out7.Substring(6, 2);
+            var expiryMonth = Out7.Substring(4, 2);
+            var expiryYear = Out7.Substring(0, 4);
 
-            lblEndDateTH.Text = Common.checkDateday(cSrY7) + " " + Common.GetShortMonthName(int.Parse(Common.checkDateday(cSrM7))) + " " + cSrD7;
-            lblEndDateEN.Text = Common.checkDateday(cSrY7) + " " + new DateTime(int.Parse(cSrD7) - 543, int.Parse(cSrM7), int.Parse(cSrY7)).ToString("MMMM") + " " + (int.Parse(cSrD7) - 543);
+            lblEndDateTH.Text = Common.checkDateday(expiryDay) + " " + Common.GetShortMonthName(int.Parse(Common.checkDateday(expiryMonth))) + " " + expiryYear;
+            lblEndDateEN.Text = Common.checkDateday(expiryDay) + " " + new DateTime(int.Parse(expiryYear) - 543, int.Parse(expiryMonth), int.Parse(expiryDay)).ToString("MMMM") + " " + (int.Parse(expiryYear) - 543);
 
             ////******************* Photo *************
             int Loffset11 = 0;
