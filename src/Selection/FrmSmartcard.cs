@@ -135,13 +135,13 @@ namespace Sysaza.Client.WinApp.Selection
             }
 
             // Read_Card ชื่อ-สกุล ภาษาไทย           
-            int Loffset = 0;
-            int Llength = 17;
+            int block = 0;
+            int offset = 17;
             int Tout_Buffer = 100;
             // Out buffers are pre-sized with spaces before being passed by ref. Trim later removes
             // the unused padding.
             string Out_buffer = new string(' ', Tout_Buffer + 16);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, Loffset, Llength, Tout_Buffer, ref Out_buffer, ref err_code);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, block, offset, Tout_Buffer, ref Out_buffer, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code8 : " + err_code);
@@ -154,11 +154,11 @@ namespace Sysaza.Client.WinApp.Selection
             if (ThaiName[0] != "" && ThaiName[1] != "" && ThaiName[3] != "")           
                 lblName.Text = ThaiName[0].Trim() + " " + ThaiName[1].Trim() + " " + ThaiName[3].Trim();
 
-            Loffset = 0;
-            Llength = 117;
+            block = 0;
+            offset = 117;
             Tout_Buffer = 100;
             string Out_buffer1 = new string(' ', Tout_Buffer + 16);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, Loffset, Llength, Tout_Buffer, ref Out_buffer1, ref err_code);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, block, offset, Tout_Buffer, ref Out_buffer1, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code8 : " + err_code);
@@ -175,11 +175,11 @@ namespace Sysaza.Client.WinApp.Selection
                 lblLastnameEN.Text = EnName[3].Trim();
 
             //******************* Read ID *************
-            Loffset = 0;
+            block = 0;
             int Loffsetid = 4;
             int Toutid = 13;
             string Outid = new string(' ', Toutid);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, Loffset, Loffsetid, Toutid, ref Outid, ref err_code);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, block, Loffsetid, Toutid, ref Outid, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code9 : " + err_code);
@@ -190,11 +190,11 @@ namespace Sysaza.Client.WinApp.Selection
             lblIDCard.Text = Common.IdPadding(Outid.Trim());
 
             //******************* Read Birth Day*************
-            Loffset = 0;
+            block = 0;
             int Loffsetb = 217;
             int Toutb = 8;
             string Outb = new string(' ', Toutb + 16);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, Loffset, Loffsetb, Toutb, ref Outb, ref err_code);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, block, Loffsetb, Toutb, ref Outb, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code10 : " + err_code);
@@ -216,11 +216,11 @@ namespace Sysaza.Client.WinApp.Selection
             lblBirthdateEN.Text = Outb.Substring(6, 2).Trim() + " " + strmonthen + " " + stryearen;
 
             //******************* Read Address *************
-            Loffset = 0;
+            block = 0;
             int Loffsetadd = 246;
             int Toutadd = 100;
             string Outadd = new string(' ', Toutadd + 16);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, Loffset, Loffsetadd, Toutadd, ref Outadd, ref err_code);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, block, Loffsetadd, Toutadd, ref Outadd, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code11 : " + err_code);
@@ -228,11 +228,11 @@ namespace Sysaza.Client.WinApp.Selection
             }
 
             //******************* Read Card Issue Date*************
-            Loffset = 0;
+            block = 0;
             int Loffset6 = 359;
             int Tout6 = 8;
             string Out6 = new string(' ', Tout6 + 16);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, Loffset, Loffset6, Tout6, ref Out6, ref err_code);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, block, Loffset6, Tout6, ref Out6, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code12 : " + err_code);
@@ -240,11 +240,11 @@ namespace Sysaza.Client.WinApp.Selection
             }
 
             ////******************* Read Card Number*************
-            Loffset = 0;
+            block = 0;
             int Loffset9 = 5657;
             int Tout9 = 14;
             string Out9 = new string(' ', Tout9 + 16);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, Loffset, Loffset9, Tout9, ref Out9, ref err_code);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, block, Loffset9, Tout9, ref Out9, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code13 : " + err_code);
@@ -254,11 +254,11 @@ namespace Sysaza.Client.WinApp.Selection
             lblCardNumber.Text = Common.cardno(Out9.Trim());           
 
             ////******************* Read Address Others*************
-            Loffset = 0;
+            block = 0;
             int Loffset10 = 5497;
             int Tout10 = 160;
             string Out10 = new string(' ', Tout10 + 16);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, Loffset, Loffset10, Tout10, ref Out10, ref err_code);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, block, Loffset10, Tout10, ref Out10, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code14 : " + err_code);
@@ -281,11 +281,11 @@ namespace Sysaza.Client.WinApp.Selection
             lblAddress.Text = tmpaddres;
 
             //******************* Card Issue Date *************
-            int Lstart = 0;
+            int issueBlock = 0;
             int Lstart11 = 359;
             int Llen11 = 8;
             string photoIssue = new string(' ', Llen11 + 16);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, Lstart, Lstart11, Llen11, ref photoIssue, ref err_code);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, issueBlock, Lstart11, Llen11, ref photoIssue, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code8 : " + err_code);
@@ -309,11 +309,11 @@ namespace Sysaza.Client.WinApp.Selection
             lblStartDateEN.Text = Common.checkDateday(issueDay) + " " + DateTime.Parse(cardStartYMD).ToString("MMMM") + " " + (int.Parse(issueYear) - 543);
 
             //******************* Read Card Expire Date*************
-            int Loffset7dt = 0;
+            int expiryBlock = 0;
             int Loffset7 = 367;
             int Tout7 = 8;
             string Out7 = new string(' ', Tout7 + 16);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, Loffset7dt, Loffset7, Tout7, ref Out7, ref err_code);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, expiryBlock, Loffset7, Tout7, ref Out7, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code8 : " + err_code);
@@ -331,11 +331,11 @@ namespace Sysaza.Client.WinApp.Selection
             lblEndDateEN.Text = Common.checkDateday(expiryDay) + " " + new DateTime(int.Parse(expiryYear) - 543, int.Parse(expiryMonth), int.Parse(expiryDay)).ToString("MMMM") + " " + (int.Parse(expiryYear) - 543);
 
             ////******************* Photo *************
-            int Loffset11 = 0;
+            int photoBlock = 0;
             int Loffset11a = 379;
             int Tout11 = 5120;
             string Out11 = new String(' ', Tout11 + 16);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, Loffset11, Loffset11a, Tout11, ref Out11, ref err_code);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, photoBlock, Loffset11a, Tout11, ref Out11, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code : " + err_code);
