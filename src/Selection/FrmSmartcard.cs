@@ -284,15 +284,15 @@ namespace Sysaza.Client.WinApp.Selection
             int issueBlock = 0;
             int Lstart11 = 359;
             int Llen11 = 8;
-            string photoIssue = new string(' ', Llen11 + 16);
-            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, issueBlock, Lstart11, Llen11, ref photoIssue, ref err_code);
+            string issueDate = new string(' ', Llen11 + 16);
+            rc = SCAPI_OPE.Read_Data(SCAPI_COM.m_card_type, issueBlock, Lstart11, Llen11, ref issueDate, ref err_code);
             if (rc != 0)
             {
                 MessageBox.Show("error code8 : " + err_code);
                 return;
             }
 
-            var tbufCard = photoIssue.Trim();
+            var tbufCard = issueDate.Trim();
             // The card holds the date as year (first four characters), month, day. The labels below
             // print it day, month, year.
             var issueDay = tbufCard.Substring(6, 2);
