@@ -210,8 +210,7 @@ namespace Sysaza.Client.WinApp.Selection
           
             // The card year is in the Thai calendar, 543 ahead of the Gregorian. For example, 2530
             // becomes 1987.
-            var tempyear = int.Parse(Outb.Substring(0, 4).Trim()) - 543;
-            var stryearen = tempyear.ToString();
+            var stryearen = (int.Parse(Outb.Substring(0, 4).Trim()) - 543).ToString();
           
             lblBirthdateEN.Text = Outb.Substring(6, 2).Trim() + " " + strmonthen + " " + stryearen;
 
@@ -264,9 +263,7 @@ namespace Sysaza.Client.WinApp.Selection
                 MessageBox.Show("error code14 : " + err_code);
                 return;
             }
-            string tbufAddress = Out10.Trim();
-
-            string[] addressval = System.Text.RegularExpressions.Regex.Split(tbufAddress, "#");
+            string[] addressval = System.Text.RegularExpressions.Regex.Split(Out10.Trim(), "#");
 
             string tmpaddres = null;
 
