@@ -14,7 +14,7 @@ namespace Sysaza.Client.WinApp.Selection
         /// Holds the selected date as short-date text. Every query parses it again with
         /// DateTime.Parse, so it relies on the current culture's short-date format round-tripping.
         /// </summary>
-        string date7;
+        string selectedDate;
 
         string date;
         string idTeam;
@@ -36,7 +36,7 @@ namespace Sysaza.Client.WinApp.Selection
             InitializeComponent();
             date = Datee;
             dateTimePicker7.Value = DateTime.Parse(date);
-            date7 = dateTimePicker7.Value.ToShortDateString();
+            selectedDate = dateTimePicker7.Value.ToShortDateString();
             BindcboAgreeiN();
         }
         public string Return()
@@ -54,7 +54,7 @@ namespace Sysaza.Client.WinApp.Selection
                               join sel in clientApp.SELECTIONs
                                   on reg.IDENTIFICATIONNUMBER equals sel.IDENTIFICATIONNUMBER
                               where reg.IDENTIFICATIONNUMBER == selectedIdCardNo
-                              && sel.SELECTIONDATE.Value.Year == DateTime.Parse(date7).Year
+                              && sel.SELECTIONDATE.Value.Year == DateTime.Parse(selectedDate).Year
                               && sel.WORKLABEL == 89
                               select new { reg, sel }).FirstOrDefault();
 
@@ -84,7 +84,7 @@ namespace Sysaza.Client.WinApp.Selection
         private void BindcboAgreeiN()
         {
             var querydate = (from RegistMonth in clientApp.SELECTION_REDLABELs
-                             where RegistMonth.DATETIME.Value == DateTime.Parse(date7)
+                             where RegistMonth.DATETIME.Value == DateTime.Parse(selectedDate)
                              orderby RegistMonth.DUTY_ID
                              select RegistMonth).ToList();
 
@@ -144,13 +144,13 @@ namespace Sysaza.Client.WinApp.Selection
             radComboBox7.Text = "";
             radComboBox8.Text = "";
             radComboBox9.Text = "";
-            date7 = dateTimePicker7.Value.ToShortDateString();
+            selectedDate = dateTimePicker7.Value.ToShortDateString();
             bindTeam();
 
             radComboBox7.Text = "";
             radComboBox8.Text = "";
             radComboBox9.Text = "";
-            date7 = dateTimePicker7.Value.ToShortDateString();
+            selectedDate = dateTimePicker7.Value.ToShortDateString();
             bindTeam();
             BindcboAgreeiN();
         }
@@ -167,7 +167,7 @@ namespace Sysaza.Client.WinApp.Selection
         private void bindTeam()
         {
             var querydate = (from M in clientApp.SELECTION_TEAMs
-                             where M.SELECTIONYEAR.Value == DateTime.Parse(date7)
+                             where M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                              orderby M.IDTEAMSELECTION
                              select M).ToList();
 
@@ -213,7 +213,7 @@ namespace Sysaza.Client.WinApp.Selection
             if (radComboBox8.Text.Length <= 7 && radComboBox8.Text.Length != 0)
             {
                 var count = (from ss in clientApp.SELECTION_TEAMs
-                             where ss.NAMETEAMSELECTION == radComboBox8.Text && ss.SELECTIONYEAR.Value == DateTime.Parse(date7)
+                             where ss.NAMETEAMSELECTION == radComboBox8.Text && ss.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                              select (ss.IDTEAMSELECTION)
                                    ).FirstOrDefault();
                 idTeam = count.ToString();
@@ -225,7 +225,7 @@ namespace Sysaza.Client.WinApp.Selection
             // Each SELECTION_TEAMs row is one team, province, district and sub-district
             // combination, so the rows are grouped to list each province once.
             var querydate = (from M in clientApp.SELECTION_TEAMs
-                             where M.IDTEAMSELECTION.ToString() == idTeam && M.SELECTIONYEAR.Value == DateTime.Parse(date7)
+                             where M.IDTEAMSELECTION.ToString() == idTeam && M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                              orderby M.PROVINCE_CID
                              select M).ToList();
 
@@ -266,7 +266,7 @@ namespace Sysaza.Client.WinApp.Selection
         private void radComboBox7_SelectedIndexChanged(object sender, EventArgs e)
         {
             var count = (from ss in clientApp.SELECTION_TEAMs
-                         where ss.IDTEAMSELECTION.ToString() == idTeam && ss.SELECTIONYEAR.Value == DateTime.Parse(date7)
+                         where ss.IDTEAMSELECTION.ToString() == idTeam && ss.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                          select (ss.PROVINCE_CID)
                                    ).FirstOrDefault();
             provincTeam = count.ToString();
@@ -278,7 +278,7 @@ namespace Sysaza.Client.WinApp.Selection
             var querydate = (from M in clientApp.SELECTION_TEAMs
                              where M.PROVINCE_CID.ToString() == provincTeam
                              && M.IDTEAMSELECTION == tID
-                             && M.SELECTIONYEAR.Value == DateTime.Parse(date7)
+                             && M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                              select M).ToList();
 
             List<rptSD2Entity> query = new List<rptSD2Entity>();
@@ -320,7 +320,7 @@ namespace Sysaza.Client.WinApp.Selection
             var count = (from M in clientApp.SELECTION_TEAMs
                          where M.PROVINCE_CID.ToString() == provincTeam
                          && M.IDTEAMSELECTION.ToString() == idTeam
-                         && M.SELECTIONYEAR.Value == DateTime.Parse(date7)
+                         && M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                          select (M.DISTRICT_ID)
                                    ).FirstOrDefault();
             AmphorTeam = count.ToString();
@@ -334,7 +334,7 @@ namespace Sysaza.Client.WinApp.Selection
             var querydate = (from M in clientApp.SELECTION_TEAMs
                              where M.DISTRICT_ID.ToString() == AmphorTeam
                              && M.IDTEAMSELECTION.ToString() == idTeam
-                             && M.SELECTIONYEAR.Value == DateTime.Parse(date7)
+                             && M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                              orderby M.SUBDISTRICT_ID
                              select M).ToList();
 
@@ -362,7 +362,7 @@ namespace Sysaza.Client.WinApp.Selection
             radComboBox8.Text = "";
             radComboBox9.Text = "";
             radComboBox7.Text = "";
-            date7 = dateTimePicker7.Value.ToShortDateString();
+            selectedDate = dateTimePicker7.Value.ToShortDateString();
             bindTeam();
         }
 
@@ -415,18 +415,18 @@ namespace Sysaza.Client.WinApp.Selection
                 // two OR branches repeat the date, section and duty filters to keep AND binding to
                 // each branch.
                 var count = (from ss in clientApp.SELECTION_REDLABELs
-                             where ss.DATETIME.Value == DateTime.Parse(date7)
+                             where ss.DATETIME.Value == DateTime.Parse(selectedDate)
                              && ss.SECTION_ID.ToString() == sectionID.ToString()
                              && ss.DUTY_ID.ToString() == valueBt.ToString()
                              && ss.SEND_ID == (long?)0
-                             || ss.DATETIME.Value == DateTime.Parse(date7)
+                             || ss.DATETIME.Value == DateTime.Parse(selectedDate)
                              && ss.SECTION_ID.ToString() == sectionID.ToString()
                              && ss.DUTY_ID.ToString() == valueBt.ToString()
                              && ss.SEND_ID == null
                              select (ss.AMOUNT)
                                ).Sum();
                 var count1 = (from ss in clientApp.SELECTIONs
-                              where ss.SELECTIONDATE.Value == DateTime.Parse(date7)
+                              where ss.SELECTIONDATE.Value == DateTime.Parse(selectedDate)
                     && ss.SECTION_ID.ToString() == sectionID.ToString()
                     && ss.UNIT_ID.ToString() == valueBt.ToString()
                     && ss.SEND_ID == null
@@ -447,14 +447,14 @@ namespace Sysaza.Client.WinApp.Selection
             if (sendId != 0)
             {
                 var count = (from ss in clientApp.SELECTION_REDLABELs
-                             where ss.DATETIME.Value == DateTime.Parse(date7)
+                             where ss.DATETIME.Value == DateTime.Parse(selectedDate)
                              && ss.SECTION_ID.ToString() == sectionID.ToString()
                              && ss.DUTY_ID.ToString() == valueBt.ToString()
                              && ss.SEND_ID.ToString() == sendId.ToString()
                              select (ss.AMOUNT)
                                ).Sum();
                 var count2 = (from ss in clientApp.SELECTIONs
-                              where ss.SELECTIONDATE.Value == DateTime.Parse(date7)
+                              where ss.SELECTIONDATE.Value == DateTime.Parse(selectedDate)
                      && ss.SECTION_ID.ToString() == sectionID.ToString()
                      && ss.UNIT_ID.ToString() == valueBt.ToString()
                      && ss.SEND_ID.ToString() == sendId.ToString()
@@ -487,7 +487,7 @@ namespace Sysaza.Client.WinApp.Selection
             var Scount = (from sel in clientApp.SELECTIONs
                           where sel.IDENTIFICATIONNUMBER == selectedIdCardNo
                           && sel.SD43NO.ToString() == sd43.Text
-                          && sel.SELECTIONDATE.Value.Year == DateTime.Parse(date7).Year
+                          && sel.SELECTIONDATE.Value.Year == DateTime.Parse(selectedDate).Year
                           && sel.WORKLABEL == 89
                           select (sel)
                                 ).FirstOrDefault();
