@@ -21,7 +21,7 @@ namespace Sysaza.Client.WinApp.Selection
         string provincTeam;
         string AmphorTeam;
         int sectionID;
-        int valueBt;
+        int dutyID;
         int sendId;
         public FrmAgreeIn()
         {
@@ -386,14 +386,14 @@ namespace Sysaza.Client.WinApp.Selection
                 if (lenValue == 2)
                 {
                     sectionID = int.Parse(value.Substring(0, 1));
-                    valueBt = int.Parse(value.Substring(1, 1));
+                    dutyID = int.Parse(value.Substring(1, 1));
                     sendId = 0;
                     countChk();
                 }
                 else
                 {
                     sectionID = int.Parse(value.Substring(0, 1));
-                    valueBt = int.Parse(value.Substring(1, 1));
+                    dutyID = int.Parse(value.Substring(1, 1));
                     sendId = int.Parse(value.Substring(2));
                     countChk();
                 }
@@ -417,18 +417,18 @@ namespace Sysaza.Client.WinApp.Selection
                 var count = (from ss in clientApp.SELECTION_REDLABELs
                              where ss.DATETIME.Value == DateTime.Parse(selectedDate)
                              && ss.SECTION_ID.ToString() == sectionID.ToString()
-                             && ss.DUTY_ID.ToString() == valueBt.ToString()
+                             && ss.DUTY_ID.ToString() == dutyID.ToString()
                              && ss.SEND_ID == (long?)0
                              || ss.DATETIME.Value == DateTime.Parse(selectedDate)
                              && ss.SECTION_ID.ToString() == sectionID.ToString()
-                             && ss.DUTY_ID.ToString() == valueBt.ToString()
+                             && ss.DUTY_ID.ToString() == dutyID.ToString()
                              && ss.SEND_ID == null
                              select (ss.AMOUNT)
                                ).Sum();
                 var count1 = (from ss in clientApp.SELECTIONs
                               where ss.SELECTIONDATE.Value == DateTime.Parse(selectedDate)
                     && ss.SECTION_ID.ToString() == sectionID.ToString()
-                    && ss.UNIT_ID.ToString() == valueBt.ToString()
+                    && ss.UNIT_ID.ToString() == dutyID.ToString()
                     && ss.SEND_ID == null
                               select (ss)
                                    ).Count();
@@ -449,14 +449,14 @@ namespace Sysaza.Client.WinApp.Selection
                 var count = (from ss in clientApp.SELECTION_REDLABELs
                              where ss.DATETIME.Value == DateTime.Parse(selectedDate)
                              && ss.SECTION_ID.ToString() == sectionID.ToString()
-                             && ss.DUTY_ID.ToString() == valueBt.ToString()
+                             && ss.DUTY_ID.ToString() == dutyID.ToString()
                              && ss.SEND_ID.ToString() == sendId.ToString()
                              select (ss.AMOUNT)
                                ).Sum();
                 var count2 = (from ss in clientApp.SELECTIONs
                               where ss.SELECTIONDATE.Value == DateTime.Parse(selectedDate)
                      && ss.SECTION_ID.ToString() == sectionID.ToString()
-                     && ss.UNIT_ID.ToString() == valueBt.ToString()
+                     && ss.UNIT_ID.ToString() == dutyID.ToString()
                      && ss.SEND_ID.ToString() == sendId.ToString()
                               select (ss)
                                    ).Count();
@@ -495,7 +495,7 @@ namespace Sysaza.Client.WinApp.Selection
             {
                 Scount.AGREEIN = 'Y';
                 Scount.SECTION_ID = sectionID;
-                Scount.UNIT_ID = valueBt;
+                Scount.UNIT_ID = dutyID;
                 // Clearing WORKLABEL takes the row out of the WORKLABEL == 89 filter used by
                 // searchID and by this method. After one save, the same person is no longer found
                 // here.
