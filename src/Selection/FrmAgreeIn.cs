@@ -71,11 +71,11 @@ namespace Sysaza.Client.WinApp.Selection
                     
                     // The SD35 number comes from MARKs. If no row matches, FirstOrDefault yields
                     // the type's default, and that default is what gets shown.
-                    var count = (from ss in clientApp.MARKs
+                    var sd35No = (from ss in clientApp.MARKs
                                  where ss.IDENTIFICATION == regist.reg.IDENTIFICATIONNUMBER
                                  select (ss.NOSD35)
                                    ).FirstOrDefault();
-                    sd35.Text = count.ToString();
+                    sd35.Text = sd35No.ToString();
                 }
             }
             catch
@@ -212,11 +212,11 @@ namespace Sysaza.Client.WinApp.Selection
             // resolves the team id from the name and the date, then fills the province list.
             if (radComboBox8.Text.Length <= 7 && radComboBox8.Text.Length != 0)
             {
-                var count = (from ss in clientApp.SELECTION_TEAMs
+                var teamId = (from ss in clientApp.SELECTION_TEAMs
                              where ss.NAMETEAMSELECTION == radComboBox8.Text && ss.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                              select (ss.IDTEAMSELECTION)
                                    ).FirstOrDefault();
-                idTeam = count.ToString();
+                idTeam = teamId.ToString();
                 bindTeamCity();
             }
         }
@@ -265,11 +265,11 @@ namespace Sysaza.Client.WinApp.Selection
         /// </summary>
         private void radComboBox7_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var count = (from ss in clientApp.SELECTION_TEAMs
+            var provinceId = (from ss in clientApp.SELECTION_TEAMs
                          where ss.IDTEAMSELECTION.ToString() == idTeam && ss.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                          select (ss.PROVINCE_CID)
                                    ).FirstOrDefault();
-            provincTeam = count.ToString();
+            provincTeam = provinceId.ToString();
             bindTeamAmphor();
         }
         private void bindTeamAmphor()
@@ -317,13 +317,13 @@ namespace Sysaza.Client.WinApp.Selection
         /// </summary>
         private void radComboBox9_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var count = (from M in clientApp.SELECTION_TEAMs
+            var districtId = (from M in clientApp.SELECTION_TEAMs
                          where M.PROVINCE_CID.ToString() == provincTeam
                          && M.IDTEAMSELECTION.ToString() == idTeam
                          && M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                          select (M.DISTRICT_ID)
                                    ).FirstOrDefault();
-            AmphorTeam = count.ToString();
+            AmphorTeam = districtId.ToString();
             bindTeamTambon();
         }
         private void bindTeamTambon()
