@@ -432,9 +432,9 @@ namespace Sysaza.Client.WinApp.Selection
                     && ss.SEND_ID == null
                               select (ss)
                                    ).Count();
-                int rabel = int.Parse(count.ToString());
+                int quota = int.Parse(count.ToString());
                 int redLabel = int.Parse(count1.ToString());
-                if (redLabel < rabel)
+                if (redLabel < quota)
                 {
                     saveSelectRabel();
                 }
@@ -460,9 +460,9 @@ namespace Sysaza.Client.WinApp.Selection
                      && ss.SEND_ID.ToString() == sendId.ToString()
                               select (ss)
                                    ).Count();
-                int rabel = int.Parse(count.ToString());
+                int quota = int.Parse(count.ToString());
                 int redLabel = int.Parse(count2.ToString());
-                if (redLabel < rabel)
+                if (redLabel < quota)
                 {
                     saveSelectRabel();
                 }
