@@ -484,28 +484,28 @@ namespace Sysaza.Client.WinApp.Selection
             {
                 return;
             }
-            var Scount = (from sel in clientApp.SELECTIONs
+            var selection = (from sel in clientApp.SELECTIONs
                           where sel.IDENTIFICATIONNUMBER == selectedIdCardNo
                           && sel.SD43NO.ToString() == sd43.Text
                           && sel.SELECTIONDATE.Value.Year == DateTime.Parse(selectedDate).Year
                           && sel.WORKLABEL == 89
                           select (sel)
                                 ).FirstOrDefault();
-            if (Scount != null)
+            if (selection != null)
             {
-                Scount.AGREEIN = 'Y';
-                Scount.SECTION_ID = sectionID;
-                Scount.UNIT_ID = dutyID;
+                selection.AGREEIN = 'Y';
+                selection.SECTION_ID = sectionID;
+                selection.UNIT_ID = dutyID;
                 // Clearing WORKLABEL takes the row out of the WORKLABEL == 89 filter used by
                 // searchID and by this method. After one save, the same person is no longer found
                 // here.
-                Scount.WORKLABEL = null;
+                selection.WORKLABEL = null;
                 // Without a send target, SEND_ID keeps whatever value the row already holds.
                 if (sendId != 0)
                 {
-                    Scount.SEND_ID = sendId;
+                    selection.SEND_ID = sendId;
                 }
-                clientApp.Add(Scount);
+                clientApp.Add(selection);
                 clientApp.SaveChanges();
             }
         }
