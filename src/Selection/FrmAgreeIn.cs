@@ -83,15 +83,15 @@ namespace Sysaza.Client.WinApp.Selection
         }
         private void BindcboAgreeiN()
         {
-            var querydate = (from RegistMonth in clientApp.SELECTION_REDLABELs
-                             where RegistMonth.DATETIME.Value == DateTime.Parse(selectedDate)
-                             orderby RegistMonth.DUTY_ID
-                             select RegistMonth).ToList();
+            var rows = (from red in clientApp.SELECTION_REDLABELs
+                             where red.DATETIME.Value == DateTime.Parse(selectedDate)
+                             orderby red.DUTY_ID
+                             select red).ToList();
 
             // Builds one entry per quota row for the date. The entry's No carries the composite
             // code, and WrittenDate holds the display text.
             List<rptSD2Entity> query = new List<rptSD2Entity>();
-            foreach (var b in querydate)
+            foreach (var b in rows)
             {
                 rptSD2Entity sd2Entity = new rptSD2Entity();
                 // A SEND_ID of 0 and a null SEND_ID both mean no send target, so such rows get the
@@ -166,13 +166,13 @@ namespace Sysaza.Client.WinApp.Selection
         }
         private void bindTeam()
         {
-            var querydate = (from M in clientApp.SELECTION_TEAMs
+            var rows = (from M in clientApp.SELECTION_TEAMs
                              where M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                              orderby M.IDTEAMSELECTION
                              select M).ToList();
 
             List<rptSD2Entity> query = new List<rptSD2Entity>();
-            foreach (var b in querydate)
+            foreach (var b in rows)
             {
                 rptSD2Entity sd2Entity = new rptSD2Entity();
                 sd2Entity.NoInt = Convert.ToInt32(b.IDTEAMSELECTION);
@@ -224,13 +224,13 @@ namespace Sysaza.Client.WinApp.Selection
         {
             // Each SELECTION_TEAMs row is one team, province, district and sub-district
             // combination, so the rows are grouped to list each province once.
-            var querydate = (from M in clientApp.SELECTION_TEAMs
+            var rows = (from M in clientApp.SELECTION_TEAMs
                              where M.IDTEAMSELECTION.ToString() == idTeam && M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                              orderby M.PROVINCE_CID
                              select M).ToList();
 
             List<rptSD2Entity> query = new List<rptSD2Entity>();
-            foreach (var b in querydate)
+            foreach (var b in rows)
             {
                 rptSD2Entity sd2Entity = new rptSD2Entity();
                 sd2Entity.NoInt = Convert.ToInt32(b.PROVINCE_CID);
@@ -275,14 +275,14 @@ namespace Sysaza.Client.WinApp.Selection
         private void bindTeamAmphor()
         {
             int tID = int.Parse(idTeam);
-            var querydate = (from M in clientApp.SELECTION_TEAMs
+            var rows = (from M in clientApp.SELECTION_TEAMs
                              where M.PROVINCE_CID.ToString() == provincTeam
                              && M.IDTEAMSELECTION == tID
                              && M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                              select M).ToList();
 
             List<rptSD2Entity> query = new List<rptSD2Entity>();
-            foreach (var b in querydate)
+            foreach (var b in rows)
             {
                 rptSD2Entity sd2Entity = new rptSD2Entity();
                 sd2Entity.NoInt = Convert.ToInt32(b.DISTRICT_ID);
@@ -331,14 +331,14 @@ namespace Sysaza.Client.WinApp.Selection
             // The same list instance is reused as the list box source, so it is cleared before
             // each refill.
             sd2Reports.Clear();
-            var querydate = (from M in clientApp.SELECTION_TEAMs
+            var rows = (from M in clientApp.SELECTION_TEAMs
                              where M.DISTRICT_ID.ToString() == AmphorTeam
                              && M.IDTEAMSELECTION.ToString() == idTeam
                              && M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                              orderby M.SUBDISTRICT_ID
                              select M).ToList();
 
-            foreach (var b in querydate)
+            foreach (var b in rows)
             {
                 rptSD2Entity sd2Entity = new rptSD2Entity();
                 sd2Entity.NoInt = Convert.ToInt32(b.SUBDISTRICT_ID);
