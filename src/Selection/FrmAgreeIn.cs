@@ -115,7 +115,7 @@ namespace Sysaza.Client.WinApp.Selection
 
             // Grouping on label and code removes duplicate quota rows, so each unit appears once
             // in the list.
-            var teamGroup1 = from f in query
+            var groups = from f in query
                              group f by
                                  new
                                  {
@@ -124,15 +124,15 @@ namespace Sysaza.Client.WinApp.Selection
                                  } into g
                              select g;
 
-            List<rptSD2Entity> TotalLWT = new List<rptSD2Entity>();
-            foreach (var m in teamGroup1)
+            List<rptSD2Entity> items = new List<rptSD2Entity>();
+            foreach (var m in groups)
             {
-                rptSD2Entity deduct = new rptSD2Entity();
-                deduct.No = m.Key.NoInt.ToString();
-                deduct.WrittenDate = m.Key.WrittenDate.ToString();
-                TotalLWT.Add(deduct);
+                rptSD2Entity item = new rptSD2Entity();
+                item.No = m.Key.NoInt.ToString();
+                item.WrittenDate = m.Key.WrittenDate.ToString();
+                items.Add(item);
             }
-            cboAgreeIn.DataSource = TotalLWT;
+            cboAgreeIn.DataSource = items;
             cboAgreeIn.Text = "";
             cboAgreeIn.DisplayMember = "WrittenDate";
             cboAgreeIn.ValueMember = "No";
@@ -182,7 +182,7 @@ namespace Sysaza.Client.WinApp.Selection
 
             // Groups teams by name only. When several rows share a name, the id of the last row in
             // the group is the one kept.
-            var teamGroup1 = from f in query
+            var groups = from f in query
                              group f by
                                  new
                                  {
@@ -190,18 +190,18 @@ namespace Sysaza.Client.WinApp.Selection
                                  } into g
                              select g;
 
-            List<rptSD2Entity> TotalLWT = new List<rptSD2Entity>();
-            foreach (var m in teamGroup1)
+            List<rptSD2Entity> items = new List<rptSD2Entity>();
+            foreach (var m in groups)
             {
-                rptSD2Entity deduct = new rptSD2Entity();
-                deduct.WrittenDate = m.Key.WrittenDate.ToString();
+                rptSD2Entity item = new rptSD2Entity();
+                item.WrittenDate = m.Key.WrittenDate.ToString();
                 foreach (var a in m)
                 {
-                    deduct.NoInt = a.NoInt;
+                    item.NoInt = a.NoInt;
                 }
-                TotalLWT.Add(deduct);
+                items.Add(item);
             }
-            radComboBox8.DataSource = TotalLWT;
+            radComboBox8.DataSource = items;
             radComboBox8.DisplayMember = "WrittenDate";
             radComboBox8.ValueMember = "NoInt";
         }
@@ -238,7 +238,7 @@ namespace Sysaza.Client.WinApp.Selection
                 query.Add(sd2Entity);
             }
 
-            var teamGroup1 = from f in query
+            var groups = from f in query
                              group f by
                                  new
                                  {
@@ -247,15 +247,15 @@ namespace Sysaza.Client.WinApp.Selection
                                  } into g
                              select g;
 
-            List<rptSD2Entity> TotalLWT = new List<rptSD2Entity>();
-            foreach (var m in teamGroup1)
+            List<rptSD2Entity> items = new List<rptSD2Entity>();
+            foreach (var m in groups)
             {
-                rptSD2Entity deduct = new rptSD2Entity();
-                deduct.No = m.Key.NoInt.ToString();
-                deduct.WrittenDate = m.Key.WrittenDate.ToString();
-                TotalLWT.Add(deduct);
+                rptSD2Entity item = new rptSD2Entity();
+                item.No = m.Key.NoInt.ToString();
+                item.WrittenDate = m.Key.WrittenDate.ToString();
+                items.Add(item);
             }
-            radComboBox7.DataSource = TotalLWT;
+            radComboBox7.DataSource = items;
             radComboBox7.DisplayMember = "WrittenDate";
             radComboBox7.ValueMember = "NoInt";
         }
@@ -289,7 +289,7 @@ namespace Sysaza.Client.WinApp.Selection
                 sd2Entity.WrittenDate = Common.GetDistrict(b.DISTRICT_ID.ToString());
                 query.Add(sd2Entity);
             }
-            var teamGroup1 = from f in query
+            var groups = from f in query
                              group f by
                                  new
                                  {
@@ -298,15 +298,15 @@ namespace Sysaza.Client.WinApp.Selection
                                  } into g
                              select g;
 
-            List<rptSD2Entity> TotalLWT = new List<rptSD2Entity>();
-            foreach (var m in teamGroup1)
+            List<rptSD2Entity> items = new List<rptSD2Entity>();
+            foreach (var m in groups)
             {
-                rptSD2Entity deduct = new rptSD2Entity();
-                deduct.No = m.Key.NoInt.ToString();
-                deduct.WrittenDate = m.Key.WrittenDate.ToString();
-                TotalLWT.Add(deduct);
+                rptSD2Entity item = new rptSD2Entity();
+                item.No = m.Key.NoInt.ToString();
+                item.WrittenDate = m.Key.WrittenDate.ToString();
+                items.Add(item);
             }
-            radComboBox9.DataSource = TotalLWT;
+            radComboBox9.DataSource = items;
             radComboBox9.DisplayMember = "WrittenDate";
             radComboBox9.ValueMember = "No";
         }
