@@ -382,8 +382,7 @@ namespace Sysaza.Client.WinApp.Selection
             if (cboAgreeIn.SelectedText != "")
             {
                 string value = cboAgreeIn.SelectedValue.ToString();
-                int lenValue = value.Length;
-                if (lenValue == 2)
+                if (value.Length == 2)
                 {
                     sectionID = int.Parse(value.Substring(0, 1));
                     dutyID = int.Parse(value.Substring(1, 1));
