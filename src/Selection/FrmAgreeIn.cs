@@ -18,7 +18,7 @@ namespace Sysaza.Client.WinApp.Selection
 
         string date;
         string idTeam;
-        string provincTeam;
+        string provinceTeam;
         string AmphorTeam;
         int sectionID;
         int dutyID;
@@ -269,14 +269,14 @@ namespace Sysaza.Client.WinApp.Selection
                          where ss.IDTEAMSELECTION.ToString() == idTeam && ss.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                          select (ss.PROVINCE_CID)
                                    ).FirstOrDefault();
-            provincTeam = provinceId.ToString();
+            provinceTeam = provinceId.ToString();
             bindTeamAmphor();
         }
         private void bindTeamAmphor()
         {
             int tID = int.Parse(idTeam);
             var rows = (from M in clientApp.SELECTION_TEAMs
-                             where M.PROVINCE_CID.ToString() == provincTeam
+                             where M.PROVINCE_CID.ToString() == provinceTeam
                              && M.IDTEAMSELECTION == tID
                              && M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                              select M).ToList();
@@ -318,7 +318,7 @@ namespace Sysaza.Client.WinApp.Selection
         private void radComboBox9_SelectedIndexChanged(object sender, EventArgs e)
         {
             var districtId = (from M in clientApp.SELECTION_TEAMs
-                         where M.PROVINCE_CID.ToString() == provincTeam
+                         where M.PROVINCE_CID.ToString() == provinceTeam
                          && M.IDTEAMSELECTION.ToString() == idTeam
                          && M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
                          select (M.DISTRICT_ID)
