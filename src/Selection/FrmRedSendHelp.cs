@@ -14,16 +14,16 @@ namespace Sysaza.Client.WinApp.Selection
     {
         private MyConnection clientApp = new MyConnection();
         private string Identification;
-        private int valueBt;
+        private int dutyID;
         private string typeAcc;
         private DateTime datee;
         private int sectionID;
 
-        public FrmRedSendHelp(string identification, int valueBt, string typeAcc, DateTime date, int sectionID)
+        public FrmRedSendHelp(string identification, int dutyID, string typeAcc, DateTime date, int sectionID)
         {
             InitializeComponent();
             this.Identification = identification;
-            this.valueBt = valueBt;
+            this.dutyID = dutyID;
             this.typeAcc = typeAcc;
             this.datee = date;
             this.sectionID = sectionID;
@@ -31,8 +31,8 @@ namespace Sysaza.Client.WinApp.Selection
 
         private void FrmRedSendHelp_Load(object sender, EventArgs e)
         {
-            lblSection.Text = mCommon.GetNameSection(sectionID.ToString()) + " " + mCommon.GetNameDuty(valueBt.ToString());
-            var sends = clientApp.SELECTION_REDLABELs.Where(r => r.DATETIME.Value == datee && r.SECTION_ID == sectionID && r.DUTY_ID == valueBt && r.SEND_ID != 0).ToList()
+            lblSection.Text = mCommon.GetNameSection(sectionID.ToString()) + " " + mCommon.GetNameDuty(dutyID.ToString());
+            var sends = clientApp.SELECTION_REDLABELs.Where(r => r.DATETIME.Value == datee && r.SECTION_ID == sectionID && r.DUTY_ID == dutyID && r.SEND_ID != 0).ToList()
                 .Select(r => new { ID = r.SEND_ID, Name = mCommon.GetNameSendHelp(r.SEND_ID.ToString()) }).ToList();
             cboSendHelp.DataSource = sends;
             cboSendHelp.DisplayMember = "Name";
@@ -53,7 +53,7 @@ namespace Sysaza.Client.WinApp.Selection
             }
             U.RABEL = "RED";
             U.SECTION_ID = sectionID;
-            U.UNIT_ID = valueBt;
+            U.UNIT_ID = dutyID;
             U.SEND_ID = cboSendHelp.SelectedValue == null ? 0 : Convert.ToInt64(cboSendHelp.SelectedValue);
             clientApp.Add(U);
             clientApp.SaveChanges();
