@@ -41,21 +41,21 @@ namespace Sysaza.Client.WinApp.Selection
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            SELECTION U = clientApp.SELECTIONs.Where(ss => ss.IDENTIFICATIONNUMBER == Identification && ss.SELECTIONDATE.Value == datee && ss.PERSONTYPE == typeAcc).FirstOrDefault();
-            if (U == null)
+            SELECTION selection = clientApp.SELECTIONs.Where(ss => ss.IDENTIFICATIONNUMBER == Identification && ss.SELECTIONDATE.Value == datee && ss.PERSONTYPE == typeAcc).FirstOrDefault();
+            if (selection == null)
             {
                 return;
             }
-            if (U.LABELNO == null)
+            if (selection.LABELNO == null)
             {
                 long? maxNo = clientApp.SELECTIONs.Where(ss => ss.SELECTIONDATE.Value == datee).Select(ss => ss.LABELNO).Max();
-                U.LABELNO = maxNo == null ? 1 : maxNo + 1;
+                selection.LABELNO = maxNo == null ? 1 : maxNo + 1;
             }
-            U.RABEL = "RED";
-            U.SECTION_ID = sectionID;
-            U.UNIT_ID = dutyID;
-            U.SEND_ID = cboSendHelp.SelectedValue == null ? 0 : Convert.ToInt64(cboSendHelp.SelectedValue);
-            clientApp.Add(U);
+            selection.RABEL = "RED";
+            selection.SECTION_ID = sectionID;
+            selection.UNIT_ID = dutyID;
+            selection.SEND_ID = cboSendHelp.SelectedValue == null ? 0 : Convert.ToInt64(cboSendHelp.SelectedValue);
+            clientApp.Add(selection);
             clientApp.SaveChanges();
             Dialogs.SaveComplete("บันทึกใบแดง");
             Close();
