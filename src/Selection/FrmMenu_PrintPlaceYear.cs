@@ -33,13 +33,13 @@ namespace Sysaza.Client.WinApp.Selection
             Common.mGETMILITARYshortName(connection, cboArmy);
         }
 
-        private int provincc = 0;
+        private int provinceCount = 0;
         private void printDataPlaceYear()
         {
             // ปีพ.ศ
             yYear = cboYear.SelectedValue.ToString();
             // The province count is reset on each print, unlike the district counters.
-            provincc = 0;
+            provinceCount = 0;
 
             //กองทัพภาค
             var army = cboArmy.SelectedValue.ToString();
@@ -61,7 +61,7 @@ namespace Sysaza.Client.WinApp.Selection
                 //นับว่า จังหวัดส่งเข้ากี่จังหวัด
                 if (datas.Count > 0)
                 {
-                    provincc++;
+                    provinceCount++;
                 }
 
                 // One report row is built for each selection record, not for each team. Teams with
@@ -72,7 +72,7 @@ namespace Sysaza.Client.WinApp.Selection
                     // ProvinceCount holds the running count at the moment the row is made. Rows
                     // from earlier provinces carry smaller numbers, and after grouping each team
                     // shows the value from its last row.
-                    rpt.ProvinceCount = provincc.ToString();
+                    rpt.ProvinceCount = provinceCount.ToString();
                     // If no team matches, Convert.ToString turns the null into an empty string
                     // rather than throwing.
                     rpt.TeamNo = Convert.ToString(connection.SELECTION_TEAMs.Where(ss => ss.IDTEAMSELECTION == item1.TEAM_ID).Select(ss => ss.NOTEAM).FirstOrDefault());
@@ -309,7 +309,7 @@ namespace Sysaza.Client.WinApp.Selection
         {
             // ปีพ.ศ
             yYear = cboYear.SelectedValue.ToString();
-            provincc = 0;
+            provinceCount = 0;
 
 
             //กองทัพภาค
@@ -330,13 +330,13 @@ namespace Sysaza.Client.WinApp.Selection
                 //นับว่า จังหวัดส่งเข้ากี่จังหวัด
                 if (datas.Count > 0)
                 {
-                    provincc++;
+                    provinceCount++;
                 }
 
                 foreach (var item1 in datas)
                 {
                     var rpt = new rptPlaceYearEntity();
-                    rpt.ProvinceCount = provincc.ToString();
+                    rpt.ProvinceCount = provinceCount.ToString();
                     // Team number and team name are looked up separately by TEAM_ID, so each row
                     // costs two extra queries.
                     rpt.TeamNo = Convert.ToString(connection.SELECTION_TEAMs.Where(ss => ss.IDTEAMSELECTION == item1.TEAM_ID).Select(ss => ss.NOTEAM).FirstOrDefault());
