@@ -186,8 +186,8 @@ namespace Sysaza.Client.WinApp.Selection
                         rpt.day12 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day12.AMPHUR);
                     }
 
-                    // Province CID 10 counts its districts into KatCount and districtt2. Every
-                    // other province counts into DistrictCount and districtt.
+                    // Province CID 10 counts its districts into KatCount and katDistrictCount. Every
+                    // other province counts into DistrictCount and districtCount.
                     if (item.PROVINCE_CID != 10)
                     {
                         var Ampahurcheck = connection.AMPHURs.Where(ss => ss.PROVINCE_CID == item.PROVINCE_CID).ToList();
@@ -205,7 +205,7 @@ namespace Sysaza.Client.WinApp.Selection
                                 {
                                     if (ck != districtData.AMPHUR.ToString())
                                     {
-                                        districtt++;
+                                        districtCount++;
                                     }
                                     // ck moves only when the district had data, so a district
                                     // without records does not reset the comparison.
@@ -214,7 +214,7 @@ namespace Sysaza.Client.WinApp.Selection
                             }
                             // This is written inside the loop, so the row keeps the total as it
                             // stands after the last district of its province.
-                            rpt.DistrictCount = districtt.ToString();
+                            rpt.DistrictCount = districtCount.ToString();
                         }
                     }
                     else
@@ -229,14 +229,14 @@ namespace Sysaza.Client.WinApp.Selection
                                 {
                                     if (ck2 != katData.AMPHUR.ToString())
                                     {
-                                        districtt2++;
+                                        katDistrictCount++;
                                     }
                                     ck2 = icheck2.AMPHUR_ID.ToString();
                                 }
                             }
                             // Like DistrictCount, this is the running total after the last
                             // district of province 10.
-                            rpt.KatCount = districtt2.ToString();
+                            rpt.KatCount = katDistrictCount.ToString();
                         }
                     }
 
@@ -432,8 +432,8 @@ namespace Sysaza.Client.WinApp.Selection
         /// These counters and markers live on the form and are not reset by either print method.
         /// Printing again on the same form adds to the previous totals.
         /// </summary>
-        private int districtt = 0;
-        private int districtt2 = 0;
+        private int districtCount = 0;
+        private int katDistrictCount = 0;
         private string ck = "";
         private string ck2 = "";
         private string yYear;
