@@ -44,7 +44,7 @@ namespace Sysaza.Client.WinApp.Selection
             //กองทัพภาค
             var army = cboArmy.SelectedValue.ToString();
             // Provinces are walked in PROVINCE_CID order. That order decides the running province
-            // count and the sequence in which ck and ck2 see district ids.
+            // count and the sequence in which lastDistrict and lastKatDistrict see district ids.
             var context3 = connection.PROVINCEs.Where(jtbb => jtbb.MILITARY_ID.ToString() == army).OrderBy(jtbb => jtbb.PROVINCE_CID).ToList();
 
 
@@ -193,9 +193,9 @@ namespace Sysaza.Client.WinApp.Selection
                         var Ampahurcheck = connection.AMPHURs.Where(ss => ss.PROVINCE_CID == item.PROVINCE_CID).ToList();
                         foreach (var icheck in Ampahurcheck.ToList())
                         {
-                            // ck holds the last district id counted. It skips a district already
+                            // lastDistrict holds the last district id counted. It skips a district already
                             // counted just before it, so repeated ids in a row add only one.
-                            if(ck != icheck.AMPHUR_ID.ToString())
+                            if(lastDistrict != icheck.AMPHUR_ID.ToString())
                             { 
                                 // A district is counted only when it has at least one selection
                                 // record in the chosen year, from any province or team.
@@ -203,13 +203,13 @@ namespace Sysaza.Client.WinApp.Selection
                             
                                 if (districtData != null)
                                 {
-                                    if (ck != districtData.AMPHUR.ToString())
+                                    if (lastDistrict != districtData.AMPHUR.ToString())
                                     {
                                         districtCount++;
                                     }
-                                    // ck moves only when the district had data, so a district
+                                    // lastDistrict moves only when the district had data, so a district
                                     // without records does not reset the comparison.
-                                    ck = icheck.AMPHUR_ID.ToString();
+                                    lastDistrict = icheck.AMPHUR_ID.ToString();
                                 } 
                             }
                             // This is written inside the loop, so the row keeps the total as it
@@ -222,16 +222,16 @@ namespace Sysaza.Client.WinApp.Selection
                         var AmpahurKat = connection.AMPHURs.Where(ss => ss.PROVINCE_CID == item.PROVINCE_CID).ToList();
                         foreach (var icheck2 in AmpahurKat.ToList()) 
                         {
-                            if (ck2 != icheck2.AMPHUR_ID.ToString())
+                            if (lastKatDistrict != icheck2.AMPHUR_ID.ToString())
                             {
                                 var katData = connection.SELECTIONDATa.Where(ss => ss.DATETIME.Value.Year.ToString() == this.yYear && ss.AMPHUR == icheck2.AMPHUR_ID.ToString()).FirstOrDefault();
                                 if (katData != null)
                                 {
-                                    if (ck2 != katData.AMPHUR.ToString())
+                                    if (lastKatDistrict != katData.AMPHUR.ToString())
                                     {
                                         katDistrictCount++;
                                     }
-                                    ck2 = icheck2.AMPHUR_ID.ToString();
+                                    lastKatDistrict = icheck2.AMPHUR_ID.ToString();
                                 }
                             }
                             // Like DistrictCount, this is the running total after the last
@@ -434,8 +434,8 @@ namespace Sysaza.Client.WinApp.Selection
         /// </summary>
         private int districtCount = 0;
         private int katDistrictCount = 0;
-        private string ck = "";
-        private string ck2 = "";
+        private string lastDistrict = "";
+        private string lastKatDistrict = "";
         private string yYear;
         /// <summary>
         /// ToggleStateChanged fires on every change of toggle state, so each press of the button
