@@ -45,11 +45,11 @@ namespace Sysaza.Client.WinApp.Selection
             var army = cboArmy.SelectedValue.ToString();
             // Provinces are walked in PROVINCE_CID order. That order decides the running province
             // count and the sequence in which lastDistrict and lastKatDistrict see district ids.
-            var context3 = connection.PROVINCEs.Where(jtbb => jtbb.MILITARY_ID.ToString() == army).OrderBy(jtbb => jtbb.PROVINCE_CID).ToList();
+            var provinces = connection.PROVINCEs.Where(p => p.MILITARY_ID.ToString() == army).OrderBy(p => p.PROVINCE_CID).ToList();
 
 
             var context = new List<rptPlaceYearEntity>();
-            foreach (var item in context3)
+            foreach (var item in provinces)
             {
                 item.PROVINCE_CID.ToString();
                 //ตัดตามจังหวัด
@@ -314,11 +314,11 @@ namespace Sysaza.Client.WinApp.Selection
 
             //กองทัพภาค
             var army = cboArmy.SelectedValue.ToString();
-            var context3 = connection.PROVINCEs.Where(jtbb => jtbb.MILITARY_ID.ToString() == army).OrderBy(jtbb => jtbb.PROVINCE_CID).ToList();
+            var provinces = connection.PROVINCEs.Where(p => p.MILITARY_ID.ToString() == army).OrderBy(p => p.PROVINCE_CID).ToList();
 
 
             var context = new List<rptPlaceYearEntity>();
-            foreach (var item in context3)
+            foreach (var item in provinces)
             {
                 item.PROVINCE_CID.ToString();
                 //ตัดตามจังหวัด
