@@ -48,7 +48,7 @@ namespace Sysaza.Client.WinApp.Selection
             var provinces = connection.PROVINCEs.Where(p => p.MILITARY_ID.ToString() == army).OrderBy(p => p.PROVINCE_CID).ToList();
 
 
-            var context = new List<rptPlaceYearEntity>();
+            var rows = new List<rptPlaceYearEntity>();
             foreach (var item in provinces)
             {
                 item.PROVINCE_CID.ToString();
@@ -240,12 +240,12 @@ namespace Sysaza.Client.WinApp.Selection
                         }
                     }
 
-                    context.Add(rpt);
+                    rows.Add(rpt);
                 }
             }
             // Rows are grouped by team name and team number. Each day takes the last non-empty
             // district in its group; the other fields come from the last row of the group.
-            var grps = context.GroupBy(f => new { f.TeamName, f.TeamNo }).ToList();
+            var grps = rows.GroupBy(f => new { f.TeamName, f.TeamNo }).ToList();
 
             List<rptPlaceYearEntity> list = new List<rptPlaceYearEntity>();
             foreach (var grp in grps)
@@ -317,7 +317,7 @@ namespace Sysaza.Client.WinApp.Selection
             var provinces = connection.PROVINCEs.Where(p => p.MILITARY_ID.ToString() == army).OrderBy(p => p.PROVINCE_CID).ToList();
 
 
-            var context = new List<rptPlaceYearEntity>();
+            var rows = new List<rptPlaceYearEntity>();
             foreach (var item in provinces)
             {
                 item.PROVINCE_CID.ToString();
@@ -367,10 +367,10 @@ namespace Sysaza.Client.WinApp.Selection
                         rpt.day2 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day2.AMPHUR);
                     }
 
-                    context.Add(rpt);
+                    rows.Add(rpt);
                 }
             }
-            var grps = context.GroupBy(f => new { f.TeamName, f.TeamNo }).ToList();
+            var grps = rows.GroupBy(f => new { f.TeamName, f.TeamNo }).ToList();
 
             List<rptPlaceYearEntity> list = new List<rptPlaceYearEntity>();
             foreach (var grp in grps)
