@@ -190,8 +190,8 @@ namespace Sysaza.Client.WinApp.Selection
                     // other province counts into DistrictCount and districtCount.
                     if (item.PROVINCE_CID != 10)
                     {
-                        var Ampahurcheck = connection.AMPHURs.Where(ss => ss.PROVINCE_CID == item.PROVINCE_CID).ToList();
-                        foreach (var icheck in Ampahurcheck.ToList())
+                        var districts = connection.AMPHURs.Where(ss => ss.PROVINCE_CID == item.PROVINCE_CID).ToList();
+                        foreach (var icheck in districts.ToList())
                         {
                             // lastDistrict holds the last district id counted. It skips a district already
                             // counted just before it, so repeated ids in a row add only one.
@@ -219,8 +219,8 @@ namespace Sysaza.Client.WinApp.Selection
                     }
                     else
                     {
-                        var AmpahurKat = connection.AMPHURs.Where(ss => ss.PROVINCE_CID == item.PROVINCE_CID).ToList();
-                        foreach (var icheck2 in AmpahurKat.ToList()) 
+                        var katDistricts = connection.AMPHURs.Where(ss => ss.PROVINCE_CID == item.PROVINCE_CID).ToList();
+                        foreach (var icheck2 in katDistricts.ToList()) 
                         {
                             if (lastKatDistrict != icheck2.AMPHUR_ID.ToString())
                             {
