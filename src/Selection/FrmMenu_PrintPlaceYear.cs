@@ -87,12 +87,12 @@ namespace Sysaza.Client.WinApp.Selection
                     rpt.yYear = cboYear.Text;
                     rpt.TeamName = connection.SELECTION_TEAMs.Where(ss => ss.IDTEAMSELECTION == item1.TEAM_ID).Select(ss => ss.NAMETEAMSELECTION).FirstOrDefault();
 
-                    string pp = item.PROVINCE_CID.ToString();
+                    string provinceId = item.PROVINCE_CID.ToString();
 
                     //ดึงแต่ละวันไป Save ตัวแปรเลย
 
                     string date1 = "1/4/" + rpt.yYear;
-                    var Day1 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date1).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).ToList();
+                    var Day1 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date1).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).ToList();
                     // Days 1 to 3 loop over every match, so the last record of that day wins. Days
                     // 4 to 12 take the first record instead.
                     foreach (var item0 in Day1)
@@ -104,7 +104,7 @@ namespace Sysaza.Client.WinApp.Selection
                     }
 
                     string date2 = "2/4/" + rpt.yYear;
-                    var Day2 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date2).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).ToList();
+                    var Day2 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date2).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).ToList();
                     foreach (var item2 in Day2)
                     {
                         if (Day2 != null)
@@ -114,7 +114,7 @@ namespace Sysaza.Client.WinApp.Selection
                     }
 
                     string date3 = "3/4/" + rpt.yYear;
-                    var Day3 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date3).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).ToList();
+                    var Day3 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date3).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).ToList();
                     foreach (var item3 in Day3)
                     {
                         if (Day3 != null)
@@ -124,63 +124,63 @@ namespace Sysaza.Client.WinApp.Selection
                     }
 
                     string date4 = "4/4/" + rpt.yYear;
-                    var Day4 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date4).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).FirstOrDefault();
+                    var Day4 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date4).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).FirstOrDefault();
                     if (Day4 != null)
                     {
                         rpt.day4 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day4.AMPHUR);
                     }
 
                     string date5 = "5/4/" + rpt.yYear;
-                    var Day5 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date5).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).FirstOrDefault();
+                    var Day5 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date5).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).FirstOrDefault();
                     if (Day5 != null)
                     {
                         rpt.day5 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day5.AMPHUR);
                     }
 
                     string date6 = "6/4/" + rpt.yYear;
-                    var Day6 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date6).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).FirstOrDefault();
+                    var Day6 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date6).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).FirstOrDefault();
                     if (Day6 != null)
                     {
                         rpt.day6 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day6.AMPHUR);
                     }
 
                     string date7 = "7/4/" + rpt.yYear;
-                    var Day7 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date7).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).FirstOrDefault();
+                    var Day7 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date7).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).FirstOrDefault();
                     if (Day7 != null)
                     {
                         rpt.day7 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day7.AMPHUR);
                     }
 
                     string date8 = "8/4/" + rpt.yYear;
-                    var Day8 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date8).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).FirstOrDefault();
+                    var Day8 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date8).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).FirstOrDefault();
                     if (Day8 != null)
                     {
                         rpt.day8 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day8.AMPHUR);
                     }
 
                     string date9 = "9/4/" + rpt.yYear;
-                    var Day9 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date9).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).FirstOrDefault();
+                    var Day9 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date9).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).FirstOrDefault();
                     if (Day9 != null)
                     {
                         rpt.day9 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day9.AMPHUR);
                     }
 
                     string date10 = "10/4/" + rpt.yYear;
-                    var Day10 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date10).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).FirstOrDefault();
+                    var Day10 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date10).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).FirstOrDefault();
                     if (Day10 != null)
                     {
                         rpt.day10 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day10.AMPHUR);
                     }
 
                     string date11 = "11/4/" + rpt.yYear;
-                    var Day11 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date11).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).FirstOrDefault();
+                    var Day11 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date11).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).FirstOrDefault();
                     if (Day11 != null)
                     {
                         rpt.day11 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day11.AMPHUR);
                     }
 
                     string date12 = "12/4/" + rpt.yYear;
-                    var Day12 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date12).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).FirstOrDefault();
+                    var Day12 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date12).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).FirstOrDefault();
                     if (Day12 != null)
                     {
                         rpt.day12 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day12.AMPHUR);
@@ -347,21 +347,21 @@ namespace Sysaza.Client.WinApp.Selection
                     rpt.yYear = cboYear.Text;
                     rpt.TeamName = connection.SELECTION_TEAMs.Where(ss => ss.IDTEAMSELECTION == item1.TEAM_ID).Select(ss => ss.NAMETEAMSELECTION).FirstOrDefault();
 
-                    string pp = item.PROVINCE_CID.ToString();
+                    string provinceId = item.PROVINCE_CID.ToString();
 
                     //ดึงแต่ละวันไป Save ตัวแปรเลย
 
                     string date1 = "1/4/" + rpt.yYear;
                     // The query takes the first record of the day for this team and province; any
                     // later records of that day are not shown.
-                    var Day1 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date1).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).FirstOrDefault();
+                    var Day1 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date1).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).FirstOrDefault();
                     if (Day1 != null)
                     {
                         rpt.day1 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day1.AMPHUR);
                     }
 
                     string date2 = "2/4/" + rpt.yYear;
-                    var Day2 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date2).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == pp).FirstOrDefault();
+                    var Day2 = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == DateTime.Parse(date2).Date && data.TEAM_ID == item1.TEAM_ID && data.PROVINCE == provinceId).FirstOrDefault();
                     if (Day2 != null)
                     {
                         rpt.day2 = Sysaza.Client.WinApp.General.Common.GetDistrict(Day2.AMPHUR);
