@@ -46,8 +46,7 @@ namespace Sysaza.Client.WinApp
             {
                 s.Append(b.ToString("x2").ToLower());
             }
-            string password = s.ToString();
-            return password;
+            return s.ToString();
         }
         #endregion
 
