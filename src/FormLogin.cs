@@ -277,7 +277,7 @@ namespace Sysaza.Client.WinApp
             {
                 if (txtUser.MaskFull)
                 {
-                    idcardno = txtUser.Text.ToString().Replace("-", "");
+                    idcardno = txtUser.Text.Replace("-", "");
                 }
             }
 
