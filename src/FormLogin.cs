@@ -419,8 +419,7 @@ namespace Sysaza.Client.WinApp
 
 
                 var selectionProvince = new MyConnection().SELECTION_USERs.Where(ss => ss.IDENTIFICATION == idcardno).Select(ss => ss.PROVINCE).FirstOrDefault();
-                var getselectionProvince = selectionProvince.ToString();
-                General.Common.Profiles.selectionProvince = getselectionProvince;
+                General.Common.Profiles.selectionProvince = selectionProvince.ToString();
 
 
                 General.Common.KEEPLOG("Login", "Login");
