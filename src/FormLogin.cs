@@ -424,8 +424,8 @@ namespace Sysaza.Client.WinApp
 
                 General.Common.KEEPLOG("Login", "Login");
 
-                FormDashboard fLogin = new FormDashboard("user");
-                fLogin.Show();
+                FormDashboard dashboard = new FormDashboard("user");
+                dashboard.Show();
                 this.Hide();
             }
 
