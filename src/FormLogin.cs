@@ -503,8 +503,8 @@ namespace Sysaza.Client.WinApp
                     int g_authenID;
 
                     //Adm
-                    SCAPI_COM.m_share_data = 0;
-                    SCAPI_COM.m_share_data += 0x8000;       // bit 16
+                    SCAPI_COM.m_share_data = SCAPI_OPE.SHARE_DATA_NONE;
+                    SCAPI_COM.m_share_data += SCAPI_OPE.SHARE_DATA_MOI;       // bit 16
 
                     SCAPI_UTILS.OutPutLine1("<-SELECT APPLET : ADM ->");
                     rc = SCAPI_COM.Select_Applet("A000000084060002", ref err_code);
