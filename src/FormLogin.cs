@@ -551,7 +551,7 @@ namespace Sysaza.Client.WinApp
 
                                     int pin2_try = 0;
 
-                                    rc = SCAPI_OPE.Verify_PIN(SCAPI_COM.m_card_type, 1, SCAPI_COM.m_share_data, ref pin2_try, ref err_code);
+                                    rc = SCAPI_OPE.Verify_PIN(SCAPI_COM.m_card_type, SCAPI_OPE.PIN_ID_2, SCAPI_COM.m_share_data, ref pin2_try, ref err_code);
                                     if (rc != 0)
                                     {
                                         MessageBox.Show("กรอกรหัสผ่านผิด");
