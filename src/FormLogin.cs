@@ -558,9 +558,8 @@ namespace Sysaza.Client.WinApp
                                         return;
                                     }
 
-                                    string Applet_CMD = string.Empty, AP_AID = string.Empty;
+                                    string AP_AID = string.Empty;
                                     tlen = 0;
-                                    Applet_CMD = new string(' ', 100);
                                     AP_AID = new string(' ', 40);
 
                                     AP_AID = "A000000054480001";
