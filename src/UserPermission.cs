@@ -15,7 +15,7 @@ namespace Sysaza.Client.WinApp
         TreeNode lv2;
         TreeNode lv3;
         TreeNode lv4;
-         string chk ;
+         string positionId ;
         public UserPermission()
         {
             InitializeComponent();
@@ -37,16 +37,16 @@ namespace Sysaza.Client.WinApp
                 return; 
             }
             string getunit = cboUnit.SelectedValue.ToString();
-            chk = radComboBox1.SelectedIndex > 0 ? radComboBox1.SelectedValue.ToString() : null;
+            positionId = radComboBox1.SelectedIndex > 0 ? radComboBox1.SelectedValue.ToString() : null;
 
-            // When chk holds a position, only that unit-and-position's rows are removed; otherwise
+            // When positionId is set, only that unit-and-position's rows are removed; otherwise
             // every row for the unit goes, whatever its position.
-            if (chk != null)
+            if (positionId != null)
             {
            
                 var checkPermission = (from user in this.connection.USERPERMISSIONs
                                   where user.UNITID == getunit
-                                  where user.POSITION_ID == chk
+                                  where user.POSITION_ID == positionId
                                   select user).ToList();
                 // ToList never returns null, so this test always passes; an empty list simply
                 // deletes nothing.
@@ -98,7 +98,7 @@ namespace Sysaza.Client.WinApp
                 obj.ID = long.Parse( max.ToString());
                 obj.MENUID = treeNode.Name.ToString();
                 obj.UNITID = cboUnit.SelectedValue.ToString();
-                obj.POSITION_ID = chk;
+                obj.POSITION_ID = positionId;
 
                 connection.Add(obj);
                 // Saving per node means a failure partway leaves the earlier ticked items stored,
@@ -119,16 +119,16 @@ namespace Sysaza.Client.WinApp
             {
                 GetNodeRecursiveForLoad(n);
             }
-            chk = null;
+            positionId = null;
         }
 
         private void GetNodeRecursiveForLoad(TreeNode treeNode)
         {
-            if (chk != null)
+            if (positionId != null)
             {
                 var user = (from permission in this.connection.USERPERMISSIONs
                             where permission.UNITID == cboUnit.SelectedValue.ToString()
-                            where permission.POSITION_ID == chk
+                            where permission.POSITION_ID == positionId
                             select permission).ToList();
 
                 if (user.Count !=  0)
@@ -319,9 +319,9 @@ namespace Sysaza.Client.WinApp
 
             if (this.radComboBox1.SelectedIndex > 0)
             {
-                // chk carries the chosen position into CallNodesSelectorForLoad, and is reset to
-                // null once the tree is loaded; a save reads the position from the combo again.
-                chk = this.radComboBox1.SelectedValue.ToString();
+                // positionId carries the chosen position into CallNodesSelectorForLoad, and is reset
+                // to null once the tree is loaded; a save reads the position from the combo again.
+                positionId = this.radComboBox1.SelectedValue.ToString();
                 var session = (from permission in this.connection.USERPERMISSIONs
                                where permission.UNITID == cboUnit.SelectedValue.ToString()
                                where permission.POSITION_ID == radComboBox1.SelectedValue.ToString()
