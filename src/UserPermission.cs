@@ -36,7 +36,7 @@ namespace Sysaza.Client.WinApp
                 Dialogs.Error("กรุณาเลือกหน่วยงาน", "แจ้งเตือน"); 
                 return; 
             }
-            string getunit = cboUnit.SelectedValue.ToString();
+            string unitId = cboUnit.SelectedValue.ToString();
             positionId = radComboBox1.SelectedIndex > 0 ? radComboBox1.SelectedValue.ToString() : null;
 
             // When positionId is set, only that unit-and-position's rows are removed; otherwise
@@ -45,7 +45,7 @@ namespace Sysaza.Client.WinApp
             {
            
                 var checkPermission = (from user in this.connection.USERPERMISSIONs
-                                  where user.UNITID == getunit
+                                  where user.UNITID == unitId
                                   where user.POSITION_ID == positionId
                                   select user).ToList();
                 // ToList never returns null, so this test always passes; an empty list simply
@@ -58,7 +58,7 @@ namespace Sysaza.Client.WinApp
             }
             else { 
             var checkPermission = (from user in this.connection.USERPERMISSIONs
-                                   where user.UNITID == getunit
+                                   where user.UNITID == unitId
                                    select user).ToList();
             if (checkPermission != null)
             {
