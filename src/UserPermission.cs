@@ -126,17 +126,17 @@ namespace Sysaza.Client.WinApp
         {
             if (positionId != null)
             {
-                var user = (from permission in this.connection.USERPERMISSIONs
+                var rows = (from permission in this.connection.USERPERMISSIONs
                             where permission.UNITID == cboUnit.SelectedValue.ToString()
                             where permission.POSITION_ID == positionId
                             select permission).ToList();
 
-                if (user.Count !=  0)
+                if (rows.Count !=  0)
                 {
 
                     // A node is ticked when one of the position's rows names it; loadTreeView has
                     // rebuilt the tree unchecked.
-                    foreach (USERPERMISSION userper in user)
+                    foreach (USERPERMISSION userper in rows)
                     {
                         if (treeNode.Name.ToString() == userper.MENUID)
                         {
@@ -153,13 +153,13 @@ namespace Sysaza.Client.WinApp
             }
             else
             {
-                var user = (from permission in this.connection.USERPERMISSIONs
+                var rows = (from permission in this.connection.USERPERMISSIONs
                             where permission.UNITID == cboUnit.SelectedValue.ToString()
                             select permission).ToList();
 
                 // Unit-only branch only ever ticks nodes and never unticks them; it relies on
                 // loadTreeView having rebuilt the tree unchecked.
-                foreach (USERPERMISSION userper in user)
+                foreach (USERPERMISSION userper in rows)
                 {
                     if (treeNode.Name.ToString() == userper.MENUID)
                     {
