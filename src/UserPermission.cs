@@ -95,7 +95,7 @@ namespace Sysaza.Client.WinApp
                 max = int.Parse(max.ToString()) + 1;
 
                 var obj = new USERPERMISSION();
-                obj.ID = long.Parse( max.ToString());
+                obj.ID = max;
                 obj.MENUID = treeNode.Name.ToString();
                 obj.UNITID = cboUnit.SelectedValue.ToString();
                 obj.POSITION_ID = positionId;
