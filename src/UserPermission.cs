@@ -96,7 +96,7 @@ namespace Sysaza.Client.WinApp
 
                 var obj = new USERPERMISSION();
                 obj.ID = max;
-                obj.MENUID = treeNode.Name.ToString();
+                obj.MENUID = treeNode.Name;
                 obj.UNITID = cboUnit.SelectedValue.ToString();
                 obj.POSITION_ID = positionId;
 
@@ -138,7 +138,7 @@ namespace Sysaza.Client.WinApp
                     // rebuilt the tree unchecked.
                     foreach (USERPERMISSION userper in rows)
                     {
-                        if (treeNode.Name.ToString() == userper.MENUID)
+                        if (treeNode.Name == userper.MENUID)
                         {
                             treeNode.Checked = true;
                         }
@@ -161,7 +161,7 @@ namespace Sysaza.Client.WinApp
                 // loadTreeView having rebuilt the tree unchecked.
                 foreach (USERPERMISSION userper in rows)
                 {
-                    if (treeNode.Name.ToString() == userper.MENUID)
+                    if (treeNode.Name == userper.MENUID)
                     {
                         treeNode.Checked = true;
                     }
