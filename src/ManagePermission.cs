@@ -264,7 +264,7 @@ namespace Sysaza.Client.WinApp
                 {
                     Boolean chkm = treeNode.Checked;
                     foreach (var role in roleInRoom){ 
-                    if (treeNode.Name.ToString() == role.MENUID){
+                    if (treeNode.Name == role.MENUID){
                             treeNode.Checked = true;
                         }else{
                             treeNode.Checked = false;
@@ -286,7 +286,7 @@ namespace Sysaza.Client.WinApp
 
                 foreach (var item in roleInRoom)
                 {
-                    if (treeNode.Name.ToString() == item.MENUID)
+                    if (treeNode.Name == item.MENUID)
                     {
                         treeNode.Checked = true;
                     }
@@ -367,7 +367,7 @@ namespace Sysaza.Client.WinApp
 
                 SUB_USERPERMISSION su = new SUB_USERPERMISSION();
                 su.ID = long.Parse(max.ToString());
-                su.MENUID = treeNode.Name.ToString();
+                su.MENUID = treeNode.Name;
                 su.IDENTIFICATION = cboUnit.SelectedValue.ToString();
                 connection.Add(su);
                 // Saving per node keeps the next Max() lookup in step with the row just added.
