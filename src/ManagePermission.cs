@@ -366,7 +366,7 @@ namespace Sysaza.Client.WinApp
                 }
 
                 SUB_USERPERMISSION su = new SUB_USERPERMISSION();
-                su.ID = long.Parse(max.ToString());
+                su.ID = max;
                 su.MENUID = treeNode.Name;
                 su.IDENTIFICATION = cboUnit.SelectedValue.ToString();
                 connection.Add(su);
