@@ -262,7 +262,6 @@ namespace Sysaza.Client.WinApp
 
                 if (roleInRoom.Count > 0)
                 {
-                    Boolean chkm = treeNode.Checked;
                     foreach (var role in roleInRoom){ 
                     if (treeNode.Name == role.MENUID){
                             treeNode.Checked = true;
@@ -282,7 +281,6 @@ namespace Sysaza.Client.WinApp
                 // A node is ticked when any stored row for this user has the same MENUID; it is
                 // never unticked here, which relies on the tree being freshly built.
                 var roleInRoom = connection.SUB_USERPERMISSIONs.Where(permission => permission.IDENTIFICATION == cboUnit.SelectedValue.ToString()).ToList();
-                Boolean chkm = treeNode.Checked;
 
                 foreach (var item in roleInRoom)
                 {
