@@ -25,7 +25,7 @@ namespace Sysaza.Client.WinApp
         private TreeNode lv2;
         private TreeNode lv3;
         private TreeNode lv4;
-        private string chk;
+        private string positionId;
 
         MyConnection connection = new MyConnection();
         public ManagePermission()
@@ -252,13 +252,13 @@ namespace Sysaza.Client.WinApp
         private void GetNodeRecursiveForLoad(TreeNode treeNode)
         {
 
-            // chk is never assigned a non-null value in this form, so loading always takes the
-            // per-user branch below.
-            if (chk != null)
+            // positionId is never assigned a non-null value in this form, so loading always takes
+            // the per-user branch below.
+            if (positionId != null)
             {
 
 
-                var roleInRoom = connection.USERPERMISSIONs.Where(permission => permission.UNITID == cboUnit.SelectedValue.ToString() && permission.POSITION_ID == chk).ToList();
+                var roleInRoom = connection.USERPERMISSIONs.Where(permission => permission.UNITID == cboUnit.SelectedValue.ToString() && permission.POSITION_ID == positionId).ToList();
 
                 if (roleInRoom.Count > 0)
                 {
@@ -274,7 +274,7 @@ namespace Sysaza.Client.WinApp
                         GetNodeRecursiveForLoad(childNode);
                     }
                 }
-                chk = null;
+                positionId = null;
             }
             else if (cboUnit.SelectedIndex > 0)
             {
@@ -299,9 +299,9 @@ namespace Sysaza.Client.WinApp
 
             }
 
-            // chk is reset after each node so a value set for one load cannot carry over into the
-            // next.
-            chk = null;
+            // positionId is reset after each node so a value set for one load cannot carry over
+            // into the next.
+            positionId = null;
         }
 
 
