@@ -158,11 +158,9 @@ namespace Sysaza.Client.WinApp
 
 
 
-                var Position = (from ss in connection.UNITs
+                rl.UserGroup = (from ss in connection.UNITs
                                 where ss.UNIT_ID.ToString() == item.register.USERPERMISSION_ID
                                 select ss.UNITNAME).FirstOrDefault();
-
-                rl.UserGroup = Position;
 
                 lrg.Add(rl);
                 countItem++;
