@@ -182,18 +182,18 @@ namespace Sysaza.Client.WinApp
         {
             strid = General.Common.backIdPadding(e.Row.Cells[6].Value.ToString());
 
-            var userName = (from user in connection.MS_USERs
+            var account = (from user in connection.MS_USERs
 
-                            where user.USERNAME == strid
-                            select user).FirstOrDefault();
-            if (userName == null)
+                           where user.USERNAME == strid
+                           select user).FirstOrDefault();
+            if (account == null)
             {
                 General.Dialogs.Error("ไม่มีข้อมูลของผู้ใช้งานนี้", "ผิดพลาด");
                 return;
             }
-            if (userName != null)
+            if (account != null)
             {
-                strpass = userName.USERPASSWORD;                
+                strpass = account.USERPASSWORD;                
                 
                 radToggleButton2.Enabled = false;
                 radToggleButton1.Enabled = true;
@@ -201,10 +201,10 @@ namespace Sysaza.Client.WinApp
                 radLabel3.Enabled = true;
                 txtpassCurrent.Visible = true;
                 radLabel3.Visible = true;
-                var something = (from person in connection.PERSONALs
-                                 where person.IDNUMBER == strid
-                                 select person).FirstOrDefault();
-                General.Common.bindCombobox.msUser = long.Parse(something.USERPERMISSION_ID);
+                var personal = (from person in connection.PERSONALs
+                                where person.IDNUMBER == strid
+                                select person).FirstOrDefault();
+                General.Common.bindCombobox.msUser = long.Parse(personal.USERPERMISSION_ID);
                 radComboBox1.SelectedValue = General.Common.bindCombobox.msUser;
                 cboUser.Enabled = false;
                 cboUser.Text = General.Common.getUser2(strid);
