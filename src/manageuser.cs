@@ -238,25 +238,25 @@ namespace Sysaza.Client.WinApp
                 return;
             }
 
-            var something = (from sta in connection.MS_USERs
-                             where sta.USERNAME == txtUsername.Text
-                             select sta).FirstOrDefault();
+            var account = (from sta in connection.MS_USERs
+                           where sta.USERNAME == txtUsername.Text
+                           select sta).FirstOrDefault();
 
-            if (something != null)
+            if (account != null)
             {
                 try
                 {
-                    something.USERPASSWORD = GetMD5Hash(txtNewpass.Text);
-                    connection.Add(something);
+                    account.USERPASSWORD = GetMD5Hash(txtNewpass.Text);
+                    connection.Add(account);
                     connection.SaveChanges();
 
-                    var sta = (from person in connection.PERSONALs
-                               where person.IDNUMBER == txtUsername.Text
-                               select person).FirstOrDefault();
-                    if (sta != null)
+                    var personal = (from person in connection.PERSONALs
+                                    where person.IDNUMBER == txtUsername.Text
+                                    select person).FirstOrDefault();
+                    if (personal != null)
                     {
-                        sta.USERPERMISSION_ID = radComboBox1.SelectedValue.ToString();
-                        connection.Add(sta);
+                        personal.USERPERMISSION_ID = radComboBox1.SelectedValue.ToString();
+                        connection.Add(personal);
                         connection.SaveChanges();
                     }
                     General.Dialogs.SaveComplete("บันทึกข้อมูลผู้ใช้งาน");
