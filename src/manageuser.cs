@@ -341,24 +341,24 @@ namespace Sysaza.Client.WinApp
                     {
                         if (Convert.ToBoolean(radGridView1.Rows[k].Cells[0].Value))
                         {
-                            var sss = General.Common.backIdPadding(radGridView1.Rows[k].Cells[6].Value.ToString());
-                            var something = (from sta in connection.MS_USERs
-                                             where sta.USERNAME == sss
-                                             select sta).FirstOrDefault();
-                            if (something != null)
+                            var userName = General.Common.backIdPadding(radGridView1.Rows[k].Cells[6].Value.ToString());
+                            var account = (from sta in connection.MS_USERs
+                                           where sta.USERNAME == userName
+                                           select sta).FirstOrDefault();
+                            if (account != null)
                             {
                                 try
                                 {
-                                    connection.Delete(something);
+                                    connection.Delete(account);
 
                                     var data = (from sta in connection.PERSONALs
-                                                where sta.IDNUMBER == sss
+                                                where sta.IDNUMBER == userName
                                                 select sta).FirstOrDefault();
                                     if (data != null)
                                     {
                                         data.CREATEUSER = "f";
                                     }
-                                    connection.Delete(something);
+                                    connection.Delete(account);
                                     if (data != null)
                                         connection.Add(data);
                                     connection.SaveChanges();
