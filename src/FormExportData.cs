@@ -280,10 +280,10 @@ namespace Sysaza.Client.WinApp
             bw.ReportProgress(90, "โหลดข้อมูล Exception");
             #endregion
 
-            string filepaht = e.Argument as string;
+            string filePath = e.Argument as string;
             // Passing false overwrites an existing file at the chosen path rather than appending
             // to it.
-            TextWriter writer = new StreamWriter(filepaht, false, Encoding.UTF8);
+            TextWriter writer = new StreamWriter(filePath, false, Encoding.UTF8);
             XmlSerializer serializer = new XmlSerializer(typeof(clsDataAllXml));
             serializer.Serialize(writer, dataAll);
             writer.Close();
