@@ -200,8 +200,6 @@ namespace Sysaza.Client.WinApp
         {
             var bw = sender as BackgroundWorker;
 
-            #region Test2
-
             // The range is read once here so that every query below uses the same bounds. Each
             // bound becomes midnight of the picked day. For example, 5 Jan to 10 Jan keeps
             // REPORTTODATETIME from 5 Jan 00:00 up to exactly 10 Jan 00:00.
@@ -278,7 +276,6 @@ namespace Sysaza.Client.WinApp
             dataAll.beforeRegistGongs = connection.BEFORE_REGISTGONGs.Join(registration, data => data.IDENTIFICATIONNUMBER,
                 r => r.IDENTIFICATIONNUMBER, (data, r) => data).ToList();
             bw.ReportProgress(90, "โหลดข้อมูล Exception");
-            #endregion
 
             string filePath = e.Argument as string;
             // Passing false overwrites an existing file at the chosen path rather than appending
