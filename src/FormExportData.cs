@@ -121,13 +121,13 @@ namespace Sysaza.Client.WinApp
                 var sd1Table = connection.SD1;
 
                 // Counts SD1 rows in the user's district whose RUNNINGNO is 0 or null.
-                var queryRe = registration.Join(sd1Table, rg =>
+                var unnumberedSd1 = registration.Join(sd1Table, rg =>
                      rg.IDENTIFICATIONNUMBER, sd1 =>
                     sd1.REGISTRATIONID, (rg, sd1) => new { rg, sd1 }).Where(h => h.rg.CENSUSDISTRICT == Common.Profiles.DistrictId.ToString() && (h.sd1.RUNNINGNO == 0 || h.sd1.RUNNINGNO == null)).Select(h => h.sd1).Count();
 
                 // For TypeUnit "68" the export starts only when no such unnumbered SD1 row exists.
                 // Otherwise the user gets the message below and nothing is written.
-                if (queryRe == 0)
+                if (unnumberedSd1 == 0)
                 {
                     sfd1.FileName = "ExpData_" + Common.Profiles.DistrictId + DateTime.Now.ToString("ddMMyyyy") + ".xml";
                     sfd1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
