@@ -38,8 +38,7 @@ namespace Sysaza.Client.WinApp
                 // The bar is shown and started before the work, which runs on the UI thread.
                 radWaitingBar1.Show();
                 radWaitingBar1.StartWaiting();
-                var paths = ofd.FileNames;
-                foreach (var path in paths)
+                foreach (var path in ofd.FileNames)
                 {
                     
                     // The file must deserialize into clsDataAllXml, which holds every list handled
