@@ -26,10 +26,7 @@ namespace Sysaza.Client.WinApp
             {
                 this.radWaitingBar1.Show();
                 this.radWaitingBar1.StartWaiting();
-                string[] fileName;
-                fileName = ofd.FileNames;
-
-                foreach (string file in fileName)
+                foreach (string file in ofd.FileNames)
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(clsDataAllXml));
                     FileStream fs = new FileStream(file, FileMode.Open);
