@@ -41,12 +41,12 @@ namespace Sysaza.Client.WinApp
                     data.userPermission = (from user in data.userPermission
                                          select user).ToList();
 
-                    List<USERPERMISSION> u = (from rg in this.connection.USERPERMISSIONs select rg).ToList();
+                    List<USERPERMISSION> stored = (from rg in this.connection.USERPERMISSIONs select rg).ToList();
 
                     // Every stored permission is deleted and saved one at a time before the file's
                     // records are added. With several files selected, only the last file's
                     // permissions remain.
-                    foreach (USERPERMISSION us in u)
+                    foreach (USERPERMISSION us in stored)
                     {
                         this.connection.Delete(us);
                         this.connection.SaveChanges();
