@@ -290,7 +290,7 @@ namespace Sysaza.Client.WinApp
                 {
                     string path = dlg.SelectedPath;
                     DirectoryInfo directory = new DirectoryInfo(path);
-                    foldername = directory.Name.ToString();
+                    foldername = directory.Name;
                     string[] files = System.IO.Directory.GetFiles(path);
 
                     statusLabelInputData0.Text = "initial load data form file .............";
