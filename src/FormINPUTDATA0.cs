@@ -93,12 +93,12 @@ namespace Sysaza.Client.WinApp
                             // An unknown PID is added as a new object. A known PID gets every
                             // field overwritten from the line; in this handler the same object is
                             // queried a second time before the update.
-                            MIA_DATA0 chk = connection.MIA_DATA0.Where(p => p.PID == objData0.PID).FirstOrDefault();
-                            if (chk == null)
+                            MIA_DATA0 existing = connection.MIA_DATA0.Where(p => p.PID == objData0.PID).FirstOrDefault();
+                            if (existing == null)
                             {
                                 connection.Add(objData0);
                             }
-                            else if (chk != null)
+                            else if (existing != null)
                             {
                                 MIA_DATA0 objData = connection.MIA_DATA0.Where(p => p.PID == objData0.PID).FirstOrDefault();
                                 if (objData != null)
@@ -195,12 +195,12 @@ namespace Sysaza.Client.WinApp
                         objData0.POP_ST = myString.Substring(207, 1).Trim();
                         objData0.ORMCF = myString.Substring(208, 13).Trim();
 
-                        MIA_DATA0 chk = connection.MIA_DATA0.Where(p => p.PID == objData0.PID).FirstOrDefault();
-                        if (chk == null)
+                        MIA_DATA0 existing = connection.MIA_DATA0.Where(p => p.PID == objData0.PID).FirstOrDefault();
+                        if (existing == null)
                         {
                             connection.Add(objData0);
                         }
-                        else if (chk != null)
+                        else if (existing != null)
                         {
                             MIA_DATA0 objData = connection.MIA_DATA0.Where(p => p.PID == objData0.PID).FirstOrDefault();
                             if (objData != null)
@@ -469,40 +469,40 @@ namespace Sysaza.Client.WinApp
                         // Because nothing is saved until the run completes, an earlier line in the
                         // same run with the same PID depends on the context's query behaviour to
                         // be seen here.
-                        MIA_DATA0 chk = connection.MIA_DATA0.Where(p => p.PID == obj.obj.PID).FirstOrDefault();
-                        if (chk == null)
+                        MIA_DATA0 existing = connection.MIA_DATA0.Where(p => p.PID == obj.obj.PID).FirstOrDefault();
+                        if (existing == null)
                         {
                             connection.Add(obj.obj);
                         }
-                        else if (chk != null)
+                        else if (existing != null)
                         {
-                            chk.TITLE = obj.obj.TITLE;
-                            chk.FNAME = obj.obj.FNAME;
-                            chk.LNAME = obj.obj.LNAME;
-                            chk.SEX = obj.obj.SEX;
-                            chk.DOB_D = obj.obj.DOB_D;
-                            chk.DOB_M = obj.obj.DOB_M;
-                            chk.DOB_Y = obj.obj.DOB_Y;
-                            chk.NAT = obj.obj.NAT;
-                            chk.FID = obj.obj.FID;
-                            chk.MID = obj.obj.MID;
-                            chk.FANAME = obj.obj.FANAME;
-                            chk.MANAME = obj.obj.MANAME;
-                            chk.FNAT = obj.obj.FNAT;
-                            chk.MNAT = obj.obj.MNAT;
-                            chk.HID = obj.obj.HID;
-                            chk.RCODE = obj.obj.RCODE;
-                            chk.CC = obj.obj.CC;
-                            chk.AA = obj.obj.AA;
-                            chk.TT = obj.obj.TT;
-                            chk.MM = obj.obj.MM;
-                            chk.THANON = obj.obj.THANON;
-                            chk.SOI = obj.obj.SOI;
-                            chk.TROK = obj.obj.TROK;
-                            chk.ADDR = obj.obj.ADDR;
-                            chk.POP_ST = obj.obj.POP_ST;
-                            chk.ORMCF = obj.obj.ORMCF;
-                            connection.Add(chk);
+                            existing.TITLE = obj.obj.TITLE;
+                            existing.FNAME = obj.obj.FNAME;
+                            existing.LNAME = obj.obj.LNAME;
+                            existing.SEX = obj.obj.SEX;
+                            existing.DOB_D = obj.obj.DOB_D;
+                            existing.DOB_M = obj.obj.DOB_M;
+                            existing.DOB_Y = obj.obj.DOB_Y;
+                            existing.NAT = obj.obj.NAT;
+                            existing.FID = obj.obj.FID;
+                            existing.MID = obj.obj.MID;
+                            existing.FANAME = obj.obj.FANAME;
+                            existing.MANAME = obj.obj.MANAME;
+                            existing.FNAT = obj.obj.FNAT;
+                            existing.MNAT = obj.obj.MNAT;
+                            existing.HID = obj.obj.HID;
+                            existing.RCODE = obj.obj.RCODE;
+                            existing.CC = obj.obj.CC;
+                            existing.AA = obj.obj.AA;
+                            existing.TT = obj.obj.TT;
+                            existing.MM = obj.obj.MM;
+                            existing.THANON = obj.obj.THANON;
+                            existing.SOI = obj.obj.SOI;
+                            existing.TROK = obj.obj.TROK;
+                            existing.ADDR = obj.obj.ADDR;
+                            existing.POP_ST = obj.obj.POP_ST;
+                            existing.ORMCF = obj.obj.ORMCF;
+                            connection.Add(existing);
                         }
 
                         count++;
