@@ -432,12 +432,12 @@ namespace Sysaza.Client.WinApp
                 // be incremented here.
                 int count = 0;
 
-                foreach (var item1 in dicData0.Keys)
+                foreach (var districtKey in dicData0.Keys)
                 {
                     var bss = new
                     {
-                        proId = item1.Substring(0, 2),
-                        ampId = item1.Substring(0, 4),
+                        proId = districtKey.Substring(0, 2),
+                        ampId = districtKey.Substring(0, 4),
                     };
 
                     string pro = "";
@@ -454,9 +454,9 @@ namespace Sysaza.Client.WinApp
                     // Each key maps to every line of one district file. The key is the four
                     // characters after the prefix, so a second file with the same four-character
                     // code makes dicData0.Add throw in button3_Click.
-                    List<string> item2 = dicData0[item1];
+                    List<string> lines = dicData0[districtKey];
                     int _count = 0;
-                    foreach (var item in item2)
+                    foreach (var item in lines)
                     {
                         var obj = new
                         {
@@ -514,7 +514,7 @@ namespace Sysaza.Client.WinApp
                         int PercentProgress = (int)(((double)count / this.count) * 100);
                         // The fifth argument, PercentProgress, has no placeholder in the format
                         // string, so it never appears in the label text.
-                        string stlbl = String.Format(@"นำเข้าข้อมูลชายไทย จว.{0,-5} อ.{1,-10} จำนวน {2,5}/{3,-5} รายการ", pro, amp, _count,item2.Count, PercentProgress);
+                        string stlbl = String.Format(@"นำเข้าข้อมูลชายไทย จว.{0,-5} อ.{1,-10} จำนวน {2,5}/{3,-5} รายการ", pro, amp, _count,lines.Count, PercentProgress);
                         worker.ReportProgress(PercentProgress, stlbl);
                     }
                 } 
