@@ -847,7 +847,7 @@ namespace Sysaza.Client.WinApp
                 List<SD1> sd1 = connection.SD1.Select(data => data).ToList();
                 // These locals shadow the fields. The team filters below use the local idTeams,
                 // and year is used only in the yearly branch.
-                long year = long.Parse(dicArgs["year"].ToString()), idTeam = long.Parse(dicArgs["idTeam"].ToString()), idTeams = idTeam;
+                long year = long.Parse(dicArgs["year"]), idTeam = long.Parse(dicArgs["idTeam"]), idTeams = idTeam;
                 List<EXCEPTIONAL> exceptional = connection.EXCEPTIONALs.Select(data => data).ToList();
                 List<MARK> mark = connection.MARKs.Select(data => data).ToList();
                 List<BEFORE_REGISTGONG> basRegisgong = connection.BEFORE_REGISTGONGs.Select(data => data).ToList();
@@ -908,7 +908,7 @@ namespace Sysaza.Client.WinApp
             {
                 List<REGISTRATION> regis = connection.REGISTRATIONs.Select(data => data).ToList();
                 List<SD1> sd1 = connection.SD1.Select(data => data).ToList();
-                long year = long.Parse(dicArgs["year"].ToString()), idTeam = long.Parse(dicArgs["idTeam"].ToString()), idTeams = idTeam;
+                long year = long.Parse(dicArgs["year"]), idTeam = long.Parse(dicArgs["idTeam"]), idTeams = idTeam;
                 // Year filters match any date within the calendar year stored in the value, so a
                 // year of 2019 selects rows from 1 January to 31 December 2019.
                 List<SELECTION> selection = connection.SELECTIONs.Where(data => data.SELECTIONDATE.Value.Year == year && data.TEAM_ID == idTeams).ToList();
