@@ -735,9 +735,7 @@ namespace Sysaza.Client.WinApp
                     // In daily mode the name must match a team on the picked day. FirstOrDefault
                     // returns the type's default when nothing matches, and that value is then
                     // parsed like any other.
-                    var IDTEAMSELECTION = connection.SELECTION_TEAMs.Where(ss => ss.NAMETEAMSELECTION == radComboBox8.Text && ss.SELECTIONYEAR.Value.Date == DateTime.Parse(date)).Select(ss => ss.IDTEAMSELECTION).FirstOrDefault();
-
-                    idTeam = IDTEAMSELECTION.ToString();
+                    idTeam = connection.SELECTION_TEAMs.Where(ss => ss.NAMETEAMSELECTION == radComboBox8.Text && ss.SELECTIONYEAR.Value.Date == DateTime.Parse(date)).Select(ss => ss.IDTEAMSELECTION).FirstOrDefault().ToString();
                     // int.Parse throws if the id text is not a whole number within Int32 range.
                     // idTeams is the field the export queries filter on.
                     idTeams = int.Parse(idTeam);
@@ -746,9 +744,7 @@ namespace Sysaza.Client.WinApp
                 {
                     // In yearly mode the same name is looked up within the whole year. If several
                     // teams share the name, the first one returned is taken.
-                    var IDTEAMSELECTION = connection.SELECTION_TEAMs.Where(ss => ss.NAMETEAMSELECTION == radComboBox8.Text && ss.SELECTIONYEAR.Value.Year == year).Select(ss => ss.IDTEAMSELECTION).FirstOrDefault();
-
-                    idTeam = IDTEAMSELECTION.ToString();
+                    idTeam = connection.SELECTION_TEAMs.Where(ss => ss.NAMETEAMSELECTION == radComboBox8.Text && ss.SELECTIONYEAR.Value.Year == year).Select(ss => ss.IDTEAMSELECTION).FirstOrDefault().ToString();
                     idTeams = int.Parse(idTeam);
                 }
             }
