@@ -844,8 +844,6 @@ namespace Sysaza.Client.WinApp
 
                 List<SELECTIONDATum> seleciondata = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == dateTimePicker1.Value.Date && data.TEAM_ID == idTeams).ToList();
 
-                // year2 is never read after this line.
-                string year2 = dateTimePicker1.Value.ToString("yyyy");
                 
 
 
