@@ -139,23 +139,23 @@ namespace Sysaza.Client.WinApp
 
             // The team filter compares as text, so idTeam must be the ID's exact ToString form.
             // For example, "12" matches 12, but "012" matches nothing.
-            List<SELECTION> selecton = connection.SELECTIONs.Where(data => data.SELECTIONDATE.Value.Year == year && data.TEAM_ID.ToString() == idTeam).ToList();
+            List<SELECTION> selection = connection.SELECTIONs.Where(data => data.SELECTIONDATE.Value.Year == year && data.TEAM_ID.ToString() == idTeam).ToList();
 
-            List<SELECTION_TEAM> selecton_team = connection.SELECTION_TEAMs.Where(data => data.SELECTIONYEAR.Value.Year == year && data.IDTEAMSELECTION.ToString() == idTeam).ToList();
+            List<SELECTION_TEAM> selectionTeam = connection.SELECTION_TEAMs.Where(data => data.SELECTIONYEAR.Value.Year == year && data.IDTEAMSELECTION.ToString() == idTeam).ToList();
 
-            List<SELECTIONDATum> seleciondata = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Year == year && data.TEAM_ID.ToString() == idTeam).ToList();
+            List<SELECTIONDATum> selectionData = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Year == year && data.TEAM_ID.ToString() == idTeam).ToList();
 
-            List<SELECTION_REDLABEL> seleciRedlabel = connection.SELECTION_REDLABELs.Where(data => data.DATETIME.Value.Year == year && data.TEAM_ID.ToString() == idTeam).ToList();
+            List<SELECTION_REDLABEL> selectionRedLabel = connection.SELECTION_REDLABELs.Where(data => data.DATETIME.Value.Year == year && data.TEAM_ID.ToString() == idTeam).ToList();
 
             // The agree-in, black-label and time tables are filtered by year only, so every team's
             // rows for that year are written.
-            List<SELECTION_AGREEIN> seleciAgreein = connection.SELECTION_AGREEINs.Where(data => data.SELECTIONDATE.Value.Year == year).ToList();
+            List<SELECTION_AGREEIN> selectionAgreeIn = connection.SELECTION_AGREEINs.Where(data => data.SELECTIONDATE.Value.Year == year).ToList();
 
-            List<SELECTION_BLACKLABEL> seleciBlacklabel = connection.SELECTION_BLACKLABELs.Where(data => data.DATETIME.Value.Year == year).ToList();
+            List<SELECTION_BLACKLABEL> selectionBlackLabel = connection.SELECTION_BLACKLABELs.Where(data => data.DATETIME.Value.Year == year).ToList();
 
-            List<SELECTION_NODISTRICT> seleciNoDistrict = connection.SELECTION_NODISTRICTs.Where(data => data.DATETIME.Value.Year == year && data.TEAM_ID.ToString() == idTeam).ToList();
+            List<SELECTION_NODISTRICT> selectionNoDistrict = connection.SELECTION_NODISTRICTs.Where(data => data.DATETIME.Value.Year == year && data.TEAM_ID.ToString() == idTeam).ToList();
 
-            List<SELECTION_TIME> selecTime = connection.SELECTION_TIMEs.Where(data => data.SELECTIONDATE.Value.Year == year).ToList();
+            List<SELECTION_TIME> selectionTime = connection.SELECTION_TIMEs.Where(data => data.SELECTIONDATE.Value.Year == year).ToList();
 
             // The joins can return the same row more than once when one person has several
             // SELECTION rows in the year, and duplicates are written as they come.
@@ -413,7 +413,7 @@ namespace Sysaza.Client.WinApp
                 writer.WriteElementString("sMATHERNATIONALTITY", sel.MATHERNATIONALTITY);
                 writer.WriteEndElement();
             }
-            foreach (SELECTION sel in selecton)
+            foreach (SELECTION sel in selection)
             {
                 writer.WriteStartElement("Selection");
                 writer.WriteElementString("AGREEIN", sel.AGREEIN.ToString());
@@ -507,7 +507,7 @@ namespace Sysaza.Client.WinApp
 
                 writer.WriteEndElement();
             }
-            foreach (SELECTION_TEAM sel in selecton_team)
+            foreach (SELECTION_TEAM sel in selectionTeam)
             {
                 writer.WriteStartElement("SELECTION_TEAM");
                 writer.WriteElementString("ARMY", sel.ARMY.ToString());
@@ -523,7 +523,7 @@ namespace Sysaza.Client.WinApp
 
                 writer.WriteEndElement();
             }
-            foreach (SELECTIONDATum sel in seleciondata)
+            foreach (SELECTIONDATum sel in selectionData)
             {
                 writer.WriteStartElement("SELECTIONDATA");
                 writer.WriteElementString("AMPHUR", sel.AMPHUR.ToString());
@@ -543,7 +543,7 @@ namespace Sysaza.Client.WinApp
                 writer.WriteElementString("TROK", sel.TROK);
                 writer.WriteEndElement();
             }
-            foreach (SELECTION_REDLABEL sel in seleciRedlabel)
+            foreach (SELECTION_REDLABEL sel in selectionRedLabel)
             {
                 writer.WriteStartElement("SELECTION_REDLABEL");
                 writer.WriteElementString("AMOUNT", sel.AMOUNT.ToString());
@@ -561,7 +561,7 @@ namespace Sysaza.Client.WinApp
 
                 writer.WriteEndElement();
             }
-            foreach (SELECTION_AGREEIN sel in seleciAgreein)
+            foreach (SELECTION_AGREEIN sel in selectionAgreeIn)
             {
                 writer.WriteStartElement("SELECTION_AGREEIN");
                 writer.WriteElementString("ID", sel.ID.ToString());
@@ -572,7 +572,7 @@ namespace Sysaza.Client.WinApp
                 writer.WriteElementString("UNIT_ID", sel.UNIT_ID.ToString());
                 writer.WriteEndElement();
             }
-            foreach (SELECTION_BLACKLABEL sel in seleciBlacklabel)
+            foreach (SELECTION_BLACKLABEL sel in selectionBlackLabel)
             {
                 writer.WriteStartElement("SELECTION_BLACKLABEL");
                 writer.WriteElementString("AMOUNT", sel.AMOUNT.ToString());
@@ -584,7 +584,7 @@ namespace Sysaza.Client.WinApp
                 writer.WriteEndElement();
 
             }
-            foreach (SELECTION_NODISTRICT sel in seleciNoDistrict)
+            foreach (SELECTION_NODISTRICT sel in selectionNoDistrict)
             {
                 writer.WriteStartElement("SELECTION_NODISTRICT");
                 writer.WriteElementString("DATETIME", sel.DATETIME.ToString());
@@ -596,7 +596,7 @@ namespace Sysaza.Client.WinApp
                 writer.WriteElementString("TEAM_ID", sel.TEAM_ID.ToString());
                 writer.WriteEndElement();
             }
-            foreach (SELECTION_TIME sel in selecTime)
+            foreach (SELECTION_TIME sel in selectionTime)
             {
                 writer.WriteStartElement("SELECTION_TIME");
                 writer.WriteElementString("DISTRICT", sel.DISTRICT.ToString());
@@ -840,16 +840,16 @@ namespace Sysaza.Client.WinApp
             {
                 // Single-day mode compares the date part only, so a team row stored with any time
                 // of day on the chosen date still matches.
-                List<SELECTION_TEAM> selecton_team = connection.SELECTION_TEAMs.Where(data => data.SELECTIONYEAR.Value.Date == dateTimePicker1.Value.Date && data.IDTEAMSELECTION == idTeams).ToList();
+                List<SELECTION_TEAM> selectionTeam = connection.SELECTION_TEAMs.Where(data => data.SELECTIONYEAR.Value.Date == dateTimePicker1.Value.Date && data.IDTEAMSELECTION == idTeams).ToList();
 
-                List<SELECTIONDATum> seleciondata = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == dateTimePicker1.Value.Date && data.TEAM_ID == idTeams).ToList();
+                List<SELECTIONDATum> selectionData = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Date == dateTimePicker1.Value.Date && data.TEAM_ID == idTeams).ToList();
 
                 
 
 
 
-                clsData.selectionTeams = selecton_team;
-                clsData.selectionDatas = seleciondata;
+                clsData.selectionTeams = selectionTeam;
+                clsData.selectionDatas = selectionData;
 
                 var txtFile = values["path"];
                 // The StreamWriter is created with append set to false, so a file already at the
@@ -870,14 +870,14 @@ namespace Sysaza.Client.WinApp
                 // Whole-year mode matches on the calendar year of SELECTIONYEAR. For example, year
                 // 2012 takes every team row dated any day in 2012 whose IDTEAMSELECTION equals
                 // idTeams.
-                List<SELECTION_TEAM> selecton_team = connection.SELECTION_TEAMs.Where(data => data.SELECTIONYEAR.Value.Year == year && data.IDTEAMSELECTION == idTeams).ToList();
+                List<SELECTION_TEAM> selectionTeam = connection.SELECTION_TEAMs.Where(data => data.SELECTIONYEAR.Value.Year == year && data.IDTEAMSELECTION == idTeams).ToList();
 
-                List<SELECTIONDATum> seleciondata = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Year == year && data.TEAM_ID == idTeams).ToList();
+                List<SELECTIONDATum> selectionData = connection.SELECTIONDATa.Where(data => data.DATETIME.Value.Year == year && data.TEAM_ID == idTeams).ToList();
 
 
 
-                clsData.selectionTeams = selecton_team;
-                clsData.selectionDatas = seleciondata;
+                clsData.selectionTeams = selectionTeam;
+                clsData.selectionDatas = selectionData;
 
                 var txtFile = values["path"];
                 System.IO.TextWriter writeFileStream = new System.IO.StreamWriter(txtFile, false, System.Text.Encoding.UTF8);
