@@ -62,9 +62,9 @@ namespace Sysaza.Client.WinApp
         /// </summary>
         private void bw_DoWork(object sender, DoWorkEventArgs e)
         {
-            string directory = e.Argument as string;
+            string filePath = e.Argument as string;
                 // false replaces any existing file at this path instead of appending to it.
-                writer = new StreamWriter(directory, false, Encoding.UTF8);
+                writer = new StreamWriter(filePath, false, Encoding.UTF8);
 
                 XmlSerializer serializer = new XmlSerializer(typeof(clsDataAllXml));
                 // Each ToList loads the whole table as entity objects. Element order in the file
