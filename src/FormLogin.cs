@@ -500,8 +500,6 @@ namespace Sysaza.Client.WinApp
                 }
                 else
                 {
-                    int g_authenID;
-
                     //Adm
                     SCAPI_COM.m_share_data = SCAPI_OPE.SHARE_DATA_NONE;
                     SCAPI_COM.m_share_data += SCAPI_OPE.SHARE_DATA_MOI;       // bit 16
@@ -542,9 +540,7 @@ namespace Sysaza.Client.WinApp
                             }
                             else
                             {
-                                g_authenID = SCAPI_OPE.smartcard.authenID;
-
-                                if (g_authenID == 1)
+                                if (SCAPI_OPE.smartcard.authenID == 1)
                                 {
 
                                     pin2_Open = "open";
