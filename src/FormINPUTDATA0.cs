@@ -43,7 +43,6 @@ namespace Sysaza.Client.WinApp
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string appPath = Application.StartupPath;
             using (FolderBrowserDialog dlg = new FolderBrowserDialog())
             {
                 dlg.Description = "Open a folder";
@@ -280,7 +279,6 @@ namespace Sysaza.Client.WinApp
                 setAmphur = true;
             }
 
-            string appPath = Application.StartupPath;
             using (FolderBrowserDialog dlg = new FolderBrowserDialog())
             {
                 dlg.Description = "Open a folder";
