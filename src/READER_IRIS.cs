@@ -101,10 +101,10 @@ namespace Sysaza.Client.WinApp
         }
 
         /// <summary>
-        /// verify_stt is passed by value, so a pass or fail status written by the native call is
-        /// not returned to the caller; only the result code and err_code are.
+        /// verify_stt receives the pass or fail status written by the native call
+        /// (VERIFY_FP_STT_PASS or VERIFY_FP_STT_FAILED).
         /// </summary>
-        internal static Int32 IRIS_Verify_FP(Int32 fp_id, Int32 verify_stt, ref Int32 err_code)
+        internal static Int32 IRIS_Verify_FP(Int32 fp_id, ref Int32 verify_stt, ref Int32 err_code)
         {
             Int32 ret_code = 0;
             Int32 err_des = 0;
