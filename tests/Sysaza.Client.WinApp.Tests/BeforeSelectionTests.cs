@@ -298,6 +298,11 @@ namespace Sysaza.Client.WinApp.Tests
                 Ui.Get<RadTextBox>(f, "txtBookNumber").Text = "กห 0461/1";
                 Ui.Get<RadTextBox>(f, "txtTitle").Text = "ลาบวช";
                 Ui.Call(f, "btnAdd_Click", null, EventArgs.Empty);
+                // A number short of 13 digits, typed after that save, is refused: not saved under the last man's.
+                Ui.Get<RadTextBox>(f, "txtIDCardNo").Text = "160000000003";
+                Ui.Get<RadTextBox>(f, "txtName").Text = "สามสิบเอ็ด";
+                Ui.Get<RadTextBox>(f, "txtLastname").Text = "ลาบวช";
+                Ui.Call(f, "btnAdd_Click", null, EventArgs.Empty);
                 added = Column(Ui.Get<RadGridView>(f, "radGridView1"), 4);
                 Ui.Get<RadComboBox>(f, "searchProvince").SelectedValue = 10L;
                 Ui.Get<DateTimePicker>(f, "searchDtp1").Value = DateTime.Today;
@@ -314,7 +319,7 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Contains(id, added);
             Assert.Equal(new[] { id }, area);
             Assert.Equal(new[] { id }, found);
-            Assert.Empty(seen.Where(m => m.Contains("ผิดพลาด") || m.Contains("ไม่สามารถ")));
+            Assert.Contains("กรุณากรอกเลขประจำตัวประชาชน", Assert.Single(seen.Where(m => m.Contains("ผิดพลาด") || m.Contains("ไม่สามารถ"))));
             Assert.Empty(new MyConnection().EXCEPTIONALs.Where(e => e.IDENTIFICATIONNUMBER == id).ToList());
         }
 

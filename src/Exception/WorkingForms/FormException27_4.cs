@@ -74,7 +74,9 @@ namespace Sysaza.Client.WinApp.Exceptional.WorkingForms
                 Dialogs.Error("กรุณากรอกชื่อหนังสือ", "ผิดพลาด");
                 return;
             }
-            if (txtIDCardNo.Text == "")
+            // idcard keeps the last 13 digits typed, even after the box is cleared or edited, so the
+            // box must still show that number.
+            if (idcard == null || txtIDCardNo.Text != Common.format_id(idcard))
             {
                 Dialogs.Error("กรุณากรอกเลขประจำตัวประชาชน", "ผิดพลาด");
                 return;
