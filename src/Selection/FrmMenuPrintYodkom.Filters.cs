@@ -31,9 +31,8 @@ namespace Sysaza.Client.WinApp.Selection
 
             if (cboProvince2.SelectedText != "")
             {
-                // Takes the PROVINCE_CID of the first selection team whose year equals the stored
-                // date, then loads districts for that value and date.
-                var provinceCid = connection.SELECTION_TEAMs.Where(M => M.SELECTIONYEAR.Value == DateTime.Parse(datee)).Select(M => M.PROVINCE_CID).FirstOrDefault();
+                // Takes the province picked, then loads districts for that value and date.
+                var provinceCid = cboProvince2.SelectedValue;
                 provinceId = provinceCid.ToString();
 
                 General.mCommon.BindAmphorSearch(connection, scboAmphur, provinceId, datee);

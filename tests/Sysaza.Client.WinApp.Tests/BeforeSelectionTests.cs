@@ -382,5 +382,27 @@ namespace Sysaza.Client.WinApp.Tests
             }
             Assert.Equal(new[] { "FrmMenuPrintSD16", "FrmMenuPrintYodkom" }, opened);
         }
+
+        // 2021-08-02: Dusit's team comes first, then one of Khon Kaen's district 4003, also named Dusit.
+        [Fact]
+        public void HeadcountPrintsTheProvinceAndDistrictPicked()
+        {
+            List<string> districts = null;
+            List<object> rows = null;
+            var seen = Through<Selection.FrmMenuPrintYodkom>(Menu(), "ButtonPrint_Click", Steps(typeof(FrmMenu_SD16), Click("radButton6_Click")), f =>
+            {
+                Ui.Get<DateTimePicker>(f, "dateTimePicker6").Value = new DateTime(2021, 8, 2);
+                Ui.Get<RadComboBox>(f, "cboProvince2").SelectedValue = "40";
+                var amphur = Ui.Get<RadComboBox>(f, "scboAmphur");
+                districts = amphur.Items.OfType<RadComboBoxItem>().Select(i => Convert.ToString(i.Value)).ToList();
+                amphur.SelectedIndex = -1;
+                amphur.SelectedIndex = 0;
+                Ui.Call(f, "button1_Click", null, EventArgs.Empty);
+                rows = Printed();
+            });
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "4003" }, districts);
+            Assert.Equal(new[] { "ขอนแก่น", "ดุสิต" }, new[] { "Province", "District" }.Select(n => V(rows.Single(), n)));
+        }
     }
 }

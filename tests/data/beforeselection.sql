@@ -38,12 +38,17 @@ INSERT INTO "EXCEPTIONAL" ("IDX", "IDENTIFICATIONNUMBER", "TYPE", "PK14", "CREAT
   (6001, '1600000000001', 'EX-14-1', '', '2020-05-01'), (6002, '1600000000002', 'ST-27-2', '', '2020-05-01'),
   (6004, '1600000000032', 'CL-27-4', '', '2020-05-01'), (6005, '1600000000033', 'CL-27-4', '', '2020-05-01');
 -- Two selection days of team 'ชุด 61' at the district office: 2021-04-01 (the SD16 lists: eight men on
--- account type 1, one on type 2) and 2021-06-01 (three men on type 1 without SD43 numbers).
+-- account type 1, one on type 2) and 2021-06-01 (three men on type 1 without SD43 numbers). 2021-08-02 (the
+-- headcount): team 'ชุด 61' first, then 'ชุด 62' of Khon Kaen's district 4003, named Dusit as Bangkok's is.
+INSERT INTO "AMPHUR" ("AMPHUR_ID", "AMPHUR_NAME", "PROVINCE_CID") VALUES (4003, 'ดุสิต', 40);
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
-  (6001, 6001, 'ชุด 61', '3', 10, 1002, 100201, '2021-04-01'), (6002, 6002, 'ชุด 61', '3', 10, 1002, 100201, '2021-06-01');
+  (6001, 6001, 'ชุด 61', '3', 10, 1002, 100201, '2021-04-01'), (6002, 6002, 'ชุด 61', '3', 10, 1002, 100201, '2021-06-01'),
+  (6003, 6003, 'ชุด 61', '3', 10, 1002, 100201, '2021-08-02'), (6004, 6004, 'ชุด 62', '3', 40, 4003, 400301, '2021-08-02');
 INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID") VALUES
   (6001, '2021-04-01', 'สำนักงานเขตดุสิต', '100201', '1002', '10', 6001),
-  (6002, '2021-06-01', 'สำนักงานเขตดุสิต', '100201', '1002', '10', 6002);
+  (6002, '2021-06-01', 'สำนักงานเขตดุสิต', '100201', '1002', '10', 6002),
+  (6003, '2021-08-02', 'สำนักงานเขตดุสิต', '100201', '1002', '10', 6003),
+  (6004, '2021-08-02', 'ที่ว่าการอำเภอดุสิต', '400301', '4003', '40', 6004);
 INSERT INTO "SELECTION" ("ID", "IDENTIFICATIONNUMBER", "SELECTIONDATE", "SD16NO", "PERSONTYPE", "TEAM_ID") VALUES
   ('B6011', '1600000000011', '2021-04-01', 1, '1', 6001), ('B6012', '1600000000012', '2021-04-01', 2, '1', 6001),
   ('B6013', '1600000000013', '2021-04-01', 3, '1', 6001), ('B6014', '1600000000014', '2021-04-01', 4, '1', 6001),
