@@ -43,8 +43,8 @@ namespace Sysaza.Client.WinApp.Selection
         {
             if (scboAmphur.SelectedText != "")
             {
-                // Looks up by name, so duplicate district names resolve to the first match.
-                var amphurId = connection.AMPHURs.Where(M => M.AMPHUR_NAME == scboAmphur.SelectedText).Select(M => M.AMPHUR_ID).FirstOrDefault();
+                // Takes the district picked: its name alone may be another province's district.
+                var amphurId = scboAmphur.SelectedValue;
                 amphor = amphurId.ToString();
             }
         }
