@@ -275,6 +275,20 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         /// <summary>
+        /// Desk 1's second call (round 2) numbers the men who did not come; one with no SD43 number who
+        /// entered active service takes no number and gives none back.
+        /// </summary>
+        [Fact]
+        public void Desk1SecondCallNumbersPastAManInActiveService()
+        {
+            var seen = new List<string>();
+            var desk = ListDesk(new FormSelection1Details(), new DateTime(2021, 3, 27), seen);
+            seen.AddRange(Ui.Run(() => Ui.Get<RadComboBox>(desk, "cboRound").SelectedIndex = 1));
+            Assert.Equal(new[] { "1", "", "2" }, Column(Ui.Get<RadGridView>(desk, "GridMain"), 7));
+            Assert.Empty(seen);
+        }
+
+        /// <summary>
         /// Desk 3: its show button keeps quiet while nobody is chosen, and an exam number that is no
         /// number (the "-" a cleared desk shows) is answered with a message.
         /// </summary>

@@ -53,6 +53,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                 foreach (var item in ResultSql)
                 {
                     i = i + 1;
+                    int first = sum;
                     SelectionAllClass SelectionAll = new SelectionAllClass();
 
                     // Every matched row needs SD16NO, and BIRTHDATE below, set. Calling .Value on
@@ -314,9 +315,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             SelectionAll.Size = "เข้ากองประจำการ";
                             SelectionAll.Age = null;
                             // In call mode "2" this row may already have taken a number above.
-                            // Stepping sum back lets the next numbered row reuse it. The sum != 1
-                            // test keeps sum from falling below 1.
-                            if (call == "2" && sum != 1)
+                            // Only then is sum stepped back, so the next numbered row reuses it.
+                            if (call == "2" && sum != first)
                             {
                                 sum = sum - 1;
                             }
@@ -325,7 +325,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         {
                             SelectionAll.Size = "ตาย";
                             SelectionAll.Age = null;
-                            if (call == "2" && sum != 1)
+                            if (call == "2" && sum != first)
                             {
                                 sum = sum - 1;
                             }
@@ -338,7 +338,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                             var substr2 = Exceptions.TYPE.Substring(6, 1);
                             SelectionAll.Size = con.MS_EXCEPTIONTYPEs.Where(ee => ee.EXCEPTIONTYPEID == type).Select(ee => ee.EXCEPTIONDESCRIPTION).FirstOrDefault() + "ตาม ม. " + substr + "(" + substr2 + ")";
                             SelectionAll.Age = null;
-                            if (call == "2" && sum != 1)
+                            if (call == "2" && sum != first)
                             {
                                 sum = sum - 1;
                             }
