@@ -183,7 +183,7 @@ namespace Sysaza.Client.WinApp.Registration
                 strRoad = cboThanon.SelectedValue.ToString();
             }
             // The ID argument is id_cardno, not the box text. It is only set by a valid
-            // 13-character entry in txtIdCardNo_TextChanged, so a typed or card-read number must
+            // 13-digit entry in txtIdCardNo_TextChanged, so a typed or card-read number must
             // pass through that handler first.
             frmdetail.getValueRep(id_cardno, txtFirstName.Text, txtLastName.Text, dateTimePicker1.Value.ToShortDateString(),
             cboFatherSalute.SelectedValue.ToString(), txtFatherFirstName.Text, txtFatherLastName.Text, cboMotherSalute.SelectedValue.ToString(),
@@ -528,21 +528,22 @@ namespace Sysaza.Client.WinApp.Registration
 
 
         /// <summary>
-        /// Reacts only once exactly 13 characters are present after trimming. A valid number is
-        /// copied to id_cardno before the box is reformatted, so the save step sends the
-        /// unformatted digits. An invalid one shows an error and empties the box.
+        /// Reacts only once exactly 13 digits are present, dashes left out, so an edit of the
+        /// formatted number is read again. A valid number is copied to id_cardno before the box
+        /// is reformatted, so the save step sends the unformatted digits. An invalid one shows an
+        /// error and empties the box.
         /// </summary>
         private void txtIdCardNo_TextChanged(object sender, EventArgs e)
         {
-            if (txtIdCardNo.Text.Trim().Length == 13)
+            if (txtIdCardNo.Text.Replace("-", "").Trim().Length == 13)
             {
                 
-                if (General.Common.IsValidIdCardNumber(txtIdCardNo.Text))
+                if (General.Common.IsValidIdCardNumber(txtIdCardNo.Text.Replace("-", "")))
                 {
-                    id_cardno = txtIdCardNo.Text;
-                    // Assigning Text here raises TextChanged again. The nested call leaves the
-                    // value alone unless the formatted text also trims to 13 characters.
-                    txtIdCardNo.Text = Common.format_id(txtIdCardNo.Text);
+                    id_cardno = txtIdCardNo.Text.Replace("-", "");
+                    // Assigning Text here raises TextChanged again. The nested call finds the
+                    // same digits and assigns the same text, which raises nothing more.
+                    txtIdCardNo.Text = Common.format_id(id_cardno);
                 }
                 else if (!General.Common.IsValidIdCardNumber(txtIdCardNo.Text))
                 {

@@ -796,5 +796,26 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal(new DateTime(Y - 17, 3, 15), Person(id).BIRTHCERTDATETIME);
             work.Close();
         }
+
+        // The representative's ID corrected after it is shown with dashes.
+
+        [Fact]
+        public void RepresentativeIdCorrectedAfterItIsShownWithDashesIsTheOneKept()
+        {
+            var d = OpenDetails(out var work);
+            var f = new FormOtherCome(d, "");
+            f.Show();
+            var box = C<Control>(f, "txtIdCardNo");
+            Assert.Empty(Run(() =>
+            {
+                box.Text = "3100000000098";
+                Assert.Equal("3-1000-00000-09-8", box.Text);
+                box.Text = box.Text.Substring(0, 13); // its last four characters backspaced
+                box.Text = "3-1000-00000-10-1"; // then the right number put in
+            }));
+            Assert.Equal("3100000000101", Ui.Get<string>(f, "id_cardno"));
+            f.Close();
+            work.Close();
+        }
     }
 }
