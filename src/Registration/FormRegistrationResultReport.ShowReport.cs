@@ -55,6 +55,7 @@ namespace Sysaza.Client.WinApp.Registration
                 // This keeps characters 2–3 of the district value, so "1234" becomes "34". A value
                 // shorter than four characters throws.
                 var getAmphur = radComboBox2.SelectedValue.ToString().Substring(2, 2);
+                var getDistrict = radComboBox2.SelectedValue.ToString();
 
                 var table = new List<ResultRegistrationEntity>();
                 for (int k = 1; k <= 13; k++)
@@ -86,31 +87,31 @@ namespace Sysaza.Client.WinApp.Registration
                         // to Thai digits.
                         row.Total1 = data.Count.ToString();
                         // BIRTHDATE is Gregorian, so 543 is taken off the Buddhist Era birth year.
-                        var registration = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == birth2 - 543 && regis.SECTION != null).ToList();
+                        var registration = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == birth2 - 543 && regis.SECTION != null && regis.CENSUSDISTRICT == getDistrict).ToList();
                         row.regis = registration.Count.ToString();
-                        var registration2 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 1).ToList();
+                        var registration2 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 1).ToList();
                         row.Jan1 = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration2.Count.ToString());
-                        var registration3 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 2).ToList();
+                        var registration3 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 2).ToList();
                         row.Feb1 = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration3.Count.ToString());
-                        var registration4 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 3).ToList();
+                        var registration4 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 3).ToList();
                         row.Mar1 = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration4.Count.ToString());
-                        var registration5 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 4).ToList();
+                        var registration5 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 4).ToList();
                         row.April1 = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration5.Count.ToString());
-                        var registration6 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 5).ToList();
+                        var registration6 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 5).ToList();
                         row.May1 = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration6.Count.ToString());
-                        var registration7 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 6).ToList();
+                        var registration7 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 6).ToList();
                         row.Jun = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration7.Count.ToString());
-                        var registration8 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 7).ToList();
+                        var registration8 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 7).ToList();
                         row.Jul1 = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration8.Count.ToString());
-                        var registration9 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 8).ToList();
+                        var registration9 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 8).ToList();
                         row.Aug1 = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration9.Count.ToString());
-                        var registration10 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 9).ToList();
+                        var registration10 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 9).ToList();
                         row.Sep1 = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration10.Count.ToString());
-                        var registration11 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 10).ToList();
+                        var registration11 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 10).ToList();
                         row.Oct1 = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration11.Count.ToString());
-                        var registration12 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 11).ToList();
+                        var registration12 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 11).ToList();
                         row.Nov1 = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration12.Count.ToString());
-                        var registration13 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.REPORTTODATETIME.Value.Month == 12).ToList();
+                        var registration13 = connection.REGISTRATIONs.Where(regis => regis.BIRTHDATE.Value.Year == (birth2 - 543) && regis.CENSUSDISTRICT == getDistrict && regis.REPORTTODATETIME.Value.Year == selectyear && regis.REPORTTODATETIME.Value.Month == 12).ToList();
                         row.Dec1 = Sysaza.Client.WinApp.General.Common.ArabicToThai(registration13.Count.ToString());
                         // Sum1 adds only the twelve monthly counts; regis is not part of it.
                         var sumtotal = registration2.Count + registration3.Count + registration4.Count + registration5.Count + registration6.Count + registration7.Count + registration8.Count + registration9.Count + registration10.Count + registration11.Count + registration12.Count + registration13.Count;

@@ -139,6 +139,24 @@ namespace Sysaza.Client.WinApp.Tests
             return new MyConnection().REGISTRATIONs.SingleOrDefault(r => r.IDENTIFICATIONNUMBER == id);
         }
 
+        /// <summary>Registrations by year of registration for Ban Fang in 2546 (2003): the month counts take only the men of
+        /// that district registered that year (those born 1986 registered in Y and Y-1, those born 1985 in both districts).</summary>
+        [Fact]
+        public void ResultReportCountsOnlyTheChosenDistrictAndYear()
+        {
+            var form = new FormRegistrationResultReport();
+            form.Show();
+            C<RadComboBox>(form, "radComboBox2").SelectedValue = 4002L;
+            var years = C<RadComboBox>(form, "cboYear");
+            years.SelectedIndex = years.FindStringExact("2546");
+            var before = Application.OpenForms.OfType<frmReportViewer>().ToList();
+            Assert.Empty(Run(() => Ui.Call(form, "button1_Click", null, null)));
+            var rows = Application.OpenForms.OfType<frmReportViewer>().Except(before).Single().cryReportViewer.Tables[0].Rows;
+            Func<int, string> row = i => string.Join(" ", new[] { "Birthyear1", "Total1", "regis", "May1", "Sum1", "Credit1" }.Select(c => rows[i][c]));
+            Assert.Equal("๒๕๒๙ 0 3 ๐ 0 0", row(0));
+            Assert.Equal("๒๕๒๘ 1 1 ๑ 1 0", row(1));
+        }
+
         [Fact]
         public void RegisterSd44InsertsThenUpdatesAndRefusesABadId()
         {
