@@ -585,10 +585,9 @@ namespace Sysaza.Client.WinApp
                         {
                             s.HEIGHT = Convert.ToInt64(ppss.Descendants("HEIGHT").FirstOrDefault().Value);
                         }
-                        // The new row's ID is the per-run insert count as text: the first inserted
-                        // row gets "1", the third gets "3". The count restarts at zero on every
-                        // import, whatever IDs are already stored.
-                        s.ID = commit.ToString();
+                        // The file's ID is not used for new rows. Each gets a new GUID, as the
+                        // selection screens give theirs, so it never meets an ID already stored.
+                        s.ID = Guid.NewGuid().ToString();
                         if ((ppss.Descendants("IDENTIFICATIONNUMBER").FirstOrDefault().Value != null))
                         {
                             s.IDENTIFICATIONNUMBER = ppss.Descendants("IDENTIFICATIONNUMBER").FirstOrDefault().Value;

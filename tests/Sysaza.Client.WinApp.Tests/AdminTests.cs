@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -428,6 +429,27 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("คณะ751", Db().SELECTION_TEAMs.Single(t => t.IDTEAMSELECTION == 751).NAMETEAMSELECTION);
             im.Close();
             dash.Close();
+        }
+
+        // The older exchange file's Selection records, one per import, each a new row: a tag for every column, empty
+        // but for those read only when present (left out) and a few given values.
+        [Fact]
+        public void SelectionsOfTheOlderFileAreAddedOnEveryImport()
+        {
+            var im = new FrmImportSelection();
+            im.Show();
+            string[] readIfPresent = { "CHESTBREATHIN", "CHESTBREATHOUT", "CLASSIFY3NO", "HEIGHT", "CREATEDATE", "DATELASTUPDATE" };
+            var given = new Dictionary<string, string> { { "CALLNAME", "1" }, { "TEAM_ID", "7531" }, { "SELECTIONDATE", new DateTime(2003, 4, 2).ToString() } };
+            foreach (string pid in new[] { "3400100007531", "3400100007532" })
+            {
+                string file = Temp("selection.xml");
+                given["IDENTIFICATIONNUMBER"] = pid;
+                new XElement("Data", new XElement("Selection", typeof(SELECTION).GetProperties().Select(p => p.Name).Except(readIfPresent)
+                    .Select(t => new XElement(t, given.ContainsKey(t) ? given[t] : "")))).Save(file);
+                Assert.Contains(Ui.Run(() => Ui.Call(im, "imDatas_m"), f => Pick(f, file)), s => s.Contains("นำเข้าข้อมูล"));
+            }
+            Assert.Equal(2, Db().SELECTIONs.Count(s => s.TEAM_ID == 7531));
+            im.Close();
         }
 
         [Fact]
