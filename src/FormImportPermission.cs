@@ -43,23 +43,20 @@ namespace Sysaza.Client.WinApp
 
                     List<USERPERMISSION> stored = (from rg in this.connection.USERPERMISSIONs select rg).ToList();
 
-                    // Every stored permission is deleted and saved one at a time before the file's
-                    // records are added. With several files selected, only the last file's
-                    // permissions remain.
+                    // The file's records take the place of every stored permission. Deletes and
+                    // adds are saved together below, so a failure part way leaves the stored
+                    // permissions as they were.
                     foreach (USERPERMISSION us in stored)
                     {
                         this.connection.Delete(us);
-                        this.connection.SaveChanges();
                     }
 
+                    // The imported records get consecutive IDs starting at 1, as they are all the
+                    // table holds once saved. Any ID carried in the file is overwritten.
+                    long maxID = 0;
                     foreach (USERPERMISSION us in data.userPermission)
                     {
                         int count_id;
-
-                        // Each ID is read back from the table after the previous insert is saved,
-                        // so imported records get consecutive IDs starting at 1, because the table
-                        // was emptied just before. Any ID carried in the file is overwritten.
-                        long maxID = (from ss in this.connection.USERPERMISSIONs select (long?)ss.ID).Max() ?? 0;
 
                         if (maxID == 0)////ไม่มีข้อมูล
                         {
@@ -74,12 +71,11 @@ namespace Sysaza.Client.WinApp
 
 
                         us.ID = count_id;
+                        maxID = count_id;
 
                         this.connection.Add(us);
-
-                        this.connection.SaveChanges();
-
                     }
+                    this.connection.SaveChanges();
 
 
                     fs.Close();
