@@ -383,23 +383,37 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal(new[] { "FrmMenuPrintSD16", "FrmMenuPrintYodkom" }, opened);
         }
 
-        // 2021-08-02: Dusit's team comes first, then one of Khon Kaen's district 4003, also named Dusit.
+        // 2021-08-02: Dusit's team comes first, then one of Khon Kaen's district 4003, also named Dusit (added here
+        // alone, so the other tests' district lists of Khon Kaen keep theirs).
         [Fact]
         public void HeadcountPrintsTheProvinceAndDistrictPicked()
         {
             List<string> districts = null;
             List<object> rows = null;
-            var seen = Through<Selection.FrmMenuPrintYodkom>(Menu(), "ButtonPrint_Click", Steps(typeof(FrmMenu_SD16), Click("radButton6_Click")), f =>
+            var db = new MyConnection();
+            var dusit = new AMPHUR { AMPHUR_ID = 4003, AMPHUR_NAME = "ดุสิต", PROVINCE_CID = 40 };
+            db.Add(dusit);
+            db.SaveChanges();
+            List<string> seen;
+            try
             {
-                Ui.Get<DateTimePicker>(f, "dateTimePicker6").Value = new DateTime(2021, 8, 2);
-                Ui.Get<RadComboBox>(f, "cboProvince2").SelectedValue = "40";
-                var amphur = Ui.Get<RadComboBox>(f, "scboAmphur");
-                districts = amphur.Items.OfType<RadComboBoxItem>().Select(i => Convert.ToString(i.Value)).ToList();
-                amphur.SelectedIndex = -1;
-                amphur.SelectedIndex = 0;
-                Ui.Call(f, "button1_Click", null, EventArgs.Empty);
-                rows = Printed();
-            });
+                seen = Through<Selection.FrmMenuPrintYodkom>(Menu(), "ButtonPrint_Click", Steps(typeof(FrmMenu_SD16), Click("radButton6_Click")), f =>
+                {
+                    Ui.Get<DateTimePicker>(f, "dateTimePicker6").Value = new DateTime(2021, 8, 2);
+                    Ui.Get<RadComboBox>(f, "cboProvince2").SelectedValue = "40";
+                    var amphur = Ui.Get<RadComboBox>(f, "scboAmphur");
+                    districts = amphur.Items.OfType<RadComboBoxItem>().Select(i => Convert.ToString(i.Value)).ToList();
+                    amphur.SelectedIndex = -1;
+                    amphur.SelectedIndex = 0;
+                    Ui.Call(f, "button1_Click", null, EventArgs.Empty);
+                    rows = Printed();
+                });
+            }
+            finally
+            {
+                db.Delete(dusit);
+                db.SaveChanges();
+            }
             Assert.Empty(seen);
             Assert.Equal(new[] { "4003" }, districts);
             Assert.Equal(new[] { "ขอนแก่น", "ดุสิต" }, new[] { "Province", "District" }.Select(n => V(rows.Single(), n)));

@@ -39,8 +39,7 @@ INSERT INTO "EXCEPTIONAL" ("IDX", "IDENTIFICATIONNUMBER", "TYPE", "PK14", "CREAT
   (6004, '1600000000032', 'CL-27-4', '', '2020-05-01'), (6005, '1600000000033', 'CL-27-4', '', '2020-05-01');
 -- Two selection days of team 'ชุด 61' at the district office: 2021-04-01 (the SD16 lists: eight men on
 -- account type 1, one on type 2) and 2021-06-01 (three men on type 1 without SD43 numbers). 2021-08-02 (the
--- headcount): team 'ชุด 61' first, then 'ชุด 62' of Khon Kaen's district 4003, named Dusit as Bangkok's is.
-INSERT INTO "AMPHUR" ("AMPHUR_ID", "AMPHUR_NAME", "PROVINCE_CID") VALUES (4003, 'ดุสิต', 40);
+-- headcount): team 'ชุด 61' first, then 'ชุด 62' of Khon Kaen's district 4003 (its test adds the district).
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
   (6001, 6001, 'ชุด 61', '3', 10, 1002, 100201, '2021-04-01'), (6002, 6002, 'ชุด 61', '3', 10, 1002, 100201, '2021-06-01'),
   (6003, 6003, 'ชุด 61', '3', 10, 1002, 100201, '2021-08-02'), (6004, 6004, 'ชุด 62', '3', 40, 4003, 400301, '2021-08-02');
