@@ -83,7 +83,7 @@ namespace Sysaza.Client.WinApp
             return ret;
         }
         // ===============================================================
-        internal static Int32 GetInfo_ACM(Int32 card_type, String version, Int32 auth_status, ref Int32 err_code)
+        internal static Int32 GetInfo_ACM(Int32 card_type, ref String version, ref Int32 auth_status, ref Int32 err_code)
         {
             int ret;
             int err = 0;
