@@ -132,7 +132,7 @@ namespace Sysaza.Client.WinApp
             return ret;
         }
         // ===============================================================
-        internal static Int32 GetMatch_Status(Int32 card_type, Int32 req_type, Int32 req_mode, String in_buf, Int32 in_size, String out_buf, Int32 out_size, Int32 match_status, ref Int32 err_code)
+        internal static Int32 GetMatch_Status(Int32 card_type, Int32 req_type, Int32 req_mode, String in_buf, Int32 in_size, ref String out_buf, ref Int32 out_size, ref Int32 match_status, ref Int32 err_code)
         {
             int ret;
             int err = 0;
