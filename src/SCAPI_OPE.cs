@@ -92,7 +92,7 @@ namespace Sysaza.Client.WinApp
             return ret;
         }
         // ===============================================================
-        internal static Int32 GetInfo_Template(Int32 card_type, String version, Int32 state, String share_data, ref Int32 err_code)
+        internal static Int32 GetInfo_Template(Int32 card_type, ref String version, ref Int32 state, ref String share_data, ref Int32 err_code)
         {
             int ret;
             int err = 0;
