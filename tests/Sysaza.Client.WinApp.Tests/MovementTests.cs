@@ -151,6 +151,10 @@ namespace Sysaza.Client.WinApp.Tests
             // the letters date the move with this month, in Thai, of the Buddhist-era year
             Assert.Equal(General.Common.GetMonthName(DateTime.Now.Month) + " " + General.Common.ArabicToThai((DateTime.Now.Year + 543).ToString()),
                 tables.First(t => t.Columns.Contains("ndate")).Rows[0]["ndate"]);
+            // the SD12 letter gives the old address its soi and the new one its road
+            string letter = (string)tables.First(t => t.Columns.Contains("oSoi")).Rows[0]["Data"];
+            Assert.Contains("อยู่บ้านเลขที่ ๑๒  ศรีจันทร์ ๓ ", letter);
+            Assert.Contains("มาอยู่บ้านเลขที่ ๙๙  หมู่ ๑ ถนน ราชดำเนิน ", letter);
         }
 
         [Fact]

@@ -1,6 +1,6 @@
 -- Two registered men whose move-in requests wait: 1100100000901 to approve, 1100100000902 to deny;
 -- a third request (1100100000904) only to print its letters.
--- They move from Khon Kaen (old census address) to Phra Nakhon, Bangkok.
+-- They move from Khon Kaen (old census address) to Phra Nakhon, Bangkok; 901 from a soi to a road.
 INSERT INTO "REGISTRATION" ("ID", "IDENTIFICATIONNUMBER", "WRITTENDATE", "SALUTATION", "FIRSTNAME", "LASTNAME", "BIRTHDATE",
   "HOMENO", "SUBDISTRICT", "DISTRICT", "CITY", "CENSUSHOMENO", "CENSUSSUBDISTRICT", "CENSUSDISTRICT", "CENSUSCITY",
   "FATHERSALUTE", "FATHERFIRSTNAME", "FATHERLASTNAME", "MOTHERSALUTE", "MOTHERFIRSTNAME", "MOTHERLASTNAME", "MOTHERNAME",
@@ -15,7 +15,7 @@ INSERT INTO "SD1" ("IDX", "ID", "REGISTRATIONID", "RUNNINGNO", "NOSD9", "CREATED
 INSERT INTO "MOVEIN" ("IDX", "INDENTIFICATIONNUMBER", "NAME", "LASTNAME", "BIRTHDATE", "HOMENO", "MOO", "TROK", "SOI", "SUBDISTRICT",
   "DISTRICT", "CITY", "POSTALCODE", "NEWHOMENO", "NEWMOO", "NEWTROK", "NEWSOI", "NEWROAD", "NEWSUBDISTRICT", "NEWDISTRICT", "NEWCITY",
   "NEWPOSTALCODE", "STATUS", "REQUESTDATE", "PK14_IN") VALUES
-  (901, '1100100000901', 'มานะ', 'ย้ายดี', '1991-03-02', '12', '', '', '', '400101', '4001', '40', '40000', '99', '1', '', '', '1',
+  (901, '1100100000901', 'มานะ', 'ย้ายดี', '1991-03-02', '12', '', '', 'ศรีจันทร์ 3', '400101', '4001', '40', '40000', '99', '1', '', '', '1',
    '100101', '1001', '10', '10200', '0', '2024-05-01', '123/2567'),
   (902, '1100100000902', 'ปิติ', 'ย้ายไกล', '1991-05-06', '7', '', '', '', '400101', '4001', '40', '40000', '5', '2', '', '', '',
    '100102', '1001', '10', '10200', '0', '2024-05-02', '124/2567'),
