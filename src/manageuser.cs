@@ -232,6 +232,11 @@ namespace Sysaza.Client.WinApp
                 General.Dialogs.Error("กรุณากรอกรหัสผ่านอีกครั้ง", "ผิดพลาด");
                 return;
             }
+            if (txtNewpass.Text != txtNewpass2.Text)
+            {
+                General.Dialogs.Error("รหัสผ่านอีกครั้งไม่ตรงกัน", "ผิดพลาด");
+                return;
+            }
             if (strpass != GetMD5Hash(txtpassCurrent.Text))
             {
                 General.Dialogs.Error("กรอกรหัสผ่านปัจจุบันไม่ถูกต้อง", "ผิดพลาด");

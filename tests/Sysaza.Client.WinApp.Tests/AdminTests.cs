@@ -116,6 +116,12 @@ namespace Sysaza.Client.WinApp.Tests
                 msgs = Ui.Run(() => Ui.Call(m, "radToggleButton1_ToggleStateChanged", null, null));
                 Assert.Contains(msgs, s => s.Contains("กรอกรหัสผ่านปัจจุบันไม่ถูกต้อง"));
                 C<Control>(m, "txtpassCurrent").Text = "pw1";
+                // A repeat that differs from the new password is refused: the old password stays.
+                C<Control>(m, "txtNewpass2").Text = "pw3";
+                msgs = Ui.Run(() => Ui.Call(m, "radToggleButton1_ToggleStateChanged", null, null));
+                Assert.Contains(msgs, s => s.Contains("รหัสผ่านอีกครั้งไม่ตรงกัน"));
+                Assert.Equal(m.GetMD5Hash("pw1"), Db().MS_USERs.Single(u => u.USERNAME == "3100100000011").USERPASSWORD);
+                C<Control>(m, "txtNewpass2").Text = "pw2";
                 msgs = Ui.Run(() => Ui.Call(m, "radToggleButton1_ToggleStateChanged", null, null));
                 Assert.Contains(msgs, s => s.Contains("บันทึกข้อมูลผู้ใช้งาน"));
                 Assert.Equal(m.GetMD5Hash("pw2"), Db().MS_USERs.Single(u => u.USERNAME == "3100100000011").USERPASSWORD);
