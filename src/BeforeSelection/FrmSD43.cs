@@ -96,8 +96,11 @@ namespace Sysaza.Client.WinApp.BeforeSelection
             }
 
             radGridView2.DataSource = userListSe;
-            // Only the first seven rows are shown; btnNext and btnPrev page through the rest.
+            // Only the first seven rows are shown; btnNext and btnPrev page through the rest, so
+            // Next is enabled only when there is a second page.
             radGridView2.DataSource = userListSe.Take(7);
+            btnPrev.Enabled = false;
+            btnNext.Enabled = userListSe.Count > 7;
 
         }
         private void radGridView2_CellClick(object sender, GridViewCellEventArgs e)

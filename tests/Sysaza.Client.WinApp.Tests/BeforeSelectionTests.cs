@@ -342,6 +342,8 @@ namespace Sysaza.Client.WinApp.Tests
                 Ui.Get<DateTimePicker>(f, "dateTimePicker1").Value = day;
                 Ui.Get<RadComboBox>(f, "radComboBox2").SelectedValue = 1L;
                 Ui.Call(f, "button1_Click", null, EventArgs.Empty);
+                // The one man fits on the first page: Next, if it can be clicked, keeps him shown.
+                if (Ui.Get<RadButton>(f, "btnNext").Enabled) Ui.Call(f, "radButton3_Click", null, EventArgs.Empty);
                 numbers = Column(Ui.Get<RadGridView>(f, "radGridView2"), 5);
             });
             Assert.Empty(seen);
