@@ -200,9 +200,9 @@ namespace Sysaza.Client.WinApp
         {
             var bw = sender as BackgroundWorker;
 
-            // The range is read once here so that every query below uses the same bounds. Each
-            // bound becomes midnight of the picked day. For example, 5 Jan to 10 Jan keeps
-            // REPORTTODATETIME from 5 Jan 00:00 up to exactly 10 Jan 00:00.
+            // The range is read once here so that every query below uses the same bounds. It runs
+            // from midnight of the first day to midnight after the last. For example, 5 Jan to
+            // 10 Jan keeps REPORTTODATETIME from 5 Jan 00:00 up to, not including, 11 Jan 00:00.
             var av = new
             {
                 sDay = dateTimePicker1.Value.Day,
@@ -227,7 +227,7 @@ namespace Sysaza.Client.WinApp
                     // Only registrations are filtered by date. The child tables below get every
                     // row linked to a kept registration, whatever its own date.
                     registration = registration.Where(r => r.CENSUSDISTRICT == districtId && r.REPORTTODATETIME >=
-                        new DateTime(av.syear, av.sMonth, av.sDay) && r.REPORTTODATETIME <= new DateTime(av.eYear, av.eMonth, av.eDay));
+                        new DateTime(av.syear, av.sMonth, av.sDay) && r.REPORTTODATETIME < new DateTime(av.eYear, av.eMonth, av.eDay).AddDays(1));
 
                     break;
 
@@ -235,7 +235,7 @@ namespace Sysaza.Client.WinApp
 
                     string cityId = Convert.ToString(Common.Profiles.ProvinceId);
                     registration = registration.Where(r => r.CENSUSCITY == cityId && r.REPORTTODATETIME >=
-                        new DateTime(av.syear, av.sMonth, av.sDay) && r.REPORTTODATETIME <= new DateTime(av.eYear, av.eMonth, av.eDay));
+                        new DateTime(av.syear, av.sMonth, av.sDay) && r.REPORTTODATETIME < new DateTime(av.eYear, av.eMonth, av.eDay).AddDays(1));
 
                     break;
 
@@ -243,7 +243,7 @@ namespace Sysaza.Client.WinApp
 
                     string cityId2 = Convert.ToString(Common.Profiles.ProvinceId);
                     registration = registration.Where(r => r.CENSUSCITY == cityId2 && r.REPORTTODATETIME >=
-                        new DateTime(av.syear, av.sMonth, av.sDay) && r.REPORTTODATETIME <= new DateTime(av.eYear, av.eMonth, av.eDay));
+                        new DateTime(av.syear, av.sMonth, av.sDay) && r.REPORTTODATETIME < new DateTime(av.eYear, av.eMonth, av.eDay).AddDays(1));
 
                     break;
 

@@ -244,12 +244,14 @@ namespace Sysaza.Client.WinApp.Tests
             var dash = SignIn("68");
             var ex = Open<FormExportData>(dash, "นำข้อมูลออก");
             C<DateTimePicker>(ex, "dateTimePicker1").Value = new DateTime(2001, 6, 1);
-            C<DateTimePicker>(ex, "dateTimePicker2").Value = new DateTime(2001, 6, 30);
+            C<DateTimePicker>(ex, "dateTimePicker2").Value = new DateTime(2001, 6, 2);
             var msgs = Ui.Run(() => Ui.Call(ex, "button1_Click", null, null));
             Assert.Contains(msgs, s => s.Contains("กรุณาจัดเรียงเลขที่ สด.1 ก่อน"));
 
             var db = Db();
             db.SD1.Single(s => s.IDX == "G751").RUNNINGNO = 1;
+            // Reported at half past ten on the last day of the range: it goes out with the others.
+            db.REGISTRATIONs.Single(r => r.ID == "G752").REPORTTODATETIME = new DateTime(2001, 6, 2, 10, 30, 0);
             db.SaveChanges();
             string file = Temp("exp.xml");
             msgs = Ui.Run(() =>
