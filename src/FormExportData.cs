@@ -94,13 +94,14 @@ namespace Sysaza.Client.WinApp
                 XmlSerializer serializer = new XmlSerializer(typeof(clsDataAllXml));
                 clsDataAllXml dataAll = new clsDataAllXml();
 
-                // Both bounds are midnight of the picked day, so the end day itself is included
-                // only up to 00:00.
+                // Both bounds are midnight of the picked day. SD1 and registration CREATEDATE
+                // hold the date only, so the end day is kept whole; exceptions and marks hold the
+                // time too, so they are kept up to midnight after the end day.
                 dataAll.sd1s = connection.SD1.Join(registration, data => data.REGISTRATIONID, r => r.IDENTIFICATIONNUMBER, (data, r) => new { data, r }).Where(data => data.data.CREATEDATE >= new DateTime(syear, sMonth, sDay) && data.data.CREATEDATE <= new DateTime(eYear, eMonth, eDay)).Select(h => h.data).ToList();
 
 
-                dataAll.exceptionals = connection.EXCEPTIONALs.Join(registration, data => data.IDENTIFICATIONNUMBER, r => r.IDENTIFICATIONNUMBER, (data, r) => new { data, r }).Where(data => data.data.CREATEDATE >= new DateTime(syear, sMonth, sDay) && data.data.CREATEDATE <= new DateTime(eYear, eMonth, eDay)).Select(h => h.data).ToList();
-                dataAll.marks = connection.MARKs.Join(registration, data => data.IDENTIFICATION, r => r.IDENTIFICATIONNUMBER, (data, r) => new { data, r }).Where(data => data.data.CREATEDATE >= new DateTime(syear, sMonth, sDay) && data.data.CREATEDATE <= new DateTime(eYear, eMonth, eDay)).Select(h => h.data).ToList();
+                dataAll.exceptionals = connection.EXCEPTIONALs.Join(registration, data => data.IDENTIFICATIONNUMBER, r => r.IDENTIFICATIONNUMBER, (data, r) => new { data, r }).Where(data => data.data.CREATEDATE >= new DateTime(syear, sMonth, sDay) && data.data.CREATEDATE < new DateTime(eYear, eMonth, eDay).AddDays(1)).Select(h => h.data).ToList();
+                dataAll.marks = connection.MARKs.Join(registration, data => data.IDENTIFICATION, r => r.IDENTIFICATIONNUMBER, (data, r) => new { data, r }).Where(data => data.data.CREATEDATE >= new DateTime(syear, sMonth, sDay) && data.data.CREATEDATE < new DateTime(eYear, eMonth, eDay).AddDays(1)).Select(h => h.data).ToList();
                 dataAll.registrations = registration.Where(data => data.CREATEDATE >= new DateTime(syear, sMonth, sDay) && data.CREATEDATE <= new DateTime(eYear, eMonth, eDay)).ToList();
                 serializer.Serialize(writer, dataAll);
                 writer.Close();
