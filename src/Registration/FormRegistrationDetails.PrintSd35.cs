@@ -51,11 +51,11 @@ namespace Sysaza.Client.WinApp.Registration {
                 else { SD35Entity.placeAdd = "สำนักงาน" + district; SD35Entity.people = "ผู้อำนวยการเขต"; }
 
                 var birthYear = item.BIRTHDATE.Value.Year;
-                // Takes the first MARK row for this person. NOSD35 is read directly, so a person
-                // with no MARK row cannot be printed.
+                // Takes the first MARK row for this person. A person with no MARK row yet gets the
+                // summons with its number left blank.
                 var sd35 = connection.MARKs.Join(connection.REGISTRATIONs, sd35_ => sd35_.IDENTIFICATION, regis => regis.IDENTIFICATIONNUMBER, (sd35_, regis) => new { sd35_, regis }).Where(x => x.sd35_.IDENTIFICATION == item.IDENTIFICATIONNUMBER).Select(x => x.sd35_).FirstOrDefault();
 
-                SD35Entity.sd35no = Sysaza.Client.WinApp.General.Common.ArabicToThai(sd35.NOSD35.ToString());
+                SD35Entity.sd35no = sd35 != null ? Sysaza.Client.WinApp.General.Common.ArabicToThai(sd35.NOSD35.ToString()) : "";
                 // Age is counted in whole calendar years, registration year minus birth year, with
                 // no adjustment for month or day.
                 SD35Entity.Age = Sysaza.Client.WinApp.General.Common.ArabicToThai((dtRegisterSD1.Value.Year - birthYear).ToString());

@@ -634,6 +634,12 @@ namespace Sysaza.Client.WinApp.Tests
             var d = OpenDetails(out var work);
             Load(d, "3100000000039");
             Printed(Reports(() => Ui.Call(d, "btnPrintSd35_Click", null, null)), "rptSD35");
+
+            // A man whose summons is not issued yet gets his printed with the number left blank.
+            Load(d, "3100000000110");
+            var rows = new List<System.Data.DataRow>();
+            Printed(Reports(() => Ui.Call(d, "btnPrintSd35_Click", null, null), rows: rows), "rptSD35");
+            Assert.Equal("", rows[0]["sd35no"]);
             work.Close();
         }
 
