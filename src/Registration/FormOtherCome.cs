@@ -365,10 +365,10 @@ namespace Sysaza.Client.WinApp.Registration
                 MessageBox.Show("error code10 : " + err_code);
                 return;
             }
-            // The card date is read as yyyyMMdd and rebuilt as dd/MM/yyyy before parsing, so the
-            // result depends on the current culture's date order. For example, "25400115" becomes
-            // "15/01/2540".
-            dateTimePicker1.Value = DateTime.Parse(rdata4.Substring(6, 2).Trim() + "/" + rdata4.Substring(4, 2).Trim() + "/" + rdata4.Substring(0, 4).Trim());
+            // The card date is yyyyMMdd with a Buddhist-era year, built from its numbers so no
+            // culture's date order applies: "25400115" is 15 January 1997. An unknown day or month
+            // ("00") is taken as the first, as an age is counted: "25400000" is 1 January 1997.
+            dateTimePicker1.Value = new DateTime(int.Parse(rdata4.Substring(0, 4)) - 543, Math.Max(1, int.Parse(rdata4.Substring(4, 2))), Math.Max(1, int.Parse(rdata4.Substring(6, 2))));
             // The data read into rdata6 and rdata7 is not used after these calls. Only their
             // return codes stop the method.
             int offset6 = 0; int Length6 = 246;

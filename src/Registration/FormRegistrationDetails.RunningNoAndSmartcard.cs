@@ -289,10 +289,10 @@ namespace Sysaza.Client.WinApp.Registration
                 return;
             }
 
-            // The card field is read as eight characters in year, month, day order and rebuilt as
-            // day/month/year. DateTime.Parse therefore depends on the current culture reading that
-            // order.
-            this.dtBirthSd44.Value = DateTime.Parse(bufRead4.Substring(6, 2).Trim() + "/" + bufRead4.Substring(4, 2).Trim() + "/" + bufRead4.Substring(0, 4).Trim());
+            // The card field is eight characters in year, month, day order, the year Buddhist-era;
+            // the date is built from its numbers, so no culture's date order applies. An unknown
+            // day or month ("00") is taken as the first, as an age is counted.
+            this.dtBirthSd44.Value = new DateTime(int.Parse(bufRead4.Substring(0, 4)) - 543, Math.Max(1, int.Parse(bufRead4.Substring(4, 2))), Math.Max(1, int.Parse(bufRead4.Substring(6, 2))));
 
             int iOffset6 = 0;
             int iFile6 = 246;
@@ -323,7 +323,7 @@ namespace Sysaza.Client.WinApp.Registration
                 return;
             }
             //for keep in database
-            dtpIssuedDate_ = bufRead8.Substring(6, 2).Trim() + "/" + bufRead8.Substring(4, 2).Trim() + "/" + bufRead8.Substring(0, 4).Trim();
+            dtpIssuedDate_ = new DateTime(int.Parse(bufRead8.Substring(0, 4)) - 543, int.Parse(bufRead8.Substring(4, 2)), int.Parse(bufRead8.Substring(6, 2))).ToShortDateString();
 
             int iOffsetA = 0;
             int iFileA = 5657;

@@ -821,6 +821,37 @@ namespace Sysaza.Client.WinApp.Tests
             work.Close();
         }
 
+        // A card whose birth day and month are unknown.
+
+        [Fact]
+        public void CardWithUnknownBirthDayAndMonthReadsAsTheFirstOfJanuary()
+        {
+            var d = OpenDetails(out var work);
+            var card = Path.Combine(Path.GetTempPath(), "registration-card-unknown-birth-day.txt");
+            Action<string, int> write = (id, born) => File.WriteAllText(card, "ID=" + id + "\nNAME_TH=นาย#ไม่ทราบ##วันเกิด\nBIRTH=" + (born + 543) +
+                "0000\nISSUER=อ.เมืองขอนแก่น\nISSUE=25650101\nCARD_NO=1234567890123\nADDRESS=7#หมู่ที่ 4####ตำบลในเมือง#อำเภอเมืองขอนแก่น#จังหวัดขอนแก่น\n");
+            write("3100000000977", Y - 17);
+            Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", card);
+            try
+            {
+                Assert.Empty(Run(() => Ui.Call(d, "btnSmartcard_Click", null, null)));
+                Assert.Equal(new DateTime(Y - 17, 1, 1), C<DateTimePicker>(d, "dtBirthSd44").Value.Date);
+
+                // The representative's card, read on his form.
+                write("3100000000098", Y - 45);
+                var f = new FormOtherCome(d, "");
+                f.Show();
+                Assert.Empty(Run(() => Ui.Call(f, "btnSmartcard_Click", null, null)));
+                Assert.Equal(new DateTime(Y - 45, 1, 1), C<DateTimePicker>(f, "dateTimePicker1").Value.Date);
+                f.Close();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", null);
+                work.Close();
+            }
+        }
+
         // The representative's ID corrected after it is shown with dashes.
 
         [Fact]
