@@ -289,16 +289,17 @@ namespace Sysaza.Client.WinApp.Registration
 
         private void SD1txtNumber_TextChanged(object sender, EventArgs e)
         {
-            if (this.SD1txtNumber.Text != "")
+            int no;
+            if (int.TryParse(this.SD1txtNumber.Text, out no))
             {
                 // Books hold 100 numbers each, so book = (n - 1) / 100 + 1. For example 1 gives 1,
-                // 100 gives 1, 101 gives 2. Non-numeric text makes int.Parse throw.
-                if (int.Parse(this.SD1txtNumber.Text) == 1)
+                // 100 gives 1, 101 gives 2. Text that is no number leaves the book as it is.
+                if (no == 1)
                 {
                     this.SD1txtBookNo.Text = "1";
                     return;
                 }
-                int num = ((int.Parse(this.SD1txtNumber.Text) - 1) / 100);
+                int num = ((no - 1) / 100);
                 this.SD1txtBookNo.Text = (num + 1).ToString();
             }
         }

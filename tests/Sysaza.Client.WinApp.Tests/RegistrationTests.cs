@@ -821,7 +821,7 @@ namespace Sysaza.Client.WinApp.Tests
             work.Close();
         }
 
-        // A card whose birth day and month are unknown.
+        // A card whose birth day and month are unknown, and an SD9 number typed with a letter.
 
         [Fact]
         public void CardWithUnknownBirthDayAndMonthReadsAsTheFirstOfJanuary()
@@ -850,6 +850,18 @@ namespace Sysaza.Client.WinApp.Tests
                 Environment.SetEnvironmentVariable("SCAPI_CARD_FILE", null);
                 work.Close();
             }
+        }
+
+        [Fact]
+        public void Sd9NumberTypedWithALetterIsAskedForAgain()
+        {
+            var d = OpenDetails(out var work);
+            const string id = "3100000000047";
+            Load(d, id);
+            Assert.Empty(Run(() => C<TabControl>(d, "pgViewMain").SelectedTab = C<TabPage>(d, "PageSD1")));
+            Assert.Empty(Run(() => C<Control>(d, "SD1txtNumber").Text = "1ก"));
+            Assert.Equal("1", C<Control>(d, "SD1txtBookNo").Text);
+            work.Close();
         }
 
         // The representative's ID corrected after it is shown with dashes.
