@@ -17,9 +17,15 @@ namespace Sysaza.Client.WinApp.Registration
     {
         public void setsd9()
         {
-            // Advances the displayed number first; an empty or non-numeric value throws
-            // FormatException before anything is saved.
-            SD1txtNumber.Text = (int.Parse(SD1txtNumber.Text) + 1).ToString();
+            // Advances the displayed number first; an empty or non-numeric value is asked for
+            // again before anything is saved.
+            int no;
+            if (!int.TryParse(SD1txtNumber.Text, out no))
+            {
+                Dialogs.Error("กรุณากรอกเลขที่ สด.9", "แจ้งเตือน");
+                return;
+            }
+            SD1txtNumber.Text = (no + 1).ToString();
             // A disabled save button is taken to mean the SD1 row already exists, so the new
             // number is written straight back to it.
             if (btnSaveSD1.Enabled == false)

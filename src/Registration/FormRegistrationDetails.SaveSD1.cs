@@ -294,6 +294,20 @@ namespace Sysaza.Client.WinApp.Registration
                 Dialogs.Error("กรุณากรอกสถานที่ออกบัตรประชาชน", "แจ้งเตือน");
                 return;
             }
+            // The SD9 number and book are saved as numbers, so text that is none is asked for
+            // again before the registration and SD1 rows are changed.
+            int sd9No;
+            long sd9Book;
+            if (!int.TryParse(SD1txtNumber.Text, out sd9No))
+            {
+                Dialogs.Error("กรุณากรอกเลขที่ สด.9", "แจ้งเตือน");
+                return;
+            }
+            if (!long.TryParse(SD1txtBookNo.Text, out sd9Book))
+            {
+                Dialogs.Error("กรุณากรอกเล่มที่ สด.9", "แจ้งเตือน");
+                return;
+            }
             // DateTime.Now includes ticks, so this equality almost never matches a picker value
             // and rarely blocks the save.
             if (SD1dtpIDCardDate.Value == DateTime.Now)
@@ -412,8 +426,7 @@ namespace Sysaza.Client.WinApp.Registration
                     // depends on the current culture parsing its own format.
                     QSD1.CREATEDATE = DateTime.Parse(DateTime.Now.ToShortDateString());
 
-                    // NOSD9 and BOOKSD9 must be integers; empty boxes make int.Parse throw on this
-                    // unguarded path.
+                    // NOSD9 and BOOKSD9 were checked as whole numbers before the confirmation.
                     QSD1.NOSD9 = int.Parse(SD1txtNumber.Text);
 
                     if (SD1txtNO.Text != "")

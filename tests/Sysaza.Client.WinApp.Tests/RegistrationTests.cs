@@ -861,6 +861,13 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Empty(Run(() => C<TabControl>(d, "pgViewMain").SelectedTab = C<TabPage>(d, "PageSD1")));
             Assert.Empty(Run(() => C<Control>(d, "SD1txtNumber").Text = "1ก"));
             Assert.Equal("1", C<Control>(d, "SD1txtBookNo").Text);
+            var msgs = Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes);
+            Assert.Equal("แจ้งเตือน: กรุณากรอกเลขที่ สด.9", Assert.Single(msgs).Trim());
+            Assert.Equal(1L, new MyConnection().SD1.Single(x => x.REGISTRATIONID == id).NOSD9);
+            // The SD9 window's next number.
+            var next = new List<string>();
+            Assert.Empty(Run(() => Ui.Call(d, "button1_Click", null, null), f => next.AddRange(Ui.Run(() => Ui.Call(f, "btnNext_Click", null, null)))));
+            Assert.Equal("แจ้งเตือน: กรุณากรอกเลขที่ สด.9", Assert.Single(next).Trim());
             work.Close();
         }
 
