@@ -289,6 +289,22 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         /// <summary>
+        /// Desk 1 listing every call: a man deferred under section 29(3) and one moved to the absentees' list
+        /// keep their notes and take no call number.
+        /// </summary>
+        [Fact]
+        public void Desk1EveryCallLeavesDeferredAndMovedMenUnnumbered()
+        {
+            var seen = new List<string>();
+            var desk = ListDesk(new FormSelection1Details(), new DateTime(2021, 4, 3), seen);
+            var grid = Ui.Get<RadGridView>(desk, "GridMain");
+            seen.AddRange(Ui.Run(() => Ui.Get<RadComboBox>(desk, "cboRound").SelectedIndex = 2));
+            Assert.Equal(new[] { "1", "", "", "2" }, Column(grid, 7));
+            Assert.Equal(new[] { "", "ขอผ่อนผันตาม ม.29(3)", "ย้ายไป บัญชีคนขาด", "" }, Column(grid, 8));
+            Assert.Empty(seen);
+        }
+
+        /// <summary>
         /// Desk 3: its show button keeps quiet while nobody is chosen, and an exam number that is no
         /// number (the "-" a cleared desk shows) is answered with a message.
         /// </summary>

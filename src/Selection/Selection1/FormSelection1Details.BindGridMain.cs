@@ -177,12 +177,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     user.Size = item.ss.NOTED;
                                 }
                                 // When a representative name is present, Flag carries that name
-                                // and Age is left as set above.
+                                // and Age is left as set above. Without one, only a row with no
+                                // deferment or type change above is numbered.
                                 if (item.ss.REPFIRSTNAME != null)
                                 {
                                     user.Flag = "ป่วยโดยให้ " + Sysaza.Client.WinApp.General.Common.GETRANK_2(item.ss.REPSALUTE) + item.ss.REPFIRSTNAME + "  " + item.ss.REPLASTNAME;
                                 }
-                                else
+                                else if (item.ss.NOTED != "ขอผ่อนผันตามม.29(3)" && item.ss.MARKEXCEPTION == null && item.ss.MARKCHANGTYPEACC == null)
                                 {
                                     user.Size = "";
                                     user.Age = callNo;
