@@ -289,8 +289,8 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         /// <summary>
-        /// Desk 1 listing every call: a man deferred under section 29(3) and one moved to the absentees' list
-        /// keep their notes and take no call number.
+        /// Desk 1 listing every call, and its searches by name and by name and surname: a man deferred under
+        /// section 29(3) and one moved to the absentees' list keep their notes and take no call number.
         /// </summary>
         [Fact]
         public void Desk1EveryCallLeavesDeferredAndMovedMenUnnumbered()
@@ -301,6 +301,15 @@ namespace Sysaza.Client.WinApp.Tests
             seen.AddRange(Ui.Run(() => Ui.Get<RadComboBox>(desk, "cboRound").SelectedIndex = 2));
             Assert.Equal(new[] { "1", "", "", "2" }, Column(grid, 7));
             Assert.Equal(new[] { "", "ขอผ่อนผันตาม ม.29(3)", "ย้ายไป บัญชีคนขาด", "" }, Column(grid, 8));
+            Ui.Get<RadTextBox>(desk, "txtName").Text = "ร้อยสี่สิบ";
+            Click(desk, "btnSearchName_Click", seen: seen);
+            Assert.Equal(new[] { "1", "", "", "2" }, Column(grid, 7));
+            Assert.Equal(new[] { "", "ขอผ่อนผันตาม ม.29(3)", "ย้ายไป บัญชีคนขาด", "" }, Column(grid, 8));
+            Ui.Get<RadTextBox>(desk, "txtName").Text = "ร้อยสี่สิบสาม";
+            Ui.Get<RadTextBox>(desk, "txtLastname").Text = "ผ่อนผัน";
+            Click(desk, "btnSearchName_Click", seen: seen);
+            Assert.Equal(new[] { "" }, Column(grid, 7));
+            Assert.Equal(new[] { "ย้ายไป บัญชีคนขาด" }, Column(grid, 8));
             Assert.Empty(seen);
         }
 

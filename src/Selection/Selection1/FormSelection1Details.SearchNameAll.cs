@@ -142,7 +142,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 {
                                     f.Flag = "ป่วยโดยให้ " + Sysaza.Client.WinApp.General.Common.GETRANK_2(item.ss.REPSALUTE) + item.ss.REPFIRSTNAME + "  " + item.ss.REPLASTNAME;
                                 }
-                                else if (item.ss.NOTED != "ขอผ่อนผันตามม.29(3)" && item.ss.MARKEXCEPTION == null)
+                                else if (item.ss.NOTED != "ขอผ่อนผันตามม.29(3)" && item.ss.MARKEXCEPTION == null && item.ss.MARKCHANGTYPEACC == null)
                                 {
                                     f.Size = "";
                                     f.Age = e;

@@ -210,11 +210,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                         
                                         // A representative's name replaces the presence flag and
                                         // keeps any deferral text set above. Without one and
-                                        // without a deferral, Size is blanked and the row takes
-                                        // the next running number.
+                                        // without a deferral or type change, Size is blanked and
+                                        // the row takes the next running number.
                                         if (item.ss.REPFIRSTNAME != null)
                                         user.Flag = "ป่วยโดยให้ " + Common.GETRANK_2(item.ss.REPSALUTE) +  item.ss.REPFIRSTNAME + "  " + item.ss.REPLASTNAME;
-                                        else if (item.ss.NOTED != "ขอผ่อนผันตามม.29(3)" && item.ss.MARKEXCEPTION == null)
+                                        else if (item.ss.NOTED != "ขอผ่อนผันตามม.29(3)" && item.ss.MARKEXCEPTION == null && item.ss.MARKCHANGTYPEACC == null)
                                         {
                                             user.Size = "";
 

@@ -184,13 +184,13 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
 
 
                         // A representative who reported sick replaces the attendance text set
-                        // above. When there is none and no deferral, the text is cleared and
-                        // the row is numbered.
+                        // above. When there is none and no deferral or type change, the text is
+                        // cleared and the row is numbered.
                         if (result.ss.REPFIRSTNAME != null)
                         {
                             user.Flag = "ป่วยโดยให้ " + Common.GETRANK_2(result.ss.REPSALUTE) + result.ss.REPFIRSTNAME + "  " + result.ss.REPLASTNAME;
                         }
-                        else if (result.ss.NOTED != "ขอผ่อนผันตามม.29(3)" && result.ss.MARKEXCEPTION == null)
+                        else if (result.ss.NOTED != "ขอผ่อนผันตามม.29(3)" && result.ss.MARKEXCEPTION == null && result.ss.MARKCHANGTYPEACC == null)
                         {
                             user.Size = "";
                             user.Age = rowId;
