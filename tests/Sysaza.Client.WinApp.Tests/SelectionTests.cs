@@ -314,6 +314,36 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         /// <summary>
+        /// Desk 1's searches by first name, in the first call and in every call, page their results as its list
+        /// does: the ten account type 3 men of the list, searched for from its last page, show men 8-10 on the
+        /// next page, and the eight account type 1 men of 2021-04-10 (searched district-wide) their eighth.
+        /// </summary>
+        [Fact]
+        public void Desk1NameSearchesPageTheirResults()
+        {
+            var seen = new List<string>();
+            foreach (var (day, type, name, page2) in new (DateTime, long, string, string[])[] {
+                (ListDay, 3L, "ร้อย", new[] { "5108", "5109", "5110" }), (new DateTime(2021, 4, 10), 1L, "ร้อยห้าสิบ", new[] { "5158" }) })
+            {
+                var desk = ListDesk(new FormSelection1Details(), day, seen);
+                seen.AddRange(Ui.Run(() => Ui.Get<RadComboBox>(desk, "cboAccountType").SelectedValue = type));
+                var grid = Ui.Get<RadGridView>(desk, "GridMain");
+                foreach (int round in new[] { 0, 2 })
+                {
+                    seen.AddRange(Ui.Run(() => Ui.Get<RadComboBox>(desk, "cboRound").SelectedIndex = round));
+                    Click(desk, "btnNextPage_Click", seen: seen);
+                    Ui.Get<RadTextBox>(desk, "txtName").Text = name;
+                    Click(desk, "btnSearchName_Click", seen: seen);
+                    Assert.True(Ui.Get<Button>(desk, "btnNextPage").Enabled);
+                    Click(desk, "btnNextPage_Click", seen: seen);
+                    Assert.Equal(page2, Column(grid, 1));
+                }
+                desk.Close();
+            }
+            Assert.Empty(seen);
+        }
+
+        /// <summary>
         /// Desk 3: its show button keeps quiet while nobody is chosen, and an exam number that is no
         /// number (the "-" a cleared desk shows) is answered with a message.
         /// </summary>

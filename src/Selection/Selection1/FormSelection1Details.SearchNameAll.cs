@@ -44,6 +44,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         f.PersonType = item.ss.PERSONTYPE;
                         f.IdCardNo = item.ss.CLASSIFY;
                         f.BirthYear = item.regist.BIRTHDATE.Value.ToString("yyyy");
+                        // The 1-based position in the full list, which the page buttons read.
+                        f.IndexID = userList.Count + 1;
                         if (item.ss.SD43NO == null)
                         {
                             f.NOsd43 = "";

@@ -67,6 +67,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         user.IdCardNo = item.ss.CLASSIFY;
                         user.Size = item.ss.NOTED;
                         user.BirthYear = item.regist.BIRTHDATE.Value.ToString("yyyy");
+                        // The 1-based position in the full list, which the page buttons read.
+                        user.IndexID = dd;
                         if (item.ss.SD43NO == null)
                         {
                             user.NOsd43 = "";

@@ -69,6 +69,8 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                         user.PersonType = item.SELECTION.PERSONTYPE;
                         user.IdCardNo = item.SELECTION.CLASSIFY;
                         user.BirthYear = item.REGISTRATION.BIRTHDATE.Value.ToString("yyyy");
+                        // The 1-based position in the full list, which the page buttons read.
+                        user.IndexID = userList.Count + 1;
 
                         if (item.SELECTION.SD43NO == null)
                         {
@@ -373,11 +375,17 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                     GridMain.DataSource = userList;
 
                     // Take is deferred over userList, so the grid ends up bound to at most the
-                    // first seven rows.
+                    // first seven rows: page one, with the page buttons on when there are more.
                     var f = (from x in userList
                              select x).Take(7);
 
                     GridMain.DataSource = f;
+                    lblPageNo.Text = "1";
+                    if (userList.Count > 7)
+                    {
+                        btnNextPage.Enabled = true;
+                        btnPrevPage.Enabled = true;
+                    }
 
                     }
                 }
