@@ -257,19 +257,15 @@ namespace Sysaza.Client.WinApp.Selection
             }
             radComboBox7.DataSource = items;
             radComboBox7.DisplayMember = "WrittenDate";
-            radComboBox7.ValueMember = "NoInt";
+            radComboBox7.ValueMember = "No";
         }
 
         /// <summary>
-        /// Takes the first province of the team for the date rather than reading the combo's value.
+        /// Takes the province picked in the combo and loads the team's districts in it.
         /// </summary>
         private void radComboBox7_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var provinceId = (from ss in clientApp.SELECTION_TEAMs
-                         where ss.IDTEAMSELECTION.ToString() == idTeam && ss.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
-                         select (ss.PROVINCE_CID)
-                                   ).FirstOrDefault();
-            provinceTeam = provinceId.ToString();
+            provinceTeam = Convert.ToString(radComboBox7.SelectedValue);
             bindTeamAmphor();
         }
         private void bindTeamAmphor()

@@ -465,6 +465,40 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Null(row.WORKLABEL);
         }
 
+        /// <summary>
+        /// The volunteer screen lists the team's districts in the province picked: on the day team 'ชุด 51' also
+        /// selects in Khon Kaen (a row added here alone).
+        /// </summary>
+        [Fact]
+        public void VolunteerScreenListsTheDistrictsOfTheProvincePicked()
+        {
+            var db = new MyConnection();
+            var khonKaen = new SELECTION_TEAM { ID = 5190, IDTEAMSELECTION = 5001, NAMETEAMSELECTION = "ชุด 51", ARMY = "3", PROVINCE_CID = 40, DISTRICT_ID = 4001, SUBDISTRICT_ID = 400101, SELECTIONYEAR = Day };
+            db.Add(khonKaen);
+            db.SaveChanges();
+            try
+            {
+                FrmAgreeIn form = null;
+                Profile();
+                Ui.Run(() => { form = new FrmAgreeIn(Day.ToShortDateString()); form.Show(); }, null, DialogResult.No);
+                var provinces = Ui.Get<RadComboBox>(form, "radComboBox7");
+                var districts = Ui.Get<RadComboBox>(form, "radComboBox9");
+                var seen = new List<string>();
+                foreach (var (province, district) in new[] { ("ขอนแก่น", "4001"), ("เชียงใหม่", "5001") })
+                {
+                    seen.AddRange(Ui.Run(() => provinces.SelectedIndex = Enumerable.Range(0, provinces.Items.Count).First(i => provinces.Items[i].Text == province)));
+                    Assert.Equal(new[] { district }, districts.Items.OfType<RadComboBoxItem>().Select(i => Convert.ToString(i.Value)));
+                }
+                form.Close();
+                Assert.Empty(seen);
+            }
+            finally
+            {
+                db.Delete(khonKaen);
+                db.SaveChanges();
+            }
+        }
+
         [Fact]
         public void Sd16ListTakesPeopleFromTheSd27Cohort()
         {
