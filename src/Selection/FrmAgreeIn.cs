@@ -308,25 +308,18 @@ namespace Sysaza.Client.WinApp.Selection
         }
 
         /// <summary>
-        /// Takes the first district for the chosen team and province rather than reading the
-        /// combo's value.
+        /// Takes the district picked in the combo and lists the team's sub-districts in it.
         /// </summary>
         private void radComboBox9_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var districtId = (from M in clientApp.SELECTION_TEAMs
-                         where M.PROVINCE_CID.ToString() == provinceTeam
-                         && M.IDTEAMSELECTION.ToString() == idTeam
-                         && M.SELECTIONYEAR.Value == DateTime.Parse(selectedDate)
-                         select (M.DISTRICT_ID)
-                                   ).FirstOrDefault();
-            AmphorTeam = districtId.ToString();
+            AmphorTeam = Convert.ToString(radComboBox9.SelectedValue);
             bindTeamTambon();
         }
         private void bindTeamTambon()
         {
-            // The same list instance is reused as the list box source, so it is cleared before
-            // each refill.
-            sd2Reports.Clear();
+            // A new list for each refill: the list box shows a source it is given again as it
+            // first read it.
+            sd2Reports = new List<rptSD2Entity>();
             var rows = (from M in clientApp.SELECTION_TEAMs
                              where M.DISTRICT_ID.ToString() == AmphorTeam
                              && M.IDTEAMSELECTION.ToString() == idTeam

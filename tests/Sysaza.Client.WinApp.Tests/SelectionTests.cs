@@ -466,15 +466,18 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         /// <summary>
-        /// The volunteer screen lists the team's districts in the province picked: on the day team 'ชุด 51' also
-        /// selects in Khon Kaen (a row added here alone).
+        /// The volunteer screen lists the team's districts in the province picked, and its sub-districts in the
+        /// district picked: on the day team 'ชุด 51' also selects in Khon Kaen and in Chom Thong (rows added here
+        /// alone).
         /// </summary>
         [Fact]
         public void VolunteerScreenListsTheDistrictsOfTheProvincePicked()
         {
             var db = new MyConnection();
             var khonKaen = new SELECTION_TEAM { ID = 5190, IDTEAMSELECTION = 5001, NAMETEAMSELECTION = "ชุด 51", ARMY = "3", PROVINCE_CID = 40, DISTRICT_ID = 4001, SUBDISTRICT_ID = 400101, SELECTIONYEAR = Day };
+            var chomThong = new SELECTION_TEAM { ID = 5191, IDTEAMSELECTION = 5001, NAMETEAMSELECTION = "ชุด 51", ARMY = "3", PROVINCE_CID = 50, DISTRICT_ID = 5002, SUBDISTRICT_ID = 500201, SELECTIONYEAR = Day };
             db.Add(khonKaen);
+            db.Add(chomThong);
             db.SaveChanges();
             try
             {
@@ -484,10 +487,16 @@ namespace Sysaza.Client.WinApp.Tests
                 var provinces = Ui.Get<RadComboBox>(form, "radComboBox7");
                 var districts = Ui.Get<RadComboBox>(form, "radComboBox9");
                 var seen = new List<string>();
-                foreach (var (province, district) in new[] { ("ขอนแก่น", "4001"), ("เชียงใหม่", "5001") })
+                foreach (var (province, inProvince) in new[] { ("ขอนแก่น", new[] { "4001" }), ("เชียงใหม่", new[] { "5001", "5002" }) })
                 {
                     seen.AddRange(Ui.Run(() => provinces.SelectedIndex = Enumerable.Range(0, provinces.Items.Count).First(i => provinces.Items[i].Text == province)));
-                    Assert.Equal(new[] { district }, districts.Items.OfType<RadComboBoxItem>().Select(i => Convert.ToString(i.Value)));
+                    Assert.Equal(inProvince, districts.Items.OfType<RadComboBoxItem>().Select(i => Convert.ToString(i.Value)).OrderBy(v => v));
+                }
+                var subdistricts = Ui.Get<ListBox>(form, "listBox2");
+                foreach (var (district, subdistrict) in new[] { ("จอมทอง", 500201), ("เมืองเชียงใหม่", 500101) })
+                {
+                    seen.AddRange(Ui.Run(() => districts.SelectedIndex = Enumerable.Range(0, districts.Items.Count).First(i => districts.Items[i].Text == district)));
+                    Assert.Equal(new[] { subdistrict }, subdistricts.Items.Cast<Registration.ReportEntity.rptSD2Entity>().Select(r => r.NoInt));
                 }
                 form.Close();
                 Assert.Empty(seen);
@@ -495,6 +504,7 @@ namespace Sysaza.Client.WinApp.Tests
             finally
             {
                 db.Delete(khonKaen);
+                db.Delete(chomThong);
                 db.SaveChanges();
             }
         }
