@@ -289,15 +289,18 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         /// <summary>
-        /// Desk 1 listing every call, and its searches by name and by name and surname: a man deferred under
-        /// section 29(3) and one moved to the absentees' list keep their notes and take no call number.
+        /// Desk 1 listing the first call and every call, and its searches by name and by name and surname in
+        /// every call: a man deferred under section 29(3) and one moved to the absentees' list keep their notes
+        /// and take no call number.
         /// </summary>
         [Fact]
-        public void Desk1EveryCallLeavesDeferredAndMovedMenUnnumbered()
+        public void Desk1LeavesDeferredAndMovedMenUnnumbered()
         {
             var seen = new List<string>();
             var desk = ListDesk(new FormSelection1Details(), new DateTime(2021, 4, 3), seen);
             var grid = Ui.Get<RadGridView>(desk, "GridMain");
+            Assert.Equal(new[] { "1", "", "", "2" }, Column(grid, 7));
+            Assert.Equal(new[] { "", "ขอผ่อนผันตาม ม.29(3)", "ย้ายไป บัญชีคนขาด", "" }, Column(grid, 8));
             seen.AddRange(Ui.Run(() => Ui.Get<RadComboBox>(desk, "cboRound").SelectedIndex = 2));
             Assert.Equal(new[] { "1", "", "", "2" }, Column(grid, 7));
             Assert.Equal(new[] { "", "ขอผ่อนผันตาม ม.29(3)", "ย้ายไป บัญชีคนขาด", "" }, Column(grid, 8));

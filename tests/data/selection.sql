@@ -127,8 +127,8 @@ INSERT INTO "SELECTION" ("ID", "IDENTIFICATIONNUMBER", "SELECTIONDATE", "SD16NO"
   ('S5131', '1500000000131', '2021-03-27', 1, 5131, 'N', '3', 'N', NULL, 1, 5104, '2021-01-15'),
   ('S5132', '1500000000132', '2021-03-27', 2, NULL, NULL, '3', NULL, NULL, 1, 5104, '2021-01-15'),
   ('S5133', '1500000000133', '2021-03-27', 3, 5133, 'N', '3', 'N', NULL, 1, 5104, '2021-01-15');
--- 2021-04-03 (team 5105), sub-district 500102 listed for every call: 5142 is deferred under section 29(3) and 5143 was
--- moved to the absentees' list, so neither takes a call number; 5141 and 5144 do.
+-- 2021-04-03 (team 5105), sub-district 500102: 5142 is deferred under section 29(3) and 5143 was moved to the
+-- absentees' list, so neither takes a call number, in the first call or in every call; 5141 and 5144 do.
 INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
   (5105, 5001, 'ชุด 51', '3', 50, 5001, 500102, '2021-04-03');
 INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID") VALUES

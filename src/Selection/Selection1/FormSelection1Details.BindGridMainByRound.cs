@@ -252,7 +252,9 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 }
                                 else if (item.ss.NOTED == "ขอผ่อนผันตาม ม.29(3)")
                                 {
+                                    // A number taken above is given back for the next row.
                                     SelectionAll.Size = "ขอผ่อนผันตาม ม.29(3)";
+                                    if (SelectionAll.Age != null) sum--;
                                     SelectionAll.Age = null;
                                 }
                                 else if (item.ss.MARKEXCEPTION != null)
@@ -271,10 +273,11 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 }
                                 else
                                 {
-                                    // A changed person type clears the number and shows NOTED
-                                    // instead.
+                                    // A changed person type gives back the number and shows
+                                    // NOTED instead.
                                     if (item.ss.MARKCHANGTYPEACC != null)
                                     {
+                                        if (SelectionAll.Age != null) sum--;
                                         SelectionAll.Age = null;
                                         SelectionAll.Size = item.ss.NOTED;
                                     }
