@@ -254,7 +254,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                 {
                                     // A number taken above is given back for the next row.
                                     SelectionAll.Size = "ขอผ่อนผันตาม ม.29(3)";
-                                    if (SelectionAll.Age != null) sum--;
+                                    if (sum != first) sum--;
                                     SelectionAll.Age = null;
                                 }
                                 else if (item.ss.MARKEXCEPTION != null)
@@ -277,7 +277,7 @@ namespace Sysaza.Client.WinApp.Selection.Selection1
                                     // NOTED instead.
                                     if (item.ss.MARKCHANGTYPEACC != null)
                                     {
-                                        if (SelectionAll.Age != null) sum--;
+                                        if (sum != first) sum--;
                                         SelectionAll.Age = null;
                                         SelectionAll.Size = item.ss.NOTED;
                                     }
