@@ -450,9 +450,8 @@ namespace Sysaza.Client.WinApp.Selection
                 General.Dialogs.Error("กรุณา เลือกกองทัพภาค", "แจ้งเตือน");
                 return;
             }
-            // The button runs printDataPlaceYear2, which fills only day1 and day2. The other day
-            // columns and both counts stay empty in the printed report.
-            printDataPlaceYear2();
+            // The full print: all twelve days of April and the counts.
+            printDataPlaceYear();
         }
     }
 }

@@ -568,9 +568,13 @@ namespace Sysaza.Client.WinApp.Tests
             Ui.Get<RadComboBox>(form, "cboArmy").SelectedValue = 3L;
             var shown = Ui.Printed(() => Ui.Get<RadToggleButton>(form, "radToggleButton14").ToggleState = Telerik.WinControls.ToggleState.On);
             form.Close();
-            // the team's place of 1 April (2562) fills the first day's column
-            var team = shown.Single().Rows.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["TeamName"] == "ชุด 51");
+            // the team's place of 1 April (2562) fills the first day's column, and the days past the second theirs:
+            // team 53 at Chom Thong on 3 April, team 201 on 6 April
+            var rows = shown.Single().Rows.Rows.Cast<System.Data.DataRow>().ToList();
+            var team = rows.Single(r => (string)r["TeamName"] == "ชุด 51");
             Assert.Equal(new object[] { "2562", "เมืองเชียงใหม่" }, new[] { team["yYear"], team["day1"] });
+            Assert.Equal("จอมทอง", rows.Single(r => (string)r["TeamName"] == "ชุด 53")["day3"]);
+            Assert.Equal("เมืองเชียงใหม่", rows.Single(r => (string)r["TeamName"] == "ชุด 201")["day6"]);
 
             // the main window's place print gives each place's day and month
             var places = Show(new FrmMenuPrint_Place());

@@ -6,6 +6,11 @@ INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", 
   (5001, '2019-03-02', 'ที่ว่าการอำเภอเมืองเชียงใหม่', '500101', '5001', '50', 5001),
   (5002, '2019-03-02', 'ที่ว่าการอำเภอเมืองเชียงใหม่', '500102', '5001', '50', 5001),
   (5003, '2019-04-01', 'โรงเรียนเมืองเชียงใหม่', '500101', '5001', '50', 5001); -- a place of 1 April, for the place prints
+-- Team 'ชุด 53' selects at Chom Thong (district 5002) on 3 April 2019, the year's second district, for the place prints.
+INSERT INTO "SELECTION_TEAM" ("ID", "IDTEAMSELECTION", "NAMETEAMSELECTION", "ARMY", "PROVINCE_CID", "DISTRICT_ID", "SUBDISTRICT_ID", "SELECTIONYEAR") VALUES
+  (5301, 5301, 'ชุด 53', '3', 50, 5002, 500201, '2019-04-03');
+INSERT INTO "SELECTIONDATum" ("IDX", "DATETIME", "PLACE", "DISTRICT", "AMPHUR", "PROVINCE", "TEAM_ID") VALUES
+  (5301, '2019-04-03', 'ที่ว่าการอำเภอจอมทอง', '500201', '5002', '50', 5301);
 -- Quotas of the day: red cards section 1 duty 1 (3 places), section 2 duty 3 (1 place); 3 black cards.
 INSERT INTO "SELECTION_REDLABEL" ("ID", "DATETIME", "SECTION_ID", "DUTY_ID", "SEND_ID", "AMOUNT", "PROVINCE_ID", "DISTRICT_ID", "TEAM_ID") VALUES
   (5001, '2019-03-02', 1, 1, 0, 3, 50, 5001, 5001), (5002, '2019-03-02', 2, 3, 0, 1, 50, 5001, 5001);
