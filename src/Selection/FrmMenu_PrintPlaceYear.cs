@@ -38,8 +38,12 @@ namespace Sysaza.Client.WinApp.Selection
         {
             // ปีพ.ศ
             yYear = cboYear.SelectedValue.ToString();
-            // The province count is reset on each print, unlike the district counters.
+            // The counts start again on each print.
             provinceCount = 0;
+            districtCount = 0;
+            katDistrictCount = 0;
+            lastDistrict = "";
+            lastKatDistrict = "";
 
             //กองทัพภาค
             var army = cboArmy.SelectedValue.ToString();
@@ -193,9 +197,9 @@ namespace Sysaza.Client.WinApp.Selection
                         var districts = connection.AMPHURs.Where(ss => ss.PROVINCE_CID == item.PROVINCE_CID).ToList();
                         foreach (var icheck in districts.ToList())
                         {
-                            // lastDistrict holds the last district id counted. It skips a district already
-                            // counted just before it, so repeated ids in a row add only one.
-                            if(lastDistrict != icheck.AMPHUR_ID.ToString())
+                            // The province's districts are counted on its first record only, so its
+                            // other records do not count them again.
+                            if(item1 == datas[0] && lastDistrict != icheck.AMPHUR_ID.ToString())
                             { 
                                 // A district is counted only when it has at least one selection
                                 // record in the chosen year, from any province or team.
@@ -222,7 +226,7 @@ namespace Sysaza.Client.WinApp.Selection
                         var katDistricts = connection.AMPHURs.Where(ss => ss.PROVINCE_CID == item.PROVINCE_CID).ToList();
                         foreach (var icheck2 in katDistricts.ToList()) 
                         {
-                            if (lastKatDistrict != icheck2.AMPHUR_ID.ToString())
+                            if (item1 == datas[0] && lastKatDistrict != icheck2.AMPHUR_ID.ToString())
                             {
                                 var katData = connection.SELECTIONDATa.Where(ss => ss.DATETIME.Value.Year.ToString() == this.yYear && ss.AMPHUR == icheck2.AMPHUR_ID.ToString()).FirstOrDefault();
                                 if (katData != null)
@@ -429,8 +433,8 @@ namespace Sysaza.Client.WinApp.Selection
         }
 
         /// <summary>
-        /// These counters and markers live on the form and are not reset by either print method.
-        /// Printing again on the same form adds to the previous totals.
+        /// These counters and markers live on the form; printDataPlaceYear resets them at each
+        /// print.
         /// </summary>
         private int districtCount = 0;
         private int katDistrictCount = 0;

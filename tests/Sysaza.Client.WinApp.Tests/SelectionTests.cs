@@ -566,15 +566,23 @@ namespace Sysaza.Client.WinApp.Tests
             var form = Show(new FrmMenu_PrintPlaceYear());
             Ui.Get<RadComboBox>(form, "cboYear").SelectedValue = "2019";
             Ui.Get<RadComboBox>(form, "cboArmy").SelectedValue = 3L;
-            var shown = Ui.Printed(() => Ui.Get<RadToggleButton>(form, "radToggleButton14").ToggleState = Telerik.WinControls.ToggleState.On);
+            var toggle = Ui.Get<RadToggleButton>(form, "radToggleButton14");
+            var shown = Ui.Printed(() => toggle.ToggleState = Telerik.WinControls.ToggleState.On);
+            shown.AddRange(Ui.Printed(() => toggle.ToggleState = Telerik.WinControls.ToggleState.Off)); // pressed again, it prints again
             form.Close();
-            // the team's place of 1 April (2562) fills the first day's column, and the days past the second theirs:
-            // team 53 at Chom Thong on 3 April, team 201 on 6 April
-            var rows = shown.Single().Rows.Rows.Cast<System.Data.DataRow>().ToList();
-            var team = rows.Single(r => (string)r["TeamName"] == "ชุด 51");
-            Assert.Equal(new object[] { "2562", "เมืองเชียงใหม่" }, new[] { team["yYear"], team["day1"] });
-            Assert.Equal("จอมทอง", rows.Single(r => (string)r["TeamName"] == "ชุด 53")["day3"]);
-            Assert.Equal("เมืองเชียงใหม่", rows.Single(r => (string)r["TeamName"] == "ชุด 201")["day6"]);
+            Assert.Equal(2, shown.Count);
+            foreach (var print in shown)
+            {
+                // the team's place of 1 April (2562) fills the first day's column, and the days past the second theirs:
+                // team 53 at Chom Thong on 3 April, team 201 on 6 April
+                var rows = print.Rows.Rows.Cast<System.Data.DataRow>().ToList();
+                var team = rows.Single(r => (string)r["TeamName"] == "ชุด 51");
+                Assert.Equal(new object[] { "2562", "เมืองเชียงใหม่" }, new[] { team["yYear"], team["day1"] });
+                Assert.Equal("จอมทอง", rows.Single(r => (string)r["TeamName"] == "ชุด 53")["day3"]);
+                Assert.Equal("เมืองเชียงใหม่", rows.Single(r => (string)r["TeamName"] == "ชุด 201")["day6"]);
+                // the year's two districts of Chiang Mai, each counted once, on every print
+                Assert.All(rows, r => Assert.Equal("2", r["DistrictCount"]));
+            }
 
             // the main window's place print gives each place's day and month
             var places = Show(new FrmMenuPrint_Place());
