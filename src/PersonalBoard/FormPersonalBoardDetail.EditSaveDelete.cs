@@ -267,7 +267,6 @@ namespace Sysaza.Client.WinApp.PersonalBoard
                     run.COURSE = p3Course.Text;
                     run.SCHOOL = p3School.Text;
                     run.ENDCOURSE = p3StartDate.Value;
-                    run.STARTCOURSE = p3StartDate.Value;
 
                     this.connection.Add(run);
                     this.connection.SaveChanges();

@@ -379,6 +379,9 @@ namespace Sysaza.Client.WinApp.Tests
             edit(4);
             Ui.Get<TextBox>(f, "textBox26").Text = "นายร้อยพิเศษ";
             Click(seen, f, "p3SolSave_Click");
+            edit(3);
+            Ui.Get<RadTextBox>(f, "p3Course").Text = "ปริญญาโท";
+            Click(seen, f, "p3OrdSave_Click");
             edit(6);
             Assert.Equal("สัสดีอำเภอบ้านฝาง", Ui.Get<RadTextBox>(f, "p5Unit").Text);
             Ui.Get<RadTextBox>(f, "p5Unit").Text = "สัสดีอำเภอเมือง";
@@ -391,6 +394,8 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal(new DateTime(2012, 12, 5).ToString("dd MMMM yyyy"), grids[8].Rows[0].Cells["STARTEND"].Value);
             var course = new MyConnection().H_EDUCATIONs.Single(h => h.ID == 922);
             Assert.Equal(new object[] { "นายร้อยพิเศษ", new DateTime(2003, 6, 1), new DateTime(2003, 9, 30) }, new object[] { course.COURSE, course.STARTCOURSE, course.ENDCOURSE });
+            course = new MyConnection().H_EDUCATIONs.Single(h => h.ID == 921);
+            Assert.Equal(new object[] { "ปริญญาโท", new DateTime(1998, 6, 1), new DateTime(2002, 3, 31) }, new object[] { course.COURSE, course.STARTCOURSE, course.ENDCOURSE });
 
             grids.ForEach(g => g.Rows[0].Cells[0].Value = true);
             foreach (var del in new[] { "p2ChildDel", "p2SiblingDel", "p3OrdDel", "p3SolDel", "p4Del", "p5Del", "p6Del", "p8Del", "p9Del" })
