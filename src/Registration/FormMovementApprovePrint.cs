@@ -506,9 +506,9 @@ namespace Sysaza.Client.WinApp.Registration
                 entity.nDate = Common.ArabicToThai(DateTime.Now.ToString("MMMM yyyy"));
                 entity.Subject = "ทหารกองเกินย้ายภูมิลำเนาทหาร";
                 entity.Attach = "";
-                // entity.CENSUSHOMENO and entity.HOMENO are read in this text but not assigned in
-                // this method. The house numbers in the letter come from whatever values the
-                // entity holds by default.
+                // The house numbers are the move's old and new ones, as on the other letters here.
+                entity.CENSUSHOMENO = Common.ArabicToThai(l.Move.HOMENO);
+                entity.HOMENO = Common.ArabicToThai(l.Move.NEWHOMENO);
                 entity.pk ="              ด้วย" +Common.f_AmphorKat(l.regist.CENSUSDISTRICT)+ " ได้รับแจ้งจาก" + Common.f_AmphorKat(l.Move.NEWDISTRICT)+ " " + entity.CITY + " ว่ามีความประสงค์ขอให้หักโอน"+Common.GETSALUTE(l.regist.SALUTATION) +l.regist.FIRSTNAME + "  " + l.regist.LASTNAME + " ทหารกองเกินเกิด พ.ศ. " + Common.ArabicToThai(l.regist.BIRTHDATE.Value.ToString("yyyy")) + "  บุตร"+Common.GETSALUTE(l.regist.FATHERSALUTE)+l.regist.FATHERFIRSTNAME+" - "+ Common.GETSALUTE(l.regist.MOTHERSALUTE) +l.regist.MOTHERNAME + "  " + l.regist.MOTHERLASTNAME + " ภูมิลำเนาทหารอยู่บ้านเลขที่ "+entity.CENSUSHOMENO+" "+ entity.CENSUSROAD+" "+entity.CENSUSSUBDISTRICT +" "+entity.CENSUSDISTRICT+" "+entity.CENSUSCITY +" ไปเป็นคนมีภูมิลำเนาทหารอยู่บ้านเลขที่ " + entity.HOMENO + "  " + entity.MOO + " "+ entity.TROK+ " "+entity.SOI+ " "+entity.SUBDISTRICT + " " +entity.DISTRICT+ " "+entity.CITY +" โดยได้ย้ายติดตามบิดา มารดา ที่ไปประกอบอาชีพรับจ้าง มีที่อยู่เป็นหลักฐานถูกต้องตามพระราชบัญญัติรับราชการทหาร พ.ศ.๒๔๙๗ มาตรา ๑๒ วรรคสอง และไม่มีเจตนาหลีกเลี่ยงการเข้ารับราชการทหารแต่อย่างใด รายละเอียดตามสิ่งที่ส่งมาด้วย\n              "+Common.f_AmphorKat(l.regist.CENSUSDISTRICT) +"ได้ตรวจสอบหลักฐานแล้วถูกต้องตรงกัน จึงได้หักโอน"+Common.GETSALUTE(l.regist.SALUTATION) + l.regist.FIRSTNAME + "  " + l.regist.LASTNAME + " ไปเป็นคนมีภูมิลำเนาทหารอยู่ในท้องที่"+entity.SUBDISTRICT+" "+entity.CITY+ "   ตั้งแต่วันที่  " + entity.nDate+" พร้อมกับได้จำหน่ายบัญชีทหารกองเกิน(แบบ สด.๑),บัญชีเรียกฯ(แบบ สด.๑๖) และหลักฐานที่เกี่ยวข้องเรียบร้อยแล้ว ";
                 
 

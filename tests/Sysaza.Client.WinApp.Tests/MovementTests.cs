@@ -265,6 +265,8 @@ namespace Sysaza.Client.WinApp.Tests
             Assert.Equal("๓๒", table("tellMoveOut").Rows[0]["moveHomeNo"]);
             Assert.Equal(new[] { "๓๒" }, table("rptpk14_2").Rows.Cast<System.Data.DataRow>().Select(r => r["CENSUSHOMENO"]));
             Assert.Equal(new[] { "ดุสิต" }, table("tellMoveOut2").Rows.Cast<System.Data.DataRow>().Select(r => r["DISTRICT"]));
+            // the province report gives the old and the new house number of the move
+            Assert.Equal(new[] { "๖", "๓๒" }, table("tellMoveOut2").Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { r["CENSUSHOMENO"], r["HOMENO"] }));
             // only the new request, not the refused one (a log row now)
             Assert.Equal(new[] { true }, table("BookHukOan").Rows.Cast<System.Data.DataRow>().Select(r => ((string)r["pk"]).Contains("มาอยู่บ้านเลขที่๓๒")));
             Assert.Equal(new[] { "๓๒" }, table("BookHukOan2").Rows.Cast<System.Data.DataRow>().Select(r => r["HOMENO"]));
