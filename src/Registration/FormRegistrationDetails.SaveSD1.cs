@@ -106,15 +106,11 @@ namespace Sysaza.Client.WinApp.Registration
                 }
             }
 
-            // This check can only fail when an item is selected but its text is empty; an
-            // unselected religion passes here, yet SelectedValue is read later on save.
-            if (SD1cboReligious.SelectedIndex > 0)
+            // The blank first entry or no item at all is no religion; SelectedValue is read on save.
+            if (SD1cboReligious.SelectedIndex <= 0)
             {
-                if (SD1cboReligious.Text == "")
-                {
-                    Dialogs.Error("กรุณาเลือกศาสนา", "แจ้งเตือน");
-                    return;
-                }
+                Dialogs.Error("กรุณาเลือกศาสนา", "แจ้งเตือน");
+                return;
             }
 
             if (SD1txtFatherFirstname.Text == "")

@@ -296,6 +296,11 @@ namespace Sysaza.Client.WinApp.Tests
             C<RadComboBox>(d, "SD1cboSkill").Text = "ช่างไม้";
             C<RadComboBox>(d, "SD1cboOccupation").Text = "ทำนา";
             C<Control>(d, "SD1txtIDM18").Text = "15/" + (Y + 543);
+            // No religion chosen (the box cleared) is asked for.
+            var religion = C<RadComboBox>(d, "SD1cboReligious");
+            religion.SelectedIndex = -1;
+            Assert.Contains(Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes), m => m.Contains("กรุณาเลือกศาสนา"));
+            religion.SelectedValue = 1L;
             Assert.Contains(Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes), m => m.Contains("บันทึกข้อมูลแบบ สด.1"));
             var db = new MyConnection();
             var sd1 = db.SD1.Single(s => s.REGISTRATIONID == "3100000000101");
