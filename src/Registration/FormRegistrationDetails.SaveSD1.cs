@@ -304,6 +304,13 @@ namespace Sysaza.Client.WinApp.Registration
                 Dialogs.Error("กรุณากรอกเล่มที่ สด.9", "แจ้งเตือน");
                 return;
             }
+            // So is the SD1 number when one is typed.
+            int sd1No;
+            if (SD1txtNO.Text != "" && !int.TryParse(SD1txtNO.Text, out sd1No))
+            {
+                Dialogs.Error("กรุณาจัดเรียงเลข สด.1 หรือ ใส่เลข สด.1", "แจ้งเตือน");
+                return;
+            }
             // DateTime.Now includes ticks, so this equality almost never matches a picker value
             // and rarely blocks the save.
             if (SD1dtpIDCardDate.Value == DateTime.Now)

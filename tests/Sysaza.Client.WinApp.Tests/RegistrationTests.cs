@@ -301,6 +301,10 @@ namespace Sysaza.Client.WinApp.Tests
             religion.SelectedIndex = -1;
             Assert.Contains(Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes), m => m.Contains("กรุณาเลือกศาสนา"));
             religion.SelectedValue = 1L;
+            // An SD1 number typed with a letter is asked for again.
+            Assert.Empty(Run(() => C<Control>(d, "SD1txtNO").Text = "3ก"));
+            Assert.Contains(Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes), m => m.Contains("กรุณาจัดเรียงเลข สด.1 หรือ ใส่เลข สด.1"));
+            Assert.Empty(Run(() => C<Control>(d, "SD1txtNO").Text = "3"));
             Assert.Contains(Run(() => Ui.Call(d, "btnSaveSD1_Click", null, null), null, DialogResult.Yes), m => m.Contains("บันทึกข้อมูลแบบ สด.1"));
             var db = new MyConnection();
             var sd1 = db.SD1.Single(s => s.REGISTRATIONID == "3100000000101");
