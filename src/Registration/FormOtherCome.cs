@@ -434,7 +434,7 @@ namespace Sysaza.Client.WinApp.Registration
             if (arradd[4] != "")
             {
                 // The road name is mapped back to its id through the lookup, and the combo is then
-                // selected by value. If the name is not found, int.Parse throws.
+                // selected by value. A name not in the list gives 0, the blank entry.
                 Common.bindCombobox.dRoad = int.Parse(Common.GetValueByNameRoad(arradd[4].Substring(3, arradd[4].ToString().Length - 3)));
                 cboThanon.SelectedValue = (Common.bindCombobox.dRoad);
             }//ถนน

@@ -381,8 +381,8 @@ namespace Sysaza.Client.WinApp.Registration
             if (buffer_address_split[4] != "")
             {
 
-                // The road is looked up by name and the result is parsed as int. A name with no
-                // match makes int.Parse throw, and the handler then stops partway through.
+                // The road is looked up by name; a name not in the list gives 0, which leaves the
+                // road blank.
                 Common.bindCombobox.dRoad = int.Parse(Common.GetValueByNameRoad(buffer_address_split[4].Substring(3, buffer_address_split[4].Length - 3)));
                 cboThanon.SelectedValue = Common.bindCombobox.dRoad;
             }
