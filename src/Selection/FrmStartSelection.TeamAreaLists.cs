@@ -107,8 +107,11 @@ namespace Sysaza.Client.WinApp.Selection
 			// leaves the list cleared.
 			if (radComboBox6.Text.Length <= 7 && radComboBox6.Text.Length != 0)
 			{
+				// The team the list offers under that name (bindTeam): of the user's province, the highest id.
 				long? num = (from ss in connection.SELECTION_TEAMs
 							 where ss.NAMETEAMSELECTION == radComboBox6.Text && ss.SELECTIONYEAR.Value == DateTime.Parse(radComboBox4.Text)
+							 && ss.PROVINCE_CID == Common.Profiles.ProvinceId
+							 orderby ss.IDTEAMSELECTION descending
 							 select ss).Select((SELECTION_TEAM ss) => ss.IDTEAMSELECTION).FirstOrDefault();
 				idTeam = num.ToString();
 				bindTeamCity();

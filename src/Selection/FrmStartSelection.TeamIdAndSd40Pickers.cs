@@ -96,12 +96,14 @@ namespace Sysaza.Client.WinApp.Selection
         private void cboTeamSD40_SelectedIndexChanged(object sender, EventArgs e)
         {
             listBox2.DataSource = null;
-            // Looks up the team only for a non-empty name of at most seven characters.
+            // Looks up the team only for a non-empty name of at most seven characters: the one the list
+            // offers under that name (bindTeamSD40), the highest id.
             if (cboTeamSD40.Text.Length <= 7 && cboTeamSD40.Text.Length != 0)
             {
                 var idTeam =
                     (from ss in connection.SELECTION_TEAMs
                      where ss.NAMETEAMSELECTION == cboTeamSD40.Text && ss.SELECTIONYEAR.Value==DateTime.Parse(radComboBox10.Text)
+                     orderby ss.IDTEAMSELECTION descending
                      select ss.IDTEAMSELECTION).FirstOrDefault();
                 idTeamSD40 = idTeam.ToString();
                 bindTeamCitySD40();

@@ -164,6 +164,7 @@ namespace Sysaza.Client.WinApp.Tests
             var form = Show();
             Tab(form, "radPageViewPage5");
             Pick(C<RadComboBox>(form, "radComboBox4"), DayText);
+            // another province's team of the day is also 'ชุด 81' (planning.sql): both lists give team 8001
             Pick(C<RadComboBox>(form, "radComboBox6"), "ชุด 81");
             Click(form, "radToggleButton10_ToggleStateChanged");
             var red = Application.OpenForms.OfType<FrmAddRed2>().Last();
