@@ -69,18 +69,25 @@ namespace Sysaza.Client.WinApp.Selection
                     // leaves the field at its default.
                     cvtStr = p.Descendants("CONFIRM").FirstOrDefault().Value.ToString();
                     if (cvtStr != "") { add.CONFIRM = Convert.ToChar(cvtStr[0]); cvtStr = ""; }
-                    // AMOUNT, DATETIME and the ID fields down to TEAM_ID have no empty check, so
-                    // an empty or non-numeric value throws and stops the import at this record.
-                    add.AMOUNT = Convert.ToInt64(p.Descendants("AMOUNT").FirstOrDefault().Value.ToString());
+                    // The export writes a null field as an empty element, which leaves the property
+                    // null here; a value that is not a number or a date still throws.
+                    cvtStr = p.Descendants("AMOUNT").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { add.AMOUNT = Convert.ToInt64(cvtStr); cvtStr = ""; }
 
                     // DateTime.Parse uses the current culture, so the date text in the file must
                     // match the format of this machine's culture.
-                    add.DATETIME = DateTime.Parse(p.Descendants("DATETIME").FirstOrDefault().Value.ToString());
-                    add.DISTRICT_ID = Convert.ToInt64(p.Descendants("DISTRICT_ID").FirstOrDefault().Value.ToString());
-                    add.DUTY_ID = Convert.ToInt64(p.Descendants("DUTY_ID").FirstOrDefault().Value.ToString());
-                    add.PROVINCE_ID = Convert.ToInt64(p.Descendants("PROVINCE_ID").FirstOrDefault().Value.ToString());
-                    add.SECTION_ID = Convert.ToInt64(p.Descendants("SECTION_ID").FirstOrDefault().Value.ToString());
-                    add.TEAM_ID = Convert.ToInt64(p.Descendants("TEAM_ID").FirstOrDefault().Value.ToString());
+                    cvtStr = p.Descendants("DATETIME").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { add.DATETIME = DateTime.Parse(cvtStr); cvtStr = ""; }
+                    cvtStr = p.Descendants("DISTRICT_ID").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { add.DISTRICT_ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
+                    cvtStr = p.Descendants("DUTY_ID").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { add.DUTY_ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
+                    cvtStr = p.Descendants("PROVINCE_ID").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { add.PROVINCE_ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
+                    cvtStr = p.Descendants("SECTION_ID").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { add.SECTION_ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
+                    cvtStr = p.Descendants("TEAM_ID").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { add.TEAM_ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
                     cvtStr = p.Descendants("UNITSELECTION_ID").FirstOrDefault().Value.ToString();
                     if (cvtStr != "") {
                         add.UNITSELECTION_ID = Convert.ToInt64(cvtStr); 

@@ -83,17 +83,24 @@ namespace Sysaza.Client.WinApp.Selection
                         cvtStr = "";
                     }
 
-                    // These fields have no empty-string guard, so an empty or non-numeric value
-                    // throws and stops the import at this record.
-                    rd_label.AMOUNT = Convert.ToInt64(add_redlabel.Descendants("AMOUNT").FirstOrDefault().Value.ToString());
+                    // The export writes a null field as an empty element, which leaves the property
+                    // null here; a value that is not a number or a date still throws.
+                    cvtStr = add_redlabel.Descendants("AMOUNT").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { rd_label.AMOUNT = Convert.ToInt64(cvtStr); cvtStr = ""; }
                     // DateTime.Parse uses the current culture, so the same text can give a
                     // different date, or fail, on a machine with other regional settings.
-                    rd_label.DATETIME = DateTime.Parse(add_redlabel.Descendants("DATETIME").FirstOrDefault().Value.ToString());
-                    rd_label.DISTRICT_ID = Convert.ToInt64(add_redlabel.Descendants("DISTRICT_ID").FirstOrDefault().Value.ToString());
-                    rd_label.DUTY_ID = Convert.ToInt64(add_redlabel.Descendants("DUTY_ID").FirstOrDefault().Value.ToString());
-                    rd_label.PROVINCE_ID = Convert.ToInt64(add_redlabel.Descendants("PROVINCE_ID").FirstOrDefault().Value.ToString());
-                    rd_label.SECTION_ID = Convert.ToInt64(add_redlabel.Descendants("SECTION_ID").FirstOrDefault().Value.ToString());
-                    rd_label.TEAM_ID = Convert.ToInt64(add_redlabel.Descendants("TEAM_ID").FirstOrDefault().Value.ToString());
+                    cvtStr = add_redlabel.Descendants("DATETIME").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { rd_label.DATETIME = DateTime.Parse(cvtStr); cvtStr = ""; }
+                    cvtStr = add_redlabel.Descendants("DISTRICT_ID").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { rd_label.DISTRICT_ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
+                    cvtStr = add_redlabel.Descendants("DUTY_ID").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { rd_label.DUTY_ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
+                    cvtStr = add_redlabel.Descendants("PROVINCE_ID").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { rd_label.PROVINCE_ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
+                    cvtStr = add_redlabel.Descendants("SECTION_ID").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { rd_label.SECTION_ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
+                    cvtStr = add_redlabel.Descendants("TEAM_ID").FirstOrDefault().Value.ToString();
+                    if (cvtStr != "") { rd_label.TEAM_ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
                     // UNITSELECTION_ID and SEND_ID may be empty. When they are, the property is
                     // left at its default.
                     cvtStr = add_redlabel.Descendants("UNITSELECTION_ID").FirstOrDefault().Value.ToString();

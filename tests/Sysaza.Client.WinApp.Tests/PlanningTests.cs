@@ -321,6 +321,25 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         [Fact]
+        public void ProvinceFileWithEmptyFieldsIsImported()
+        {
+            // a red-card quota with no province or district, written empty as the province's export writes a null
+            string file = Path.Combine(Path.GetTempPath(), "sysaza-planning-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xml");
+            System.IO.File.WriteAllText(file, "<Data><SELECTION_REDLABEL><AMOUNT>6</AMOUNT><CONFIRM /><DATETIME>" + new DateTime(2018, 9, 9) + "</DATETIME>" +
+                "<DISTRICT_ID /><DUTY_ID>3</DUTY_ID><ID>1</ID><PROVINCE_ID /><SECTION_ID>2</SECTION_ID><SEND_ID>0</SEND_ID><TEAM_ID>8002</TEAM_ID><UNITSELECTION_ID /></SELECTION_REDLABEL></Data>");
+            long red0 = Db().SELECTION_REDLABELs.Max(r => r.ID);
+            var form = Show(typeUnit: "68");
+            foreach (var import in new[] { "ImportFromProvince", "ImportFromDistrict" })
+                Assert.Contains(Ui.Run(() => Ui.Call(form, import), f => File(f, file)), s => s.Contains("นำเข้าข้อมูลเสร็จ"));
+            form.Close();
+            var db = Db();
+            var reds = db.SELECTION_REDLABELs.Where(r => r.ID > red0).ToList();
+            Assert.Equal(2, reds.Count(r => r.TEAM_ID == 8002 && r.AMOUNT == 6 && r.SECTION_ID == 2 && r.PROVINCE_ID == null && r.DISTRICT_ID == null));
+            reds.ForEach(db.Delete);
+            db.SaveChanges();
+        }
+
+        [Fact]
         public void TabsFollowTheUsersRights()
         {
             var pages = new[] { "radPageViewPage1", "radPageViewPage2", "radPageViewPage3", "radPageViewPage5", "radPageViewPage6" };
