@@ -264,8 +264,8 @@ namespace Sysaza.Client.WinApp
                 sta.TELEPHONE_MOI = txtTelMT.Text;
                 sta.TELEPHONE_TOT  = txtTelTOT.Text;
                 sta.EMAIL = txtEmail.Text;
-                sta.GOVNUMBER_MOI = txtBookNumber1.Text;
-                sta.GOVNUMBER_MOD = txtBookNumber2.Text;
+                sta.GOVNUMBER_MOI = txtBookNumber2.Text;
+                sta.GOVNUMBER_MOD = txtBookNumber1.Text;
                 sta.POLICESTATION = txtPoliceStation.Text;
                 sta.NAME_POSITION_POLICESTATION   = txtNamePosPolicestation.Text;
                 sta.NAME_GOV_MOD = txtNameMOD.Text;
@@ -312,8 +312,8 @@ namespace Sysaza.Client.WinApp
                 basicData.TELEPHONE_MOI = txtTelMT.Text;
                 basicData.TELEPHONE_TOT = txtTelTOT.Text;
                 basicData.EMAIL = txtEmail.Text;
-                basicData.GOVNUMBER_MOI = txtBookNumber1.Text;
-                basicData.GOVNUMBER_MOD = txtBookNumber2.Text;
+                basicData.GOVNUMBER_MOI = txtBookNumber2.Text;
+                basicData.GOVNUMBER_MOD = txtBookNumber1.Text;
                 basicData.POLICESTATION = txtPoliceStation.Text;
                 basicData.NAME_POSITION_POLICESTATION = txtNamePosPolicestation.Text;
                 basicData.NAME_GOV_MOD = txtNameMOD.Text;
@@ -439,8 +439,8 @@ namespace Sysaza.Client.WinApp
                 txtTelMT.Text = ssstart.TELEPHONE_MOI;
                 txtTelTOT.Text = ssstart.TELEPHONE_TOT;
                 txtEmail.Text = ssstart.EMAIL;
-                txtBookNumber1.Text = ssstart.GOVNUMBER_MOI;
-                txtBookNumber2.Text = ssstart.GOVNUMBER_MOD;
+                txtBookNumber2.Text = ssstart.GOVNUMBER_MOI;
+                txtBookNumber1.Text = ssstart.GOVNUMBER_MOD;
                 txtPoliceStation.Text = ssstart.POLICESTATION ;
                 txtNameMOI.Text = ssstart.NAME_GOV_MOI;
                 txtNameMOD.Text = ssstart.NAME_GOV_MOD;

@@ -236,6 +236,32 @@ namespace Sysaza.Client.WinApp.Tests
         }
 
         [Fact]
+        public void OfficeBookNumbersAreSavedAndShownUnderTheirOwnMinistry()
+        {
+            var office = new MyConnection().BASICDATa.ToList();
+            var dash = new FormDashboard("start");
+            try
+            {
+                var setup = Open(dash);
+                foreach (var f in Required) Text(setup, f, "7000");
+                Text(setup, "txtNameUnit", "สด.อ.ทดสอบ");
+                Text(setup, "txtBookNumber2", "มท 0307");
+                Text(setup, "txtBookNumber1", "กห 0464");
+                Assert.Single(Ui.Run(() => Ui.Call(setup, "radToggleButton8_ToggleStateChanged", null, null)), m => m.Contains("บันทึกข้อมูลตั้งต้นเสร็จเรียบร้อย"));
+                var saved = new MyConnection().BASICDATa.Single();
+                Assert.Equal(new[] { "มท 0307", "กห 0464" }, new[] { saved.GOVNUMBER_MOI, saved.GOVNUMBER_MOD });
+                setup.Close();
+
+                setup = Open(dash);
+                Assert.Equal(new[] { "มท 0307", "กห 0464" }, new[] { Ui.Get<Control>(setup, "txtBookNumber2").Text, Ui.Get<Control>(setup, "txtBookNumber1").Text });
+            }
+            finally
+            {
+                Restore(dash, office);
+            }
+        }
+
+        [Fact]
         public void AnAccountKeepsItsPasswordWhenTheNewOneIsNotConfirmed()
         {
             var dash = new FormDashboard("start");
