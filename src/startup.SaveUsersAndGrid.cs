@@ -327,7 +327,7 @@ namespace Sysaza.Client.WinApp
                     ad.Rank = Sysaza.Client.WinApp.General.Common.GETNAMERank(item.RANK_ID.ToString());
                     ad.NAME = item.NAME;
                     ad.LASTNAME = item.LASTNAME;
-                    ad.POSITION = Sysaza.Client.WinApp.General.Common.GetNamePosition(item.POSITION_ID.ToString()) + cboAmphur.Text;
+                    ad.POSITION = Sysaza.Client.WinApp.General.Common.GetNamePosition(item.POSITION_ID.ToString()) + Sysaza.Client.WinApp.General.Common.GetDistrict(item.POSITION_AT.ToString());
                     ad.IDCARDNO = Sysaza.Client.WinApp.General.Common.format_id(item.IDNUMBER);
                     ad.USERNO = item.CARDNO;
                     ad.UserGroup = (from ss in connection.UNITs where ss.UNIT_ID.ToString() == item.USERPERMISSION_ID select ss.UNITNAME).FirstOrDefault();

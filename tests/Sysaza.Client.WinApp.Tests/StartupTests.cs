@@ -157,10 +157,13 @@ namespace Sysaza.Client.WinApp.Tests
                 Assert.Equal("แก้ไข", Ui.Get<Control>(setup, "txtName").Text);
                 Text(setup, "txtName", "แก้แล้ว");
                 Pick(setup, "cboRank", 5);
+                Pick(setup, "position_at", 4002);
                 var messages = Ui.Run(() => Ui.Call(setup, "radToggleButton6_ToggleStateChanged", null, null));
                 Assert.Contains(messages, m => m.Contains("บันทึกข้อมูลผู้ใช้งานเสร็จเรียบร้อย"));
                 var edited = new MyConnection().PERSONALs.Single(p => p.IDX == 7001);
-                Assert.Equal(new object[] { "แก้แล้ว", 5L, "1700000000029" }, new object[] { edited.NAME, edited.RANK_ID, edited.IDNUMBER });
+                Assert.Equal(new object[] { "แก้แล้ว", 5L, "1700000000029", 4002L }, new object[] { edited.NAME, edited.RANK_ID, edited.IDNUMBER, edited.POSITION_AT });
+                // The grid shows each member's own district, not the office's.
+                Assert.Equal("สัสดีอำเภอบ้านฝาง", Row(setup, "1-7000-00000-02-9").Cells[5].Value);
 
                 Row(setup, "1-7000-00000-02-9").Cells[0].Value = true;
                 messages = Ui.Run(() => Ui.Call(setup, "radToggleButton3_ToggleStateChanged", null, null), null, DialogResult.Yes);
