@@ -158,7 +158,8 @@ namespace Sysaza.Client.WinApp
                     // stored row is newer than the file, nothing matches and the record goes to
                     // the insert branch.
                     formDB = connection.SELECTIONs.Where(xdata => xdata.IDENTIFICATIONNUMBER == IDENTIFICATIONNUMBER && xdata.SELECTIONLASTUPDATE.Value <= DateTime.Parse(DateLast) && xdata.TEAM_ID.ToString() == idTeam && xdata.PERSONTYPE == typeP).FirstOrDefault();
-                    // Update branch: the matched row is overwritten field by field from the file.
+                    // Update branch: the matched row keeps its ID and is overwritten field by
+                    // field from the file.
                     if (formDB != null)
                     {
                         // An empty tag leaves the stored value unchanged. A non-empty one must be
@@ -239,12 +240,6 @@ namespace Sysaza.Client.WinApp
                         if ((ppss.Descendants("HEIGHT").FirstOrDefault() != null))
                         {
                             formDB.HEIGHT = Convert.ToInt64(ppss.Descendants("HEIGHT").FirstOrDefault().Value);
-                        }
-                        if ((ppss.Descendants("ID").FirstOrDefault() != null))
-                        {
-                            // The update branch copies ID from the file. The insert branch below
-                            // generates its own ID instead.
-                            formDB.ID = ppss.Descendants("ID").FirstOrDefault().Value;
                         }
                         if ((ppss.Descendants("IDENTIFICATIONNUMBER").FirstOrDefault().Value != null))
                         {
@@ -899,14 +894,6 @@ namespace Sysaza.Client.WinApp
                         }
                         else
                         {
-                            cvtStr = ppss.Descendants("ID").FirstOrDefault().Value.ToString();
-                            if (cvtStr != "")
-                            {
-                                // The update branch also overwrites the stored ID with the file's
-                                // value.
-                                sa.ID = Convert.ToInt64(cvtStr);
-                                cvtStr = "";
-                            }
                             sa.IDENTIFICATION = ppss.Descendants("IDENTIFICATION").FirstOrDefault().Value;
                             sa.SECTION_ID = Convert.ToInt64(ppss.Descendants("SECTION_ID").FirstOrDefault().Value);
                             cvtStr = ppss.Descendants("SELECTIONDATE").FirstOrDefault().Value.ToString();
@@ -992,14 +979,6 @@ namespace Sysaza.Client.WinApp
                     }
                     else
                     {
-                        cvtStr = ppss.Descendants("ID").FirstOrDefault().Value.ToString();
-                        if (cvtStr != "")
-                        {
-                            // Here the stored ID is replaced by the file's value, which can differ
-                            // from the ID generated on insert.
-                            _fblk.ID = Convert.ToInt64(cvtStr);
-                            cvtStr = "";
-                        }
                         cvtStr = ppss.Descendants("AMOUNT").FirstOrDefault().Value.ToString();
                         if (cvtStr != "")
                         {

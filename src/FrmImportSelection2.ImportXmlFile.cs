@@ -130,9 +130,6 @@ namespace Sysaza.Client.WinApp
                         cvtStr = item.Descendants("DRAWRESULTFLAG").FirstOrDefault().Value.ToString();
                         if (cvtStr != "") { dSelection.DRAWRESULTFLAG = char.Parse(cvtStr); cvtStr = ""; }
                         if (item.Descendants("HEIGHT").FirstOrDefault() != null) dSelection.HEIGHT = Convert.ToInt64(item.Descendants("HEIGHT").FirstOrDefault().Value);
-                        // The update branch takes the ID from the file. The insert branch below
-                        // numbers new rows itself.
-                        if (item.Descendants("ID").FirstOrDefault() != null) dSelection.ID = item.Descendants("ID").FirstOrDefault().Value;
                         // The identification number is written back unchanged, because the row was
                         // found by this same value.
                         if (item.Descendants("IDENTIFICATIONNUMBER").FirstOrDefault().Value != null) dSelection.IDENTIFICATIONNUMBER = item.Descendants("IDENTIFICATIONNUMBER").FirstOrDefault().Value;
@@ -437,10 +434,6 @@ namespace Sysaza.Client.WinApp
                         }
                         else
                         {
-                            cvtStr = item.Descendants("ID").FirstOrDefault().Value.ToString();
-                            // The key found by the lookup is replaced with the file's ID when one
-                            // is given.
-                            if (cvtStr != "") { oSELECTION_AGREEIN.ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
                             oSELECTION_AGREEIN.IDENTIFICATION = item.Descendants("IDENTIFICATION").FirstOrDefault().Value;
                             oSELECTION_AGREEIN.SECTION_ID = Convert.ToInt64(item.Descendants("SECTION_ID").FirstOrDefault().Value);
                             cvtStr = item.Descendants("SELECTIONDATE").FirstOrDefault().Value.ToString();
@@ -497,10 +490,6 @@ namespace Sysaza.Client.WinApp
                     }
                     else
                     {
-                        // On update, the matched row's ID is replaced with the ID from the file
-                        // when the file gives one.
-                        cvtStr = item.Descendants("ID").FirstOrDefault().Value.ToString();
-                        if (cvtStr != "") { BLcheckDatalast.ID = Convert.ToInt64(cvtStr); cvtStr = ""; }
                         cvtStr = item.Descendants("AMOUNT").FirstOrDefault().Value.ToString();
                         if (cvtStr != "") { BLcheckDatalast.AMOUNT = Convert.ToInt64(cvtStr); cvtStr = ""; }
                         cvtStr = item.Descendants("DATETIME").FirstOrDefault().Value.ToString();

@@ -439,25 +439,54 @@ namespace Sysaza.Client.WinApp.Tests
             dash.Close();
         }
 
-        // The older exchange file's Selection records, one per import, each a new row: a tag for every column, empty
-        // but for those read only when present (left out) and a few given values.
+        // A Selection record of the older exchange file: a tag for every column, empty but for those read only when
+        // present (left out) and the given values.
+        static XElement Selection(Dictionary<string, string> given)
+        {
+            string[] readIfPresent = { "CHESTBREATHIN", "CHESTBREATHOUT", "CLASSIFY3NO", "HEIGHT", "CREATEDATE", "DATELASTUPDATE" };
+            return new XElement("Selection", typeof(SELECTION).GetProperties().Select(p => p.Name).Except(readIfPresent)
+                .Select(t => new XElement(t, given.ContainsKey(t) ? given[t] : "")));
+        }
+
+        // The older exchange file's Selection records, one per import, each a new row.
         [Fact]
         public void SelectionsOfTheOlderFileAreAddedOnEveryImport()
         {
             var im = new FrmImportSelection();
             im.Show();
-            string[] readIfPresent = { "CHESTBREATHIN", "CHESTBREATHOUT", "CLASSIFY3NO", "HEIGHT", "CREATEDATE", "DATELASTUPDATE" };
             var given = new Dictionary<string, string> { { "CALLNAME", "1" }, { "TEAM_ID", "7531" }, { "SELECTIONDATE", new DateTime(2003, 4, 2).ToString() } };
             foreach (string pid in new[] { "3400100007531", "3400100007532" })
             {
                 string file = Temp("selection.xml");
                 given["IDENTIFICATIONNUMBER"] = pid;
-                new XElement("Data", new XElement("Selection", typeof(SELECTION).GetProperties().Select(p => p.Name).Except(readIfPresent)
-                    .Select(t => new XElement(t, given.ContainsKey(t) ? given[t] : "")))).Save(file);
+                new XElement("Data", Selection(given)).Save(file);
                 Assert.Contains(Ui.Run(() => Ui.Call(im, "imDatas_m"), f => Pick(f, file)), s => s.Contains("นำเข้าข้อมูล"));
             }
             Assert.Equal(2, Db().SELECTIONs.Count(s => s.TEAM_ID == 7531));
             im.Close();
+        }
+
+        // A consent row already stored is updated from the file, by both imports of the older file, under its own key
+        // whatever ID the sending office gave it (here that of another stored row).
+        [Fact]
+        public void AConsentRowKeepsItsKeyWhenTheOlderFileUpdatesIt()
+        {
+            string day = new DateTime(2003, 4, 3).ToString(), file = Temp("agreein.xml");
+            new XElement("Data",
+                Selection(new Dictionary<string, string> { { "IDENTIFICATIONNUMBER", "3400100007521" }, { "CALLNAME", "1" }, { "TEAM_ID", "7521" }, { "SELECTIONDATE", day }, { "SELECTIONLASTUPDATE", day } }),
+                new XElement("SELECTION_AGREEIN", new XElement("ID", "7522"), new XElement("IDENTIFICATION", "3400100007521"), new XElement("SECTION_ID", "2"),
+                    new XElement("SELECTIONDATE", day), new XElement("SENDHELP_ID", ""), new XElement("UNIT_ID", ""))).Save(file);
+            foreach (Form im in new Form[] { new FrmImportSelection(), new FrmImportSelection2() })
+            {
+                var db = Db();
+                db.SELECTION_AGREEINs.Single(a => a.ID == 7521).SECTION_ID = 1;
+                db.SaveChanges();
+                im.Show();
+                Assert.Contains(Ui.Run(() => Ui.Call(im, "imDatas_m"), f => Pick(f, file)), s => s.Contains("นำเข้าข้อมูล"));
+                im.Close();
+                Assert.Equal(2L, Db().SELECTION_AGREEINs.Single(a => a.ID == 7521).SECTION_ID);
+                Assert.Equal("3400100007522", Db().SELECTION_AGREEINs.Single(a => a.ID == 7522).IDENTIFICATION);
+            }
         }
 
         [Fact]
