@@ -923,10 +923,9 @@ namespace Sysaza.Client.WinApp
                 foreach (XElement ppss in (from selec in doc.Root.Elements("SELECTION_BLACKLABEL")
                                            select selec).ToList())
                 {
-                    // The match is on date and team only, taken from the Selection section. The
-                    // first element inserts a row, and every later element in the file then finds
-                    // and overwrites that same row.
-                    _fblk = connection.SELECTION_BLACKLABELs.Where(xdata => xdata.DATETIME.Value == DateTime.Parse(DateS) && xdata.TEAM_ID.ToString() == idTeam).FirstOrDefault();
+                    // The match is on date and team, taken from the Selection section, and on the
+                    // element's own district, so each district's row is inserted or updated apart.
+                    _fblk = connection.SELECTION_BLACKLABELs.Where(xdata => xdata.DATETIME.Value == DateTime.Parse(DateS) && xdata.TEAM_ID.ToString() == idTeam && xdata.DISTRICT.ToString() == ppss.Descendants("DISTRICT").FirstOrDefault().Value).FirstOrDefault();
                     if (_fblk == null)
                     {
                         // An empty table gives 0, and the zero test then starts the IDs at 1.
@@ -1017,9 +1016,9 @@ namespace Sysaza.Client.WinApp
                 foreach (XElement ppss in (from selec in doc.Root.Elements("SELECTION_NODISTRICT")
                                            select selec).ToList())
                 {
-                    // Like the black-label section, the match is on date and team only, so all
-                    // elements in the file collapse onto one stored row.
-                    nd_db = connection.SELECTION_NODISTRICTs.Where(xdata => xdata.DATETIME.Value == DateTime.Parse(DateS) && xdata.TEAM_ID.ToString() == idTeam).FirstOrDefault();
+                    // Like the black-label section, the match is on date and team and on the
+                    // element's own sub-district, so each sub-district keeps its row.
+                    nd_db = connection.SELECTION_NODISTRICTs.Where(xdata => xdata.DATETIME.Value == DateTime.Parse(DateS) && xdata.TEAM_ID.ToString() == idTeam && xdata.SUBDISTRICT_ID.ToString() == ppss.Descendants("SUBDISTRICT_ID").FirstOrDefault().Value).FirstOrDefault();
                     if (nd_db == null)
                     {
                         nd = new SELECTION_NODISTRICT();
@@ -1570,7 +1569,7 @@ namespace Sysaza.Client.WinApp
                                            select selec).ToList())
                 {
                     // Matched on the SELECTION_TIME date and the Selection team. Several elements
-                    // in the file therefore fold into one row, just as in the black-label section.
+                    // in the file therefore fold into one row.
                     var getsds = from xdata in connection.SELECTIONDATa where xdata.DATETIME.Value == DateTime.Parse(DateS) && xdata.TEAM_ID.ToString() == idTeam select xdata;
                     asd = getsds.FirstOrDefault();
                     if (asd == null)

@@ -452,13 +452,14 @@ namespace Sysaza.Client.WinApp
                 IEnumerable<XElement> BLmem = from selec in bills.Root.Elements("SELECTION_BLACKLABEL")// our node path
                                               select selec;
                 // Every SELECTION_BLACKLABEL element is matched on the same file-wide date and
-                // team. In a file with several such elements, the first one inserts a row and
-                // every later one overwrites that same row.
+                // team and on its own district, so each district's row is inserted or updated
+                // apart.
                 foreach (XElement item in BLmem)// this is our element selector
                 {
                     var BLcheckDatalast = (from xdata in connection.SELECTION_BLACKLABELs
                                            where xdata.DATETIME.Value == DateTime.Parse(DateS) &&
-                                           xdata.TEAM_ID.ToString() == idTeam
+                                           xdata.TEAM_ID.ToString() == idTeam &&
+                                           xdata.DISTRICT.ToString() == item.Descendants("DISTRICT").FirstOrDefault().Value
                                            select xdata).FirstOrDefault();
 
                     if (BLcheckDatalast == null)
@@ -510,13 +511,14 @@ namespace Sysaza.Client.WinApp
                 IEnumerable<XElement> NoDisItem = from selec in bills.Root.Elements("SELECTION_NODISTRICT")// our node path
                                                   select selec;
 
-                // Same matching rule as the black labels: the file-wide date and team. All
-                // elements in the file fall on one row after the first insert.
+                // Same matching rule as the black labels: the file-wide date and team and the
+                // element's own sub-district, so each sub-district keeps its row.
                 foreach (XElement item in NoDisItem)// this is our element selector
                 {
                     var NoDischeckDatalast = (from xdata in connection.SELECTION_NODISTRICTs
                                               where xdata.DATETIME.Value == DateTime.Parse(DateS) &&
-                                              xdata.TEAM_ID.ToString() == idTeam
+                                              xdata.TEAM_ID.ToString() == idTeam &&
+                                              xdata.SUBDISTRICT_ID.ToString() == item.Descendants("SUBDISTRICT_ID").FirstOrDefault().Value
                                               select xdata).FirstOrDefault();
                     if (NoDischeckDatalast == null)
                     {
