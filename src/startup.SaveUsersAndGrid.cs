@@ -213,7 +213,7 @@ namespace Sysaza.Client.WinApp
 
                 if (cboUnit.SelectedValue.ToString() == "67" && radComboBox2.SelectedValue != null)
                 {
-                    var Team_ID1 = (from basicData in connection.SELECTION_USERs select basicData.ID).Max();
+                    var Team_ID1 = (from basicData in connection.SELECTION_USERs select (long?)basicData.ID).Max() ?? 0;
                     var GetDup1 = (from ss in connection.SELECTION_USERs where ss.IDENTIFICATION == id_cardno select ss).FirstOrDefault();
                     var MAXIDX1 = int.Parse(Team_ID1.ToString()) + 1;
 
