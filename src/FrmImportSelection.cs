@@ -153,14 +153,14 @@ namespace Sysaza.Client.WinApp
                     DateS = ppss.Descendants("SELECTIONDATE").FirstOrDefault().Value;
                     idTeam = ppss.Descendants("TEAM_ID").FirstOrDefault().Value;
                     string typeP = ppss.Descendants("PERSONTYPE").FirstOrDefault().Value;
-                    // A stored row matches only when identification, team and person type are
-                    // equal and its SELECTIONLASTUPDATE is not later than the file's. If the
-                    // stored row is newer than the file, nothing matches and the record goes to
-                    // the insert branch.
-                    formDB = connection.SELECTIONs.Where(xdata => xdata.IDENTIFICATIONNUMBER == IDENTIFICATIONNUMBER && xdata.SELECTIONLASTUPDATE.Value <= DateTime.Parse(DateLast) && xdata.TEAM_ID.ToString() == idTeam && xdata.PERSONTYPE == typeP).FirstOrDefault();
+                    // A stored row matches when identification, team and person type are equal.
+                    // It is updated only when its SELECTIONLASTUPDATE is not later than the
+                    // file's. If the stored row is newer, the record is skipped, so the newer data
+                    // is neither overwritten nor duplicated.
+                    formDB = connection.SELECTIONs.Where(xdata => xdata.IDENTIFICATIONNUMBER == IDENTIFICATIONNUMBER && xdata.TEAM_ID.ToString() == idTeam && xdata.PERSONTYPE == typeP).FirstOrDefault();
                     // Update branch: the matched row keeps its ID and is overwritten field by
                     // field from the file.
-                    if (formDB != null)
+                    if (formDB != null && !(formDB.SELECTIONLASTUPDATE > DateTime.Parse(DateLast)))
                     {
                         // An empty tag leaves the stored value unchanged. A non-empty one must be
                         // exactly one character, because char.Parse throws FormatException on
@@ -178,10 +178,10 @@ namespace Sysaza.Client.WinApp
                         {
                             formDB.ARMYUNIT = ppss.Descendants("ARMYUNIT").FirstOrDefault().Value;
                         }
-                        if ((ppss.Descendants("CALLNAME").FirstOrDefault().Value != null))
+                        // The export leaves CALLNAME out when the selection has none, and an
+                        // empty or absent tag leaves the stored value unchanged.
+                        if (!string.IsNullOrEmpty((string)ppss.Descendants("CALLNAME").FirstOrDefault()))
                         {
-                            // Convert.ToInt64 throws FormatException on empty or non-numeric text,
-                            // so CALLNAME must hold digits whenever the tag is present.
                             formDB.CALLNAME = Convert.ToInt64(ppss.Descendants("CALLNAME").FirstOrDefault().Value);
                         }
                         // These fields are tested for the element's presence rather than its text.
@@ -524,7 +524,7 @@ namespace Sysaza.Client.WinApp
                         {
                             s.ARMYUNIT = ppss.Descendants("ARMYUNIT").FirstOrDefault().Value;
                         }
-                        if ((ppss.Descendants("CALLNAME").FirstOrDefault().Value != null))
+                        if (!string.IsNullOrEmpty((string)ppss.Descendants("CALLNAME").FirstOrDefault()))
                         {
                             s.CALLNAME = Convert.ToInt64(ppss.Descendants("CALLNAME").FirstOrDefault().Value);
                         }
@@ -1992,10 +1992,10 @@ namespace Sysaza.Client.WinApp
                         arg.MOTHERNAME = ppss.Descendants("MOTHERNAME").FirstOrDefault().Value;
                         arg.IDCARDNO = ppss.Descendants("IDCARDNO").FirstOrDefault().Value;
                         arg.IDCARDISSUEBY = ppss.Descendants("IDCARDISSUEBY").FirstOrDefault().Value;
-                        // Value is never null, so DateTime.Parse always runs and an empty
-                        // IDCARDISSUEDATE throws FormatException. REPORTTODATETIME below is the
-                        // only date here that tolerates an empty tag.
-                        if ((ppss.Descendants("IDCARDISSUEDATE").FirstOrDefault().Value != null))
+                        // An empty IDCARDISSUEDATE, as the export writes for a card with no
+                        // issue date, leaves the date unset. INPUTSTART and REPORTTODATETIME
+                        // below do the same.
+                        if ((ppss.Descendants("IDCARDISSUEDATE").FirstOrDefault().Value != ""))
                         {
                             arg.IDCARDISSUEDATE = DateTime.Parse(ppss.Descendants("IDCARDISSUEDATE").FirstOrDefault().Value);
                         }
@@ -2004,7 +2004,7 @@ namespace Sysaza.Client.WinApp
                         // Always set to '1' on import.
                         arg.ISSECTION13_3 = '1';
                         arg.INPUTBY = ppss.Descendants("INPUTBY").FirstOrDefault().Value;
-                        if ((ppss.Descendants("INPUTSTART").FirstOrDefault().Value != null))
+                        if ((ppss.Descendants("INPUTSTART").FirstOrDefault().Value != ""))
                         {
                             arg.INPUTSTART = DateTime.Parse(ppss.Descendants("INPUTSTART").FirstOrDefault().Value);
                         }

@@ -110,8 +110,9 @@ namespace Sysaza.Client.WinApp
                         // throws before the test runs.
                         if (item.Descendants("ARMYUNIT").FirstOrDefault().Value != null) dSelection.ARMYUNIT = item.Descendants("ARMYUNIT").FirstOrDefault().Value;
                         // Convert.ToInt64 on an empty string throws a FormatException, so an empty
-                        // CALLNAME is skipped.
-                        if (item.Descendants("CALLNAME").FirstOrDefault().Value != "") dSelection.CALLNAME = Convert.ToInt64(item.Descendants("CALLNAME").FirstOrDefault().Value);
+                        // CALLNAME is skipped, as is an absent one, which the export leaves out when
+                        // the selection has none.
+                        if (!string.IsNullOrEmpty((string)item.Descendants("CALLNAME").FirstOrDefault())) dSelection.CALLNAME = Convert.ToInt64(item.Descendants("CALLNAME").FirstOrDefault().Value);
                         // This form of test does skip an absent element. A present but empty
                         // element still reaches Convert.ToInt64 and throws.
                         if (item.Descendants("CHESTBREATHIN").FirstOrDefault() != null) dSelection.CHESTBREATHIN = Convert.ToInt64(item.Descendants("CHESTBREATHIN").FirstOrDefault().Value);
@@ -250,7 +251,7 @@ namespace Sysaza.Client.WinApp
                         if (cvtStr != "") { newSElect.AGREEIN = char.Parse(cvtStr); cvtStr = ""; }
                         if (item.Descendants("ARMYUNIT").FirstOrDefault().Value != null) 
                             newSElect.ARMYUNIT = item.Descendants("ARMYUNIT").FirstOrDefault().Value;
-                        if (item.Descendants("CALLNAME").FirstOrDefault().Value != "") 
+                        if (!string.IsNullOrEmpty((string)item.Descendants("CALLNAME").FirstOrDefault())) 
                             newSElect.CALLNAME = Convert.ToInt64(item.Descendants("CALLNAME").FirstOrDefault().Value);
                         if (item.Descendants("CHESTBREATHIN").FirstOrDefault() != null)
                             newSElect.CHESTBREATHIN = Convert.ToInt64(item.Descendants("CHESTBREATHIN").FirstOrDefault().Value);

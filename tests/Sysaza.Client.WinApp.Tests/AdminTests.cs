@@ -448,21 +448,28 @@ namespace Sysaza.Client.WinApp.Tests
                 .Select(t => new XElement(t, given.ContainsKey(t) ? given[t] : "")));
         }
 
-        // The older exchange file's Selection records, one per import, each a new row.
+        // The older exchange file's Selection records, one per import, each a new row: the first man's without a call
+        // name (the export leaves the tag out), the second's with an empty one, each with his registration bearing no
+        // card issue or input date. The first man's record again, older than his stored row, is skipped.
         [Fact]
         public void SelectionsOfTheOlderFileAreAddedOnEveryImport()
         {
             var im = new FrmImportSelection();
             im.Show();
-            var given = new Dictionary<string, string> { { "CALLNAME", "1" }, { "TEAM_ID", "7531" }, { "SELECTIONDATE", new DateTime(2003, 4, 2).ToString() } };
-            foreach (string pid in new[] { "3400100007531", "3400100007532" })
+            var given = new Dictionary<string, string> { { "TEAM_ID", "7531" }, { "PERSONTYPE", "1" }, { "SELECTIONDATE", new DateTime(2003, 4, 2).ToString() } };
+            foreach (var import in new[] { Tuple.Create("3400100007531", 2), Tuple.Create("3400100007532", 2), Tuple.Create("3400100007531", 1) })
             {
-                string file = Temp("selection.xml");
+                string file = Temp("selection.xml"), pid = import.Item1, update = new DateTime(2003, 4, import.Item2).ToString();
                 given["IDENTIFICATIONNUMBER"] = pid;
-                new XElement("Data", Selection(given)).Save(file);
+                given["SELECTIONLASTUPDATE"] = update;
+                var selection = Selection(given);
+                if (pid.EndsWith("1")) selection.Element("CALLNAME").Remove();
+                new XElement("Data", selection, new XElement("Registration", typeof(REGISTRATION).GetProperties().Select(r => new XElement(r.Name,
+                    new[] { "ID", "IDENTIFICATIONNUMBER" }.Contains(r.Name) ? pid : new[] { "WRITTENDATE", "CREATEDATE", "BIRTHDATE" }.Contains(r.Name) ? update : "")))).Save(file);
                 Assert.Contains(Ui.Run(() => Ui.Call(im, "imDatas_m"), f => Pick(f, file)), s => s.Contains("นำเข้าข้อมูล"));
             }
-            Assert.Equal(2, Db().SELECTIONs.Count(s => s.TEAM_ID == 7531));
+            Assert.Equal(new long?[] { null, null }, Db().SELECTIONs.Where(s => s.TEAM_ID == 7531).Select(s => s.CALLNAME).ToArray());
+            Assert.Equal(2, Db().REGISTRATIONs.Count(r => r.IDENTIFICATIONNUMBER.StartsWith("340010000753") && r.IDCARDISSUEDATE == null && r.INPUTSTART == null));
             im.Close();
         }
 
