@@ -1568,9 +1568,9 @@ namespace Sysaza.Client.WinApp
                 foreach (XElement ppss in (from selec in doc.Root.Elements("SELECTIONDATA")
                                            select selec).ToList())
                 {
-                    // Matched on the SELECTION_TIME date and the Selection team. Several elements
-                    // in the file therefore fold into one row.
-                    var getsds = from xdata in connection.SELECTIONDATa where xdata.DATETIME.Value == DateTime.Parse(DateS) && xdata.TEAM_ID.ToString() == idTeam select xdata;
+                    // Matched on the SELECTION_TIME date, the Selection team and the element's own
+                    // place, so each place of a team's day keeps its row.
+                    var getsds = from xdata in connection.SELECTIONDATa where xdata.DATETIME.Value == DateTime.Parse(DateS) && xdata.TEAM_ID.ToString() == idTeam && xdata.PLACE == ppss.Descendants("PLACE").FirstOrDefault().Value select xdata;
                     asd = getsds.FirstOrDefault();
                     if (asd == null)
                     {

@@ -867,10 +867,12 @@ namespace Sysaza.Client.WinApp
                 foreach (XElement item in SELECTIONDATAs)// this is our element selector
                 {
                     // Matched on the date from the last SELECTION_TIME element when the file has
-                    // one, otherwise on the Selection date, plus the file-wide team.
+                    // one, otherwise on the Selection date, plus the file-wide team and the
+                    // element's own place, so each place of a team's day keeps its row.
                     var Datalastt = (from xdata in connection.SELECTIONDATa
                                      where xdata.DATETIME.Value == DateTime.Parse(DateS) &&
-                                     xdata.TEAM_ID.ToString() == idTeam
+                                     xdata.TEAM_ID.ToString() == idTeam &&
+                                     xdata.PLACE == item.Descendants("PLACE").FirstOrDefault().Value
                                      select xdata).FirstOrDefault();
                     if (Datalastt == null)
                     {

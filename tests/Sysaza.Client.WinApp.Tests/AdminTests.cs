@@ -496,19 +496,22 @@ namespace Sysaza.Client.WinApp.Tests
             }
         }
 
-        // A team's day of the older file with a black label for each of two districts and two sub-districts without
-        // selection: each is a row of its own, and the second import updates them.
+        // A team's day of the older file with a black label for each of two districts, two sub-districts without
+        // selection and two places: each is a row of its own, and the second import updates them.
         [Fact]
-        public void BlackLabelsAndNoSelectionSubDistrictsOfOneDayAreAllImported()
+        public void BlackLabelsPlacesAndNoSelectionSubDistrictsOfOneDayAreAllImported()
         {
             string day = new DateTime(2003, 4, 4).ToString(), file = Temp("labels.xml");
             Func<string, string, string, XElement> black = (id, district, amount) => new XElement("SELECTION_BLACKLABEL", new XElement("ID", id),
                 new XElement("AMOUNT", amount), new XElement("DATETIME", day), new XElement("DISTRICT", district), new XElement("PROVINCE", "40"), new XElement("TEAM_ID", "7541"));
             Func<string, string, string, XElement> none = (id, sub, no) => new XElement("SELECTION_NODISTRICT", new XElement("ID", id), new XElement("DISTRICT_ID", sub.Substring(0, 4)),
                 new XElement("DATETIME", day), new XElement("NO_SELECTION", no), new XElement("PROVINCE_ID", "40"), new XElement("SUBDISTRICT_ID", sub), new XElement("TEAM_ID", "7541"));
+            Func<string, XElement> place = name => new XElement("SELECTIONDATA", new[] { "HOMENO", "MARK", "MOO", "POSTCODE", "ROAD", "SOI", "TIME", "TROK" }.Select(t => new XElement(t, "")),
+                new XElement("AMPHUR", "4001"), new XElement("DATETIME", day), new XElement("DISTRICT", "400101"), new XElement("PLACE", name), new XElement("PROVINCE", "40"), new XElement("TEAM_ID", "7541"));
             new XElement("Data",
                 Selection(new Dictionary<string, string> { { "IDENTIFICATIONNUMBER", "3400100007541" }, { "CALLNAME", "1" }, { "TEAM_ID", "7541" }, { "SELECTIONDATE", day }, { "SELECTIONLASTUPDATE", day } }),
-                black("7541", "4001", "3"), black("7542", "4002", "5"), none("7541", "400101", "1"), none("7542", "400201", "2")).Save(file);
+                black("7541", "4001", "3"), black("7542", "4002", "5"), none("7541", "400101", "1"), none("7542", "400201", "2"),
+                place("วัดบ้านฝาง"), place("หอประชุมอำเภอ")).Save(file);
             foreach (Form im in new Form[] { new FrmImportSelection(), new FrmImportSelection2() })
             {
                 im.Show();
@@ -516,6 +519,7 @@ namespace Sysaza.Client.WinApp.Tests
                 im.Close();
                 Assert.Equal(new[] { "4001:3", "4002:5" }, Db().SELECTION_BLACKLABELs.Where(b => b.TEAM_ID == 7541).ToList().Select(b => b.DISTRICT + ":" + b.AMOUNT).OrderBy(x => x).ToArray());
                 Assert.Equal(new[] { "400101:1", "400201:2" }, Db().SELECTION_NODISTRICTs.Where(n => n.TEAM_ID == 7541).ToList().Select(n => n.SUBDISTRICT_ID + ":" + n.NO_SELECTION).OrderBy(x => x).ToArray());
+                Assert.Equal(new[] { "วัดบ้านฝาง", "หอประชุมอำเภอ" }, Db().SELECTIONDATa.Where(d => d.TEAM_ID == 7541).Select(d => d.PLACE).ToList().OrderBy(x => x).ToArray());
             }
         }
 
