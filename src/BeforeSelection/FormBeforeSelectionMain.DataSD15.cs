@@ -128,8 +128,8 @@ namespace Sysaza.Client.WinApp.BeforeSelection
                 rptSD15.AllTotalexPeople = (int.Parse(rptSD15.exNormalpeople) + int.Parse(rptSD15.exAutherpeople)).ToString();
                 rptSD15.TotalexPeople = (int.Parse(rptSD15.AllexNormalpeople) + int.Parse(rptSD15.AllexAutherpeople)).ToString();
 
-                // The province count of 20-year-olds minus the district's exception count.
-                rptSD15.callNormalpeople = (int.Parse(rptSD15.AllNormalPeople) - int.Parse(rptSD15.exNormalpeople)).ToString() ;
+                // The district's count of 20-year-olds minus the district's exception count.
+                rptSD15.callNormalpeople = (int.Parse(rptSD15.NormalPeople) - int.Parse(rptSD15.exNormalpeople)).ToString() ;
 
                 rptSD15.AllcallNormalpeople = (int.Parse(rptSD15.AllNormalPeople) - int.Parse(rptSD15.AllexNormalpeople)).ToString();
 

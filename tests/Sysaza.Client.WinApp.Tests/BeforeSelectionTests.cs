@@ -158,7 +158,8 @@ namespace Sysaza.Client.WinApp.Tests
 
         // A user of Khon Kaen (40) picks Bangkok and 2021: Phra Nakhon's man is 20, the exceptions are all Dusit's
         // (of men over 20; Section27_4DeletesOnlyTickedRows may have removed one), so they are the province's;
-        // Ban Fang's man of 20, exempted under 14, is not Bangkok's.
+        // Ban Fang's man of 20, exempted under 14, is not Bangkok's. Each district's called men are its own men of 20
+        // less its exceptions.
         [Fact]
         public void SD15PrintsTheProvinceAndYearPicked()
         {
@@ -171,11 +172,11 @@ namespace Sysaza.Client.WinApp.Tests
             sd15.Close();
             Assert.Empty(seen);
             var printed = Printed();
-            var rows = printed.ToDictionary(r => V(r, "CENSUSDISTRICT"), r => new[] { "NormalPeople", "exNormalpeople", "exAutherpeople" }.Select(n => V(r, n)).ToArray());
+            var rows = printed.ToDictionary(r => V(r, "CENSUSDISTRICT"), r => new[] { "NormalPeople", "exNormalpeople", "callNormalpeople", "exAutherpeople" }.Select(n => V(r, n)).ToArray());
             Assert.Equal(2, rows.Count);
-            Assert.Equal(new[] { "1", "0", "0" }, rows["พระนคร"]);
-            Assert.Equal(new[] { "0", "0" }, rows["ดุสิต"].Take(2));
-            Assert.All(printed, r => Assert.Equal(new[] { "0", "1", rows["ดุสิต"][2] },
+            Assert.Equal(new[] { "1", "0", "1", "0" }, rows["พระนคร"]);
+            Assert.Equal(new[] { "0", "0", "0" }, rows["ดุสิต"].Take(3));
+            Assert.All(printed, r => Assert.Equal(new[] { "0", "1", rows["ดุสิต"][3] },
                 new[] { "AllexNormalpeople", "AllcallNormalpeople", "AllexAutherpeople" }.Select(n => V(r, n))));
         }
 
